@@ -1,0 +1,5 @@
+namespace GarvaTec.LegacyServices.AgendaBService {
+    partial class DSAdmissaoMultipla
+    {
+    }
+}

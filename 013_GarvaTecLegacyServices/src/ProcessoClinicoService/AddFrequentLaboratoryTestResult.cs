@@ -1,0 +1,38 @@
+namespace GarvaTec.LegacyServices.ProcessoClinicoService {
+    using System;
+    using System.Xml.Serialization;
+    using GarvaTec.Utils.Collections;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinico/")]
+    public class AddFrequentLaboratoryTestResult {
+        private ResultCodeAddFrequentLaboratoryTestEnum codeField;
+        
+        private FrequentLaboratoryTestItem itemField;
+        
+        /// <remarks/>
+        public ResultCodeAddFrequentLaboratoryTestEnum Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public FrequentLaboratoryTestItem Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

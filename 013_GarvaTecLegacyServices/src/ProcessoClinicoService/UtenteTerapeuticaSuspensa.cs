@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace GarvaTec.LegacyServices.ProcessoClinicoService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinico/")]
+    public partial class UtenteTerapeuticaSuspensa {
+        
+        private System.Guid pk_utenteField;
+        
+        private bool utenteTemTerapeuticaSuspensaField;
+        
+        public System.Guid Pk_utente {
+            get {
+                return this.pk_utenteField;
+            }
+            set {
+                this.pk_utenteField = value;
+            }
+        }
+        
+        public bool UtenteTemTerapeuticaSuspensa {
+            get {
+                return this.utenteTemTerapeuticaSuspensaField;
+            }
+            set {
+                this.utenteTemTerapeuticaSuspensaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+#nullable enable
+
+using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Query.GetSociodemographicProfile;
+using AutoMapper;
+using MediatR;
+
+namespace SeldeZo.API.Controllers.M1.V1.Patients.Mappings
+{
+    /// <summary>
+    /// Maps the application's profile result to the M1 contract type by matching member names; the
+    /// contract's properties must line up for the mapping to work.
+    /// </summary>
+    public class PatientSociodemographicProfileM1Profile : Profile
+    {
+        public PatientSociodemographicProfileM1Profile()
+        {
+            CreateMap<GetSociodemographicProfile, Contracts.M1.V1.Models.Patients.PatientSociodemographicProfile.GetSociodemographicProfile>();
+        }
+    }
+}

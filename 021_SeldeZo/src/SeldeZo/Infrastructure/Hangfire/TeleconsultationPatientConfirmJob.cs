@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using API.RecurringJobs;
+using Dapper;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetConfirmPatient;
+using SeldeZo.CrossCutting.Settings;
+using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
+using MediatR;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Options;
+using System.Data.SqlClient;
+using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
+using System.Collections.Generic;
+
+
+namespace SeldeZo.Infrastructure.Hangfire
+{
+    /// <summary>
+    /// The job code differs from the class name, and this code is the key the job is registered
+    /// under.
+    /// </summary>
+    [Job(Code = "TeleconsultationPatientConfirmJob")]
+    public class TeleconsultationPatientConfirmJob : RecurrentJobBase
+    {
+        private readonly IMediator mediator;
+        private readonly ITeleconsultationsRepository teleconsultationsRepository;
+        private readonly ILogger<TeleconsultationPatientConfirmJob> logger;
+        private readonly ConnectionStrings connectionStrings;
+
+        public TeleconsultationPatientConfirmJob(
+            IMediator mediator,
+            ITeleconsultationsRepository teleconsultationsRepository,
+            ILogger<TeleconsultationPatientConfirmJob> logger,
+            IOptions<ConnectionStrings> options)
+        {
+            this.mediator = mediator;
+            this.teleconsultationsRepository = teleconsultationsRepository;
+            this.logger = logger;
+            connectionStrings = options.Value;
+        }
+
+        public override async Task Execute(string jobExecutionId)
+        {
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
+
+            // The event join yields one row per matching PATIENT_AVAILABLE event, so a
+            // consultation with several such events is returned and confirmed more than once. The
+            // payment join is an inner join, so a consultation with no payment row is never
+            // confirmed, even if it needs no payment.
+            var ids = await connection.QueryAsync<int>(@"select t.Pk
+                                                        from M1TELECONSULTATION.Teleconsultation t
+                                                        INNER JOIN M1TELECONSULTATION.TeleconsultationPayment tp on tp.Pk = t.PkTeleconsultationPayment
+                                                        INNER JOIN M1TELECONSULTATION.TeleconsultationEvent te on te.PkTeleconsultation = t.Pk
+                                                        WHERE t.PkTeleconsultationType = @teleconsultationType
+                                                        AND t.PkTeleconsultationState in @teleconsultationStates
+                                                        AND tp.PkPaymentState in @paymentStates
+                                                        AND te.PkEventType = @teleconsultationEventType",
+                                                        new
+                                                        {
+                                                            teleconsultationType = TeleconsultationType.TELECONSULTATION,
+                                                            teleconsultationStates = new List<TeleconsultationState> 
+                                                            {
+                                                                TeleconsultationState.WAITING_ADMISSION_LIST,
+                                                                TeleconsultationState.WAITING_PATIENT_CONFIRMATION 
+                                                            },
+                                                            paymentStates = new List<TeleconsultationPaymentState>
+                                                            {
+                                                                TeleconsultationPaymentState.ACCEPTED_PAYMENT,
+                                                                TeleconsultationPaymentState.NOT_NEED_PAYMENT,
+                                                                TeleconsultationPaymentState.INSURANCE_NOT_ALLOWED_DIRECT_ACCESS
+                                                            },
+                                                            teleconsultationEventType = TeleconsultationEventType.PATIENT_AVAILABLE
+                                                        });
+
+
+            // Consultations already in WAITING_ADMISSION_LIST are selected as well, so the confirm
+            // command runs again for them on every pass.
+            foreach (var teleconsultationId in ids)
+            {
+                var result = await mediator.Send(new SetConfirmPatientCommand(teleconsultationId, jobExecutionId));
+                // A failure is logged and the loop moves on, so that consultation is picked up
+                // again on the next run.
+                if (result.HasError)
+                {
+                    logger.LogWarning("Confirm patient job failed for teleconsultation {TeleconsultationId} with {@Response}", teleconsultationId, result);
+                }
+            }
+        }
+    }
+}

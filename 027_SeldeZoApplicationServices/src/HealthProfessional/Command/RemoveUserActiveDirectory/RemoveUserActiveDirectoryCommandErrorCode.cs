@@ -1,0 +1,12 @@
+namespace SeldeZo.Application.Services.HealthProfessional.Command.RemoveUserActiveDirectory
+{
+    /// <summary>
+    /// unknown_error is 0 and the default value. Append new members to keep existing numbers.
+    /// </summary>
+    public enum RemoveUserActiveDirectoryCommandErrorCode
+    {
+        unknown_error,
+        invalid_user,
+        invalid_active_directory
+    }
+}

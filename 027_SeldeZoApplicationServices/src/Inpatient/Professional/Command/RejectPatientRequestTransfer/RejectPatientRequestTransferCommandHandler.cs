@@ -1,0 +1,31 @@
+using API.Services.Responses;
+using MediatR;
+using Microsoft.Extensions.Options;
+using SeldeZo.Application.Services.Helpers;
+using SeldeZo.CrossCutting.Settings;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace SeldeZo.Application.Services.Inpatient.Professional.Command.RejectPatientRequestTransfer
+{
+    /// <summary>
+    /// Handler for transfer rejections. It currently returns success without reading the database
+    /// or changing anything.
+    /// </summary>
+    public class RejectPatientRequestTransferCommandHandler : QueryBase,
+       IRequestHandler<RejectPatientRequestTransferCommand, ServiceResponse>
+    {
+        public RejectPatientRequestTransferCommandHandler(IOptions<ConnectionStrings> connectionStrings) : base(connectionStrings)
+        {
+
+        }
+
+        /// <summary>
+        /// Always succeeds; no argument is checked.
+        /// </summary>
+        public async Task<ServiceResponse> Handle(RejectPatientRequestTransferCommand request, CancellationToken cancellationToken)
+        {
+            return ServiceResponse.Success();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.Obsolete.ListAppointments
+{
+    /// <summary>
+    /// Same members and order as the other CheckInStatus enums, but a distinct type.
+    /// </summary>
+    public enum CheckInStatus
+    {
+        CANNOT_CHECK_IN,
+        CAN_CHECK_IN_EARLY,
+        CAN_CHECK_IN,
+        CHECK_IN_COMPLETED
+    }
+}

@@ -1,0 +1,7 @@
+namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationInfo
+{
+    public enum GetTeleconsultationInfoQueryErrorCode
+    {
+        invalid_teleconsultation
+    }
+}

@@ -1,0 +1,21 @@
+using FluentValidation;
+using SeldeZo.Domain.Shared.Common;
+
+namespace SeldeZo.Application.Services.Shared.OrganizationLists.Query.ListOrganicUnitSpecialties
+{
+    /// <summary>
+    /// Fails with invalid_organization when the requesting user has no access to the organisation.
+    /// </summary>
+    public class ListOrganicUnitSpecialtiesValidator : AbstractValidator<ListOrganicUnitSpecialtiesQuery>
+    {
+        public ListOrganicUnitSpecialtiesValidator(IUserPermissionService userPermissionService)
+        {
+            RuleFor(x => x.OrganizationId)
+                .MustAsync(async (request, organizationId, cancellation) =>
+                {
+                    return await userPermissionService.UserHasAccessToOrganizationAsync(request.UserId, organizationId);
+                })
+                .WithErrorCode(ListOrganicUnitSpecialtiesQueryErrorCode.invalid_organization.ToString());
+        }
+    }
+}

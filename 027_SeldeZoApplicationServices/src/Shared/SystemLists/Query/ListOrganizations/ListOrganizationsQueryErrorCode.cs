@@ -1,0 +1,9 @@
+namespace SeldeZo.Application.Services.Shared.SystemLists.Query.ListOrganizations
+{
+    public enum ListOrganizationsQueryErrorCode
+    {
+        unknown_error,
+
+        invalid_user_organizations_access,
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using SeldeZo.Contracts.DS.V1.Models.Shared;
+
+namespace SeldeZo.Contracts.DS.V1.Models.Patients
+{
+    /// <inheritdoc />
+    public class UpdatePatient : PartialUpdate
+    {
+        /// <summary>
+        /// Each setter stores the value and then calls MarkFieldSet, so a field counts as set
+        /// whenever JSON assigns it, even to null or its default.
+        /// </summary>
+        private int patientId;
+
+        /// <summary>
+        /// Required in the JSON, so PatientId is always marked as set on a deserialized request.
+        /// </summary>
+        [JsonProperty(Required = Required.Always)]
+        public int PatientId
+        {
+            get => patientId;
+            set { patientId = value; MarkFieldSet(PartialUpdateField.PatientId); }
+        }
+
+        /// <summary>
+        /// Only the maximum length is checked here; a set Name may be empty.
+        /// </summary>
+        [StringLength(100)]
+        public string Name
+        {
+            get => name;
+            set { name = value; MarkFieldSet(PartialUpdateField.Name); }
+        }
+
+        private string name;
+        /// <summary>
+        /// A non-nullable DateTime, so a set field can't be cleared, only replaced.
+        /// </summary>
+        public DateTime DateOfBirth
+        {
+            get => dateOfBirth;
+            set { dateOfBirth = value; MarkFieldSet(PartialUpdateField.DateOfBirth); }
+        }
+
+        private DateTime dateOfBirth;
+        public Gender Gender
+        {
+            get => gender;
+            set { gender = value; MarkFieldSet(PartialUpdateField.Gender); }
+        }
+
+        private Gender gender;
+        /// <summary>
+        /// Nullable, so sending null marks the field set with no value, which differs from leaving
+        /// it out.
+        /// </summary>
+        private long? nationalHealthServiceNumber;
+
+        public long? NationalHealthServiceNumber
+        {
+            get => nationalHealthServiceNumber;
+            set { nationalHealthServiceNumber = value; MarkFieldSet(PartialUpdateField.NationalHealthServiceNumber); }
+        }
+
+        /// <summary>
+        /// Assigning null still marks IdentityDocument as set, distinct from omitting it.
+        /// </summary>
+        private UpdatePatientIdentityDocument identityDocument;
+        public UpdatePatientIdentityDocument IdentityDocument
+        {
+            get => identityDocument;
+            set { identityDocument = value; MarkFieldSet(PartialUpdateField.IdentityDocument); }
+        }
+
+        private UpdatePatientResidence residence;
+        public UpdatePatientResidence Residence
+        {
+            get => residence;
+            set { residence = value; MarkFieldSet(PartialUpdateField.Residence); }
+        }
+
+        private UpdatePatientContact contacts;
+        public UpdatePatientContact Contacts
+        {
+            get => contacts;
+            set { contacts = value; MarkFieldSet(PartialUpdateField.Contacts); }
+        }
+
+        private UpdatePatientTaxNumber taxNumber;
+        public UpdatePatientTaxNumber TaxNumber
+        {
+            get => taxNumber;
+            set { taxNumber = value; MarkFieldSet(PartialUpdateField.TaxNumber); }
+        }
+    }
+}

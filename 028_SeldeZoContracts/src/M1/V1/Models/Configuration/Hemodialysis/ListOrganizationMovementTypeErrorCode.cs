@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace SeldeZo.Contracts.M1.V1.Models.Configuration.Hemodialysis
+{
+    /// <summary>
+    /// Error codes for listing the movement types of an organization.
+    /// </summary>
+    public enum ListOrganizationMovementTypeErrorCode
+    {
+        [Description("Unknown error")]
+        unknown_error,
+
+        [Description("Invalid organization")]
+        invalid_organization
+    }
+}

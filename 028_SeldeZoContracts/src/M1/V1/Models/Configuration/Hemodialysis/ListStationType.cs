@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.M1.V1.Models.Configuration.Hemodialysis
+{
+    /// <summary>
+    /// A Hemodialysis &lt;b&gt;Station Type&lt;/b&gt; as returned by a list request.
+    /// </summary>
+    public class ListStationType
+    {
+        [JsonProperty(Required = Required.Always)]
+        public int Id { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public string Name { get; set; }
+    }
+}

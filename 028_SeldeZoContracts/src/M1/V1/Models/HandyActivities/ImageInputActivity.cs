@@ -1,0 +1,14 @@
+using System;
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.M1.V1.Models.HandyActivities
+{
+    /// <summary>
+    /// Only the group id is required.
+    /// </summary>
+    public class ImageInputActivity
+    {
+        [JsonProperty(Required = Required.Always)]
+        public Guid GroupId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.HandyActivities
+{
+    /// <summary>
+    /// Leave activity has a single failure code, value 0.
+    /// </summary>
+    public enum LeaveActivityErrorCode
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+    }
+}

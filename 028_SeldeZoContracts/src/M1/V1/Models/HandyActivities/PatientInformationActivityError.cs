@@ -1,0 +1,16 @@
+using System.ComponentModel;
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.HandyActivities
+{
+    /// <summary>
+    /// Error codes for the patient information activity.
+    /// </summary>
+    public enum PatientInformationActivityError
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+        [Description("Invalid patient")]
+        invalid_patient,
+    }
+}

@@ -1,0 +1,16 @@
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.Inpatient.Nursing
+{
+    /// <summary>
+    /// Kinds of nursing alert, numbered 0 to 4 by order.
+    /// </summary>
+    public enum AlertType
+    {
+        DietPause,
+        TherapeuticChange,
+        UrgentPrescription,
+        LateInterventions,
+        ClinicalRisk,
+    }
+}

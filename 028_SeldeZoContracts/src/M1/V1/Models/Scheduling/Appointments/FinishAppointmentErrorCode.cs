@@ -1,0 +1,16 @@
+using System.ComponentModel;
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Appointments
+{
+    /// <summary>
+    /// Error codes for finishing an appointment. Keep the member spelling appoinment as it stands.
+    /// </summary>
+    public enum FinishAppointmentErrorCode
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+        [Description("Appointment doesn't exist")]
+        invalid_appoinment,
+    }
+}

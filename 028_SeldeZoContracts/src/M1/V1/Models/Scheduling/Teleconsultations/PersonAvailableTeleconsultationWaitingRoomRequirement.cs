@@ -1,0 +1,15 @@
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations
+{
+    /// <summary>
+    /// BOTH is 3 and stands for COUNTRIES together with PATIENT_UNDERAGE.
+    /// </summary>
+    public enum PersonAvailableTeleconsultationWaitingRoomRequirement
+    {
+        NONE,
+        COUNTRIES,
+        PATIENT_UNDERAGE,
+        BOTH
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel;
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
+{
+    /// <summary>
+    /// Error codes for listing slot types.
+    /// </summary>
+    public enum ListSlotTypesErrorCode
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+        [Description("Organization is invalid")]
+        invalid_organization
+    }
+}

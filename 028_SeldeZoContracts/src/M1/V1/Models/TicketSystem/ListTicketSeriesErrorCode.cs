@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using SeldeZo.Contracts.M1.V1.Models.Common;
+
+namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem
+{
+    /// <summary>
+    /// Listing ticket series has a single failure code.
+    /// </summary>
+    public enum ListTicketSeriesErrorCode
+    {
+        [Description("Something unexpected occurred")] unknown_error
+    }
+}

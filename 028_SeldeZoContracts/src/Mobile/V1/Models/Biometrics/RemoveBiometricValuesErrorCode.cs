@@ -1,0 +1,13 @@
+using System.ComponentModel;
+
+namespace SeldeZo.Contracts.Mobile.V1.Models.Biometrics {
+    
+    /// <summary>
+    /// Only the generic failure is defined.
+    /// </summary>
+    public enum RemoveBiometricValuesErrorCode {
+        
+        [Description("Something unexpected occurred")]
+        unknown_error = 0
+    }
+}

@@ -1,0 +1,11 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations {
+	/// <summary>
+	/// message has no default and must be passed.
+	/// </summary>
+	public class CreateTeleconsultationResponse : SuccessResponse<CreatedTeleconsultation> {
+		public CreateTeleconsultationResponse(CreatedTeleconsultation model, string message) : base(model, message) {
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using API.Responses;
+using SeldeZo.Contracts.Mobile.V1.Responses.Teleconsultations.SignalR;
+
+namespace SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations {
+    /// <summary>
+    /// message defaults to null, so callers may pass only the model.
+    /// </summary>
+    public class NotificationVideoCallResponse : SuccessResponse<NotificationVideoCall> {
+        public NotificationVideoCallResponse(NotificationVideoCall model, string message = null) : base(model, message) {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations {
+	/// <summary>
+	/// message defaults to null, so callers may pass only the model.
+	/// </summary>
+	public class TeleconsultationCanLeaveResponse : SuccessResponse<TeleconsultationCanLeave> {
+		public TeleconsultationCanLeaveResponse(TeleconsultationCanLeave model, string message = null) : base(model, message) {
+		}
+	}
+}

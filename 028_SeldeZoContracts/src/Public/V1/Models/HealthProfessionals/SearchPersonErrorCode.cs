@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace SeldeZo.Contracts.Public.V1.Models.HealthProfessionals;
+
+/// <summary>
+/// Error codes for searching persons.
+/// </summary>
+public enum SearchPersonErrorCode
+{
+    [Description("Something unexpected occurred")]
+    unknown_error,
+    /// <summary>
+    /// A search with every filter field empty is rejected.
+    /// </summary>
+    [Description("At least one filter field must not be empty")]
+    filter_fields_empty,
+    [Description("Invalid or inaccessible organization ID")]
+    invalid_organization_id
+}

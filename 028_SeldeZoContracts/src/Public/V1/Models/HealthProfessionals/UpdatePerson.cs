@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using SeldeZo.Contracts.Public.V1.Models.Shared;
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.Public.V1.Models.HealthProfessionals
+{
+  /// <summary>
+  /// Partial update of a person; each setter stores the value and then calls c with the matching
+  /// member of a.
+  /// </summary>
+  public class UpdatePerson : PartialUpdate
+  {
+    /// <summary>
+    /// Backing fields exist so the setters can run the extra call; auto-properties cannot.
+    /// </summary>
+    private int _id;
+    private string _name;
+    private string _shortName;
+    private DateTime? _dateOfBirth;
+    private Gender _gender;
+    private Guid _personTypeId;
+    private List<int> _organicUnitIds;
+    private string _title;
+    private string _photo;
+    private string _email;
+    private string _taxPayerNationalId;
+    private UpdatePersonSpecialty _mainSpecialty;
+    private UpdatePersonSpecialty _secondarySpecialty;
+    private bool _isActive;
+    private string _address;
+    private string _telephoneNumber;
+    private string _telephoneExtensionNumber;
+    private string _mobilePhoneNumber;
+    private string _nationalIDCard;
+    private string _employeeNumber;
+
+    /// <summary>
+    /// Id is always required, unlike the other fields, which may be left out of the JSON.
+    /// </summary>
+    [JsonProperty(Required = Required.Always)]
+    public int Id { get { return _id; } set { _id = value; c(a.Id); } }
+    public string Name { get { return _name; } set { _name = value; c(a.Name); } }
+    [StringLength(50)]
+    public string ShortName { get { return _shortName; } set { _shortName = value; c(a.ShortName); } }
+    /// <summary>
+    /// A property absent from the JSON is never set, so its setter and call to c never run.
+    /// </summary>
+    public DateTime? DateOfBirth { get { return _dateOfBirth; } set { _dateOfBirth = value; c(a.DateOfBirth); } }
+    /// <summary>
+    /// Non-nullable value types cannot be cleared by sending null; Newtonsoft fails converting null
+    /// to them.
+    /// </summary>
+    public Gender Gender { get { return _gender; } set { _gender = value; c(a.Gender); } }
+    public Guid PersonTypeId { get { return _personTypeId; } set { _personTypeId = value; c(a.PersonTypeId); } }
+    /// <summary>
+    /// Model validation allows at most three organic unit ids.
+    /// </summary>
+    [MaxLength(3)]
+    public List<int> OrganicUnitIds { get { return _organicUnitIds; } set { _organicUnitIds = value; c(a.OrganicUnitIds); } }
+    [StringLength(20)]
+    public string Title { get { return _title; } set { _title = value; c(a.Title); } }
+    public string Photo { get { return _photo; } set { _photo = value; c(a.Photo); } }
+    /// <summary>
+    /// DataType only marks the field as an e-mail address; length is checked separately, up to 80.
+    /// </summary>
+    [DataType(DataType.EmailAddress)]
+    [StringLength(80)]
+    public string Email { get { return _email; } set { _email = value; c(a.Email); } }
+    [StringLength(40)]
+    public string TaxPayerNationalId { get { return _taxPayerNationalId; } set { _taxPayerNationalId = value; c(a.TaxPayerNationalId); } }
+    /// <summary>
+    /// Nested partial updates: the inner object tracks its own assigned fields.
+    /// </summary>
+    public UpdatePersonSpecialty MainSpecialty { get { return _mainSpecialty; } set { _mainSpecialty = value; c(a.MainSpecialty); } }
+    public UpdatePersonSpecialty SecondarySpecialty { get { return _secondarySpecialty; } set { _secondarySpecialty = value; c(a.SecondarySpecialty); } }
+    public bool IsActive { get { return _isActive; } set { _isActive = value; c(a.IsActive); } }
+    public string Address { get { return _address; } set { _address = value; c(a.Address); } }
+    [StringLength(60)]
+    public string TelephoneNumber { get { return _telephoneNumber; } set { _telephoneNumber = value; c(a.TelephoneNumber); } }
+    /// <summary>
+    /// Extension numbers are limited to 6 characters.
+    /// </summary>
+    [StringLength(6)]
+    public string TelephoneExtensionNumber { get { return _telephoneExtensionNumber; } set { _telephoneExtensionNumber = value; c(a.TelephoneExtensionNumber); } }
+    [StringLength(60)]
+    public string MobilePhoneNumber { get { return _mobilePhoneNumber; } set { _mobilePhoneNumber = value; c(a.MobilePhoneNumber); } }
+    [StringLength(20)]
+    public string NationalIDCard { get { return _nationalIDCard; } set { _nationalIDCard = value; c(a.NationalIDCard); } }
+    [StringLength(20)]
+    public string EmployeeNumber { get { return _employeeNumber; } set { _employeeNumber = value; c(a.EmployeeNumber); } }
+  }
+}

@@ -1,0 +1,59 @@
+using System.ComponentModel;
+
+namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
+{
+    /// <summary>
+    /// Errors for creating a user for an existing person.
+    /// </summary>
+    public enum CreateUserErrorCode
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+
+        [Description("Invalid person ID")]
+        invalid_person_id,
+
+        [Description("Invalid profile ID")]
+        invalid_user_profile_id,
+
+        /// <summary>
+        /// At most three profile ids are accepted.
+        /// </summary>
+        [Description("Too many user profile IDs, current maximum is three")]
+        too_many_user_profile_ids,
+
+        [Description("Not enough permissions to create a user on this organization")]
+        inaccessible_organization,
+
+        [Description("The person already has a user")]
+        person_already_has_user,
+
+        [Description("The username is not available")]
+        duplicate_username,
+
+        [Description("The specified main account must be a main account")]
+        account_relation_invalid_main_account,
+
+        /// <summary>
+        /// An account has to be set as either a main account or a secondary account.
+        /// </summary>
+        [Description("An account must either be a main account or secondary")]
+        account_relation_invalid_configuration,
+
+        [Description("Invalid Active Directory ID")]
+        active_directory_invalid_AD_ID,
+
+        [Description("The password is too small")]
+        password_too_small,
+
+        [Description("The password must have letters and numbers")]
+        password_must_have_letters_and_numbers,
+
+        /// <summary>
+        /// The password rules are reported as separate codes: length, letters with numbers, and
+        /// mixed case.
+        /// </summary>
+        [Description("The password must have lowercase and uppercase letters")]
+        password_must_have_lowercase_uppercase
+    }
+}

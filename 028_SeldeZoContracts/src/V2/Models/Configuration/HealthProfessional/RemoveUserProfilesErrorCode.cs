@@ -1,0 +1,25 @@
+using System.ComponentModel;
+
+namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
+{
+    /// <summary>
+    /// Errors for removing profiles from a user.
+    /// </summary>
+    public enum RemoveUserProfilesErrorCode
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+
+        [Description("User doesn't exist or is inaccessible")]
+        invalid_user,
+
+        [Description("Profile is not associated to the user")]
+        invalid_profile,
+
+        /// <summary>
+        /// Removing a user's last profile is refused.
+        /// </summary>
+        [Description("User is required to have at least one profile")]
+        at_least_one_profile_is_required
+    }
+}

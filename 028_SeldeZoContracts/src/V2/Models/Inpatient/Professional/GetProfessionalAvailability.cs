@@ -1,0 +1,10 @@
+namespace SeldeZo.Contracts.V2.Models.Inpatient.Professional;
+
+/// <summary>
+/// Availability states of a professional; Available is 0 and so is the default value.
+/// </summary>
+public enum GetProfessionalAvailability
+{
+    Available,
+    Unavailable,
+}

@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.V2.Models.Shared.SystemLists
+{
+    /// <summary>
+    /// Only Code is required; Name may be null.
+    /// </summary>
+    public class District
+    {
+        [JsonProperty(Required = Required.Always)]
+        public string Code { get; set; }
+
+        public string Name { get; set; }
+    }
+}

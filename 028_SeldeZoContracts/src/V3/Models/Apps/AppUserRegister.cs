@@ -1,0 +1,39 @@
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.V3.Models.Apps
+{
+    /// <summary>
+    /// Represents an APP User.
+    /// </summary>
+    public class AppUserRegister
+    {
+        /// <summary>
+        /// The APP user identifier.
+        /// </summary>
+        [JsonProperty(Required = Required.Always)]
+        public int Id { get; set; }
+
+        /// <summary>
+        /// The APP user device identifier.
+        /// </summary>
+        [JsonProperty(Required = Required.Always)]
+        public int DeviceId { get; set; }
+
+        /// <summary>
+        /// The APP user identifier (email or phone number).
+        /// </summary>
+        [JsonProperty(Required = Required.Always)]
+        public string Identifier { get; set; }
+
+        /// <summary>
+        /// The APP user identifier type (email or phone number).
+        /// </summary>
+        [JsonProperty(Required = Required.Always)]
+        public AppUserIdentifierType IdentifierType { get; set; }
+
+        /// <summary>
+        /// The APP user entity identifier.
+        /// </summary>
+        public string EntityId { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.V3.Models.Patients
+{
+    /// <summary>
+    /// Error body for adding a health plan to a patient, carrying a message and any number of coded
+    /// details.
+    /// </summary>
+    public class AddPatientHealthPlanErrorResponse : ErrorResponse<AddPatientHealthPlanErrorCode>
+    {
+        public AddPatientHealthPlanErrorResponse(string message, params ErrorDetail<AddPatientHealthPlanErrorCode>[] details)
+            : base(message, details)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// Members have implicit values numbered from zero in declaration order, so inserting one
+    /// renumbers every later code.
+    /// </summary>
+    public enum AddPatientHealthPlanErrorCode
+    {
+        Generic,
+        NotFound,
+        StartDateCannotBeGreaterThanTodayDate,
+        StartDateCannotBeLessThanHealthPlanStartDate,
+        EndDateCannotBeLessThanHealthPlanStartDate,
+        BeneficiaryNumberAlreadyExists,
+        BeneficiaryNumberInvalid,
+        HealthPlanIsInactive
+    }
+}

@@ -1,0 +1,25 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.V3.Models.Patients
+{
+    /// <summary>
+    /// Error body for changing a medication's state, carrying a message and coded details.
+    /// </summary>
+    public class ChangeMedicationStateErrorResponse : ErrorResponse<ChangeMedicationStateErrorCode>
+    {
+        public ChangeMedicationStateErrorResponse(string message, params ErrorDetail<ChangeMedicationStateErrorCode>[] details)
+            : base(message, details)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// NotFound is the only specific failure; everything else is Generic.
+    /// </summary>
+    public enum ChangeMedicationStateErrorCode
+    {
+        Generic,
+        NotFound,
+    }
+}

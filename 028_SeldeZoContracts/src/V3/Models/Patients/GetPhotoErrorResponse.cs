@@ -1,0 +1,28 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.V3.Models.Patients
+{
+    /// <summary>
+    /// Error body for reading a patient photo.
+    /// </summary>
+    public class GetPhotoErrorResponse : ErrorResponse<GetPhotoErrorCode>
+    {
+        public GetPhotoErrorResponse(string message, params ErrorDetail<GetPhotoErrorCode>[] details)
+            : base(message, details)
+        {
+
+        }
+    }
+
+
+    /// <summary>
+    /// Uses the same access rule as patient reads, so a denied photo read is not reported as
+    /// NotFound.
+    /// </summary>
+    public enum GetPhotoErrorCode
+    {
+        Generic,
+        NotFound,
+        UserCanOnlyAccessHisOwnPatientRecord
+    }
+}

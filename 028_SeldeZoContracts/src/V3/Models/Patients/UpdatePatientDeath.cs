@@ -1,0 +1,62 @@
+using SeldeZo.Contracts.V3.Models.Shared;
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace SeldeZo.Contracts.V3.Models.Patients
+{
+    /// <summary>
+    /// Partial death record update. Each setter marks its field when the key appears in the body.
+    /// </summary>
+    public class UpdatePatientDeath : PartialUpdate
+    {
+        private int _patientId;
+        private DateTime? _dateOfDeath;
+        private int? _causeOfDeathPathologyId;
+        private string _causeOfDeath;
+        private bool _cancelFutureActivities;
+
+        [JsonProperty(Required = Required.Always)]
+        public int PatientId
+        {
+            get { return _patientId; }
+            set { _patientId = value; MarkPropertyAsSet(nameof(PatientId)); }
+        }
+
+        /// <summary>
+        /// AllowNull means the key must be present but may be null. An explicit null is sent
+        /// through the setter and marked.
+        /// </summary>
+        [JsonProperty(Required = Required.AllowNull)]
+        public DateTime? DateOfDeath
+        {
+            get { return _dateOfDeath; }
+            set { _dateOfDeath = value; MarkPropertyAsSet(nameof(DateOfDeath)); }
+        }
+
+        public int? CauseOfDeathPathologyId
+        {
+            get { return _causeOfDeathPathologyId; }
+            set { _causeOfDeathPathologyId = value; MarkPropertyAsSet(nameof(CauseOfDeathPathologyId)); }
+        }
+
+        /// <summary>
+        /// Limited to 200 characters at model validation.
+        /// </summary>
+        [StringLength(200)]
+        public string CauseOfDeath
+        {
+            get { return _causeOfDeath; }
+            set { _causeOfDeath = value; MarkPropertyAsSet(nameof(CauseOfDeath)); }
+        }
+
+        /// <summary>
+        /// Plain bool: leaving it out reads false, so only the set mark shows whether it was sent.
+        /// </summary>
+        public bool CancelFutureActivities
+        {
+            get { return _cancelFutureActivities; }
+            set { _cancelFutureActivities = value; MarkPropertyAsSet(nameof(CancelFutureActivities)); }
+        }
+    }
+}

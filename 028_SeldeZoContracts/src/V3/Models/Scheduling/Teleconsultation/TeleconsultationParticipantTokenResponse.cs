@@ -1,0 +1,12 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
+{
+    /// <summary>
+    /// Payload is the bare token string, with no wrapping object.
+    /// </summary>
+    public class TeleconsultationParticipantTokenResponse : SuccessResponse<string>
+    {
+        public TeleconsultationParticipantTokenResponse(string model, string message) : base(model, message) { }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel;
+
+namespace SeldeZo.Contracts.V3.Models.Shared.SystemLists
+{
+    /// <summary>
+    /// Names are the wire codes; unknown_error is 0.
+    /// </summary>
+    public enum ListCountiesErrorCode
+    {
+        [Description("Something unexpected occurred")]
+        unknown_error,
+        [Description("District is invalid")]
+        invalid_district_code,
+    }
+}

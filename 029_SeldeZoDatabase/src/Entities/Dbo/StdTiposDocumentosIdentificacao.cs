@@ -1,0 +1,16 @@
+namespace SeldeZo.Database.Entities.Dbo
+{
+    using System;
+
+    public partial class StdTiposDocumentosIdentificacao
+    {
+        public Guid Pk { get; set; }
+        public string Nome { get; set; }
+        public string Codigo { get; set; }
+        /// <summary>
+        /// Reference rows are soft-deleted through this flag.
+        /// </summary>
+        public bool Sys_deleted { get; set; }
+        public int M1SysClKey { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace SeldeZo.Database.Entities.M1Teleconsultation
+{
+    /// <summary>
+    /// Event type lookup row with a short key; M1SysDeleted marks retired entries.
+    /// </summary>
+    public class TeleconsultationEventType
+    {
+        public short Pk { get; set; }
+        public bool M1SysDeleted { get; set; }
+        public string Name { get; set; }
+    }
+}

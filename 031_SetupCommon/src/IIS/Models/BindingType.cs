@@ -1,0 +1,11 @@
+namespace Setup.Common.IIS.Models
+{
+    /// <summary>
+    /// Lowercase member names match the IIS protocol strings.
+    /// </summary>
+    public enum BindingType
+    {
+        http,
+        https
+    }
+}
