@@ -1,4 +1,5 @@
 using System.Linq;
+using API.Services.Responses;
 using Microsoft.AspNetCore.Mvc;
 using Serilog;
 
@@ -28,5 +29,15 @@ namespace API.Responses
             response.Details = response.Details.Select(x => new ErrorDetail<T>(x.Code, x.InvalidData?.ToArray())).ToList();
             return new UnprocessableEntityObjectResult(response);
         }
+
+        /// <summary>
+        /// Forms written on the service result itself: the error or success response built from it becomes the HTTP response.
+        /// </summary>
+        public static UnprocessableEntityObjectResult ToHttpResponse<T>(this IServiceResponse serviceResponse, ErrorResponse<T> errorResponse, IDiagnosticContext diagnosticContext) where T : System.Enum
+            => errorResponse.ToHttpResponse(diagnosticContext);
+
+        public static OkObjectResult ToHttpResponse(this IServiceResponse serviceResponse, SuccessResponse successResponse) => successResponse.ToHttpResponse();
+
+        public static OkObjectResult ToHttpResponse<T>(this IServiceResponse serviceResponse, SuccessResponse<T> successResponse) => successResponse.ToHttpResponse();
     }
 }

@@ -25,7 +25,7 @@ namespace API.Services.Responses
     /// <summary>
     /// Result with no payload; HasError is the only indicator of failure.
     /// </summary>
-    public class ServiceResponseWithVoidOrError<TError> where TError: Enum
+    public class ServiceResponseWithVoidOrError<TError> : IServiceResponse where TError: Enum
     {
         public bool HasError { get; }
 
@@ -57,7 +57,7 @@ namespace API.Services.Responses
     /// <summary>
     /// Model keeps default(T) on error; check HasError before reading Model.
     /// </summary>
-    public class ServiceResponseWithSuccessOrError<T, TError> where TError: Enum
+    public class ServiceResponseWithSuccessOrError<T, TError> : IServiceResponse where TError: Enum
     {
         public bool HasError { get; }
 

@@ -11,7 +11,7 @@ namespace DalneLio.Updater
     {
       try
       {
-        UpdaterEngine engine = new UpdaterEngine(Assembly.GetExecutingAssembly(), SystemType.IdentityDB, args);
+        UpdaterEngine engine = new UpdaterEngine(Assembly.GetExecutingAssembly(), SystemType.Identity, args);
         // The engine's return value becomes the process exit code.
         return engine.Execute();
       }

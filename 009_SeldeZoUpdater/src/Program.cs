@@ -14,7 +14,7 @@ namespace SeldeZo.Updater
 	        {
 		        // The executing assembly is passed so the engine can find this tool's own update
 		        // resources.
-		        var updatePackagerEngine = new UpdaterEngine(Assembly.GetExecutingAssembly(), SystemType.SeldeZo, args);
+		        var updatePackagerEngine = new UpdaterEngine(Assembly.GetExecutingAssembly(), SystemType.API, args);
 				return updatePackagerEngine.Execute();
 	        }
 	        finally

@@ -6,11 +6,11 @@ using Dapper;
 using GarvaTec.Shared.API.Configuration.Configuration;
 using GarvaTec.Shared.API.Configuration.Helpers;
 using GarvaTec.Shared.API.Configuration.Helpers.ApplicationInfo;
-using GarvaTec.Shared.API.Configuration.Helpers.Swagger;
+using API.Configuration.Helpers.Swagger;
 using DalneLio.Contexts;
 using DalneLio.Custom;
 using DalneLio.Flows;
-using DalneLio.Helpers;
+using SeldeZo.CrossCutting.Helpers;
 using DalneLio.Models;
 using DalneLio.Repositories;
 using DalneLio.Settings;
@@ -21,6 +21,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Options;
+using OpenIddict.EntityFrameworkCore.Models;
 using Quartz;
 using Serilog;
 using Swashbuckle.AspNetCore.Newtonsoft;
@@ -108,6 +109,10 @@ namespace DalneLio
             // Register the Swagger generator
             services.AddSingleton<IApiInfo>(c => new ApiInfo("GarvaTec Identity", System.Reflection.Assembly.GetExecutingAssembly().GetApplicationVersion()));
             services.AddSingleton<IConfigureOptions<SwaggerGenOptions>, SwaggerDocApiVersionConfiguration>();
+            // SwaggerDocApiVersionConfiguration reads the API versions from
+            // IApiVersionDescriptionProvider; unversioned controllers count as version 1 ("v1").
+            services.AddApiVersioning(options => options.AssumeDefaultVersionWhenUnspecified = true);
+            services.AddVersionedApiExplorer(options => options.GroupNameFormat = "'v'VVV");
             // Only XML files in the top folder of the base directory are handed to Swagger for doc
             // comments.
             var xmlFiles = Directory.GetFiles(AppContext.BaseDirectory, "*.xml", SearchOption.TopDirectoryOnly).ToList();
@@ -127,7 +132,8 @@ namespace DalneLio
 
             services.AddQuartz(options =>
             {
-                options.UseMicrosoftDependencyInjectionJobFactory();
+                // Quartz 4 uses the Microsoft DI job factory by default (its
+                // UseMicrosoftDependencyInjectionJobFactory is gone).
                 options.UseSimpleTypeLoader();
                 options.UseInMemoryStore();
             });
@@ -148,9 +154,10 @@ namespace DalneLio
                         .UseDbContext<ApplicationDbContext>()
                         .ReplaceDefaultEntities<int>();
 
-                    options.ReplaceApplicationManager<CustomApplicationManager>();
-                    options
-                        .UseQuartz();
+                    options.ReplaceApplicationManager<OpenIddictEntityFrameworkCoreApplication<int>, CustomApplicationManager>();
+                    // The controllers take CustomApplicationManager itself; this two-argument form
+                    // only registers it as OpenIddictApplicationManager<TApplication>.
+                    options.Services.AddScoped(provider => (CustomApplicationManager)provider.GetRequiredService<OpenIddict.Core.OpenIddictApplicationManager<OpenIddictEntityFrameworkCoreApplication<int>>>());
                 })
                 .AddServer(options =>
                 {

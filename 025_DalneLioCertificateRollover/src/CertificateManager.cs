@@ -1,9 +1,9 @@
 using CommandLine;
 using Dapper;
-using GarvaTec.SetupTools.Certificates;
-using GarvaTec.SetupTools.Certificates.Models;
-using GarvaTec.SetupTools.IIS;
-using GarvaTec.SetupTools.IIS.Models;
+using Setup.Common.Certificates;
+using Setup.Common.Certificates.Models;
+using Setup.Common.IIS;
+using Setup.Common.IIS.Models;
 using DalneLio.CertificateRollover.Helpers;
 using System;
 using System.Collections.Generic;

@@ -99,10 +99,10 @@ namespace Database.Updater.Common.DbUpCustom
                 var tableExists = base.DoesTableExist(dbCommandFactory);
                 if (!tableExists)
                 {
-                    base.Log().WriteInformation($"Creating the {base.FqSchemaTableName} table", Array.Empty<object>());
+                    base.Log().LogInformation($"Creating the {base.FqSchemaTableName} table", Array.Empty<object>());
                     using (var command = GetCreateTableCommand(dbCommandFactory))
                         command.ExecuteNonQuery();
-                    base.Log().WriteInformation($"The {base.FqSchemaTableName} table has been created", Array.Empty<object>());
+                    base.Log().LogInformation($"The {base.FqSchemaTableName} table has been created", Array.Empty<object>());
                     this.OnTableCreated(dbCommandFactory);
                 }
                 else
@@ -110,14 +110,14 @@ namespace Database.Updater.Common.DbUpCustom
                     var isLatestVersion = IsLatestVersion(dbCommandFactory);
                     if (!isLatestVersion)
                     {
-                        base.Log().WriteInformation($"Updating the {base.FqSchemaTableName} table", Array.Empty<object>());
+                        base.Log().LogInformation($"Updating the {base.FqSchemaTableName} table", Array.Empty<object>());
                         var updateTableScripts = GetUpdateTableSqlScripts();
                         foreach (var script in updateTableScripts)
                         {
                             using (var command = GetUpdateTableCommand(dbCommandFactory, script))
                                 command.ExecuteNonQuery();
                         }
-                        base.Log().WriteInformation($"The {base.FqSchemaTableName} table has been updated", Array.Empty<object>());
+                        base.Log().LogInformation($"The {base.FqSchemaTableName} table has been updated", Array.Empty<object>());
                         this.OnTableCreated(dbCommandFactory);
                     }
                 }

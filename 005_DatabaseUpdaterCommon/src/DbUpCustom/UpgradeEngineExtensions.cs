@@ -3,6 +3,7 @@ using DbUp.Builder;
 using Database.Updater.Common.Helpers;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Configuration.Json;
+using Serilog.Extensions.Logging;
 
 namespace Database.Updater.Common.DbUpCustom
 {
@@ -171,7 +172,7 @@ namespace Database.Updater.Common.DbUpCustom
         private static UpgradeEngineBuilder SharedEngineConfiguration (this SupportedDatabases supportedDatabases, string connectionString)
         {
             return   supportedDatabases.SqlDatabase(connectionString)
-                                .LogToAutodetectedLog()
+                                .LogTo(new SerilogLoggerFactory())
                                 .WithScriptNameComparer(new SemVerComparer());
         }
     }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Microsoft.AspNetCore.Authorization;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Authorization
+namespace API.Configuration.Helpers.Authorization
 {
     /// <summary>
     /// This requirement carries the accepted scopes and the expected token issuer. Both are

@@ -5,7 +5,7 @@ using Microsoft.AspNetCore.Http;
 using System.Linq;
 using System.Security.Claims;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Middlewares
+namespace API.Configuration.Helpers.Middlewares
 {
     /// <summary>
     /// https://github.com/serilog-web/classic/blob/master/src/Serilog.Web.Classic/Enrichers/RequestHeaderEnricher.cs

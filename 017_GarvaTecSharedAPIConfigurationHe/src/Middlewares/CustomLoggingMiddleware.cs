@@ -4,7 +4,7 @@ using Serilog.Context;
 using System;
 using System.Threading.Tasks;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Middlewares
+namespace API.Configuration.Helpers.Middlewares
 {
     public class CustomLoggingMiddleware
     {

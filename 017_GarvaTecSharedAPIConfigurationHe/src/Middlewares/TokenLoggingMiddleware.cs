@@ -5,7 +5,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Middlewares
+namespace API.Configuration.Helpers.Middlewares
 {
     public class TokenLoggingMiddleware
     {

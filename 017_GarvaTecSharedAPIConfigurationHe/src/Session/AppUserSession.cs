@@ -6,7 +6,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.Extensions.Logging;
 using System.Security.Claims;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Session
+namespace API.Configuration.Helpers.Session
 {
     /// <summary>
     /// This class resolves the patient app user from the current request's claims.
@@ -24,7 +24,7 @@ namespace GarvaTec.Shared.API.Configuration.Helpers.Session
             this.logger = logger;
         }
 
-        private int GetAppUser()
+        public int GetAppUserId()
         {
             // This throws MissingClaimException or InvalidCastException when the app-user claim is
             // absent or not an integer.
@@ -47,11 +47,11 @@ namespace GarvaTec.Shared.API.Configuration.Helpers.Session
             var result = await authorizationService.AuthorizeAsync(currentUser, "patientApp");
             if (result.Succeeded)
             {
-                if(appUserId != GetAppUser())
+                if(appUserId != GetAppUserId())
                 {
                     // The claim is read again here to log the caller's own id beside the id that
                     // was requested.
-                    logger.LogWarning("AppUser {AppUserId} is trying to access data from AppUser {AppUserTargetId}", GetAppUser(), appUserId);
+                    logger.LogWarning("AppUser {AppUserId} is trying to access data from AppUser {AppUserTargetId}", GetAppUserId(), appUserId);
                     return false;
                 }
             }
@@ -72,7 +72,7 @@ namespace GarvaTec.Shared.API.Configuration.Helpers.Session
             // still throw.
             if (result.Succeeded)
             {                
-                return GetAppUser();
+                return GetAppUserId();
             }
 
             return null;

@@ -1,4 +1,4 @@
-namespace GarvaTec.Shared.API.Configuration.Helpers.Session
+namespace API.Configuration.Helpers.Session
 {
     /// <summary>
     /// Supplies the user id recorded on inserted database rows when no signed-in user applies.

@@ -1,4 +1,4 @@
-namespace GarvaTec.Shared.API.Configuration.Helpers.Session
+namespace API.Configuration.Helpers.Session
 {
     /// <summary>
     /// Gives the numeric id of the signed-in user for the current request.

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Security.Claims;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Session
+namespace API.Configuration.Helpers.Session
 {
     /// <summary>
     /// From IdentityModel, we can't have direct access to some claims, like User Id.

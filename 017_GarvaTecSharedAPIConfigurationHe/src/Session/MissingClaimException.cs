@@ -1,7 +1,7 @@
 using System;
 using System.Security.Claims;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Session
+namespace API.Configuration.Helpers.Session
 {
     public class MissingClaimException : Exception
     {

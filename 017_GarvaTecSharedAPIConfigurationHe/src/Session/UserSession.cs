@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Http;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Session
+namespace API.Configuration.Helpers.Session
 {
     /// <summary>
     /// This is the user id for auditing. It falls back to the default insert user when the claim is

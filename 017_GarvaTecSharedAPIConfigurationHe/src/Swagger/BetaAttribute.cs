@@ -4,7 +4,7 @@ using Microsoft.AspNetCore.Mvc.ApiExplorer;
 using Microsoft.Extensions.Options;
 using Swashbuckle.AspNetCore.SwaggerGen;
 using Microsoft.OpenApi.Models;
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <summary>
     /// Similar as a MapToApiVersion. Used to map a method as a beta version.

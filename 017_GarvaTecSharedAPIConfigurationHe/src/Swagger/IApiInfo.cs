@@ -1,4 +1,4 @@
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <summary>
     /// Name and version shown in the API's generated documentation.

@@ -6,7 +6,7 @@ using Microsoft.OpenApi.Any;
 using Microsoft.OpenApi.Models;
 using Swashbuckle.AspNetCore.SwaggerGen;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <summary>
     /// Implement authorization filter and defines policies reserved inf Operation description.

@@ -7,7 +7,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.OpenApi.Models;
 using Swashbuckle.AspNetCore.SwaggerGen;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <inheritdoc />
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <summary>
     /// Only one per class; derived controllers inherit it by default.

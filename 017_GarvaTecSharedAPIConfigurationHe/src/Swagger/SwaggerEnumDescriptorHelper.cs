@@ -4,7 +4,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Reflection;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <summary>
     /// This helper builds the HTML value list shared by the enum parameter and schema filters.

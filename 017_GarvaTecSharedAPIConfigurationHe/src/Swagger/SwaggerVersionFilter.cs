@@ -4,7 +4,7 @@ using Microsoft.OpenApi.Any;
 using Microsoft.OpenApi.Models;
 using Swashbuckle.AspNetCore.SwaggerGen;
 
-namespace GarvaTec.Shared.API.Configuration.Helpers.Swagger
+namespace API.Configuration.Helpers.Swagger
 {
     /// <inheritdoc />
     /// <summary>

@@ -1,9 +1,8 @@
-using GarvaTec.Shared.API.Configuration.Helpers.Swagger;
+using API.Configuration.Helpers.Swagger;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using DalneLio.Controllers.Contracts;
 using DalneLio.Custom;
-using DalneLio.DataAccess.Models;
 using Newtonsoft.Json;
 using OpenIddict.Abstractions;
 using OpenIddict.Core;
@@ -145,7 +144,7 @@ namespace DalneLio.Controllers
                 ClientId = request.ClientId,
                 ClientSecret = request.Secret,
                 DisplayName = request.DisplayName,
-                Type = OpenIddictConstants.ClientTypes.Confidential,
+                ClientType = OpenIddictConstants.ClientTypes.Confidential,
             };
 
 
@@ -361,7 +360,7 @@ namespace DalneLio.Controllers
             else
             {
                 var application_properties = await applicationManager.GetPropertiesAsync(application);
-                application.Properties = JsonConvert.SerializeObject(application_properties.Remove("IsLegacy"));
+                application.Properties = System.Text.Json.JsonSerializer.Serialize(application_properties.Remove("IsLegacy"));
                 await applicationManager.UpdateAsync(application, request.NewSecret);
             }
 
@@ -380,7 +379,7 @@ namespace DalneLio.Controllers
             }
 
             var application_properties = await applicationManager.GetPropertiesAsync(application);
-            application.Properties = JsonConvert.SerializeObject(application_properties.Remove("IsLegacy"));
+            application.Properties = System.Text.Json.JsonSerializer.Serialize(application_properties.Remove("IsLegacy"));
             await applicationManager.UpdateAsync(application, secret);
 
             return Ok($"Client \"{application.DisplayName}\" secret was updated with success.");

@@ -4,7 +4,7 @@ using System.Collections.Immutable;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
-using GarvaTec.Shared.API.Configuration.Helpers.Swagger;
+using API.Configuration.Helpers.Swagger;
 using DalneLio.Custom;
 using DalneLio.Models;
 using Microsoft.AspNetCore.Authorization;

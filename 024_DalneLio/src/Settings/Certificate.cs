@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DalneLio.Helpers;
+using SeldeZo.CrossCutting.Helpers;
 
 namespace DalneLio.Settings
 {

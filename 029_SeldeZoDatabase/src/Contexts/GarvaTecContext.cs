@@ -26,14 +26,8 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Shared.Common.Models.ExternalConectors;
 using SeldeZo.Domain.Shared.Definition.Models;
 using SeldeZo.Domain.Shared.Models;
-using SeldeZo.Domain.Shared.Persons.Models;
-using SeldeZo.Domain.Shared.Scheduling.Models;
-using SeldeZo.Domain.Shared.Scheduling.Models.Validation;
-using SeldeZo.Domain.Teleconsultation.Videocall.Models;
 using Microsoft.EntityFrameworkCore;
 using System.Reflection;
-using SeldeZo.Domain.Shared.Configurations.DiagnosticExam.Models;
-using SeldeZo.Domain.Shared.Scheduling.Teleconsultation.Models;
 
 namespace SeldeZo.Database.Contexts
 {
@@ -248,8 +242,8 @@ namespace SeldeZo.Database.Contexts
         public DbSet<TeleconsultationStateMotiveCategory> TeleconsultationStateMotiveCategory { get; internal set; }
 
 
-        public DbSet<ClinicalEpisode> ClinicalEpisodes { get; internal set; }
-        public DbSet<ClinicalEpisodeBilling> ClinicalEpisodesBilling { get; internal set; }
+        public DbSet<Entities.M1Patient.ClinicalEpisode> ClinicalEpisodes { get; internal set; }
+        public DbSet<Entities.M1Patient.ClinicalEpisodeBilling> ClinicalEpisodesBilling { get; internal set; }
 
 
 
@@ -262,7 +256,7 @@ namespace SeldeZo.Database.Contexts
         public DbSet<AnesthesiaType> AnesthesiaTypes { get; internal set; }
         public DbSet<SurgeryMicrobialContaminationClassification> SurgeryMicrobialContaminationClassifications { get; internal set; }
         public DbSet<SurgeryType> SurgeryTypes { get; internal set; }
-        public DbSet<PatientClinicalProcedure> PatientClinicalProcedures { get; internal set; }
+        public DbSet<Domain.ClinicalEpisodes.Models.PatientClinicalProcedure> PatientClinicalProcedures { get; internal set; }
         public DbSet<PatientClinicalConsumption> PatientClinicalConsumptions { get; internal set; }
 
         public DbSet<BillingClinicalConsumption> BillingClinicalConsumptions { get; internal set; }
@@ -322,7 +316,7 @@ namespace SeldeZo.Database.Contexts
         public DbSet<ViewPNBElectronicExamPendingStatus> ViewPNBElectronicExamPendingStatus { get; internal set; }
         public DbSet<DialysisShift> DialysisShifts { get; internal set; }
         public DbSet<DayCareEpisode> DayCareEpisode { get; internal set; }
-        public DbSet<DayCareEpisodePatientExternalInformation> DayCareEpisodePatientExternalInformation { get; internal set; }
+        public DbSet<Entities.M1Patient.DayCareEpisodePatientExternalInformation> DayCareEpisodePatientExternalInformation { get; internal set; }
 
         public DbSet<OrgQuiosquesInteractivos> OrgQuiosquesInteractivos { get; internal set; }
         public DbSet<OrgComputadoresPostosTrabalho> OrgComputadoresPostosTrabalho { get; internal set; }

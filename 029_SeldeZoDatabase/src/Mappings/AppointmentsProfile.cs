@@ -17,7 +17,7 @@ namespace SeldeZo.Database.Mappings
                     .ForMember(dest => dest.Pk, opt => opt.MapFrom(src => src.Pk))
                     .ForMember(dest => dest.PatientId, opt => opt.MapFrom(src => src.CliUtentes.M1SysClKey))
                     .ForMember(dest => dest.Observations, opt => opt.MapFrom(src => src.Descricao))
-                    .ForMember(dest => dest.Period, opt => opt.MapFrom(src => new Domain.Shared.Models.Helpers.Period() { From = src.Inicio, To = src.Fim }))
+                    .ForMember(dest => dest.Period, opt => opt.MapFrom(src => new Domain.Shared.Models.Helpers.Period(src.Inicio, src.Fim)))
                     .ForMember(dest => dest.PkPatientHealthPlan, opt => opt.MapFrom(src => src.PkPlanoSaudeResponsavelPorPagamento))
                     .ForMember(dest => dest.CurrentLocalEntryTime, opt => opt.MapFrom(src => src.HoraEntradaLocalActual))
                     .ForMember(dest => dest.PatientPresenceState, opt => opt.MapFrom(src => (Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState)(src.PkEstadoPresencaUtente ?? 0)))

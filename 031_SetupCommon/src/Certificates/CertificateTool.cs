@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
+using System.Runtime.InteropServices;
 using System.Security;
 using System.Security.AccessControl;
 using System.Security.Cryptography;
@@ -14,12 +15,29 @@ namespace Setup.Common.Certificates
     public class CertificateTool : ICertificateTool
     {
         /// <summary>
+        /// LocalMachine on Windows. .NET elsewhere keeps no personal store for the machine, so the
+        /// current user's store stands for it there, created when absent as LocalMachine\My always
+        /// exists on Windows.
+        /// </summary>
+        private static readonly StoreLocation PersonalStoreLocation = GetPersonalStoreLocation();
+
+        private static StoreLocation GetPersonalStoreLocation()
+        {
+            if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
+                return StoreLocation.LocalMachine;
+
+            using (var store = new X509Store(StoreName.My, StoreLocation.CurrentUser))
+                store.Open(OpenFlags.ReadWrite);
+            return StoreLocation.CurrentUser;
+        }
+
+        /// <summary>
         /// Throws when the thumbprint is not found. Returns false only when a v3 certificate has
         /// key-usage extensions and none allows digital signature. No extension means unrestricted.
         /// </summary>
         public bool CertificateCanBeUsedForDigitalSignature(string thumbprint)
         {
-            using (var store = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+            using (var store = new X509Store(StoreName.My, PersonalStoreLocation))
             {
                 store.Open(OpenFlags.OpenExistingOnly);
                 var certificates = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
@@ -111,7 +129,7 @@ namespace Setup.Common.Certificates
         /// </summary>
         public Certificate GetLocalMachineCertificateByThumbprint(string thumbprint)
         {
-            using (var store = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+            using (var store = new X509Store(StoreName.My, PersonalStoreLocation))
             {
                 store.Open(OpenFlags.OpenExistingOnly);
                 var certificates = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
@@ -135,7 +153,7 @@ namespace Setup.Common.Certificates
         }
         public void GiveAccessToCertificatePrivateKeys(string thumbprint, string applicationPoolWithAccessToCertificate)
         {
-            using (var store = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+            using (var store = new X509Store(StoreName.My, PersonalStoreLocation))
             {
                 store.Open(OpenFlags.OpenExistingOnly);
                 var certs = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
@@ -155,7 +173,7 @@ namespace Setup.Common.Certificates
             // this object is gone, so IIS can use it.
             var cert = new X509Certificate2(certificatePath, certificatePassword, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
 
-            using (var x509Store = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+            using (var x509Store = new X509Store(StoreName.My, PersonalStoreLocation))
             {
                 x509Store.Open(OpenFlags.ReadWrite);
                 x509Store.Add(cert);
@@ -166,7 +184,7 @@ namespace Setup.Common.Certificates
         }
         public List<Certificate> ListLocalMachineCertificates()
         {
-            using (var store = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+            using (var store = new X509Store(StoreName.My, PersonalStoreLocation))
             {
                 store.Open(OpenFlags.OpenExistingOnly);
                 var certificates = new List<Certificate>();
@@ -191,7 +209,7 @@ namespace Setup.Common.Certificates
         /// </summary>
         public List<Certificate> ListLocalMachineSSLCertificates()
         {
-            using (var store = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+            using (var store = new X509Store(StoreName.My, PersonalStoreLocation))
             {
                 store.Open(OpenFlags.OpenExistingOnly);
                 var certificates = new List<Certificate>();

@@ -39,7 +39,7 @@ namespace Setup.Common.IIS
                         // sites run under.
                         applicationPool.ManagedRuntimeVersion = "";
                     }
-                    else if (website.ManagedRuntimeVersion == ManagedRuntimeVersion.NetFramework)
+                    else if (website.ManagedRuntimeVersion == ManagedRuntimeVersion.NetFrameworkV4)
                     {
                         // "v4.0" selects the CLR 4 runtime that .NET Framework 4.x sites use.
                         applicationPool.ManagedRuntimeVersion = "v4.0";
@@ -108,6 +108,14 @@ namespace Setup.Common.IIS
             return GetWebsiteConnectionString(websiteName,
                 ConstantWebsiteConnectionStringName.GarvaTecConnectionStringName,
                 ConstantWebsiteConfigurationFile.WebConfigFile);
+        }
+
+        /// <summary>
+        /// The gateway marker file name comes from the caller rather than a constant.
+        /// </summary>
+        public Website GetGarvaTecGatewayWebsiteByName(string websiteName, string gatewayUniqueFile)
+        {
+            return GetWebsiteByNameAndUniqueFile(websiteName, gatewayUniqueFile);
         }
 
         public Website GetDalneLioAdminWebsiteByName(string websiteName)
@@ -191,6 +199,11 @@ namespace Setup.Common.IIS
         public List<Website> ListSeldeZoWebsites()
         {
             return ListWebsitesByUniqueFile(ConstantWebsiteUniqueFile.SeldeZoUniqueFile);
+        }
+
+        public List<Website> ListGarvaTecGatewayWebsites(string gatewayUniqueFile)
+        {
+            return ListWebsitesByUniqueFile(gatewayUniqueFile);
         }
 
         public List<Website> ListDalneLioAdminWebsites()

@@ -30,6 +30,7 @@ namespace Setup.Common.IIS
         List<Website> ListDalneLioWebsites();
         List<Website> ListGarvaTecLegacyServicesWebsites();
         List<Setup.Common.IIS.Models.Website> ListGarvaTecServerWebsites();
+        void SetWebsiteToAlwaysRunning(string websiteName);
         void StartApplicationPoolByWebsite(string websiteName);
         void StartWebsite(string websiteName);
         void StopApplicationPoolByWebsite(string websiteName);

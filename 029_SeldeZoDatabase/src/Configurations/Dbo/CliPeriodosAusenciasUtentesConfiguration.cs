@@ -1,5 +1,4 @@
 using SeldeZo.Database.Entities.Dbo;
-using SeldeZo.Domain.Logical;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 

@@ -1,5 +1,4 @@
 using SeldeZo.Database.Entities.Dbo;
-using SeldeZo.Domain.Logical;
 using SeldeZo.Domain.Shared.Models;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;

@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Logical;
 using SeldeZo.Domain.Shared.Models;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;

@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Shared.Converters;
 using SeldeZo.Domain.Shared.Common.Models.ExternalConectors;
 
 using Microsoft.EntityFrameworkCore;

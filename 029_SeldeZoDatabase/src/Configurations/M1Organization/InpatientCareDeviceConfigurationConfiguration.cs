@@ -4,9 +4,9 @@ using Microsoft.EntityFrameworkCore.Metadata.Builders;
 
 namespace SeldeZo.Database.Configurations.M1Organization
 {
-    public class InpatientCareDeviceConfigurationConfiguration : IEntityTypeConfiguration<InpatientCareDeviceConfiguration>
+    public class InpatientCareDeviceConfigurationConfiguration : IEntityTypeConfiguration<Domain.Inpatient.Models.InpatientCareDeviceConfiguration>
     {
-        public void Configure(EntityTypeBuilder<InpatientCareDeviceConfiguration> builder)
+        public void Configure(EntityTypeBuilder<Domain.Inpatient.Models.InpatientCareDeviceConfiguration> builder)
         {
             builder.ToTable("InpatientCareDeviceConfiguration", "M1ORGANIZATION");
 

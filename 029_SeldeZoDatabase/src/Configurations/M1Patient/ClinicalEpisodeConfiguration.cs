@@ -1,5 +1,4 @@
 using SeldeZo.Database.Entities.M1Patient;
-using SeldeZo.Database.Entities.M1SystemHealthPlan;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 

@@ -3,7 +3,6 @@ namespace SeldeZo.Database.Entities.Dbo
     using System;
     using System.ComponentModel.DataAnnotations.Schema;
     using SeldeZo.Domain.Scheduling.Appointment.Models;
-    using SeldeZo.Domain.Shared.StaticData;
 
     [NotMapped]
     public partial class OrgMarcacoesAgenda

@@ -17,7 +17,7 @@ namespace SeldeZo.Database.Repositories.Apps
         {
         }
 
-        public Task<List<Application>> GetApplicationsByNotificationTypeAsync(NotificationType notificationTypeId)
+        public Task<List<Application>> GetApplicationsByNotificationTypeAsync(Domain.Apps.Models.Enums.NotificationType notificationTypeId)
         {
             // An application linked to this type by several rows comes back once because of
             // Distinct. Its versions are not loaded. An empty list means no application receives

@@ -35,8 +35,8 @@ namespace SeldeZo.Database.Repositories.Apps
             // By C# precedence && binds tighter than ||, so this reads as: an iPhone matching the
             // notification identifier, or an Android matching both identifiers. For an iPhone the
             // PushKit value is never compared.
-            return dbContext.Devices.FirstOrDefaultAsync(x => x.NotificationSystemIdentifier == notificationSystemIdentifier && (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.IPhone ||
-                                                              (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.Android && x.NotificationSystemIdentifier == notificationSystemIdentifier
+            return dbContext.Devices.FirstOrDefaultAsync(x => x.NotificationSystemIdentifier == notificationSystemIdentifier && (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.APPLE ||
+                                                              (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.ANDROID && x.NotificationSystemIdentifier == notificationSystemIdentifier
                                                                                                                                        && x.PushKitNotificationSystemIdentifier == pushKitNotificationSystemIdentifier);
         }
 
@@ -58,13 +58,13 @@ namespace SeldeZo.Database.Repositories.Apps
         /// </summary>
         public Task<List<Device>> GetByPushKitNotificationSystemIdAsync(string pushKitNotificationSystemIdentifier)
         {
-            return this.dbContext.Devices.Where(x => (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.Android
+            return this.dbContext.Devices.Where(x => (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.ANDROID
                                                 && x.PushKitNotificationSystemIdentifier == pushKitNotificationSystemIdentifier).ToListAsync();
         }
 
         public Task<List<Device>> GetByNotificationSystemIdAsync(string notificationSystemIdentifier)
         {
-            return this.dbContext.Devices.Where(x => (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.Android
+            return this.dbContext.Devices.Where(x => (int)x.DeviceType == (int)Domain.Apps.Models.Enums.DeviceType.ANDROID
                                     && x.NotificationSystemIdentifier == notificationSystemIdentifier).ToListAsync();
         }
 

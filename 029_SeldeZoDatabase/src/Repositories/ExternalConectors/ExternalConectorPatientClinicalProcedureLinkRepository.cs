@@ -1,5 +1,4 @@
 using SeldeZo.Database.Contexts;
-using SeldeZo.Database.Entities.M1ExternalConectors;
 using SeldeZo.Domain.Integration.Repositories;
 using SeldeZo.Domain.Shared.Common.Models.ExternalConectors;
 using Microsoft.EntityFrameworkCore;

@@ -3,7 +3,6 @@ using SeldeZo.Database.Entities.Dbo;
 using SeldeZo.Database.Entities.M1Organization;
 using SeldeZo.Domain.HealthProfessionals.Models;
 using SeldeZo.Domain.HealthProfessionals.Repositories;
-using SeldeZo.Domain.HealthProfessionals.Services;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace SeldeZo.Database.Repositories.Patients
     using SeldeZo.Database.Contexts;
     using SeldeZo.Database.Entities.Dbo;
     using SeldeZo.Database.Entities.M1Patient;
-    using SeldeZo.Database.Entities.Mapping;
     using SeldeZo.Domain.Patients.Models;
     using SeldeZo.Domain.Patients.Models.Enums;
     using SeldeZo.Domain.Patients.Repositories;

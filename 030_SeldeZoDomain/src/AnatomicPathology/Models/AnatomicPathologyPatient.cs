@@ -46,9 +46,9 @@ namespace SeldeZo.Domain.AnatomicPathology.Models
             DocumentIdentificationNumber = documentIdentificationNumber;
             Name = name;
             BirthDate = birthDate;
-            // The gender flag maps true to Male and anything else to Female; there is no third
+            // The gender flag maps true to MALE and anything else to FEMALE; there is no third
             // value.
-            Gender = gender ? Gender.Male : Gender.Female;
+            Gender = gender ? Gender.MALE : Gender.FEMALE;
             Street = street;
             City = city;
             PostalCode = postalCode;

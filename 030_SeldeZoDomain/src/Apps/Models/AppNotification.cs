@@ -7,7 +7,7 @@ namespace SeldeZo.Domain.Apps.Models
     /// </summary>
     public class AppNotification<T>
     {
-        public AppNotification(int appUserId, NotificationType notificationType, T notificationData, int genericId)
+        public AppNotification(int appUserId, Enums.NotificationType notificationType, T notificationData, int genericId)
         {
             AppUserId = appUserId;
             NotificationType = notificationType;
@@ -16,7 +16,7 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         public int AppUserId { get; }
-        public NotificationType NotificationType { get; }
+        public Enums.NotificationType NotificationType { get; }
         public T NotificationData { get; }
         /// <summary>
         /// How GenericId is read depends on the notification type.

@@ -15,7 +15,7 @@ namespace SeldeZo.Domain.Apps.Models
         /// <summary>
         /// NotificationData and DeviceToken are optional and default to null.
         /// </summary>
-        public AppNotificationItem(int id, NotificationType notificationType, string title, string body, string notificationData = null, string deviceToken = null)
+        public AppNotificationItem(int id, Enums.NotificationType notificationType, string title, string body, string notificationData = null, string deviceToken = null)
         {
             Id = id;
             NotificationType = notificationType;
@@ -26,7 +26,7 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         public int Id { get; set; }
-        public NotificationType NotificationType { get; set; }
+        public Enums.NotificationType NotificationType { get; set; }
         public string Title { get; set; }
         public string Body { get; set; }
         public string NotificationData { get; set; }

@@ -21,7 +21,7 @@ namespace SeldeZo.Domain.Apps.Models
         /// token, id, title and body.
         /// </summary>
         public static AppNotificationTeleconsultation CreateNotification(string deviceToken, int notificationId,
-            string title, string body, NotificationType category, string notificationData)
+            string title, string body, Enums.NotificationType category, string notificationData)
         {
             // All payload locals start null so that the object initializer below can assign every
             // property without a branch for each type.
@@ -39,7 +39,7 @@ namespace SeldeZo.Domain.Apps.Models
             NotificationLateCheckIn notificationLateCheckIn = null;
             switch (category)
             {
-            case NotificationType.VideoCall:
+            case Enums.NotificationType.VideoCall:
                 // The private default constructors on the payload types are reached only because
                 // ConstructorHandling allows non-public ones. Removing that setting would change
                 // how these types are constructed.
@@ -55,7 +55,7 @@ namespace SeldeZo.Domain.Apps.Models
             // Every case repeats the same settings. Camel-case naming must match the names the
             // data was stored with, because any property that does not match is left at its
             // default.
-            case NotificationType.CancelTeleconsultation:
+            case Enums.NotificationType.CancelTeleconsultation:
                 notificationCancelTeleconsultation = JsonConvert.DeserializeObject<NotificationCancelTeleconsultation>
                 (
                     notificationData,
@@ -67,7 +67,7 @@ namespace SeldeZo.Domain.Apps.Models
                     });
                 break;
 
-            case NotificationType.FinishTeleconsultation:
+            case Enums.NotificationType.FinishTeleconsultation:
                 notificationFinishTeleconsultation = JsonConvert.DeserializeObject<NotificationFinishTeleconsultation>
                 (
                     notificationData,
@@ -79,7 +79,7 @@ namespace SeldeZo.Domain.Apps.Models
                     });
                 break;
 
-            case NotificationType.PatientSummaryChanged:
+            case Enums.NotificationType.PatientSummaryChanged:
                 notificationPatientSummaryChanged = JsonConvert.DeserializeObject<NotificationPatientSummaryChanged>
                 (   notificationData,
                     new JsonSerializerSettings
@@ -90,7 +90,7 @@ namespace SeldeZo.Domain.Apps.Models
                     });
                 break;
 
-            case NotificationType.PatientInWaitingRoom:
+            case Enums.NotificationType.PatientInWaitingRoom:
                 notificationPatientInWaitingRoom = JsonConvert.DeserializeObject<NotificationPatientInWaitingRoom>
                 (
                     notificationData,
@@ -101,7 +101,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.PatientCanCheckIn:
+            case Enums.NotificationType.PatientCanCheckIn:
                 notificationPatientCanCheckIn = JsonConvert.DeserializeObject<NotificationPatientCanCheckIn>
                 (
                     notificationData,
@@ -112,7 +112,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.SchedulingAppointmentAlert:
+            case Enums.NotificationType.SchedulingAppointmentAlert:
                 notificationSchedulingAppointmentAlert = JsonConvert.DeserializeObject<NotificationSchedulingAppointmentAlert>
                 (
                     notificationData,
@@ -123,7 +123,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.SchedulingAppointment:
+            case Enums.NotificationType.SchedulingAppointment:
                 notificationSchedulingAppointment = JsonConvert.DeserializeObject<NotificationSchedulingAppointment>
                 (
                     notificationData,
@@ -134,7 +134,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.MissCheckIn:
+            case Enums.NotificationType.MissCheckIn:
                 notificationMissCheckIn = JsonConvert.DeserializeObject<NotificationMissCheckIn>
                 (
                     notificationData,
@@ -145,7 +145,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.CancelledTeleconsultation:
+            case Enums.NotificationType.CancelledTeleconsultation:
                 notificationCancelledTeleconsultation = JsonConvert.DeserializeObject<NotificationCancelledTeleconsultation>
                 (
                     notificationData,
@@ -156,7 +156,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.UnscheduleTeleconsultation:
+            case Enums.NotificationType.UnscheduleTeleconsultation:
                 notificationUnscheduleTeleconsultation = JsonConvert.DeserializeObject<NotificationUnscheduleTeleconsultation>
                 (
                     notificationData,
@@ -167,7 +167,7 @@ namespace SeldeZo.Domain.Apps.Models
                         ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
                     });
                 break;
-            case NotificationType.LateCheckIn:
+            case Enums.NotificationType.LateCheckIn:
                 notificationLateCheckIn = JsonConvert.DeserializeObject<NotificationLateCheckIn>
                 (
                     notificationData,
@@ -230,7 +230,7 @@ namespace SeldeZo.Domain.Apps.Models
         {
             switch (NotificationType)
             {
-                case NotificationType.VideoCall:
+                case Enums.NotificationType.VideoCall:
                     // Dates are written with milliseconds and an offset after conversion to local
                     // time, for example 2020-05-01T14:30:00.000+02:00. The same settings are
                     // repeated in every case below.
@@ -244,7 +244,7 @@ namespace SeldeZo.Domain.Apps.Models
                     // The payload is serialized to a string and parsed back so that the camel-case
                     // names and date format are already applied in the returned JObject.
                     return JObject.Parse(jsonNotificationVideocall);
-                case NotificationType.CancelTeleconsultation:
+                case Enums.NotificationType.CancelTeleconsultation:
                     var jsonNotificationCancelTeleconsultation = JsonConvert.SerializeObject(NotificationCancelTeleconsultation, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -253,7 +253,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationCancelTeleconsultation);
-                case NotificationType.FinishTeleconsultation:
+                case Enums.NotificationType.FinishTeleconsultation:
                     var jsonNotificationFinishTeleconsultation = JsonConvert.SerializeObject(NotificationFinishTeleconsultation, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -262,7 +262,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationFinishTeleconsultation);
-                case NotificationType.PatientSummaryChanged:
+                case Enums.NotificationType.PatientSummaryChanged:
                     var jsonNotificationPatientSummaryChanged = JsonConvert.SerializeObject(NotificationPatientSummaryChanged, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -271,7 +271,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationPatientSummaryChanged);
-                case NotificationType.PatientInWaitingRoom:
+                case Enums.NotificationType.PatientInWaitingRoom:
                     var jsonNotificationPatientInWaitingRoom = JsonConvert.SerializeObject(NotificationPatientInWaitingRoom, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -280,7 +280,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationPatientInWaitingRoom);
-                case NotificationType.PatientCanCheckIn:
+                case Enums.NotificationType.PatientCanCheckIn:
                     var jsonNotificationPatientCanCheckIn = JsonConvert.SerializeObject(NotificationPatientCanCheckIn, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -289,7 +289,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationPatientCanCheckIn);
-                case NotificationType.SchedulingAppointmentAlert:
+                case Enums.NotificationType.SchedulingAppointmentAlert:
                     var jsonNotificationSchedulingAppointmentAlert = JsonConvert.SerializeObject(NotificationSchedulingAppointmentAlert, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -298,7 +298,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationSchedulingAppointmentAlert);
-                case NotificationType.SchedulingAppointment:
+                case Enums.NotificationType.SchedulingAppointment:
                     var jsonNotificationSchedulingAppointment = JsonConvert.SerializeObject(NotificationSchedulingAppointment, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -307,7 +307,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationSchedulingAppointment);
-                case NotificationType.MissCheckIn:
+                case Enums.NotificationType.MissCheckIn:
                     var jsonNotificationMissCheckIn = JsonConvert.SerializeObject(NotificationMissCheckIn, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -316,7 +316,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationMissCheckIn);
-                case NotificationType.CancelledTeleconsultation:
+                case Enums.NotificationType.CancelledTeleconsultation:
                     var jsonNotificationCancelledTeleconsultation = JsonConvert.SerializeObject(NotificationCancelledTeleconsultation, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -325,7 +325,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationCancelledTeleconsultation);
-                case NotificationType.UnscheduleTeleconsultation:
+                case Enums.NotificationType.UnscheduleTeleconsultation:
                     var jsonNotificationUnscheduleTeleconsultation = JsonConvert.SerializeObject(NotificationUnscheduleTeleconsultation, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),
@@ -334,7 +334,7 @@ namespace SeldeZo.Domain.Apps.Models
                         DateTimeZoneHandling = DateTimeZoneHandling.Local
                     });
                     return JObject.Parse(jsonNotificationUnscheduleTeleconsultation);
-                case NotificationType.LateCheckIn:
+                case Enums.NotificationType.LateCheckIn:
                     var jsonNotificationLateCheckIn = JsonConvert.SerializeObject(NotificationLateCheckIn, new JsonSerializerSettings
                     {
                         ContractResolver = new CamelCasePropertyNamesContractResolver(),

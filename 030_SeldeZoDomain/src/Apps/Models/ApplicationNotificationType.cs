@@ -10,7 +10,7 @@ namespace SeldeZo.Domain.Apps.Models
         public int Id { get; }
         public bool IsDeleted { get; }
         public int ApplicationId { get; }
-        public NotificationType NotificationTypeId { get; }
+        public Enums.NotificationType NotificationTypeId { get; }
 
 
         public Application Application { get; }

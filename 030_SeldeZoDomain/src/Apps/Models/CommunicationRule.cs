@@ -13,7 +13,7 @@ namespace SeldeZo.Domain.Apps.Models
         public CommunicationType CommunicationType { get; set; }
         public CommunicationStep CommunicationStep { get; set; }
         public int? CommunicationServiceMessageTemplateId { get; set; }
-        public NotificationType? NotificationType { get; set; }
+        public Enums.NotificationType? NotificationType { get; set; }
         public bool IsActive { get; set; }
         public int OrganizationId { get; set; }
         public string NotificationTypeSubject { get; set; }

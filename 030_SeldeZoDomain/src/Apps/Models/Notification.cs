@@ -12,7 +12,7 @@ namespace SeldeZo.Domain.Apps.Models
         public int DeviceId { get; private set; }
         public short SentAttempts { get; private set; }
         public bool IsSent { get; private set; }
-        public NotificationType NotificationType { get; private set; }
+        public Enums.NotificationType NotificationType { get; private set; }
         public string NotificationData { get; set; }
         public int GenericId { get; private set; }
         public bool IsDeleted { get; private set; }
@@ -24,7 +24,7 @@ namespace SeldeZo.Domain.Apps.Models
         /// Only the Device navigation is set; DeviceId is expected to come from it when the entity
         /// is stored.
         /// </summary>
-        public static Notification Create(int genericId, NotificationType notificationType, Device device, string notificationData)
+        public static Notification Create(int genericId, Enums.NotificationType notificationType, Device device, string notificationData)
         {
             return new Notification
             {
@@ -57,7 +57,7 @@ namespace SeldeZo.Domain.Apps.Models
         public AppNotificationTeleconsultation GetAppNotification(string subject, string body)
         {
             string notificationId;
-            if (NotificationType == NotificationType.VideoCall)
+            if (NotificationType == Enums.NotificationType.VideoCall)
                 notificationId = Device.PushKitNotificationSystemIdentifier;
             else
                 notificationId = Device.NotificationSystemIdentifier;

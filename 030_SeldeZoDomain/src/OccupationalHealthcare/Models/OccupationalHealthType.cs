@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Shared.Enums;
 
 namespace SeldeZo.Domain.OccupationalHealthcare.Models
 {

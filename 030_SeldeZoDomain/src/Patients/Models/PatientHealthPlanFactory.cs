@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using SeldeZo.Domain.Patients.Ports;
 
 namespace SeldeZo.Domain.Patients.Models
 {

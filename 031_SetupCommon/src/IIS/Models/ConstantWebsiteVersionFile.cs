@@ -10,14 +10,14 @@ namespace Setup.Common.IIS.Models
         {
             get
             {
-                return @"bin\GarvaTec.LegacyServices.dll";
+                return System.IO.Path.Combine("bin", "GarvaTec.LegacyServices.dll");
             }
         }
         public static string GarvaTecServerVersionFile
         {
             get
             {
-                return @"bin\GarvaTecServer.dll";
+                return System.IO.Path.Combine("bin", "GarvaTecServer.dll");
             }
         }
     }

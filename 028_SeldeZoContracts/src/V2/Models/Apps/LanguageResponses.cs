@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using API.Contracts;
 using System.Collections.Generic;
 using API.Responses;
 

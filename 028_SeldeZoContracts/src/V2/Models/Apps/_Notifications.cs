@@ -1,4 +1,3 @@
-using API.Contracts;
 using API.Responses;
 using SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation;
 using Newtonsoft.Json;

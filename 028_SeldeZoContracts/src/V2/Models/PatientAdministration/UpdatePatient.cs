@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using SeldeZo.Contracts.V2.Models.Shared;
 using Newtonsoft.Json;
 using System;
@@ -37,7 +38,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.patientId = value;
-                this.OnPropertyChanged(UpdatePatientField.PatientId);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(PatientId)));
             }
         }
 
@@ -52,7 +53,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.name = value;
-                this.OnPropertyChanged(UpdatePatientField.Name);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name)));
             }
         }
 
@@ -66,7 +67,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.dateOfBirth = value;
-                this.OnPropertyChanged(UpdatePatientField.DateOfBirth);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfBirth)));
             }
         }
 
@@ -76,7 +77,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.gender = value;
-                this.OnPropertyChanged(UpdatePatientField.Gender);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Gender)));
             }
         }
 
@@ -86,7 +87,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.nationalHealthServiceNumber = value;
-                this.OnPropertyChanged(UpdatePatientField.NationalHealthServiceNumber);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalHealthServiceNumber)));
             }
         }
 
@@ -96,7 +97,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.registrationTypeId = value;
-                this.OnPropertyChanged(UpdatePatientField.RegistrationTypeId);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(RegistrationTypeId)));
             }
         }
 
@@ -106,7 +107,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.maritalStatusId = value;
-                this.OnPropertyChanged(UpdatePatientField.MaritalStatusId);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(MaritalStatusId)));
             }
         }
 
@@ -120,7 +121,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.nationalityCode = value;
-                this.OnPropertyChanged(UpdatePatientField.NationalityCode);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalityCode)));
             }
         }
 
@@ -130,7 +131,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.countryOfBirthCode = value;
-                this.OnPropertyChanged(UpdatePatientField.CountryOfBirthCode);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountryOfBirthCode)));
             }
         }
 
@@ -140,7 +141,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.educationLevelId = value;
-                this.OnPropertyChanged(UpdatePatientField.EducationLevelId);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(EducationLevelId)));
             }
         }
 
@@ -154,7 +155,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.identityDocument = value;
-                this.OnPropertyChanged(UpdatePatientField.IdentityDocument);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdentityDocument)));
             }
         }
 
@@ -164,7 +165,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.residence = value;
-                this.OnPropertyChanged(UpdatePatientField.Residence);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Residence)));
             }
         }
 
@@ -174,7 +175,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.contacts = value;
-                this.OnPropertyChanged(UpdatePatientField.Contacts);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Contacts)));
             }
         }
 
@@ -184,7 +185,7 @@ namespace SeldeZo.Contracts.V2.Models.PatientAdministration
             set
             {
                 this.familyMembership = value;
-                this.OnPropertyChanged(UpdatePatientField.FamilyMembership);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(FamilyMembership)));
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using SeldeZo.Contracts.V3.Models.Shared;
 using Newtonsoft.Json;
 using System;
@@ -7,7 +8,7 @@ using System.ComponentModel.DataAnnotations;
 namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
 {
     /// <summary>
-    /// Partial update of a person. Each setter records its property name through FlagAsChanged, so
+    /// Partial update of a person. Each setter records its property name through OnPropertyChanged, so
     /// only the properties a caller assigns are marked as changed, even when the new value is null
     /// or default. This lets a change to null be told apart from a value left out.
     /// </summary>
@@ -48,7 +49,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _id = value;
-                FlagAsChanged(nameof(Id));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id)));
             }
         }
 
@@ -62,7 +63,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _name = value;
-                FlagAsChanged(nameof(Name));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name)));
             }
         }
 
@@ -73,7 +74,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _shortName = value;
-                FlagAsChanged(nameof(ShortName));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ShortName)));
             }
         }
 
@@ -83,7 +84,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _dateOfBirth = value;
-                FlagAsChanged(nameof(DateOfBirth));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfBirth)));
             }
         }
 
@@ -97,7 +98,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _gender = value;
-                FlagAsChanged(nameof(Gender));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Gender)));
             }
         }
 
@@ -107,7 +108,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _personTypeId = value;
-                FlagAsChanged(nameof(PersonTypeId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PersonTypeId)));
             }
         }
 
@@ -121,7 +122,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _organicUnitIds = value;
-                FlagAsChanged(nameof(OrganicUnitIds));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(OrganicUnitIds)));
             }
         }
 
@@ -132,7 +133,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _title = value;
-                FlagAsChanged(nameof(Title));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Title)));
             }
         }
 
@@ -145,7 +146,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _photo = value;
-                FlagAsChanged(nameof(Photo));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Photo)));
             }
         }
 
@@ -157,7 +158,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _email = value;
-                FlagAsChanged(nameof(Email));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Email)));
             }
         }
 
@@ -168,7 +169,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _taxPayerNationalId = value;
-                FlagAsChanged(nameof(TaxPayerNationalId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(TaxPayerNationalId)));
             }
         }
 
@@ -182,7 +183,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _mainSpecialty = value;
-                FlagAsChanged(nameof(MainSpecialty));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(MainSpecialty)));
             }
         }
 
@@ -192,7 +193,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _secondarySpecialty = value;
-                FlagAsChanged(nameof(SecondarySpecialty));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(SecondarySpecialty)));
             }
         }
 
@@ -205,7 +206,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _isActive = value;
-                FlagAsChanged(nameof(IsActive));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsActive)));
             }
         }
 
@@ -215,7 +216,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _address = value;
-                FlagAsChanged(nameof(Address));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Address)));
             }
         }
 
@@ -226,7 +227,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _telephoneNumber = value;
-                FlagAsChanged(nameof(TelephoneNumber));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(TelephoneNumber)));
             }
         }
 
@@ -237,7 +238,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _telephoneExtensionNumber = value;
-                FlagAsChanged(nameof(TelephoneExtensionNumber));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(TelephoneExtensionNumber)));
             }
         }
 
@@ -248,7 +249,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _mobilePhoneNumber = value;
-                FlagAsChanged(nameof(MobilePhoneNumber));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(MobilePhoneNumber)));
             }
         }
 
@@ -259,7 +260,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _nationalIDCard = value;
-                FlagAsChanged(nameof(NationalIDCard));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalIDCard)));
             }
         }
 
@@ -270,7 +271,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _employeeNumber = value;
-                FlagAsChanged(nameof(EmployeeNumber));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(EmployeeNumber)));
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 
@@ -25,7 +26,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _specialtyId = value;
-                FlagAsChanged(nameof(SpecialtyId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(SpecialtyId)));
             }
         }
 
@@ -38,7 +39,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _graduationYear = value;
-                FlagAsChanged(nameof(GraduationYear));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(GraduationYear)));
             }
         }
 
@@ -48,7 +49,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _learningInstitutionId = value;
-                FlagAsChanged(nameof(LearningInstitutionId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(LearningInstitutionId)));
             }
         }
 
@@ -62,7 +63,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _healthProfessionalNationalId = value;
-                FlagAsChanged(nameof(HealthProfessionalNationalId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(HealthProfessionalNationalId)));
             }
         }
 
@@ -72,7 +73,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             set
             {
                 _professionalOrderId = value;
-                FlagAsChanged(nameof(ProfessionalOrderId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ProfessionalOrderId)));
             }
         }
     }

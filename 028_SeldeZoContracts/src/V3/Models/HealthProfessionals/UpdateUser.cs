@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
@@ -11,7 +12,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
     {
         /// <summary>
         /// Each setter below stores the value and then records the property name through
-        /// AddSetProperty, so any assignment counts as set, including one to null or to the current
+        /// OnPropertyChanged, so any assignment counts as set, including one to null or to the current
         /// value.
         /// </summary>
         private long _id;
@@ -27,7 +28,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public long Id
         {
             get => _id;
-            set { _id = value; AddSetProperty(PropertyName.Id); }
+            set { _id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); }
         }
 
 
@@ -39,14 +40,14 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public string Username
         {
             get => _username;
-            set { _username = value; AddSetProperty(PropertyName.Username); }
+            set { _username = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username))); }
         }
 
         [StringLength(50)]
         public string Password
         {
             get => _password;
-            set { _password = value; AddSetProperty(PropertyName.Password); }
+            set { _password = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Password))); }
         }
 
         /// <summary>
@@ -56,7 +57,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public UpdateUserAccountRelation UserAccountRelation
         {
             get => _account;
-            set { _account = value; AddSetProperty(PropertyName.UserAccountRelation); }
+            set { _account = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(UserAccountRelation))); }
         }
 
 

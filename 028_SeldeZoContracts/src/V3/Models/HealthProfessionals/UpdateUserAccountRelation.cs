@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
@@ -24,7 +25,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public bool IsMainAccount
         {
             get => _isMainAccount;
-            set { _isMainAccount = value; AddSetProperty(PropertyName.IsMainAccount); }
+            set { _isMainAccount = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsMainAccount))); }
         }
 
         /// <summary>
@@ -34,7 +35,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public long? MainAccountId
         {
             get => _mainAccountId;
-            set { _mainAccountId = value; AddSetProperty(PropertyName.MainAccountId); }
+            set { _mainAccountId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MainAccountId))); }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -46,28 +47,28 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public int ActiveDirectoryId
         {
             get => _activeDirectoryId;
-            set { _activeDirectoryId = value; AddSetProperty(PropertyName.ActiveDirectoryId); }
+            set { _activeDirectoryId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ActiveDirectoryId))); }
         }
 
         [StringLength(60)]
         public string SID
         {
             get => _sid;
-            set { _sid = value; AddSetProperty(PropertyName.SID); }
+            set { _sid = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SID))); }
         }
 
         [StringLength(500)]
         public string LDAP
         {
             get => _ldap;
-            set { _ldap = value; AddSetProperty(PropertyName.LDAP); }
+            set { _ldap = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(LDAP))); }
         }
 
         [StringLength(100)]
         public string Username
         {
             get => _username;
-            set { _username = value; AddSetProperty(PropertyName.Username); }
+            set { _username = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username))); }
         }
     }
 
@@ -93,7 +94,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public int? Id {
             // Null is a legal value, and assigning it still records Id as set.
             get => _id;
-            set { _id = value; AddSetProperty(PropertyName.Id); }
+            set { _id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); }
         }
         /// <summary>
         /// Field representing wheter the Active directory configuration is deleted or not
@@ -102,28 +103,28 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
             // A nullable flag separates "not sent" from an explicit false once combined with the
             // set-property record.
             get => _deleted;
-            set { _deleted = value; AddSetProperty(PropertyName.Deleted); }
+            set { _deleted = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Deleted))); }
         }
 
         [StringLength(60)]
         public string SID
         {
             get => _sid;
-            set { _sid = value; AddSetProperty(PropertyName.SID); }
+            set { _sid = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SID))); }
         }
 
         [StringLength(500)]
         public string LDAP
         {
             get => _ldap;
-            set { _ldap = value; AddSetProperty(PropertyName.LDAP); }
+            set { _ldap = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(LDAP))); }
         }
 
         [StringLength(100)]
         public string Username
         {
             get => _username;
-            set { _username = value; AddSetProperty(PropertyName.Username); }
+            set { _username = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username))); }
         }
 
         /// <summary>
@@ -133,7 +134,7 @@ namespace SeldeZo.Contracts.V3.Models.HealthProfessionals
         public int ActiveDirectoryId
         {
             get => _activeDirectoryId;
-            set { _activeDirectoryId = value; AddSetProperty(PropertyName.ActiveDirectoryId); }
+            set { _activeDirectoryId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ActiveDirectoryId))); }
         }
     }
 }

@@ -14,20 +14,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// Members have implicit values numbered from zero in declaration order, so inserting one
-    /// renumbers every later code.
-    /// </summary>
-    public enum AddPatientHealthPlanErrorCode
-    {
-        Generic,
-        NotFound,
-        StartDateCannotBeGreaterThanTodayDate,
-        StartDateCannotBeLessThanHealthPlanStartDate,
-        EndDateCannotBeLessThanHealthPlanStartDate,
-        BeneficiaryNumberAlreadyExists,
-        BeneficiaryNumberInvalid,
-        HealthPlanIsInactive
-    }
 }

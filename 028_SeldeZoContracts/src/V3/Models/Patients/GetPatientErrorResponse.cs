@@ -15,15 +15,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// UserCanOnlyAccessHisOwnPatientRecord separates a denied read from a record that does not
-    /// exist.
-    /// </summary>
-    public enum GetPatientErrorCode
-    {
-        Generic,
-        NotFound,
-        UserCanOnlyAccessHisOwnPatientRecord
-    }
 }

@@ -13,15 +13,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// NotHistory means the patient exists but has not been moved to history.
-    /// </summary>
-    public enum PatientHistoryTransferDetailsErrorCode
-    {
-        Generic,
-        NotFound,
-        UserCanOnlyAccessHisOwnPatientRecord,
-        NotHistory
-    }
 }

@@ -13,16 +13,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-
-    /// <summary>
-    /// Uses the same access rule as patient reads, so a denied photo read is not reported as
-    /// NotFound.
-    /// </summary>
-    public enum GetPhotoErrorCode
-    {
-        Generic,
-        NotFound,
-        UserCanOnlyAccessHisOwnPatientRecord
-    }
 }

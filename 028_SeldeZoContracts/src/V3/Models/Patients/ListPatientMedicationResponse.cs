@@ -13,13 +13,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// PatientNotFound refers to the patient whose medication was requested.
-    /// </summary>
-    public enum ListPatientMedicationErrorCode
-    {
-        Generic,
-        PatientNotFound
-    }
 }

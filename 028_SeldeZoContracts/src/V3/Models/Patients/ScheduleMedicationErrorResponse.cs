@@ -13,13 +13,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// NotFound is the only specific failure; everything else is Generic.
-    /// </summary>
-    public enum ScheduleMedicationErrorCode
-    {
-        Generic,
-        NotFound,
-    }
 }

@@ -16,17 +16,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// EmptySearchFilter is its own code, kept apart from an invalid filter column.
-    /// </summary>
-    public enum SearchPatientErrorCode
-    {
-        Generic,
-        InvalidResultsPerPageParameter,
-        PageNotFound,
-        SortParameterInvalidColumn,
-        FilterParameterInvalidColumn,
-        EmptySearchFilter,
-    }
 }

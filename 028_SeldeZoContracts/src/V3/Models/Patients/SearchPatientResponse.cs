@@ -1,6 +1,5 @@
 using API.Responses;
 using SeldeZo.Contracts.V3.Models.Shared;
-using SeldeZo.Contracts.V3.Services.Patient.Models;
 
 namespace SeldeZo.Contracts.V3.Models.Patients
 {

@@ -13,13 +13,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-    /// <summary>
-    /// Only a generic failure and a missing target are distinguished.
-    /// </summary>
-    public enum SetPhotoErrorCode
-    {
-        Generic,
-        NotFound
-    }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using SeldeZo.Contracts.V3.Models.Shared;
 using Newtonsoft.Json;
 using System;
@@ -41,7 +42,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public int PatientId
         {
             get { return _patientId; }
-            set { _patientId = value; MarkPropertyAsSet(nameof(PatientId)); }
+            set { _patientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PatientId))); }
         }
 
         /// <summary>
@@ -51,7 +52,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public string Name
         {
             get { return _name; }
-            set { _name = value; MarkPropertyAsSet(nameof(Name)); }
+            set { _name = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name))); }
         }
 
         /// <summary>
@@ -61,7 +62,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public DateTime DateOfBirth
         {
             get { return _dateOfBirth; }
-            set { _dateOfBirth = value; MarkPropertyAsSet(nameof(DateOfBirth)); }
+            set { _dateOfBirth = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfBirth))); }
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public Gender Gender
         {
             get { return _gender; }
-            set { _gender = value; MarkPropertyAsSet(nameof(Gender)); }
+            set { _gender = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Gender))); }
         }
 
         /// <summary>
@@ -79,61 +80,61 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public long? NationalHealthServiceNumber
         {
             get { return _nationalHealthServiceNumber; }
-            set { _nationalHealthServiceNumber = value; MarkPropertyAsSet(nameof(NationalHealthServiceNumber)); }
+            set { _nationalHealthServiceNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalHealthServiceNumber))); }
         }
 
         public long? RegistrationTypeId
         {
             get { return _registrationTypeId; }
-            set { _registrationTypeId = value; MarkPropertyAsSet(nameof(RegistrationTypeId)); }
+            set { _registrationTypeId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(RegistrationTypeId))); }
         }
 
         public int? MaritalStatusId
         {
             get { return _maritalStatusId; }
-            set { _maritalStatusId = value; MarkPropertyAsSet(nameof(MaritalStatusId)); }
+            set { _maritalStatusId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MaritalStatusId))); }
         }
 
         public string NationalityCode
         {
             get { return _nationalityCode; }
-            set { _nationalityCode = value; MarkPropertyAsSet(nameof(NationalityCode)); }
+            set { _nationalityCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalityCode))); }
         }
 
         public string CountryOfBirthCode
         {
             get { return _countryOfBirthCode; }
-            set { _countryOfBirthCode = value; MarkPropertyAsSet(nameof(CountryOfBirthCode)); }
+            set { _countryOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountryOfBirthCode))); }
         }
 
         public string ParishOfBirthCode
         {
             get { return _parishOfBirthCode; }
-            set { _parishOfBirthCode = value; MarkPropertyAsSet(nameof(ParishOfBirthCode)); }
+            set { _parishOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ParishOfBirthCode))); }
         }
 
         public string CountyOfBirthCode
         {
             get { return _countyOfBirthCode; }
-            set { _countyOfBirthCode = value; MarkPropertyAsSet(nameof(CountyOfBirthCode)); }
+            set { _countyOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountyOfBirthCode))); }
         }
 
         public string DistrictOfBirthCode
         {
             get { return _districtOfBirthCode; }
-            set { _districtOfBirthCode = value; MarkPropertyAsSet(nameof(DistrictOfBirthCode)); }
+            set { _districtOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DistrictOfBirthCode))); }
         }
 
         public Guid? EducationLevelId
         {
             get { return _educationLevelId; }
-            set { _educationLevelId = value; MarkPropertyAsSet(nameof(EducationLevelId)); }
+            set { _educationLevelId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EducationLevelId))); }
         }
 
         public DateTime? RegistrationDate
         {
             get { return _registrationDate; }
-            set { _registrationDate = value; MarkPropertyAsSet(nameof(RegistrationDate)); }
+            set { _registrationDate = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(RegistrationDate))); }
         }
 
         /// <summary>
@@ -143,31 +144,31 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public UpdatePatientIdentityDocument IdentityDocument
         {
             get { return _identityDocument; }
-            set { _identityDocument = value; MarkPropertyAsSet(nameof(IdentityDocument)); }
+            set { _identityDocument = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdentityDocument))); }
         }
 
         public UpdatePatientResidence Residence
         {
             get { return _residence; }
-            set { _residence = value; MarkPropertyAsSet(nameof(Residence)); }
+            set { _residence = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Residence))); }
         }
 
         public UpdatePatientContact Contacts
         {
             get { return _contacts; }
-            set { _contacts = value; MarkPropertyAsSet(nameof(Contacts)); }
+            set { _contacts = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Contacts))); }
         }
 
         public UpdatePatientFamilyMembership FamilyMembership
         {
             get { return _familyMembership; }
-            set { _familyMembership = value; MarkPropertyAsSet(nameof(FamilyMembership)); }
+            set { _familyMembership = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FamilyMembership))); }
         }
 
         public UpdatePatientTaxNumber TaxNumber
         {
             get { return _taxNumber; }
-            set { _taxNumber = value; MarkPropertyAsSet(nameof(TaxNumber)); }
+            set { _taxNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(TaxNumber))); }
         }
     }
 
@@ -182,13 +183,13 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public string Number
         {
             get { return _number; }
-            set { _number = value; MarkPropertyAsSet(nameof(Number)); }
+            set { _number = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Number))); }
         }
 
         public string CountryCode
         {
             get { return _countryCode; }
-            set { _countryCode = value; MarkPropertyAsSet(nameof(CountryCode)); }
+            set { _countryCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountryCode))); }
         }
     }
 
@@ -204,13 +205,13 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public string Phone
         {
             get { return _phone; }
-            set { _phone = value; MarkPropertyAsSet(nameof(Phone)); }
+            set { _phone = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Phone))); }
         }
 
         public string MobilePhone
         {
             get { return _mobilePhone; }
-            set { _mobilePhone = value; MarkPropertyAsSet(nameof(MobilePhone)); }
+            set { _mobilePhone = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MobilePhone))); }
         }
 
         /// <summary>
@@ -221,7 +222,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public string EmailAddress
         {
             get { return _emailAddress; }
-            set { _emailAddress = value; MarkPropertyAsSet(nameof(EmailAddress)); }
+            set { _emailAddress = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EmailAddress))); }
         }
     }
 
@@ -240,37 +241,37 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public string Address
         {
             get { return _address; }
-            set { _address = value; MarkPropertyAsSet(nameof(Address)); }
+            set { _address = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Address))); }
         }
 
         public string Locality
         {
             get { return _locality; }
-            set { _locality = value; MarkPropertyAsSet(nameof(Locality)); }
+            set { _locality = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Locality))); }
         }
 
         public string PostalCode
         {
             get { return _postalCode; }
-            set { _postalCode = value; MarkPropertyAsSet(nameof(PostalCode)); }
+            set { _postalCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PostalCode))); }
         }
 
         public string ParishCode
         {
             get { return _parishCode; }
-            set { _parishCode = value; MarkPropertyAsSet(nameof(ParishCode)); }
+            set { _parishCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ParishCode))); }
         }
 
         public string CountyCode
         {
             get { return _countyCode; }
-            set { _countyCode = value; MarkPropertyAsSet(nameof(CountyCode)); }
+            set { _countyCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountyCode))); }
         }
 
         public string DistrictCode
         {
             get { return _districtCode; }
-            set { _districtCode = value; MarkPropertyAsSet(nameof(DistrictCode)); }
+            set { _districtCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DistrictCode))); }
         }
     }
 
@@ -306,37 +307,37 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public int? SpousePatientId
         {
             get { return _spousePatientId; }
-            set { _spousePatientId = value; MarkPropertyAsSet(nameof(SpousePatientId)); }
+            set { _spousePatientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SpousePatientId))); }
         }
 
         public string SpouseName
         {
             get { return _spouseName; }
-            set { _spouseName = value; MarkPropertyAsSet(nameof(SpouseName)); }
+            set { _spouseName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SpouseName))); }
         }
 
         public int? FatherPatientId
         {
             get { return _fatherPatientId; }
-            set { _fatherPatientId = value; MarkPropertyAsSet(nameof(FatherPatientId)); }
+            set { _fatherPatientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FatherPatientId))); }
         }
 
         public string FatherName
         {
             get { return _fatherName; }
-            set { _fatherName = value; MarkPropertyAsSet(nameof(FatherName)); }
+            set { _fatherName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FatherName))); }
         }
 
         public int? MotherPatientId
         {
             get { return _motherPatientId; }
-            set { _motherPatientId = value; MarkPropertyAsSet(nameof(MotherPatientId)); }
+            set { _motherPatientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MotherPatientId))); }
         }
 
         public string MotherName
         {
             get { return _motherName; }
-            set { _motherName = value; MarkPropertyAsSet(nameof(MotherName)); }
+            set { _motherName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MotherName))); }
         }
     }
 

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using SeldeZo.Contracts.V3.Models.Shared;
 using Newtonsoft.Json;
 using System;
@@ -20,7 +21,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public int PatientId
         {
             get { return _patientId; }
-            set { _patientId = value; MarkPropertyAsSet(nameof(PatientId)); }
+            set { _patientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PatientId))); }
         }
 
         /// <summary>
@@ -31,13 +32,13 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public DateTime? DateOfDeath
         {
             get { return _dateOfDeath; }
-            set { _dateOfDeath = value; MarkPropertyAsSet(nameof(DateOfDeath)); }
+            set { _dateOfDeath = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfDeath))); }
         }
 
         public int? CauseOfDeathPathologyId
         {
             get { return _causeOfDeathPathologyId; }
-            set { _causeOfDeathPathologyId = value; MarkPropertyAsSet(nameof(CauseOfDeathPathologyId)); }
+            set { _causeOfDeathPathologyId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CauseOfDeathPathologyId))); }
         }
 
         /// <summary>
@@ -47,7 +48,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public string CauseOfDeath
         {
             get { return _causeOfDeath; }
-            set { _causeOfDeath = value; MarkPropertyAsSet(nameof(CauseOfDeath)); }
+            set { _causeOfDeath = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CauseOfDeath))); }
         }
 
         /// <summary>
@@ -56,7 +57,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public bool CancelFutureActivities
         {
             get { return _cancelFutureActivities; }
-            set { _cancelFutureActivities = value; MarkPropertyAsSet(nameof(CancelFutureActivities)); }
+            set { _cancelFutureActivities = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CancelFutureActivities))); }
         }
     }
 }

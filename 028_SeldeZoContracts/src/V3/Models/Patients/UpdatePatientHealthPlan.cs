@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using SeldeZo.Contracts.V3.Models.Shared;
 using Newtonsoft.Json;
 using System;
@@ -22,7 +23,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public int Id
         {
             get { return _id; }
-            set { _id = value; MarkPropertyAsSet(nameof(Id)); }
+            set { _id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); }
         }
 
         /// <summary>
@@ -33,19 +34,19 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public int HealthPlanId
         {
             get { return _healthPlanId; }
-            set { _healthPlanId = value; MarkPropertyAsSet(nameof(HealthPlanId)); }
+            set { _healthPlanId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(HealthPlanId))); }
         }
 
         public string BeneficiaryNumber
         {
             get { return _beneficiaryNumber; }
-            set { _beneficiaryNumber = value; MarkPropertyAsSet(nameof(BeneficiaryNumber)); }
+            set { _beneficiaryNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(BeneficiaryNumber))); }
         }
 
         public DateTime StartDate
         {
             get { return _startDate; }
-            set { _startDate = value; MarkPropertyAsSet(nameof(StartDate)); }
+            set { _startDate = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(StartDate))); }
         }
 
         /// <summary>
@@ -54,13 +55,13 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public DateTime? EndDate
         {
             get { return _endDate; }
-            set { _endDate = value; MarkPropertyAsSet(nameof(EndDate)); }
+            set { _endDate = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EndDate))); }
         }
 
         public int FinancialEntityId
         {
             get { return _financialEntityId; }
-            set { _financialEntityId = value; MarkPropertyAsSet(nameof(FinancialEntityId)); }
+            set { _financialEntityId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FinancialEntityId))); }
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace SeldeZo.Contracts.V3.Models.Patients
         public bool IsMainFinancialEntity
         {
             get { return _isMainFinancialEntity; }
-            set { _isMainFinancialEntity = value; MarkPropertyAsSet(nameof(IsMainFinancialEntity)); }
+            set { _isMainFinancialEntity = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsMainFinancialEntity))); }
         }
     }
 }

@@ -14,20 +14,4 @@ namespace SeldeZo.Contracts.V3.Models.Patients
 
         }
     }
-
-
-    /// <summary>
-    /// This set matches the add codes but has no HealthPlanIsInactive; the implicit numbering still
-    /// lines up with the add codes up to BeneficiaryNumberInvalid.
-    /// </summary>
-    public enum UpdatePatientHealthPlanErrorCode
-    {
-        Generic,
-        NotFound,
-        StartDateCannotBeGreaterThanTodayDate,
-        StartDateCannotBeLessThanHealthPlanStartDate,
-        EndDateCannotBeLessThanHealthPlanStartDate,
-        BeneficiaryNumberAlreadyExists,
-        BeneficiaryNumberInvalid
-    }
 }

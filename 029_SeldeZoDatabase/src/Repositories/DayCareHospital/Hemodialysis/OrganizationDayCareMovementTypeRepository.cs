@@ -18,7 +18,7 @@ namespace SeldeZo.Database.Repositories.DayCareHospital.Hemodialysis
         /// organization has no row for this type.
         /// </summary>
         public async Task<OrganizationDayCareMovementType> GetOrganizationDayCareMovementType
-            (int organizationId, MovementType movementType)
+            (int organizationId, Domain.DayCareHospital.Hemodialysis.Enums.MovementType movementType)
         {
             var entity = await this.dbContext.OrganizationMovementTypes
                 .FirstOrDefaultAsync(x => x.OrganizationId == organizationId &&

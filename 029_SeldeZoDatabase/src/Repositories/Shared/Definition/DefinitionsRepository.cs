@@ -25,7 +25,7 @@ namespace SeldeZo.Database.Repositories.Shared.Definition
         /// </summary>
         /// <param name="definitionId">Single dimension tags' id</param>
         /// <returns>A task that represents the asynchronous operation</returns>
-        public async Task<Definition> GetByIdAsync(int definitionId)
+        public async Task<Domain.Shared.Definition.Models.Definition> GetByIdAsync(int definitionId)
         {
             // FindAsync looks up by primary key and returns an entity already tracked by the
             // context without querying; null when not found.

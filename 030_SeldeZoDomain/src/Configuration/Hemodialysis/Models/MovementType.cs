@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Configuration.Organizations.Models;
 using System;
 
 namespace SeldeZo.Domain.Configuration.Hemodialysis.Models

@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Configuration.Organizations.Models;
 using SeldeZo.Domain.DayCareHospital.Hemodialysis.Model;
 using System;
 using System.Collections.Generic;

@@ -63,21 +63,21 @@ namespace SeldeZo.Domain.Prescription.ElectronicExams.Models
                 && PNBSubmissionState == SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.Synced
                 && localState == SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.PendingCancel)
             {
-                return ElectronicExamResultIntegrationState.Cancelled;
+                return ElectronicExamResultIntegrationState.Canceled;
             }
 
             switch (Cancelled ? localState : PNBSubmissionState)
             {
                 case SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.PendingSubmission:
-                    return ElectronicExamResultIntegrationState.PendingSend;
+                    return ElectronicExamResultIntegrationState.AwaitSubmission;
                 case SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.SubmissionErrors:
-                    return ElectronicExamResultIntegrationState.SentResponse;
+                    return ElectronicExamResultIntegrationState.SubmissionError;
                 case SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.Submited:
-                    return ElectronicExamResultIntegrationState.Sent;
+                    return ElectronicExamResultIntegrationState.AwaitSync;
                 case SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.SyncingErrors:
-                    return ElectronicExamResultIntegrationState.Rejected;
+                    return ElectronicExamResultIntegrationState.SyncingError;
                 case SeldeZo.Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.Synced:
-                    return ElectronicExamResultIntegrationState.Executed;
+                    return ElectronicExamResultIntegrationState.Synced;
                 default:
                     // States with no mapping here, PendingCancel among them, give null.
                     return null;

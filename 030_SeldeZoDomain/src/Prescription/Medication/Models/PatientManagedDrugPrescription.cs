@@ -89,7 +89,7 @@ namespace SeldeZo.Domain.Prescription.Medication.Models
 
             // Chronic treatments get no computed end date here; EndDate keeps whatever it already
             // held.
-            if (medicationType == MedicationType.NonChronic)
+            if (medicationType == MedicationType.NON_CHRONIC)
             {
                 this.EndDate = this.NonChronicCalculatedEndDate;
             }
@@ -191,7 +191,7 @@ namespace SeldeZo.Domain.Prescription.Medication.Models
                             // called and the list was not loaded.
                             this.PatientManagedDrugPrescriptionPauses.Add(restoredPause);
 
-                            if (medicationType == MedicationType.NonChronic)
+                            if (medicationType == MedicationType.NON_CHRONIC)
                             {
                                 this.EndDate = this.NonChronicCalculatedEndDate;
                             }

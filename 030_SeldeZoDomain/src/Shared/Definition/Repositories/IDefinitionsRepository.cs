@@ -8,6 +8,6 @@ namespace SeldeZo.Domain.Shared.Definition.Repositories
     /// </summary>
     public interface IDefinitionsRepository
     {
-        Task<Definition> GetByIdAsync(int definitionId);
+        Task<Models.Definition> GetByIdAsync(int definitionId);
     }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
@@ -9,7 +10,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
     public class UpdatePatient : PartialUpdate
     {
         /// <summary>
-        /// Each setter stores the value and then calls MarkFieldSet, so a field counts as set
+        /// Each setter stores the value and then calls OnPropertyChanged, so a field counts as set
         /// whenever JSON assigns it, even to null or its default.
         /// </summary>
         private int patientId;
@@ -21,7 +22,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public int PatientId
         {
             get => patientId;
-            set { patientId = value; MarkFieldSet(PartialUpdateField.PatientId); }
+            set { patientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PatientId))); }
         }
 
         /// <summary>
@@ -31,7 +32,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public string Name
         {
             get => name;
-            set { name = value; MarkFieldSet(PartialUpdateField.Name); }
+            set { name = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name))); }
         }
 
         private string name;
@@ -41,14 +42,14 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public DateTime DateOfBirth
         {
             get => dateOfBirth;
-            set { dateOfBirth = value; MarkFieldSet(PartialUpdateField.DateOfBirth); }
+            set { dateOfBirth = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfBirth))); }
         }
 
         private DateTime dateOfBirth;
         public Gender Gender
         {
             get => gender;
-            set { gender = value; MarkFieldSet(PartialUpdateField.Gender); }
+            set { gender = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Gender))); }
         }
 
         private Gender gender;
@@ -61,7 +62,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public long? NationalHealthServiceNumber
         {
             get => nationalHealthServiceNumber;
-            set { nationalHealthServiceNumber = value; MarkFieldSet(PartialUpdateField.NationalHealthServiceNumber); }
+            set { nationalHealthServiceNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalHealthServiceNumber))); }
         }
 
         /// <summary>
@@ -71,28 +72,28 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public UpdatePatientIdentityDocument IdentityDocument
         {
             get => identityDocument;
-            set { identityDocument = value; MarkFieldSet(PartialUpdateField.IdentityDocument); }
+            set { identityDocument = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdentityDocument))); }
         }
 
         private UpdatePatientResidence residence;
         public UpdatePatientResidence Residence
         {
             get => residence;
-            set { residence = value; MarkFieldSet(PartialUpdateField.Residence); }
+            set { residence = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Residence))); }
         }
 
         private UpdatePatientContact contacts;
         public UpdatePatientContact Contacts
         {
             get => contacts;
-            set { contacts = value; MarkFieldSet(PartialUpdateField.Contacts); }
+            set { contacts = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Contacts))); }
         }
 
         private UpdatePatientTaxNumber taxNumber;
         public UpdatePatientTaxNumber TaxNumber
         {
             get => taxNumber;
-            set { taxNumber = value; MarkFieldSet(PartialUpdateField.TaxNumber); }
+            set { taxNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(TaxNumber))); }
         }
     }
 }

@@ -1,9 +1,10 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 namespace SeldeZo.Contracts.DS.V1.Models.Patients
 {
     /// <summary>
-    /// Partial update: only setters that are actually invoked reach SetUpdate, so a phone can
+    /// Partial update: only setters that are actually invoked reach OnPropertyChanged, so a phone can
     /// change without touching the email.
     /// </summary>
     public class UpdatePatientContact : PartialUpdate
@@ -16,7 +17,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public string Phone
         {
             get => phone;
-            set => SetUpdate(Parameter.Phone, ref phone, value);
+            set { phone = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Phone))); }
         }
 
         private string mobilePhone;
@@ -28,8 +29,8 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         {
             get => mobilePhone;
             // Phone and MobilePhone share the 100-character cap; each is recorded under its own
-            // Parameter key.
-            set => SetUpdate(Parameter.MobilePhone, ref mobilePhone, value);
+            // property name.
+            set { mobilePhone = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MobilePhone))); }
         }
 
         private string email;
@@ -46,7 +47,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
             get => email;
             // DataType only hints at the format for tooling and does not validate; only
             // StringLength(100) is enforced here.
-            set => SetUpdate(Parameter.EmailAddress, ref email, value);
+            set { email = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EmailAddress))); }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
@@ -12,24 +13,24 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         private int id;
         /// <summary>
         /// Required.Always means the JSON must contain Id, yet its setter still passes through
-        /// SetUpdate like the other fields.
+        /// OnPropertyChanged like the other fields.
         /// </summary>
         [JsonProperty(Required = Required.Always)]
         public int Id
         {
             get => id;
-            set => SetUpdate(Parameter.Id, ref id, value);
+            set { id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); }
         }
 
         private int healthPlanId;
         /// <summary>
         /// Value-type fields such as this int default to 0, so an omitted field cannot be told
-        /// apart from 0 by value alone; only SetUpdate's record shows it was sent.
+        /// apart from 0 by value alone; only the ModifiedFields entry shows it was sent.
         /// </summary>
         public int HealthPlanId
         {
             get => healthPlanId;
-            set => SetUpdate(Parameter.HealthPlanId, ref healthPlanId, value);
+            set { healthPlanId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(HealthPlanId))); }
         }
 
         private string beneficiaryNumber;
@@ -37,42 +38,42 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public string BeneficiaryNumber
         {
             get => beneficiaryNumber;
-            set => SetUpdate(Parameter.BeneficiaryNumber, ref beneficiaryNumber, value);
+            set { beneficiaryNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(BeneficiaryNumber))); }
         }
 
         private DateTime startDate;
         public DateTime StartDate
         {
             get => startDate;
-            set => SetUpdate(Parameter.StartDate, ref startDate, value);
+            set { startDate = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(StartDate))); }
         }
 
         private DateTime? endDate;
         /// <summary>
-        /// Nullable, so sending null is a deliberate update through SetUpdate rather than an
+        /// Nullable, so sending null is a deliberate update through OnPropertyChanged rather than an
         /// omission.
         /// </summary>
         public DateTime? EndDate
         {
             get => endDate;
-            set => SetUpdate(Parameter.EndDate, ref endDate, value);
+            set { endDate = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EndDate))); }
         }
 
         private int financialEntityId;
         public int FinancialEntityId
         {
             get => financialEntityId;
-            set => SetUpdate(Parameter.FinancialEntityId, ref financialEntityId, value);
+            set { financialEntityId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FinancialEntityId))); }
         }
 
         private bool isMainFinancialEntity;
         /// <summary>
-        /// A false value is distinguishable from "not sent" only through the SetUpdate record.
+        /// A false value is distinguishable from "not sent" only through the OnPropertyChanged record.
         /// </summary>
         public bool IsMainFinancialEntity
         {
             get => isMainFinancialEntity;
-            set => SetUpdate(Parameter.IsMainFinancialEntity, ref isMainFinancialEntity, value);
+            set { isMainFinancialEntity = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsMainFinancialEntity))); }
         }
     }
 }

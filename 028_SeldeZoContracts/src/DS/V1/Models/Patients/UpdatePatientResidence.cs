@@ -1,9 +1,10 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 namespace SeldeZo.Contracts.DS.V1.Models.Patients
 {
     /// <summary>
-    /// Partial update of residence fields; each setter records its own Parameter key so unsent
+    /// Partial update of residence fields; each setter records its own property name so unsent
     /// parts of the address stay as they are.
     /// </summary>
     public class UpdatePatientResidence : PartialUpdate
@@ -16,7 +17,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public string Address
         {
             get => address;
-            set => SetUpdate(Parameter.Address, ref address, value);
+            set { address = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Address))); }
         }
 
         private string locality;
@@ -27,7 +28,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public string Locality
         {
             get => locality;
-            set => SetUpdate(Parameter.Locality, ref locality, value);
+            set { locality = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Locality))); }
         }
 
         private string postalCode;
@@ -40,7 +41,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
             get => postalCode;
             // StringLength(8) allows a postal code with a separator, for example 1000-001, which
             // is 8 characters.
-            set => SetUpdate(Parameter.PostalCode, ref postalCode, value);
+            set { postalCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PostalCode))); }
         }
 
         /// <summary>
@@ -57,7 +58,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         {
             get => parishCode;
             // All three codes allow 20 characters, though the examples use 6, 4 and 2 digits.
-            set => SetUpdate(Parameter.ParishCode, ref parishCode, value);
+            set { parishCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ParishCode))); }
         }
 
         private string countyCode;
@@ -69,7 +70,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         public string CountyCode
         {
             get => countyCode;
-            set => SetUpdate(Parameter.CountyCode, ref countyCode, value);
+            set { countyCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountyCode))); }
         }
 
         private string districtCode;
@@ -83,7 +84,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
             get => districtCode;
             // District, county and parish are set independently, so a caller can send one without
             // the others and leave them inconsistent.
-            set => SetUpdate(Parameter.DistrictCode, ref districtCode, value);
+            set { districtCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DistrictCode))); }
         }
     }
 }

@@ -1,9 +1,10 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 namespace SeldeZo.Contracts.DS.V1.Models.Patients
 {
     /// <summary>
-    /// Every setter goes through SetUpdate with its own Parameter key, so each field can be flagged
+    /// Every setter goes through OnPropertyChanged with its own property name, so each field can be flagged
     /// as supplied on its own and left untouched when absent.
     /// </summary>
     public class UpdatePatientTaxNumber : PartialUpdate
@@ -18,7 +19,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
             get => number;
             // StringLength caps this at 40 characters, which matches the TaxPayerNationalId limit
             // on health professional results.
-            set => SetUpdate(Parameter.Number, ref number, value);
+            set { number = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Number))); }
         }
 
         private string countryCode;
@@ -31,7 +32,7 @@ namespace SeldeZo.Contracts.DS.V1.Models.Patients
         {
             get => countryCode;
             // Limited to 2 characters, so only a two-letter country code such as PT fits.
-            set => SetUpdate(Parameter.CountryCode, ref countryCode, value);
+            set { countryCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountryCode))); }
         }
     }
 }

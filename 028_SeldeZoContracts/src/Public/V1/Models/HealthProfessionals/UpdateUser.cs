@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
@@ -14,17 +15,17 @@ namespace SeldeZo.Contracts.Public.V1.Models.HealthProfessionals
     private UpdateUserAccountRelation _userAccountRelation;
 
 		[JsonProperty(Required = Required.Always)]
-		public long Id { get { return _id; } set { _id = value; c(a.Id); } }
+		public long Id { get { return _id; } set { _id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); } }
     /// <summary>
     /// Usernames are capped at 80 characters, passwords at 50.
     /// </summary>
     [StringLength(80)]
-    public string Username { get { return _username; } set { _username = value; c(a.Username); } }
+    public string Username { get { return _username; } set { _username = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username))); } }
     [StringLength(50)]
-    public string Password { get { return _password; } set { _password = value; c(a.Password); } }
+    public string Password { get { return _password; } set { _password = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Password))); } }
     /// <summary>
     /// Replacing the relation object as a whole counts as setting this field.
     /// </summary>
-    public UpdateUserAccountRelation UserAccountRelation { get { return _userAccountRelation; } set { _userAccountRelation = value; c(a.UserAccountRelation); } }
+    public UpdateUserAccountRelation UserAccountRelation { get { return _userAccountRelation; } set { _userAccountRelation = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(UserAccountRelation))); } }
 	}
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.Public.V1.Models.HealthProfessionals
@@ -14,10 +15,10 @@ namespace SeldeZo.Contracts.Public.V1.Models.HealthProfessionals
     /// Required whenever the relation object itself is sent.
     /// </summary>
     [JsonProperty(Required = Required.Always)]
-    public bool IsMainAccount { get { return _isMainAccount; } set { _isMainAccount = value; c(a.IsMainAccount); } }
+    public bool IsMainAccount { get { return _isMainAccount; } set { _isMainAccount = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsMainAccount))); } }
     /// <summary>
     /// Nullable so it can be sent as null, unlike the required IsMainAccount flag.
     /// </summary>
-    public long? MainAccountId { get { return _mainAccountId; } set { _mainAccountId = value; c(a.MainAccountId); } }
+    public long? MainAccountId { get { return _mainAccountId; } set { _mainAccountId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MainAccountId))); } }
   }
 }

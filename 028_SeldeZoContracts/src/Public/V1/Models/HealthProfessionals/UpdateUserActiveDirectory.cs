@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
@@ -33,15 +34,15 @@ namespace SeldeZo.Contracts.Public.V1.Models.HealthProfessionals
     /// Required so each entry names the login it changes.
     /// </summary>
     [JsonProperty(Required = Required.Always)]
-    public int ActiveDirectoryId { get { return _activeDirectoryId; } set { _activeDirectoryId = value; c(a.ActiveDirectoryId); } }
+    public int ActiveDirectoryId { get { return _activeDirectoryId; } set { _activeDirectoryId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ActiveDirectoryId))); } }
     /// <summary>
     /// Limits match GetUserActiveDirectoryConfiguration: 60, 500 and 100 characters.
     /// </summary>
     [StringLength(60)]
-    public string SID { get { return _sid; } set { _sid = value; c(a.SID); } }
+    public string SID { get { return _sid; } set { _sid = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SID))); } }
     [StringLength(500)]
-    public string LDAP { get { return _ldap; } set { _ldap = value; c(a.LDAP); } }
+    public string LDAP { get { return _ldap; } set { _ldap = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(LDAP))); } }
     [StringLength(100)]
-    public string Username { get { return _username; } set { _username = value; c(a.Username); } }
+    public string Username { get { return _username; } set { _username = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username))); } }
   }
 }

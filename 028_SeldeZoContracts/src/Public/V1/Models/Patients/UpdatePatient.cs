@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using SeldeZo.Contracts.Public.V1.Models.Shared;
@@ -47,7 +48,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             get { return this._patientId; }
             // PatientId is Required.Always, so it is always present and always marked changed. It
             // identifies the patient rather than being an updated field.
-            set { this._patientId = value; Changed(Props.PatientId); }
+            set { this._patientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PatientId))); }
         }
 
         /// <summary>
@@ -59,7 +60,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             get { return this._name; }
             // Setting a value equal to the current one still marks it changed, because no
             // comparison is made before Changed is called.
-            set { this._name = value; Changed(Props.Name); }
+            set { this._name = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name))); }
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             get { return this._dateOfBirth; }
             // DateOfBirth is not nullable, so when it is omitted it reads as default(DateTime).
             // Only the changed set tells "not sent" apart from a real value.
-            set { this._dateOfBirth = value; Changed(Props.DateOfBirth); }
+            set { this._dateOfBirth = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfBirth))); }
         }
 
         /// <summary>
@@ -81,7 +82,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             get { return this._gender; }
             // When Gender is omitted it reads as the enum's zero value. Treat it as updated only
             // when Changed has recorded it.
-            set { this._gender = value; Changed(Props.Gender); }
+            set { this._gender = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Gender))); }
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public long? NationalHealthServiceNumber
         {
             get { return this._nationalHealthServiceNumber; }
-            set { this._nationalHealthServiceNumber = value; Changed(Props.NationalHealthServiceNumber); }
+            set { this._nationalHealthServiceNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalHealthServiceNumber))); }
         }
 
         /// <summary>
@@ -99,7 +100,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public long? RegistrationTypeId
         {
             get { return this._registrationTypeId; }
-            set { this._registrationTypeId = value; Changed(Props.RegistrationTypeId); }
+            set { this._registrationTypeId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(RegistrationTypeId))); }
         }
 
         /// <summary>
@@ -108,7 +109,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public int? MaritalStatusId
         {
             get { return this._maritalStatusId; }
-            set { this._maritalStatusId = value; Changed(Props.MaritalStatusId); }
+            set { this._maritalStatusId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MaritalStatusId))); }
         }
 
         /// <summary>
@@ -119,7 +120,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string NationalityCode
         {
             get { return this._nationalityCode; }
-            set { this._nationalityCode = value; Changed(Props.NationalityCode); }
+            set { this._nationalityCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalityCode))); }
         }
 
         /// <summary>
@@ -130,7 +131,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string CountryOfBirthCode
         {
             get { return this._countryOfBirthCode; }
-            set { this._countryOfBirthCode = value; Changed(Props.CountryOfBirthCode); }
+            set { this._countryOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountryOfBirthCode))); }
         }
 
         /// <summary>
@@ -140,7 +141,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string ParishOfBirthCode
         {
             get { return this._parishOfBirthCode; }
-            set { this._parishOfBirthCode = value; Changed(Props.ParishOfBirthCode); }
+            set { this._parishOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ParishOfBirthCode))); }
         }
 
         /// <summary>
@@ -150,7 +151,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string CountyOfBirthCode
         {
             get { return this._countyOfBirthCode; }
-            set { this._countyOfBirthCode = value; Changed(Props.CountyOfBirthCode); }
+            set { this._countyOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountyOfBirthCode))); }
         }
 
         /// <summary>
@@ -160,7 +161,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string DistrictOfBirthCode
         {
             get { return this._districtOfBirthCode; }
-            set { this._districtOfBirthCode = value; Changed(Props.DistrictOfBirthCode); }
+            set { this._districtOfBirthCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DistrictOfBirthCode))); }
         }
 
         /// <summary>
@@ -169,7 +170,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public Guid? EducationLevelId
         {
             get { return this._educationLevelId; }
-            set { this._educationLevelId = value; Changed(Props.EducationLevelId); }
+            set { this._educationLevelId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EducationLevelId))); }
         }
 
         /// <summary>
@@ -178,7 +179,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public DateTime? RegistrationDate
         {
             get { return this._registrationDate; }
-            set { this._registrationDate = value; Changed(Props.RegistrationDate); }
+            set { this._registrationDate = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(RegistrationDate))); }
         }
 
         /// <summary>
@@ -189,7 +190,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             get { return this._identityDocument; }
             // IdentityDocument is not a PartialUpdate, so a sent document replaces the old one as
             // a whole. Its DocumentTypeId and Number are required even in an update.
-            set { this._identityDocument = value; Changed(Props.IdentityDocument); }
+            set { this._identityDocument = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdentityDocument))); }
         }
 
         /// <summary>
@@ -201,7 +202,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             // Residence tracks its own changes as a PartialUpdate. This line records only that the
             // Residence object was sent (or nulled), while the nested object records which of its
             // fields were sent.
-            set { this._residence = value; Changed(Props.Residence); }
+            set { this._residence = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Residence))); }
         }
 
         /// <summary>
@@ -210,7 +211,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public UpdatePatientContact Contacts
         {
             get { return this._contacts; }
-            set { this._contacts = value; Changed(Props.Contacts); }
+            set { this._contacts = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Contacts))); }
         }
 
         /// <summary>
@@ -219,7 +220,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public UpdatePatientFamilyMembership FamilyMembership
         {
             get { return this._familyMembership; }
-            set { this._familyMembership = value; Changed(Props.FamilyMembership); }
+            set { this._familyMembership = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FamilyMembership))); }
         }
 
         /// <summary>
@@ -228,7 +229,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public UpdatePatientTaxNumber TaxNumber
         {
             get { return this._taxNumber; }
-            set { this._taxNumber = value; Changed(Props.TaxNumber); }
+            set { this._taxNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(TaxNumber))); }
         }
     }
 
@@ -250,7 +251,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string Number
         {
             get { return this._number; }
-            set { this._number = value; Changed(Props.Number); }
+            set { this._number = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Number))); }
         }
 
         /// <summary>
@@ -260,7 +261,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string CountryCode
         {
             get { return this._countryCode; }
-            set { this._countryCode = value; Changed(Props.CountryCode); }
+            set { this._countryCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountryCode))); }
         }
     }
 
@@ -282,7 +283,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string Phone
         {
             get { return this._phone; }
-            set { this._phone = value; Changed(Props.Phone); }
+            set { this._phone = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Phone))); }
         }
 
         /// <summary>
@@ -292,7 +293,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string MobilePhone
         {
             get { return this._mobilePhone; }
-            set { this._mobilePhone = value; Changed(Props.MobilePhone); }
+            set { this._mobilePhone = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MobilePhone))); }
         }
 
         /// <summary>
@@ -302,7 +303,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string EmailAddress
         {
             get { return this._emailAddress; }
-            set { this._emailAddress = value; Changed(Props.EmailAddress); }
+            set { this._emailAddress = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EmailAddress))); }
         }
     }
 
@@ -327,7 +328,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string Address
         {
             get { return this._address; }
-            set { this._address = value; Changed(Props.Address); }
+            set { this._address = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Address))); }
         }
 
         /// <summary>
@@ -337,7 +338,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string Locality
         {
             get { return this._locality; }
-            set { this._locality = value; Changed(Props.Locality); }
+            set { this._locality = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Locality))); }
         }
 
         /// <summary>
@@ -347,7 +348,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string PostalCode
         {
             get { return this._postalCode; }
-            set { this._postalCode = value; Changed(Props.PostalCode); }
+            set { this._postalCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PostalCode))); }
         }
 
         /// <summary>
@@ -357,7 +358,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string ParishCode
         {
             get { return this._parishCode; }
-            set { this._parishCode = value; Changed(Props.ParishCode); }
+            set { this._parishCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ParishCode))); }
         }
 
         /// <summary>
@@ -367,7 +368,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string CountyCode
         {
             get { return this._countyCode; }
-            set { this._countyCode = value; Changed(Props.CountyCode); }
+            set { this._countyCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(CountyCode))); }
         }
 
         /// <summary>
@@ -377,7 +378,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string DistrictCode
         {
             get { return this._districtCode; }
-            set { this._districtCode = value; Changed(Props.DistrictCode); }
+            set { this._districtCode = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DistrictCode))); }
         }
     }
 
@@ -428,7 +429,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public int? SpousePatientId
         {
             get { return this._spousePatientId; }
-            set { this._spousePatientId = value; Changed(Props.SpousePatientId); }
+            set { this._spousePatientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SpousePatientId))); }
         }
 
         /// <summary>
@@ -439,7 +440,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string SpouseName
         {
             get { return this._spouseName; }
-            set { this._spouseName = value; Changed(Props.SpouseName); }
+            set { this._spouseName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SpouseName))); }
         }
 
         /// <summary>
@@ -450,7 +451,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public int? FatherPatientId
         {
             get { return this._fatherPatientId; }
-            set { this._fatherPatientId = value; Changed(Props.FatherPatientId); }
+            set { this._fatherPatientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FatherPatientId))); }
         }
 
         /// <summary>
@@ -461,7 +462,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string FatherName
         {
             get { return this._fatherName; }
-            set { this._fatherName = value; Changed(Props.FatherName); }
+            set { this._fatherName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(FatherName))); }
         }
 
         /// <summary>
@@ -472,7 +473,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public int? MotherPatientId
         {
             get { return this._motherPatientId; }
-            set { this._motherPatientId = value; Changed(Props.MotherPatientId); }
+            set { this._motherPatientId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MotherPatientId))); }
         }
 
         /// <summary>
@@ -483,7 +484,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         public string MotherName
         {
             get { return this._motherName; }
-            set { this._motherName = value; Changed(Props.MotherName); }
+            set { this._motherName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MotherName))); }
         }
     }
 }

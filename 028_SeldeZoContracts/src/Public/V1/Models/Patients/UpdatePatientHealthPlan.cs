@@ -1,5 +1,6 @@
 namespace SeldeZo.Contracts.Public.V1.Models.Patients
 {
+    using System.ComponentModel;
     using System;
     using System.ComponentModel.DataAnnotations;
     using SeldeZo.Contracts.Public.V1.Models.Shared;
@@ -7,7 +8,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
         
 
     /// <summary>
-    /// Partial-update request body: every setter records its property name through SetIsUpdated, so
+    /// Partial-update request body: every setter records its property name through OnPropertyChanged, so
     /// only fields the client actually sent are marked as changed. A field left out of the JSON
     /// keeps its default and is not marked.
     /// </summary>
@@ -27,7 +28,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
                 // The value is stored before the name is recorded. Assigning the same value again
                 // still marks the field as updated.
                 this.id = value;
-                this.SetIsUpdated(nameof(this.Id));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id)));
             }
         }
         
@@ -42,7 +43,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             set
             {
                 this.healthPlanId = value;
-                this.SetIsUpdated(nameof(this.HealthPlanId));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(HealthPlanId)));
             }
         }
         
@@ -58,7 +59,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             set
             {
                 this.beneficiaryNumber = value;
-                this.SetIsUpdated(nameof(this.BeneficiaryNumber));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(BeneficiaryNumber)));
             }
         }
         
@@ -77,7 +78,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             set
             {
                 this.startDate = value;
-                this.SetIsUpdated(nameof(this.StartDate));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(StartDate)));
             }
         }
         
@@ -96,7 +97,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             set
             {
                 this.endDate = value;
-                this.SetIsUpdated(nameof(this.EndDate));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(EndDate)));
             }
         }
         
@@ -111,7 +112,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             set
             {
                 this.financialEntityId = value;
-                this.SetIsUpdated(nameof(this.FinancialEntityId));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(FinancialEntityId)));
             }
         }
         
@@ -129,7 +130,7 @@ namespace SeldeZo.Contracts.Public.V1.Models.Patients
             set
             {
                 this.isMainFinancialEntity = value;
-                this.SetIsUpdated(nameof(this.IsMainFinancialEntity));
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsMainFinancialEntity)));
             }
         }
     }

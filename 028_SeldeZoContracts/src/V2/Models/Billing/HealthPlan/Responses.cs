@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using API.Contracts;
 using API.Responses;
 
 namespace SeldeZo.Contracts.V2.Models.Billing.HealthPlan {

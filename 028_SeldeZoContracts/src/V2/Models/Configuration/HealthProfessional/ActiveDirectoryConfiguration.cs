@@ -1,10 +1,11 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
     /// <summary>
     /// Partial update of an Active Directory link: each setter records its field through
-    /// SetAsUpdated, so only fields the client actually sent are applied, even when set to null.
+    /// OnPropertyChanged, so only fields the client actually sent are applied, even when set to null.
     /// </summary>
     public class UpdateActiveDirectoryConfiguration : PartialUpdate {
         #region Properties
@@ -17,7 +18,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public int ActiveDirectoryId {
             get => this.activeDirectoryId; set {
                 this.activeDirectoryId = value;
-                this.SetAsUpdated(Field.ActiveDirectoryId);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(ActiveDirectoryId)));
             }
         }
 
@@ -29,7 +30,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public string SID {
             get => this.sid; set {
                 this.sid = value;
-                this.SetAsUpdated(Field.SID);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(SID)));
             }
         }
 
@@ -37,7 +38,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public string LDAP {
             get => this.ldap; set {
                 this.ldap = value;
-                this.SetAsUpdated(Field.LDAP);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(LDAP)));
             }
         }
 
@@ -45,7 +46,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public string Username {
             get => this.username; set {
                 this.username = value;
-                this.SetAsUpdated(Field.Username);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username)));
             }
         }
 
@@ -71,14 +72,14 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public int? Id {
             get => this.id; set {
                 this.id = value;
-                this.SetAsUpdated(Field.Id);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id)));
             }
         }
 
         public bool? Deleted {
             get => this.deleted; set {
                 this.deleted = value;
-                this.SetAsUpdated(Field.Deleted);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Deleted)));
             }
         }
 
@@ -86,7 +87,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public string SID {
             get => this.sid; set {
                 this.sid = value;
-                this.SetAsUpdated(Field.SID);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(SID)));
             }
         }
 
@@ -94,7 +95,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public string LDAP {
             get => this.ldap; set {
                 this.ldap = value;
-                this.SetAsUpdated(Field.LDAP);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(LDAP)));
             }
         }
 
@@ -102,7 +103,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public string Username {
             get => this.username; set {
                 this.username = value;
-                this.SetAsUpdated(Field.Username);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username)));
             }
         }
 
@@ -113,7 +114,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional {
         public int ActiveDirectoryId {
             get => this.activeDirectoryId; set {
                 this.activeDirectoryId = value;
-                this.SetAsUpdated(Field.ActiveDirectoryId);
+                this.OnPropertyChanged(new PropertyChangedEventArgs(nameof(ActiveDirectoryId)));
             }
         }
 

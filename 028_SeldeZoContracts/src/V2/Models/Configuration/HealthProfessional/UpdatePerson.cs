@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using SeldeZo.Contracts.V2.Models.Shared;
 using Newtonsoft.Json;
 using System;
@@ -7,7 +8,7 @@ using System.ComponentModel.DataAnnotations;
 namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
 {
     /// <summary>
-    /// Partial update: each setter records its property name through SetModifiedProperty, so only
+    /// Partial update: each setter records its property name through OnPropertyChanged, so only
     /// properties present in the JSON count as changed. Assigning a property in code, even to null
     /// or its current value, marks it as modified, so build instances only from the request. A
     /// property left out of the JSON is never set and keeps its default value unmarked.
@@ -44,7 +45,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public int Id
         {
             get => this._id;
-            set { this._id = value; SetModifiedProperty(nameof(this.Id)); }
+            set { this._id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); }
         }
         /// <summary>
         /// Has no length limit here, unlike the 100-character limit on GetPerson.Name.
@@ -52,13 +53,13 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public string Name
         {
             get => this._name;
-            set { this._name = value; SetModifiedProperty(nameof(this.Name)); }
+            set { this._name = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name))); }
         }
         [StringLength(50)]
         public string ShortName
         {
             get => this._shortName;
-            set { this._shortName = value; SetModifiedProperty(nameof(this.ShortName)); }
+            set { this._shortName = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ShortName))); }
         }
         /// <summary>
         /// Sending an explicit null marks DateOfBirth as modified with a null value, which is
@@ -67,7 +68,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public DateTime? DateOfBirth
         {
             get => this._dateOfBirth;
-            set { this._dateOfBirth = value; SetModifiedProperty(nameof(this.DateOfBirth)); }
+            set { this._dateOfBirth = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateOfBirth))); }
         }
         /// <summary>
         /// A value type, so an unsent Gender holds the enum default and is not marked as modified.
@@ -75,12 +76,12 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public Gender Gender
         {
             get => this._gender;
-            set { this._gender = value; SetModifiedProperty(nameof(this.Gender)); }
+            set { this._gender = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Gender))); }
         }
         public Guid PersonTypeId
         {
             get => this._personTypeId;
-            set { this._personTypeId = value; SetModifiedProperty(nameof(this.PersonTypeId)); }
+            set { this._personTypeId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PersonTypeId))); }
         }
         /// <summary>
         /// At most three entries. A null value sent explicitly is still recorded as modified.
@@ -89,13 +90,13 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public List<int> OrganicUnitIds
         {
             get => this._organicUnitIds;
-            set { this._organicUnitIds = value; SetModifiedProperty(nameof(this.OrganicUnitIds)); }
+            set { this._organicUnitIds = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(OrganicUnitIds))); }
         }
         [StringLength(20)]
         public string Title
         {
             get => this._title;
-            set { this._title = value; SetModifiedProperty(nameof(this.Title)); }
+            set { this._title = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Title))); }
         }
         /// <summary>
         /// A string here, while GetPerson.Photo is a byte array, so clients send the photo encoded
@@ -104,19 +105,19 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public string Photo
         {
             get => this._photo;
-            set { this._photo = value; SetModifiedProperty(nameof(this.Photo)); }
+            set { this._photo = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Photo))); }
         }
         [DataType(DataType.EmailAddress), StringLength(80)]
         public string Email
         {
             get => this._email;
-            set { this._email = value; SetModifiedProperty(nameof(this.Email)); }
+            set { this._email = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Email))); }
         }
         [StringLength(40)]
         public string TaxPayerNationalId
         {
             get => this._taxPayerNationalId;
-            set { this._taxPayerNationalId = value; SetModifiedProperty(nameof(this.TaxPayerNationalId)); }
+            set { this._taxPayerNationalId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(TaxPayerNationalId))); }
         }
         /// <summary>
         /// Replacing this object marks MainSpecialty as modified. The nested object also tracks
@@ -125,12 +126,12 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public UpdatePersonSpecialty MainSpecialty
         {
             get => this._mainSpecialty;
-            set { this._mainSpecialty = value; SetModifiedProperty(nameof(this.MainSpecialty)); }
+            set { this._mainSpecialty = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MainSpecialty))); }
         }
         public UpdatePersonSpecialty SecondarySpecialty
         {
             get => this._secondarySpecialty;
-            set { this._secondarySpecialty = value; SetModifiedProperty(nameof(this.SecondarySpecialty)); }
+            set { this._secondarySpecialty = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SecondarySpecialty))); }
         }
         /// <summary>
         /// A plain bool, so an unsent key leaves false unmarked, which can be told apart from an
@@ -139,42 +140,42 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public bool IsActive
         {
             get => this._isActive;
-            set { this._isActive = value; SetModifiedProperty(nameof(this.IsActive)); }
+            set { this._isActive = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsActive))); }
         }
         public string Address
         {
             get => this._address;
-            set { this._address = value; SetModifiedProperty(nameof(this.Address)); }
+            set { this._address = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Address))); }
         }
         [StringLength(60)]
         public string TelephoneNumber
         {
             get => this._telephoneNumber;
-            set { this._telephoneNumber = value; SetModifiedProperty(nameof(this.TelephoneNumber)); }
+            set { this._telephoneNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(TelephoneNumber))); }
         }
         [StringLength(6)]
         public string TelephoneExtensionNumber
         {
             get => this._telephoneExtensionNumber;
-            set { this._telephoneExtensionNumber = value; SetModifiedProperty(nameof(this.TelephoneExtensionNumber)); }
+            set { this._telephoneExtensionNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(TelephoneExtensionNumber))); }
         }
         [StringLength(60)]
         public string MobilePhoneNumber
         {
             get => this._mobilePhoneNumber;
-            set { this._mobilePhoneNumber = value; SetModifiedProperty(nameof(this.MobilePhoneNumber)); }
+            set { this._mobilePhoneNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MobilePhoneNumber))); }
         }
         [StringLength(20)]
         public string NationalIDCard
         {
             get => this._nationalIDCard;
-            set { this._nationalIDCard = value; SetModifiedProperty(nameof(this.NationalIDCard)); }
+            set { this._nationalIDCard = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(NationalIDCard))); }
         }
         [StringLength(20)]
         public string EmployeeNumber
         {
             get => this._employeeNumber;
-            set { this._employeeNumber = value; SetModifiedProperty(nameof(this.EmployeeNumber)); }
+            set { this._employeeNumber = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(EmployeeNumber))); }
         }
     }
 
@@ -193,28 +194,28 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public int SpecialtyId
         {
             get => this._specialtyId;
-            set { this._specialtyId = value; SetModifiedProperty(nameof(this.SpecialtyId)); }
+            set { this._specialtyId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(SpecialtyId))); }
         }
         public int? GraduationYear
         {
             get => this._graduationYear;
-            set { this._graduationYear = value; SetModifiedProperty(nameof(this.GraduationYear)); }
+            set { this._graduationYear = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(GraduationYear))); }
         }
         public Guid? LearningInstitutionId
         {
             get => this._learningInstitutionId;
-            set { this._learningInstitutionId = value; SetModifiedProperty(nameof(this.LearningInstitutionId)); }
+            set { this._learningInstitutionId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(LearningInstitutionId))); }
         }
         [StringLength(20)]
         public string HealthProfessionalNationalId
         {
             get => this._healthProfessionalNationalId;
-            set { this._healthProfessionalNationalId = value; SetModifiedProperty(nameof(this.HealthProfessionalNationalId)); }
+            set { this._healthProfessionalNationalId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(HealthProfessionalNationalId))); }
         }
         public Guid? ProfessionalOrderId
         {
             get => this._proffesionalOrderId;
-            set { this._proffesionalOrderId = value; SetModifiedProperty(nameof(this.ProfessionalOrderId)); }
+            set { this._proffesionalOrderId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(ProfessionalOrderId))); }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 
@@ -20,13 +21,13 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public long Id
         {
             get => this._id;
-            set { this._id = value; SetModifiedProperty(nameof(this.Id)); }
+            set { this._id = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id))); }
         }
         [StringLength(80)]
         public string Username
         {
             get => this._username;
-            set { this._username = value; SetModifiedProperty(nameof(this.Username)); }
+            set { this._username = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Username))); }
         }
         /// <summary>
         /// Has a 50-character limit but no minimum length, unlike CreateUser, so an empty string
@@ -36,13 +37,13 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public string Password
         {
             get => this._password;
-            set { this._password = value; SetModifiedProperty(nameof(this.Password)); }
+            set { this._password = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Password))); }
         }
 
         public UpdateUserAccountRelation UserAccountRelation
         {
             get => this._userAccountRelation;
-            set { this._userAccountRelation = value; SetModifiedProperty(nameof(this.UserAccountRelation)); }
+            set { this._userAccountRelation = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(UserAccountRelation))); }
         }
     }
 
@@ -62,12 +63,12 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.HealthProfessional
         public bool IsMainAccount
         {
             get => this._isMainAccount;
-            set { this._isMainAccount = value; SetModifiedProperty(nameof(this.IsMainAccount)); }
+            set { this._isMainAccount = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsMainAccount))); }
         }
         public long? MainAccountId
         {
             get => this._mainAccountId;
-            set { this._mainAccountId = value; SetModifiedProperty(nameof(this.MainAccountId)); }
+            set { this._mainAccountId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(MainAccountId))); }
         }
     }
 }

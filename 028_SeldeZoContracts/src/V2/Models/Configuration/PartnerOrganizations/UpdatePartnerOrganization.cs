@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V2.Models.Configuration.PartnerOrganizations
@@ -20,7 +21,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.PartnerOrganizations
                 partnerOrganizationId = value;
                 // The property is marked even when the value is 0. The id is the key, and it is
                 // always marked whenever it is present.
-                SetPropertyAsPartialUpdate(nameof(PartnerOrganizationId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PartnerOrganizationId)));
             }
         }
 
@@ -35,7 +36,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.PartnerOrganizations
                 code = value;
                 // The field is assigned first and then marked, so a null sent in the JSON still
                 // registers as an update.
-                SetPropertyAsPartialUpdate(nameof(Code));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Code)));
             }
         }
 
@@ -48,7 +49,7 @@ namespace SeldeZo.Contracts.V2.Models.Configuration.PartnerOrganizations
             set
             {
                 name = value;
-                SetPropertyAsPartialUpdate(nameof(Name));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name)));
             }
         }
 

@@ -1,10 +1,9 @@
 using API.Responses;
-using SeldeZo.Contracts.V2.Models.Inpatient.Professional;
 
-namespace SeldeZo.Contracts.V2.Models.Inpatient.Patient
+namespace SeldeZo.Contracts.V2.Models.Inpatient.Professional
 {
     /// <summary>
-    /// Error envelope whose code enum lives in the Professional namespace, hence the extra using.
+    /// Error envelope for calling the doctor to a bed.
     /// </summary>
     public class CallDoctorToBedErrorResponse : ErrorResponse<CallDoctorToBedErrorCode>
     {

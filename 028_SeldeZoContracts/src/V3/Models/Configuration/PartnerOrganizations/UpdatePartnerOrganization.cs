@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System;
 using Newtonsoft.Json;
 
@@ -25,7 +26,7 @@ namespace SeldeZo.Contracts.V3.Models.Configuration.PartnerOrganizations
             get => _partnerOrganizationId;
             // The identifier is required in the JSON and goes through the same tracking as the
             // editable fields.
-            set { _partnerOrganizationId = value; AddSetProperty(PropertyName.PartnerOrganizationId); }
+            set { _partnerOrganizationId = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(PartnerOrganizationId))); }
         }
         /// <summary>
         /// BackofficePartnerOrganization code.
@@ -33,7 +34,7 @@ namespace SeldeZo.Contracts.V3.Models.Configuration.PartnerOrganizations
         public string Code
         {
             get => _code;
-            set { _code = value; AddSetProperty(PropertyName.Code); }
+            set { _code = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Code))); }
         }
         /// <summary>
         /// BackofficePartnerOrganization name.
@@ -41,7 +42,7 @@ namespace SeldeZo.Contracts.V3.Models.Configuration.PartnerOrganizations
         public string Name
         {
             get => _name;
-            set { _name = value; AddSetProperty(PropertyName.Name); }
+            set { _name = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name))); }
         }
     }
 }

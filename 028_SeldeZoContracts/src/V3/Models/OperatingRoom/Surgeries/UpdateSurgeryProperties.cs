@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using API.Responses;
 using System;
 
@@ -6,7 +7,7 @@ using Newtonsoft.Json;
 namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
 {
     /// <summary>
-    /// Partial update of surgery data. Every setter calls AddJsonProperty with its own name,
+    /// Partial update of surgery data. Every setter calls OnPropertyChanged with its own name,
     /// whatever the value, so a field sent as null is still registered as assigned while one never
     /// set is not.
     /// </summary>
@@ -36,7 +37,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             {
                 _episodeId = value;
                 // Registering EpisodeId keeps it among the assigned names like every other field.
-                AddJsonProperty(nameof(EpisodeId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(EpisodeId)));
             }
         }
 
@@ -52,7 +53,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             {
                 _surgeryDateTime = value;
                 // Runs on explicit null too, so null can be told apart from an omitted field.
-                AddJsonProperty(nameof(SurgeryDateTime));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(SurgeryDateTime)));
             }
         }
 
@@ -63,7 +64,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             set
             {
                 _executingOrganicUnitId = value;
-                AddJsonProperty(nameof(ExecutingOrganicUnitId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ExecutingOrganicUnitId)));
             }
         }
 
@@ -74,7 +75,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             set
             {
                 _executingSpecialtyId = value;
-                AddJsonProperty(nameof(ExecutingSpecialtyId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ExecutingSpecialtyId)));
             }
         }
 
@@ -85,7 +86,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             set
             {
                 _surgeryMicrobialContaminationClassificationId = value;
-                AddJsonProperty(nameof(SurgeryMicrobialContaminationClassificationId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(SurgeryMicrobialContaminationClassificationId)));
             }
         }
 
@@ -99,7 +100,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             set
             {
                 _surgeryTypeId = value;
-                AddJsonProperty(nameof(SurgeryTypeId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(SurgeryTypeId)));
             }
         }
 
@@ -110,7 +111,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             set
             {
                 _operatingRoomId = value;
-                AddJsonProperty(nameof(OperatingRoomId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(OperatingRoomId)));
             }
         }
 
@@ -121,7 +122,7 @@ namespace SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries
             set
             {
                 _anesthesiaTypeId = value;
-                AddJsonProperty(nameof(AnesthesiaTypeId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(AnesthesiaTypeId)));
             }
         }
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SeldeZo.Contracts.V3.Models.Scheduling.WaitingRooms;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Appointments

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using SeldeZo.Contracts.V3.Models.Scheduling.CreationMotives;
 using SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation;
 using Newtonsoft.Json;
 

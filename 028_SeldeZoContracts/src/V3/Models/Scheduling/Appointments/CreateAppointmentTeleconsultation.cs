@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using SeldeZo.Contracts.V3.Models.Scheduling.SchedulingMotives;
-using SeldeZo.Contracts.V3.Models.Scheduling.CreationMotives;
 using SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation;
 using Newtonsoft.Json;
 

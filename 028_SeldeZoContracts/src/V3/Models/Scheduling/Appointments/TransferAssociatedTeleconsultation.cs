@@ -1,4 +1,3 @@
-using SeldeZo.Contracts.V3.Models.Scheduling.WaitingRooms;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Appointments

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SeldeZo.Contracts.V3.Models.Shared.Entities.PharmacyLoan;
 using SeldeZo.Contracts.V3.Models.Shared.SystemLists;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
@@ -34,10 +33,9 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
             CanCheckIn = state == TeleconsultationState.CHECKIN || state ==TeleconsultationState.CHECKIN_EARLY;
             VideoCallRoomId = videoCallRoomId;
             Channel = channel;
-            // The patient counts as confirmed in any state from WAITINGPAYMENT through
-            // DOCTORCONFIRMED, including PAYMENTERROR. A new post-confirmation state must be added
-            // to this list, or it will read as unconfirmed.
-            IsPatientConfirmed = new List<TeleconsultationState> { TeleconsultationState.WAITINGPAYMENT, TeleconsultationState.PAYMENTERROR, TeleconsultationState.PAIDANDCONFIRMED, TeleconsultationState.WAITINGDOCTOR, TeleconsultationState.DOCTORCONFIRMED }.Contains(state);
+            // The patient counts as confirmed in the PATIENT_CONFIRMED state. A new
+            // post-confirmation state must be added to this list, or it will read as unconfirmed.
+            IsPatientConfirmed = new List<TeleconsultationState> { TeleconsultationState.PATIENT_CONFIRMED }.Contains(state);
             TeleconsultationEventMotives = teleconsultationCreationMotives;
             TeleconsultationCountries = teleconsultationCountries;
             Amount = amount;
@@ -49,9 +47,9 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
             // Deserialization through the empty constructor cannot fill it.
             CurrentState = currentState;
             // Depends on the two flags above, so it must stay after them. With CHECKIN and not
-            // confirmed the status is AVAILABLE. CHECKIN states are not in the confirmed list, so
-            // with this constructor CONFIRMED is never produced.
-            CheckInStatus = !CanCheckIn ? TeleconsultationCheckInStatus.NOT_AVAILABLE : CanCheckIn && !IsPatientConfirmed ? TeleconsultationCheckInStatus.AVAILABLE : TeleconsultationCheckInStatus.CONFIRMED;
+            // confirmed the status is CAN_CHECK_IN. CHECKIN states are not in the confirmed list, so
+            // with this constructor CHECK_IN_COMPLETED is never produced.
+            CheckInStatus = !CanCheckIn ? TeleconsultationCheckInStatus.CANNOT_CHECK_IN : CanCheckIn && !IsPatientConfirmed ? TeleconsultationCheckInStatus.CAN_CHECK_IN : TeleconsultationCheckInStatus.CHECK_IN_COMPLETED;
         }
 
         /// <summary>

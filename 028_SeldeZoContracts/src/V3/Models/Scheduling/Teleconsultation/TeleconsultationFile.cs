@@ -1,4 +1,3 @@
-using SeldeZo.Contracts.V3.Models.Prescriptions;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using SeldeZo.Contracts.V3.Models.Appointments;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using SeldeZo.Contracts.V3.Models.Appointments;
-using SeldeZo.Contracts.V3.Models.Shared.Entities;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation

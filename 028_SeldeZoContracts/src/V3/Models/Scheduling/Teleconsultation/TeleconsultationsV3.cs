@@ -1,8 +1,5 @@
 using API.Responses;
-using SeldeZo.Contracts.V3.Models.Appointments;
 using SeldeZo.Contracts.V3.Models.Patients;
-using SeldeZo.Contracts.V3.Models.Shared.Entities;
-using SeldeZo.Contracts.V3.Models.Shared.Entities.PharmacyLoan;
 using SeldeZo.Contracts.V3.Models.Shared.SystemLists;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

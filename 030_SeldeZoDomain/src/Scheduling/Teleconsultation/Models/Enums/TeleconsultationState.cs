@@ -14,5 +14,10 @@ namespace SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums
         IN_CONSULTATION = 2,
         FINISHED_CONSULTATION = 3,
         CANCELLED = 4,
+        // Doctor-side states that Teleconsultation.IsConfirmed, CanCheckIn and GetScheduleState
+        // test for.
+        MD_CONFIRMED = 8,
+        CANCELLED_MD = 9,
+        DONE_CONFIRMED = 10,
     }
 }

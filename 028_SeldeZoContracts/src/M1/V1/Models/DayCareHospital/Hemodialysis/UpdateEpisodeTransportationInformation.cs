@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 using System;
 
@@ -7,7 +8,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
 {
     /// <summary>
     /// Partial update of transport data. Newtonsoft only calls a setter for a property present in
-    /// the JSON, so updatedProperties ends up listing exactly the fields the client sent.
+    /// the JSON, so ModifiedFields ends up listing exactly the fields the client sent.
     /// </summary>
     public class UpdateEpisodeTransportationInformation : PartialUpdate
     {
@@ -25,7 +26,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             {
                 _PkClinicalEpisode = value;
                 // The episode key is Required.Always, so it is always recorded as updated too.
-                updatedProperties.Add(nameof(PkClinicalEpisode));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PkClinicalEpisode)));
             }
         }
 
@@ -36,7 +37,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
                 _TransporterName = value;
                 // An explicit null from the client still runs the setter and is recorded. This
                 // means "clear the value", which is different from "leave it unchanged".
-                updatedProperties.Add(nameof(TransporterName));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(TransporterName)));
             }
         }
 
@@ -49,7 +50,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _TransporterEmail = value;
-                updatedProperties.Add(nameof(TransporterEmail));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(TransporterEmail)));
             }
         }
 
@@ -58,7 +59,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _TransporterPhone = value;
-                updatedProperties.Add(nameof(TransporterPhone));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(TransporterPhone)));
             }
         }
     }

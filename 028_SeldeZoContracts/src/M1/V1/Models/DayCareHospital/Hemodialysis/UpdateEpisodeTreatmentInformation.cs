@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 using System;
 
@@ -28,14 +29,14 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
 
         /// <summary>
         /// Required.Always properties are always present, so their names are always in
-        /// updatedProperties.
+        /// ModifiedFields.
         /// </summary>
         [JsonProperty(Required = Required.Always)]
         public Guid PkClinicalEpisode { get => _PkClinicalEpisode; 
             set
             {
                 _PkClinicalEpisode = value;
-                updatedProperties.Add(nameof(PkClinicalEpisode));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PkClinicalEpisode)));
             }
         }
 
@@ -47,7 +48,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _StartDate = value;
-                updatedProperties.Add(nameof(StartDate));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(StartDate)));
             }
         }
 
@@ -61,7 +62,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _FamilyDoctor = value;
-                updatedProperties.Add(nameof(FamilyDoctor));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(FamilyDoctor)));
             }
         }
 
@@ -71,7 +72,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _ClinicName = value;
-                updatedProperties.Add(nameof(ClinicName));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ClinicName)));
             }
         }
 
@@ -81,7 +82,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _ClinicGroupName = value;
-                updatedProperties.Add(nameof(ClinicGroupName));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ClinicGroupName)));
             }
         }
 
@@ -95,7 +96,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _ExternalProcessId = value;
-                updatedProperties.Add(nameof(ExternalProcessId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ExternalProcessId)));
             }
         }
 
@@ -105,7 +106,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _GIDProcessId = value;
-                updatedProperties.Add(nameof(GIDProcessId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(GIDProcessId)));
             }
         }
 
@@ -118,7 +119,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _ReferenceHospitalName = value;
-                updatedProperties.Add(nameof(ReferenceHospitalName));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ReferenceHospitalName)));
             }
         }
 
@@ -130,7 +131,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _Observations = value;
-                updatedProperties.Add(nameof(Observations));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Observations)));
             }
         }
 
@@ -143,7 +144,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
             set
             {
                 _PersonId = value;
-                updatedProperties.Add(nameof(PersonId));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PersonId)));
             }
         }
     }

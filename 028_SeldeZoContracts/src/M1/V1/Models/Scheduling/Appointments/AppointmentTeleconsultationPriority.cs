@@ -1,4 +1,3 @@
-using SeldeZo.Contracts.M1.V1.Models.Common;
 
 namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Appointments
 {

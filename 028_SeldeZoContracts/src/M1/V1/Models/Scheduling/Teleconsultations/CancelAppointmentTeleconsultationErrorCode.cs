@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using SeldeZo.Contracts.M1.V1.Models.Common;
 
 namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations
 {

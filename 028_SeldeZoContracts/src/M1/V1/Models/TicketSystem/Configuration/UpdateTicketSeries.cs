@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
@@ -11,7 +12,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
 
     /// <summary>
     /// Partial update of a ticket series. Every setter records its property name through
-    /// MarkAsUpdated, so only the members actually assigned, including ones explicitly set to null,
+    /// OnPropertyChanged, so only the members actually assigned, including ones explicitly set to null,
     /// count as changed.
     /// </summary>
     public class UpdateTicketSeries: PartialUpdate
@@ -33,7 +34,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
             set
             {
                 _id = value;
-                MarkAsUpdated(nameof(Id));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id)));
             }
         }
 
@@ -47,7 +48,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
             set
             {
                 _tolerance = value;
-                MarkAsUpdated(nameof(Tolerance));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Tolerance)));
             }
         }
 
@@ -57,7 +58,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
             set
             {
                 _advance = value;
-                MarkAsUpdated(nameof(Advance));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Advance)));
             }
         }
 
@@ -67,7 +68,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
             set
             {
                 _orderNumber = value;
-                MarkAsUpdated(nameof(OrderNumber));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(OrderNumber)));
             }
         }
         public bool? AllowAppointmentSearch
@@ -76,7 +77,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.TicketSystem.Configuration
             set
             {
                 _allowAppointmentSearch = value;
-                MarkAsUpdated(nameof(AllowAppointmentSearch));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(AllowAppointmentSearch)));
             }
         }
     }

@@ -1,5 +1,4 @@
 using API.Responses;
-using SeldeZo.Contracts.Mobile.V1.Responses.Teleconsultations.SignalR;
 
 namespace SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations {
     /// <summary>

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -6,7 +7,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
 {
     /// <summary>
     /// Partial update of a contact person. Every property present in the JSON has its name added to
-    /// updatedProperties.
+    /// ModifiedFields.
     /// </summary>
     public class UpdateEpisodeContactPerson : PartialUpdate
     {
@@ -27,7 +28,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _Id = value;
-                updatedProperties.Add(nameof(Id));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Id)));
             }
         }
 
@@ -39,7 +40,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _PkFamilyRelationship = value;
-                updatedProperties.Add(nameof(PkFamilyRelationship));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PkFamilyRelationship)));
             }
         }
 
@@ -49,7 +50,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _Name = value;
-                updatedProperties.Add(nameof(Name));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Name)));
             }
         }
 
@@ -59,7 +60,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _ContactInformation = value;
-                updatedProperties.Add(nameof(ContactInformation));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ContactInformation)));
             }
         }
 
@@ -69,7 +70,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _Occupation = value;
-                updatedProperties.Add(nameof(Occupation));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Occupation)));
             }
         }
 
@@ -82,7 +83,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _IsCohabiting = value;
-                updatedProperties.Add(nameof(IsCohabiting));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsCohabiting)));
             }
         }
 
@@ -92,7 +93,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _Notes = value;
-                updatedProperties.Add(nameof(Notes));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Notes)));
             }
         }
 
@@ -104,7 +105,7 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeCon
             set
             {
                 _PkDayCareEpisode = value;
-                updatedProperties.Add(nameof(PkDayCareEpisode));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PkDayCareEpisode)));
             }
         }
     }

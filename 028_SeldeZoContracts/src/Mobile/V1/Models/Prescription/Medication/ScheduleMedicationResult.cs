@@ -1,0 +1,59 @@
+namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+
+    /// <summary>
+    /// The medication as it stands after scheduling. Its shape mirrors ListMedicationResult.
+    /// </summary>
+    public class ScheduleMedicationResult
+    {
+        [JsonProperty(Required = Required.Always)]
+        public long Id { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public ScheduleMedicationMedicationType MedicationType { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public ScheduleMedicationMedicationState MedicationState { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public string Name { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public string Posology { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public int PrescriptionDuration { get; set; }
+        /// <summary>
+        /// This has no attribute, so a missing value deserializes as 0.
+        /// </summary>
+        public int PrescriptionQuantity { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public DateTime PrescriptionDateTime { get; set; }
+        /// <summary>
+        /// The treatment start and end are nullable. A null value means that date is not set.
+        /// </summary>
+        public DateTime? TreatmentStartDateTime { get; set; }
+        /// <summary>
+        /// The list must be non-null. Send an empty list when there are no pauses.
+        /// </summary>
+        [JsonProperty(Required = Required.Always)]
+        public List<ScheduleMedicationTreatmentPause> TreatmentPauses { get; set; }
+        public DateTime? TreatmentEndDateTime { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public string PrescribingDoctor { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public string PrescribingOrganization { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public string PrescriptionNumber { get; set; }
+        /// <summary>
+        /// Both PINs are optional and may be null.
+        /// </summary>
+        public string AccessPin { get; set; }
+        public string OptionPin { get; set; }
+        /// <summary>
+        /// The details may be null. When present, all of their fields are mandatory.
+        /// </summary>
+        public ScheduleMedicationMedicationDetails MedicationDetails { get; set; }
+        [JsonProperty(Required = Required.Always)]
+        public bool CanResumeMedication { get; set; }
+    }
+}
