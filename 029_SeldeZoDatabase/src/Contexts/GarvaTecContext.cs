@@ -346,6 +346,8 @@ namespace SeldeZo.Database.Contexts
 
         public DbSet<ExternalConectorPatientClinicalProcedureLink> ExternalConectorPatientClinicalProcedureLink { get; internal set; }
 
+        public DbSet<ExternalConectorPatientClinicalEpisodeLink> ExternalConectorPatientClinicalEpisodeLink { get; internal set; }
+
         public DbSet<CliDefinicoesGruposResultadosActovalraLios> CliDefinicoesGruposResultadosActovalraLios { get; internal set; }
 
         public DbSet<CliDefinicoesResultadosActovalraLios> CliDefinicoesResultadosActovalraLios { get; internal set; }

@@ -443,6 +443,7 @@ namespace SqlServerStandIn.Sql
                 return "(" + sql + ") AS " + Q(alias);
             }
             // multi-statement TVF: run it now with the argument values, read from its result table
+            if (Inferring) { sc.Sources.Add(new Source { Alias = alias, Ref = Q(alias) }); return Q(alias); }
             var argVals = ft.Args.Select(a => s.EvaluateConstant(a)).ToList();
             var tv = s.RunTableFunction(o, def, argVals);
             sc.Sources.Add(new Source { Alias = alias, Ref = Q(alias), Columns = tv.Model.Columns.Select(c => new ResultColumnInfo(c.Name, c.Type())).ToList() });
@@ -476,10 +477,10 @@ namespace SqlServerStandIn.Sql
                 case BetweenExpr bt:
                     return "(" + Expr(bt.E, sc) + (bt.Not ? " NOT BETWEEN " : " BETWEEN ") + Expr(bt.Lo, sc) + " AND " + Expr(bt.Hi, sc) + ")";
                 case InExpr ie:
-                    if (ie.Sub != null) return "(" + Expr(ie.E, sc) + (ie.Not ? " NOT IN (" : " IN (") + Select(ie.Sub, sc) + "))";
+                    if (ie.Sub != null) return "(" + Expr(ie.E, sc) + (ie.Not ? " NOT IN (" : " IN (") + SubSelect(ie.Sub, sc) + "))";
                     return "(" + Expr(ie.E, sc) + (ie.Not ? " NOT IN (" : " IN (") + string.Join(", ", ie.List.Select(x => Expr(x, sc))) + "))";
-                case ExistsExpr ex: return "EXISTS (" + Select(ex.Sub, sc) + ")";
-                case SubqueryExpr sq: return "(" + Select(sq.Sub, sc) + ")";
+                case ExistsExpr ex: return "EXISTS (" + SubSelect(ex.Sub, sc) + ")";
+                case SubqueryExpr sq: return "(" + SubSelect(sq.Sub, sc) + ")";
                 case CaseExpr ce:
                     {
                         var sb = new StringBuilder("CASE");
@@ -494,6 +495,15 @@ namespace SqlServerStandIn.Sql
             }
             throw new SqlError(102, "Unsupported expression.");
         }
+
+        string SubSelect(SelectStmt st, Scope sc)
+        {
+            bool save = ColumnsUnknown;
+            try { return Select(st, sc); }
+            finally { ColumnsUnknown = save; }
+        }
+
+        public bool Inferring;
 
         string LikePattern(Expr p, Scope sc)
         {
@@ -634,9 +644,10 @@ namespace SqlServerStandIn.Sql
                     {
                         var cols = new List<ResultColumnInfo>();
                         var save = ColumnsUnknown;
-                        var saveParams = new HashSet<string>(Params);
+                        bool saveInf = Inferring;
+                        Inferring = true;
                         try { Select(sq.Sub, sc, cols); } catch (SqlError) { }
-                        ColumnsUnknown = save;
+                        finally { Inferring = saveInf; ColumnsUnknown = save; }
                         return cols.Count > 0 ? cols[0].Type : null;
                     }
                 case CaseExpr ce:

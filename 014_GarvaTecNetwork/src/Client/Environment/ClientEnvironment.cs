@@ -221,6 +221,11 @@ namespace GarvaTec.Network.Client.Environment
 
         private static bool IsTerminalServerSession()
         {
+            // user32 exists only on Windows; elsewhere there is no terminal server session.
+            if (System.Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return false;
+            }
             // https://msdn.microsoft.com/en-us/library/windows/desktop/ms724385.aspx
             var sm_terminalserver = 0x1000;
             // https://msdn.microsoft.com/en-us/library/windows/desktop/ms724385.aspx

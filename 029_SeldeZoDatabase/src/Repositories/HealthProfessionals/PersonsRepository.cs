@@ -3,6 +3,7 @@ using SeldeZo.Database.Entities.Dbo;
 using SeldeZo.Database.Entities.M1Organization;
 using SeldeZo.Domain.HealthProfessionals.Models;
 using SeldeZo.Domain.HealthProfessionals.Repositories;
+using SeldeZo.Domain.Shared.Models.Enums;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -137,9 +138,9 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
 
             updPerson.Titulo = person.Title;
             updPerson.Data_n = person.DateOfBirth;
-            // Only NonBynary maps to false; every other Gender value, including any unset default,
+            // Only FEMALE maps to false; every other Gender value, including any unset default,
             // stores true.
-            updPerson.Sexo = person.Gender == Gender.NonBynary ? false : true;
+            updPerson.Sexo = person.Gender == Gender.FEMALE ? false : true;
             updPerson.Fotografia = person.Photo;
             updPerson.num_mecanografico = person.EmployeeNumber;
             updPerson.Num_BI = person.NationalIDCard;
@@ -288,7 +289,7 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
             }
             newperson.Titulo = person.Title;
             newperson.Data_n = person.DateOfBirth;
-            newperson.Sexo = person.Gender == Gender.NonBynary ? false : true;
+            newperson.Sexo = person.Gender == Gender.FEMALE ? false : true;
             newperson.Fotografia = person.Photo;
             newperson.num_mecanografico = person.EmployeeNumber;
             newperson.Num_BI = person.NationalIDCard;

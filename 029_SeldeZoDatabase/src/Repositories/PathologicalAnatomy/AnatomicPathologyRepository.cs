@@ -100,7 +100,7 @@ namespace SeldeZo.Database.Repositories.PathologicalAnatomy
 
             // Group structure is flattened: all groups' definitions go into one list, and each
             // definition keeps only its group key.
-            clinicalprocedure.CliDefinicoesGruposResultadosActovalraLios.ForAll(x => 
+            clinicalprocedure.CliDefinicoesGruposResultadosActovalraLios.ToList().ForEach(x => 
             {
                 // Definitions with a blank or whitespace code are skipped, so only coded results
                 // are exposed.

@@ -112,7 +112,7 @@ namespace SeldeZo.Database.Repositories.Patients
                 result.Utente.Nome,
                 result.IdOrganizacao,
                 result.Utente.Data_n,
-                result.Utente.Sexo ? Gender.Female : Gender.Male,
+                result.Utente.Sexo ? Gender.MALE : Gender.FEMALE,
                 contacts,
                 taxNumber,
                 healthPlans,
@@ -249,7 +249,7 @@ namespace SeldeZo.Database.Repositories.Patients
                 {
                     CliUtentes = patientEntity,
                     Contact = patient.Contacts.Phone,
-                    PkPersonContactType = ContactType.Phone,
+                    PkPersonContactType = ContactType.PHONE,
                     IsMainContact = true,
                 });
             }
@@ -260,7 +260,7 @@ namespace SeldeZo.Database.Repositories.Patients
                 {
                     CliUtentes = patientEntity,
                     Contact = patient.Contacts.EmailAddress.Address,
-                    PkPersonContactType = ContactType.Email,
+                    PkPersonContactType = ContactType.EMAIL,
                     IsMainContact = true,
                 });
             }
@@ -271,7 +271,7 @@ namespace SeldeZo.Database.Repositories.Patients
                 {
                     CliUtentes = patientEntity,
                     Contact = patient.Contacts.MobilePhone,
-                    PkPersonContactType = ContactType.MobilePhone,
+                    PkPersonContactType = ContactType.MOBILE,
                     IsMainContact = true,
                 });
             }
@@ -592,13 +592,13 @@ namespace SeldeZo.Database.Repositories.Patients
             {
                 switch (contactInformation.PkPersonContactType)
                 {
-                    case ContactType.MobilePhone:
+                    case ContactType.MOBILE:
                         mobilePhone = contactInformation.Contact;
                         break;
-                    case ContactType.Phone:
+                    case ContactType.PHONE:
                         phone = contactInformation.Contact;
                         break;
-                    case ContactType.Email:
+                    case ContactType.EMAIL:
                         // A stored email that MailAddress cannot parse is returned as null instead
                         // of failing the whole read.
                         try
@@ -691,7 +691,8 @@ namespace SeldeZo.Database.Repositories.Patients
                             result.CliPlanosSaude.M1SysClKey,
                             new DateRange(result.Data_inicio, result.Data_fim),
                             string.Empty,
-                            false));
+                            false,
+                            null));
                 }
                 else
                 {
@@ -812,7 +813,7 @@ namespace SeldeZo.Database.Repositories.Patients
         private async Task UpdateContacts(Patient patient)
         {
             // Phone Number
-            var phone = await this.dbContext.ContactInformation.FirstOrDefaultAsync(x => x.PkPatient == patient.Id && x.PkPersonContactType == ContactType.Phone && x.IsMainContact);
+            var phone = await this.dbContext.ContactInformation.FirstOrDefaultAsync(x => x.PkPatient == patient.Id && x.PkPersonContactType == ContactType.PHONE && x.IsMainContact);
             if (phone == null)
             {
                 if (patient.Contacts?.Phone != null)
@@ -821,7 +822,7 @@ namespace SeldeZo.Database.Repositories.Patients
                     {
                         PkPatient = patient.Id,
                         Contact = patient.Contacts?.Phone,
-                        PkPersonContactType = ContactType.Phone,
+                        PkPersonContactType = ContactType.PHONE,
                         IsMainContact = true,
                     });
                 }
@@ -839,7 +840,7 @@ namespace SeldeZo.Database.Repositories.Patients
             }
 
             // Mobile Phone Number
-            var mobilePhone = await this.dbContext.ContactInformation.FirstOrDefaultAsync(x => x.PkPatient == patient.Id && x.PkPersonContactType == ContactType.MobilePhone && x.IsMainContact);
+            var mobilePhone = await this.dbContext.ContactInformation.FirstOrDefaultAsync(x => x.PkPatient == patient.Id && x.PkPersonContactType == ContactType.MOBILE && x.IsMainContact);
             if (mobilePhone == null)
             {
                 if (patient.Contacts?.MobilePhone != null)
@@ -848,7 +849,7 @@ namespace SeldeZo.Database.Repositories.Patients
                     {
                         PkPatient = patient.Id,
                         Contact = patient.Contacts?.MobilePhone,
-                        PkPersonContactType = ContactType.MobilePhone,
+                        PkPersonContactType = ContactType.MOBILE,
                         IsMainContact = true,
                     });
                 }
@@ -866,7 +867,7 @@ namespace SeldeZo.Database.Repositories.Patients
             }
 
             // Email
-            var email = await this.dbContext.ContactInformation.FirstOrDefaultAsync(x => x.PkPatient == patient.Id && x.PkPersonContactType == ContactType.Email && x.IsMainContact);
+            var email = await this.dbContext.ContactInformation.FirstOrDefaultAsync(x => x.PkPatient == patient.Id && x.PkPersonContactType == ContactType.EMAIL && x.IsMainContact);
             if (email == null)
             {
                 if (patient.Contacts?.EmailAddress != null)
@@ -875,7 +876,7 @@ namespace SeldeZo.Database.Repositories.Patients
                     {
                         PkPatient = patient.Id,
                         Contact = patient.Contacts?.EmailAddress.Address,
-                        PkPersonContactType = ContactType.Email,
+                        PkPersonContactType = ContactType.EMAIL,
                         IsMainContact = true,
                     });
                 }

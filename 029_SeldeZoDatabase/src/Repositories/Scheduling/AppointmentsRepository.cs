@@ -51,14 +51,14 @@ namespace SeldeZo.Database.Repositories.Scheduling
             // state below.
             switch (appointment.PatientPresenceState)
             {
-                case PatientPresenceState.FINISHED_CLINIC_VIST:
+                case PatientPresenceState.Arrived:
                     entity.HoraEntradaLocalActual = appointment.CurrentLocalEntryTime;
                     break;
-                case PatientPresenceState.DID_NOT_ATTEND:
+                case PatientPresenceState.Missed:
                     entity.PkMotivoFaltaUtente = appointment.PkReasonMissingPatient;
                     entity.MotivoDesistencia = appointment.MissedReason;
                     break;
-                case PatientPresenceState.GAVE_UP_WAIT_ROOM:
+                case PatientPresenceState.GaveUp:
                     // Gave-up uses the walk-out reason column but reads the same
                     // PkReasonMissingPatient as did-not-attend.
                     entity.PkMotivoDesistenciaUtente = appointment.PkReasonMissingPatient;
@@ -73,12 +73,12 @@ namespace SeldeZo.Database.Repositories.Scheduling
 
         public async Task<List<Appointment>> ListNextTeleconsultationAppointmentByPatientAsync(int patientId)
         {
-            // Only teleconsultations still in the ON_LIST state are returned; an unknown patient
+            // Only teleconsultations still in the NotArrived state are returned; an unknown patient
             // gives an empty list.
             var entities = await GetGraph()
                 .Where(x => x.CliUtentes.M1SysClKey == patientId
                 && x.TipoContacto == TipoContacto.TELECONSULTATION
-                && x.PkEstadoPresencaUtente == (int) PatientPresenceState.ON_LIST)
+                && x.PkEstadoPresencaUtente == (int) PatientPresenceState.NotArrived)
                 .ToListAsync();
 
             return mapper.Map<List<Appointment>>(entities);

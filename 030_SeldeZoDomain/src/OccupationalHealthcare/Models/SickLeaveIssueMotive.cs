@@ -13,7 +13,7 @@ namespace SeldeZo.Domain.OccupationalHealthcare.Models
         public bool IsDeleted { get; private set; }
 
         /// <summary>
-        /// Id is assigned by the database when the motive is saved.
+        /// Id stays 0 until the repository sets it when the motive is added.
         /// </summary>
         public static SickLeaveIssueMotive Create(string code, string name)
         {
@@ -22,6 +22,11 @@ namespace SeldeZo.Domain.OccupationalHealthcare.Models
                 Code = code,
                 Name = name
             };
+        }
+
+        public void SetId(int id)
+        {
+            Id = id;
         }
     }
 }

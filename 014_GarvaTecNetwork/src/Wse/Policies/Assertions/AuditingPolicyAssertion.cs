@@ -3,6 +3,7 @@ using GarvaTec.Network.Wse.SoapFilters;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Design;
 using System;
+using System.Linq;
 using System.Net.NetworkInformation;
 
 namespace GarvaTec.Network.Wse.Policies.Assertions
@@ -53,10 +54,10 @@ namespace GarvaTec.Network.Wse.Policies.Assertions
         }
 
         /// <summary>
-        /// Uses the machine's local zone, converted from its Windows id to IANA before the
-        /// constructor above checks it again.
+        /// Uses the machine's local zone; the constructor above converts a Windows id to IANA and
+        /// keeps an IANA id (the form Linux and Mono give).
         /// </summary>
-        public AuditingPolicyAssertion(AuditHeaders EnabledHeaders, long? loggingSessionId) : this(TimeZoneConverter.TZConvert.WindowsToIana(TimeZoneInfo.Local.Id), EnabledHeaders, loggingSessionId)
+        public AuditingPolicyAssertion(AuditHeaders EnabledHeaders, long? loggingSessionId) : this(TimeZoneInfo.Local.Id, EnabledHeaders, loggingSessionId)
         {
         }
 

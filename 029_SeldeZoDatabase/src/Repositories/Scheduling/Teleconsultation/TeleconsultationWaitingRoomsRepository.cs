@@ -43,7 +43,7 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
                 return null;
             }
 
-            var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.TELECONSULTATION_WAITING_ROOMS, waitingRoom.Id);
+            var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.WAITING_ROOM, waitingRoom.Id);
 
             // With no stored properties Requirements is left as the entity built it, not set to an
             // empty list; if rows exist but none equal "1", it becomes an empty list.
@@ -72,7 +72,7 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
                 return null;
             }
 
-            var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.TELECONSULTATION_WAITING_ROOMS, waitingRoom.Id);
+            var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.WAITING_ROOM, waitingRoom.Id);
 
             if (waitingRoomRequirements.Count == 0)
             {
@@ -102,7 +102,7 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
             {
                 // One requirements query per room, run one after another, since the same context
                 // must not serve concurrent async operations.
-                var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.TELECONSULTATION_WAITING_ROOMS, waitingRoom.Id);
+                var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.WAITING_ROOM, waitingRoom.Id);
 
                 if (waitingRoomRequirements.Count == 0)
                 {
@@ -136,7 +136,7 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
 
             foreach (var waitingRoom in teleconsultationWaitingRooms)
             {
-                var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.TELECONSULTATION_WAITING_ROOMS, waitingRoom.Id);
+                var waitingRoomRequirements = await tablePropertyValuesRepository.GetByRecordAsync(Table.WAITING_ROOM, waitingRoom.Id);
 
                 if (waitingRoomRequirements.Count == 0)
                 {

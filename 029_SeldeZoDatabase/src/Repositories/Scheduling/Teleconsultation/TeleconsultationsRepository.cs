@@ -29,16 +29,16 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
         }
         public async Task<List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>> GetActiveByAppUsersAndTypeAsync(List<int> appUserIds,TeleconsultationType teleconsultationType)
         {
-            // States counted as active. This list is repeated in the three active queries and must
-            // be kept the same in each.
+            // States counted as active (all but finished and cancelled). This list is repeated in
+            // the three active queries and must be kept the same in each.
             List<TeleconsultationState> states = new List<TeleconsultationState>
                 {
-                    TeleconsultationState.paying,
-                    TeleconsultationState.triaging,
-                    TeleconsultationState.agenda,
-                    TeleconsultationState.waiting,
-                    TeleconsultationState.observing,
-                    TeleconsultationState.rating
+                    TeleconsultationState.SCHEDULED,
+                    TeleconsultationState.CHECKIN_EARLY,
+                    TeleconsultationState.CHECKIN,
+                    TeleconsultationState.PATIENT_CONFIRMED,
+                    TeleconsultationState.IN_ROOM,
+                    TeleconsultationState.IN_CONSULTATION
                 };
 
             // Matches any of several patients. An empty id list returns an empty list. The type is
@@ -49,12 +49,12 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
         {
             List<TeleconsultationState> states = new List<TeleconsultationState>
                 {
-                    TeleconsultationState.paying,
-                    TeleconsultationState.triaging,
-                    TeleconsultationState.agenda,
-                    TeleconsultationState.waiting,
-                    TeleconsultationState.observing,
-                    TeleconsultationState.rating
+                    TeleconsultationState.SCHEDULED,
+                    TeleconsultationState.CHECKIN_EARLY,
+                    TeleconsultationState.CHECKIN,
+                    TeleconsultationState.PATIENT_CONFIRMED,
+                    TeleconsultationState.IN_ROOM,
+                    TeleconsultationState.IN_CONSULTATION
                 };
 
             // Every defined MotiveCategory value, so the filter below keeps only consultations
@@ -73,12 +73,12 @@ namespace SeldeZo.Database.Repositories.Scheduling.Teleconsultation
         {
             List<TeleconsultationState> states = new List<TeleconsultationState>
             {
-                TeleconsultationState.paying,
-                TeleconsultationState.triaging,
-                TeleconsultationState.agenda,
-                TeleconsultationState.waiting,
-                TeleconsultationState.observing,
-                TeleconsultationState.rating
+                TeleconsultationState.SCHEDULED,
+                TeleconsultationState.CHECKIN_EARLY,
+                TeleconsultationState.CHECKIN,
+                TeleconsultationState.PATIENT_CONFIRMED,
+                TeleconsultationState.IN_ROOM,
+                TeleconsultationState.IN_CONSULTATION
             };
 
             var motives = Enum.GetValues(typeof(MotiveCategory)).Cast<MotiveCategory>();

@@ -44,7 +44,7 @@ namespace SeldeZo.Database.Repositories.Scheduling.WaitingRoom
             // all three empty.
             switch (waitingRoomPatient.ScheduleType)
             {
-                case ScheduleType.CLINIC_COORDINATOR:
+                case ScheduleType.PERSON:
                     // The schedule key is looked up as a person key; when no user matches, the raw
                     // key is stored as the user key instead.
                     var clinic = await dbContext.OrgUtilizadores.FirstOrDefaultAsync(x =>
@@ -52,10 +52,10 @@ namespace SeldeZo.Database.Repositories.Scheduling.WaitingRoom
                     waitingRoom.PkUtilizador = clinic?.Pk ?? waitingRoomPatient.SchedulePk;
                     break;
 
-                case ScheduleType.RESOURCE:
+                case ScheduleType.EQUIPMENT:
                     waitingRoom.PkEquipamento = waitingRoomPatient.SchedulePk;
                     break;
-                case ScheduleType.ROOM:
+                case ScheduleType.LOCAL:
                     waitingRoom.PkLocal = waitingRoomPatient.SchedulePk;
                     break;
             }
@@ -91,7 +91,7 @@ namespace SeldeZo.Database.Repositories.Scheduling.WaitingRoom
                 .Include(x => x.OrgMarcacoesAgenda)
                 .Where(x =>
                     x.HoraEntrada.AddMinutes(minutes) < DateTime.Now
-                    && x.OrgMarcacoesAgenda.TipoContacto == (int) TipoContacto.TELECONSULTATION)
+                    && x.OrgMarcacoesAgenda.TipoContacto == TipoContacto.TELECONSULTATION)
                 .Select(entity =>
                     Domain.Scheduling.WaitingRoom.Models.WaitingRoom.Load(entity.Pk, entity.PkMarcacao,
                         entity.PkUtilizador, entity.PkLocal, entity.PkEquipamento,

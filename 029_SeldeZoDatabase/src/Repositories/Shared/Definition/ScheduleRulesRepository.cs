@@ -36,7 +36,7 @@ namespace SeldeZo.Database.Repositories.Shared.Definition
             {
                 switch (scheduleRule)
                 {
-                    case ScheduleRule.MarcacaoEmDiasFeriado:
+                    case ScheduleRule.AllowHolidaySchedule:
                         // The organisation default goes with the schedule's exception value, or
                         // null when the schedule has none.
                         result.Add(OrganizationScheduleRule.Create(scheduleRule, entities.Admite_marcacoes_feriados, exceptiones.FirstOrDefault(x => x.Pk_regra == scheduleRule)?.Valor_regra));
@@ -61,7 +61,7 @@ namespace SeldeZo.Database.Repositories.Shared.Definition
 
             switch (scheduleRule)
             {
-                case ScheduleRule.MarcacaoEmDiasFeriado:
+                case ScheduleRule.AllowHolidaySchedule:
                     return OrganizationScheduleRule.Create(scheduleRule, entities.Admite_marcacoes_feriados, exceptions?.Valor_regra);
                 default:
                     return null;

@@ -1,0 +1,612 @@
+-- Views the API's SQL names (Dapper) that read one table the model maps: View<Table> in the table's
+-- schema, its rows without the soft-deleted ones (M1SysDeleted, Sys_deleted in the legacy tables).
+
+CREATE VIEW [dbo].[ViewCLI_ACTOS_CLINICOS]
+AS
+SELECT *
+FROM [dbo].[CLI_ACTOS_CLINICOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_ACTOS_CLINICOS_PARA_FACTURACAO]
+AS
+SELECT *
+FROM [dbo].[CLI_ACTOS_CLINICOS_PARA_FACTURACAO];
+GO
+
+CREATE VIEW [dbo].[ViewCLI_ACTOS_CLINICOS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_ACTOS_CLINICOS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_CAMAS_INTERNAMENTO]
+AS
+SELECT *
+FROM [dbo].[CLI_CAMAS_INTERNAMENTO]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_CIRURGIAS_UTENTE]
+AS
+SELECT *
+FROM [dbo].[CLI_CIRURGIAS_UTENTE]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_CONTACTOS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_CONTACTOS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_EPISODIOS_CIRURGICOS]
+AS
+SELECT *
+FROM [dbo].[CLI_EPISODIOS_CIRURGICOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_INTERNAMENTOS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_INTERNAMENTOS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_INTERVINIENTES_CONTACTOS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_INTERVINIENTES_CONTACTOS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS]
+AS
+SELECT *
+FROM [dbo].[CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_PLANOS_SAUDE]
+AS
+SELECT *
+FROM [dbo].[CLI_PLANOS_SAUDE]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_PLANOS_SAUDE_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_PLANOS_SAUDE_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_PRESCRICOES_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_PRESCRICOES_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_RECEITAS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_RECEITAS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_REQUISICOES_ACTOS_CLINICOS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_SISTEMAS_SAUDE_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_SISTEMAS_SAUDE_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCLI_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCT_PAISES]
+AS
+SELECT *
+FROM [dbo].[CT_PAISES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewCT_SISTEMAS_SAUDE]
+AS
+SELECT *
+FROM [dbo].[CT_SISTEMAS_SAUDE]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_CENTROS_CUSTO_ORGANIZACAO]
+AS
+SELECT *
+FROM [dbo].[ORG_CENTROS_CUSTO_ORGANIZACAO]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_COMPUTADORES_POSTOS_TRABALHO]
+AS
+SELECT *
+FROM [dbo].[ORG_COMPUTADORES_POSTOS_TRABALHO];
+GO
+
+CREATE VIEW [dbo].[ViewORG_EQUIPAMENTOS]
+AS
+SELECT *
+FROM [dbo].[ORG_EQUIPAMENTOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_ESTABELECIMENTOS]
+AS
+SELECT *
+FROM [dbo].[ORG_ESTABELECIMENTOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_ESTRUTURA_ORGANICA]
+AS
+SELECT *
+FROM [dbo].[ORG_ESTRUTURA_ORGANICA]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_LOCAIS_ORGANIZACAO]
+AS
+SELECT *
+FROM [dbo].[ORG_LOCAIS_ORGANIZACAO]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_MARCACOES_AGENDA]
+AS
+SELECT *
+FROM [dbo].[ORG_MARCACOES_AGENDA]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_ORGANIZACOES]
+AS
+SELECT *
+FROM [dbo].[ORG_ORGANIZACOES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_PESSOAS]
+AS
+SELECT *
+FROM [dbo].[ORG_PESSOAS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewORG_PESSOAS_ACESSO_ORGANIZACOES]
+AS
+SELECT *
+FROM [dbo].[ORG_PESSOAS_ACESSO_ORGANIZACOES];
+GO
+
+CREATE VIEW [dbo].[ViewORG_QUIOSQUES_INTERACTIVOS]
+AS
+SELECT *
+FROM [dbo].[ORG_QUIOSQUES_INTERACTIVOS];
+GO
+
+CREATE VIEW [dbo].[ViewORG_SALAS_ESPERA]
+AS
+SELECT *
+FROM [dbo].[ORG_SALAS_ESPERA];
+GO
+
+CREATE VIEW [dbo].[ViewORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS]
+AS
+SELECT *
+FROM [dbo].[ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS];
+GO
+
+CREATE VIEW [dbo].[ViewORG_SERIES_SENHAS_QUIOSQUES_TIPOS_SLOT_MARCACOES]
+AS
+SELECT *
+FROM [dbo].[ORG_SERIES_SENHAS_QUIOSQUES_TIPOS_SLOT_MARCACOES];
+GO
+
+CREATE VIEW [dbo].[ViewORG_UTILIZADORES]
+AS
+SELECT *
+FROM [dbo].[ORG_UTILIZADORES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_ESCOLARIDADE]
+AS
+SELECT *
+FROM [dbo].[STD_ESCOLARIDADE]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_ESPECIALIDADES]
+AS
+SELECT *
+FROM [dbo].[STD_ESPECIALIDADES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_ESTADOS_CIVIS]
+AS
+SELECT *
+FROM [dbo].[STD_ESTADOS_CIVIS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_ESTADOS_PROFISSIONAIS]
+AS
+SELECT *
+FROM [dbo].[STD_ESTADOS_PROFISSIONAIS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_PATOLOGIAS]
+AS
+SELECT *
+FROM [dbo].[STD_PATOLOGIAS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_TIPOS_ANESTESIAS]
+AS
+SELECT *
+FROM [dbo].[STD_TIPOS_ANESTESIAS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_TIPOS_DOCUMENTOS_IDENTIFICACAO]
+AS
+SELECT *
+FROM [dbo].[STD_TIPOS_DOCUMENTOS_IDENTIFICACAO]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [dbo].[ViewSTD_TIPOS_SLOTS_MARCACOES]
+AS
+SELECT *
+FROM [dbo].[STD_TIPOS_SLOTS_MARCACOES];
+GO
+
+CREATE VIEW [dbo].[ViewSYS_INSTALACOES]
+AS
+SELECT *
+FROM [dbo].[SYS_INSTALACOES];
+GO
+
+CREATE VIEW [DBO].[ViewSYS_PERFIS_UTILIZADORES]
+AS
+SELECT *
+FROM [DBO].[SYS_PERFIS_UTILIZADORES]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [M1LIST].[ViewPartnerOrganization]
+AS
+SELECT *
+FROM [M1LIST].[PartnerOrganization]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1LIST].[ViewSchedulingSpecialtyClinicalProcedureLink]
+AS
+SELECT *
+FROM [M1LIST].[SchedulingSpecialtyClinicalProcedureLink]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1LIST].[ViewSurgeryMicrobialContaminationClassification]
+AS
+SELECT *
+FROM [M1LIST].[SurgeryMicrobialContaminationClassification]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1LIST].[ViewSurgeryType]
+AS
+SELECT *
+FROM [M1LIST].[SurgeryType]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewAppUserActiveDirectoryConfiguration]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[AppUserActiveDirectoryConfiguration];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDayCareEpisodeRoom]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DayCareEpisodeRoom]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDayCareEpisodeRoomType]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DayCareEpisodeRoomType]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDayCareEpisodeStation]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DayCareEpisodeStation]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDayCareEpisodeStationProperty]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DayCareEpisodeStationProperty]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDayCareEpisodeStationType]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DayCareEpisodeStationType]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDayCareMovementType]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DayCareMovementType]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDialysisShift]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DialysisShift]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewDialysisShiftDayLink]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[DialysisShiftDayLink]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewAppointmentClinicalProcedure]
+AS
+SELECT *
+FROM [M1PATIENT].[AppointmentClinicalProcedure]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewClinicalEpisode]
+AS
+SELECT *
+FROM [M1PATIENT].[ClinicalEpisode]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewContactInformation]
+AS
+SELECT *
+FROM [M1PATIENT].[ContactInformation]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewCustomerSatisfactionEvaluation]
+AS
+SELECT *
+FROM [M1PATIENT].[CustomerSatisfactionEvaluation]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewDayCareEpisode]
+AS
+SELECT *
+FROM [M1PATIENT].[DayCareEpisode];
+GO
+
+CREATE VIEW [M1PATIENT].[ViewDayCareEpisodeContactPerson]
+AS
+SELECT *
+FROM [M1PATIENT].[DayCareEpisodeContactPerson]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewDayCareEpisodeMovementTypeHistory]
+AS
+SELECT *
+FROM [M1PATIENT].[DayCareEpisodeMovementTypeHistory]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewDayCareEpisodePatientExternalInformation]
+AS
+SELECT *
+FROM [M1PATIENT].[DayCareEpisodePatientExternalInformation]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewDayCareEpisodePatientStationLink]
+AS
+SELECT *
+FROM [M1PATIENT].[DayCareEpisodePatientStationLink]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewInpatientEpisodeExternalContact]
+AS
+SELECT *
+FROM [M1PATIENT].[InpatientEpisodeExternalContact]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientBillingInfo]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientBillingInfo]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientEvolutionReport]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientEvolutionReport]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientManagedDrugPrescription]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientManagedDrugPrescription]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientManagedDrugPrescriptionPause]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientManagedDrugPrescriptionPause]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientManagedDrugPrescriptionSchedule]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientManagedDrugPrescriptionSchedule]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientRelationship]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientRelationship]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientRequest]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientRequest]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewPatientRequestAnswerHistory]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientRequestAnswerHistory]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewSociodemographicProfile]
+AS
+SELECT *
+FROM [M1PATIENT].[SociodemographicProfile]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1PATIENT].[ViewTeleconsultation]
+AS
+SELECT *
+FROM [M1PATIENT].[Teleconsultation]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewAppUserPatient]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[AppUserPatient];
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewDevice]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[Device]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewPersonWaitingRoomLink]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[PersonWaitingRoomLink]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewResource]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[Resource]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewTeleconsultation]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[Teleconsultation]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewTeleconsultationClaim]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[TeleconsultationClaim];
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewTeleconsultationEvent]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[TeleconsultationEvent]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewTeleconsultationPayment]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[TeleconsultationPayment]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewTeleconsultationStateMotive]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[TeleconsultationStateMotive]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewTeleconsultationStateMotiveCategory]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[TeleconsultationStateMotiveCategory]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewWaitingRoom]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[WaitingRoom]
+WHERE [M1SysDeleted] = 0;
+GO
+
+CREATE VIEW [M1TELECONSULTATION].[ViewWaitingRoomSpecialtyLink]
+AS
+SELECT *
+FROM [M1TELECONSULTATION].[WaitingRoomSpecialtyLink]
+WHERE [M1SysDeleted] = 0;
+GO

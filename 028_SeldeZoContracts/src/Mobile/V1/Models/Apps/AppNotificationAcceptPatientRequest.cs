@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.Mobile.V1.Models.Apps
+{
+    /// <summary>
+    /// App notification payload telling that a patient request was accepted.
+    /// </summary>
+    public class AppNotificationAcceptPatientRequest
+    {
+        [JsonProperty(Required = Required.Always)]
+        public int RequestId { get; set; }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace SeldeZo.Contracts.Mobile.V1.Models.Apps
+{
+    /// <summary>
+    /// App notification payload telling that the patient may now check in; same shape as
+    /// NotificationPatientCanCheckIn of the teleconsultation notifications.
+    /// </summary>
+    public class AppNotificationPatientCanCheckIn
+    {
+        [JsonProperty(Required = Required.Always)]
+        public int TeleconsultationId { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public int AppUserId { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public int PatientId { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public string PatientName { get; set; } = String.Empty;
+
+        [JsonProperty(Required = Required.Always)]
+        public string SpecialtyName { get; set; } = String.Empty;
+
+        [JsonProperty(Required = Required.Always)]
+        public int SpecialtyId { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public string CardNumber { get; set; } = String.Empty;
+
+        [JsonProperty(Required = Required.Always)]
+        public List<int> CreationMotivesIds { get; set; } = new List<int>();
+
+        [JsonProperty(Required = Required.Always)]
+        public List<string> Countries { get; set; } = new List<string>();
+
+        [JsonProperty(Required = Required.Always)]
+        public int WaitingRoomId { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public int SlotDuration { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public DateTime TeleconsultationDate { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public decimal TeleconsultationValue { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public AppNotificationRequirement Requirements { get; set; }
+
+        /// <summary>
+        /// Null when no appointment is linked.
+        /// </summary>
+        public Int64? AppointmentId { get; set; }
+
+        [JsonProperty(Required = Required.Always)]
+        public string PatientIdentifier { get; set; } = String.Empty;
+
+        public string CustomField { get; set; } = String.Empty;
+
+        [JsonProperty(Required = Required.Always)]
+        public List<AppNotificationWaitingRoomRequirement> WaitingRoomRequirements { get; set; } = new List<AppNotificationWaitingRoomRequirement>();
+
+    }
+}

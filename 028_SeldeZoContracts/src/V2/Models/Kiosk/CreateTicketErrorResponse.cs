@@ -1,0 +1,13 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.V2.Models.Kiosk
+{
+    /// <summary>
+    /// Error envelope for issuing a ticket.
+    /// </summary>
+    public class CreateTicketErrorResponse : ErrorResponse<CreateTicketErrorCode>
+    {
+        public CreateTicketErrorResponse(string message, params ErrorDetail<CreateTicketErrorCode>[] errors)
+            : base(message, errors) { }
+    }
+}

@@ -1,0 +1,13 @@
+using API.Responses;
+
+namespace SeldeZo.Contracts.V2.Models.Kiosk
+{
+    /// <summary>
+    /// Error envelope for listing the ticket series of a ticket system.
+    /// </summary>
+    public class TicketSeriesListErrorResponse : ErrorResponse<TicketSeriesListErrorCode>
+    {
+        public TicketSeriesListErrorResponse(string message, params ErrorDetail<TicketSeriesListErrorCode>[] errors)
+            : base(message, errors) { }
+    }
+}
