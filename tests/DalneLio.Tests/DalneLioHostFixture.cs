@@ -106,9 +106,10 @@ namespace DalneLio.Tests
         }
 
         /// <summary>
-        /// (Re)creates a confidential client allowed client credentials on the admin scope.
+        /// (Re)creates a confidential client allowed client credentials on the admin scope; with
+        /// legacyProperties, its secret is stored in the previous identity server's form.
         /// </summary>
-        public static async Task CreateClientAsync(IServiceProvider services, string clientId, string secret)
+        public static async Task CreateClientAsync(IServiceProvider services, string clientId, string secret, string legacyProperties = null)
         {
             var applicationManager = services.GetRequiredService<CustomApplicationManager>();
             var existing = await applicationManager.FindByClientIdAsync(clientId);
@@ -127,7 +128,15 @@ namespace DalneLio.Tests
             descriptor.Permissions.Add(OpenIddictConstants.Permissions.Endpoints.Token);
             descriptor.Permissions.Add(OpenIddictConstants.Permissions.GrantTypes.ClientCredentials);
             descriptor.Permissions.Add(OpenIddictConstants.Permissions.Prefixes.Scope + AdminScope);
-            await applicationManager.CreateAsync(descriptor);
+            var application = await applicationManager.CreateAsync(descriptor);
+
+            if (legacyProperties != null)
+            {
+                // As carried over from the previous identity server: Base64 of the secret's SHA-256.
+                application.ClientSecret = Convert.ToBase64String(SHA256.HashData(System.Text.Encoding.UTF8.GetBytes(secret)));
+                application.Properties = legacyProperties;
+                await applicationManager.UpdateAsync(application);
+            }
         }
 
         /// <summary>

@@ -11,6 +11,10 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         internal ActualizarDSActoClinicoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public ClincalProcedureUpdateResult Result { get { this.RaiseExceptionIfNecessary(); return ((ClincalProcedureUpdateResult)(this.results[0])); } }
     }
+    public partial class ActualizarDecomposicaoActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarDecomposicaoActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class ActualizarDetalhesActoClinicoUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ActualizarDetalhesActoClinicoUtenteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -60,6 +64,34 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         private object[] results;
         internal AutorizaRequisicaoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class CalculaValoresActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class CalculaValoresActovalraLiosPercentagemIvaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresActovalraLiosPercentagemIvaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class CalculaValoresActovalraLiosPlanoSaudeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresActovalraLiosPlanoSaudeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class CalculaValoresActovalraLiosPlanoSaudePercentagemIvaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresActovalraLiosPlanoSaudePercentagemIvaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class CalculaValoresProdutosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresProdutosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class CalculaValoresProdutosPercentagemIvaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresProdutosPercentagemIvaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class CalculaValoresVariosActosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CalculaValoresVariosActosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class CheckInternalAnalysisErrorsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -398,10 +430,38 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         internal ObterDSRelatoriosActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSRelatoriosActovalraLios Result { get { this.RaiseExceptionIfNecessary(); return ((DSRelatoriosActovalraLios)(this.results[0])); } }
     }
+    public partial class ObterDSRequisicoesEActosPorAgrupadorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDSRequisicoesEActosPorAgrupadorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterDSRequisicoesEActosPorEpisodioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDSRequisicoesEActosPorEpisodioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterDSRequisicoesEActosPorEpisodioIncluiAnalisesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDSRequisicoesEActosPorEpisodioIncluiAnalisesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterDSRequisicoesEActosPorUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDSRequisicoesEActosPorUtenteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class ObterDadosDecomposicaoActoClinicoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ObterDadosDecomposicaoActoClinicoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
+    }
+    public partial class ObterDecomposicaoActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDecomposicaoActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterDecomposicaoActovalraLiosNovosHonorariosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDecomposicaoActovalraLiosNovosHonorariosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterDecomposicaoActovalraLiosProfissionalCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDecomposicaoActovalraLiosProfissionalCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class ObterDefinicoesGruposEResultadosActoClinicoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -413,10 +473,18 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         internal ObterDetalhesActoClinicoUtenteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSDetalhesActovalraLiosUtente Result { get { this.RaiseExceptionIfNecessary(); return ((DSDetalhesActovalraLiosUtente)(this.results[0])); } }
     }
+    public partial class ObterDuracoesMediasActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDuracoesMediasActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class ObterModalidadesIXROLIXCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ObterModalidadesIXROLIXCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSModalidadesIXROLIX Result { get { this.RaiseExceptionIfNecessary(); return ((DSModalidadesIXROLIX)(this.results[0])); } }
+    }
+    public partial class ObterRiscosActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterRiscosActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class PedirAutorizacaoMCDTsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -430,6 +498,10 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         private object[] results;
         internal RelacionaAtoPrevistoComAtoRegistadoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class RemoveFrequentClinicalActItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal RemoveFrequentClinicalActItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class RequisicaoActovalraLiosFacturadoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -452,10 +524,22 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         internal SaveMandatoryExamRequistionRuleClinicalProceduresCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public MandatoryExamRequistionRuleClinicalProcedure[] Result { get { this.RaiseExceptionIfNecessary(); return ((MandatoryExamRequistionRuleClinicalProcedure[])(this.results[0])); } }
     }
+    public partial class ScheduleExamOrLabTestRequisitionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ScheduleExamOrLabTestRequisitionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class SetClinicalProcedureIsChildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal SetClinicalProcedureIsChildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class UpdateFrequentClinicalActGroupNameAndParentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal UpdateFrequentClinicalActGroupNameAndParentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class UpdateFrequentClinicalActParentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal UpdateFrequentClinicalActParentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class ValidaAcessibilidadeActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -545,5 +629,9 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
         private object[] results;
         internal VerificaRequisicaoAtovalraLiosSemPapelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class VerifyResultAssociatedWithClinicalActCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal VerifyResultAssociatedWithClinicalActCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
 }

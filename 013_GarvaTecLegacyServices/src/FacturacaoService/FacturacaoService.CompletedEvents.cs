@@ -95,15 +95,31 @@ namespace GarvaTec.LegacyServices.FacturacaoService
         public System.Guid Result { get { this.RaiseExceptionIfNecessary(); return ((System.Guid)(this.results[0])); } }
         public System.Nullable<System.Guid> pkEncounter { get { this.RaiseExceptionIfNecessary(); return ((System.Nullable<System.Guid>)(this.results[1])); } }
     }
+    public partial class DeletePreInvoicesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeletePreInvoicesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class EmitirFacturaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal EmitirFacturaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
     }
+    public partial class GetBillingWizardTimeRulesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetBillingWizardTimeRulesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class GetContractualDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetContractualDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public ContractualData Result { get { this.RaiseExceptionIfNecessary(); return ((ContractualData)(this.results[0])); } }
+    }
+    public partial class GetEntityTaxWithholdingRateByDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetEntityTaxWithholdingRateByDateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetEntityTaxWithholdingRatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetEntityTaxWithholdingRatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class GetInvoiceDetailsByGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -125,6 +141,26 @@ namespace GarvaTec.LegacyServices.FacturacaoService
         internal GetInvoiceDetailsByPkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DS_ObterFacturaEDetalhes Result { get { this.RaiseExceptionIfNecessary(); return ((DS_ObterFacturaEDetalhes)(this.results[0])); } }
     }
+    public partial class GetOrganizationAuxiliaryActsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetOrganizationAuxiliaryActsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetPreInvoiceListByIdsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetPreInvoiceListByIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetTaxWithholdingCreditNotePrintInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTaxWithholdingCreditNotePrintInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetTaxWithholdingInvoicePrintInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTaxWithholdingInvoicePrintInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetTaxWithholdingRatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTaxWithholdingRatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class InserirNovasFacturasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal InserirNovasFacturasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -140,6 +176,10 @@ namespace GarvaTec.LegacyServices.FacturacaoService
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
         public int codErro { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[1])); } }
     }
+    public partial class IsTaxWithholdingRateInUseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal IsTaxWithholdingRateInUseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class IssueADSEOnlinePendingInvoiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal IssueADSEOnlinePendingInvoiceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -149,6 +189,14 @@ namespace GarvaTec.LegacyServices.FacturacaoService
         private object[] results;
         internal LimparDadosPreVisualizacaoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ManageEntityTaxWithholdingRateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ManageEntityTaxWithholdingRateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ManageTaxWithholdingRateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ManageTaxWithholdingRateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class ObterDSActovalraLiosPorFacturarPorMarcacaoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

@@ -12,9 +12,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void ActualizarConsumosActosMedicosCompletedEventHandler(object sender, ActualizarConsumosActosMedicosCompletedEventArgs e);
     public delegate void ActualizarConsumosActosMedicosComCriacaoConsumoParaFaturacaoCompletedEventHandler(object sender, ActualizarConsumosActosMedicosComCriacaoConsumoParaFaturacaoCompletedEventArgs e);
     public delegate void ActualizarContactosFertilidadeCompletedEventHandler(object sender, ActualizarContactosFertilidadeCompletedEventArgs e);
-    public delegate void ActualizarDSActosEstomatologiaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ActualizarDSActosEstomatologiaCompletedEventHandler(object sender, ActualizarDSActosEstomatologiaCompletedEventArgs e);
     public delegate void ActualizarDSActosEstomatologiaConsumosCompletedEventHandler(object sender, ActualizarDSActosEstomatologiaConsumosCompletedEventArgs e);
-    public delegate void ActualizarDSActosEstomatologiaDentesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ActualizarDSActosEstomatologiaDentesCompletedEventHandler(object sender, ActualizarDSActosEstomatologiaDentesCompletedEventArgs e);
     public delegate void ActualizarDSActosEstomatologiaExecutantesCompletedEventHandler(object sender, ActualizarDSActosEstomatologiaExecutantesCompletedEventArgs e);
     public delegate void ActualizarDSActovalraLiosAccoesColectivasCompletedEventHandler(object sender, ActualizarDSActovalraLiosAccoesColectivasCompletedEventArgs e);
     public delegate void ActualizarDSAltasInternamentosUtentesCompletedEventHandler(object sender, ActualizarDSAltasInternamentosUtentesCompletedEventArgs e);
@@ -49,7 +49,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void ActualizarDSFichasFertilidadeUtentesCompletedEventHandler(object sender, ActualizarDSFichasFertilidadeUtentesCompletedEventArgs e);
     public delegate void ActualizarDSFormulariosAvaliacoesCompletedEventHandler(object sender, ActualizarDSFormulariosAvaliacoesCompletedEventArgs e);
     public delegate void ActualizarDSHabitosAlimentaresCompletedEventHandler(object sender, ActualizarDSHabitosAlimentaresCompletedEventArgs e);
-    public delegate void ActualizarDSIntervencoesFrequentesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ActualizarDSIntervencoesFrequentesCompletedEventHandler(object sender, ActualizarDSIntervencoesFrequentesCompletedEventArgs e);
     public delegate void ActualizarDSNotasOcorrenciasCompletedEventHandler(object sender, ActualizarDSNotasOcorrenciasCompletedEventArgs e);
     public delegate void ActualizarDSObterActosMedicosCompletedEventHandler(object sender, ActualizarDSObterActosMedicosCompletedEventArgs e);
     public delegate void ActualizarDSObterActosMedicosEDetalhesCompletedEventHandler(object sender, ActualizarDSObterActosMedicosEDetalhesCompletedEventArgs e);
@@ -70,7 +70,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void ActualizarDadosGlobaisSessoesGruposActividadesCompletedEventHandler(object sender, ActualizarDadosGlobaisSessoesGruposActividadesCompletedEventArgs e);
     public delegate void ActualizarDecomposicaoActoClinicoUtentesCompletedEventHandler(object sender, ActualizarDecomposicaoActoClinicoUtentesCompletedEventArgs e);
     public delegate void ActualizarDecomposicaoActovalraLiosUtentesCompletedEventHandler(object sender, ActualizarDecomposicaoActovalraLiosUtentesCompletedEventArgs e);
-    public delegate void ActualizarDentesActosCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ActualizarDentesActosCompletedEventHandler(object sender, ActualizarDentesActosCompletedEventArgs e);
     public delegate void ActualizarDetalhePlanoIndividualIntegradoUtenteCompletedEventHandler(object sender, ActualizarDetalhePlanoIndividualIntegradoUtenteCompletedEventArgs e);
     public delegate void ActualizarEcografiasICSIFertilidadeCompletedEventHandler(object sender, ActualizarEcografiasICSIFertilidadeCompletedEventArgs e);
     public delegate void ActualizarEmbrioesD1CompletedEventHandler(object sender, ActualizarEmbrioesD1CompletedEventArgs e);
@@ -119,7 +119,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void ApagaNursingPrescriptionTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ApagaPlanificacoesEnfermagemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ApagaResultadosActovalraLiosCompletedEventHandler(object sender, ApagaResultadosActovalraLiosCompletedEventArgs e);
-    public delegate void ApagarActovalraLiosEstomatologiaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ApagarActovalraLiosEstomatologiaCompletedEventHandler(object sender, ApagarActovalraLiosEstomatologiaCompletedEventArgs e);
     public delegate void ApagarActovalraLiosMedicamentosFornecidosCompletedEventHandler(object sender, ApagarActovalraLiosMedicamentosFornecidosCompletedEventArgs e);
     public delegate void ApplyNursingPrescriptionGroupTemplateToUserProfileCompletedEventHandler(object sender, ApplyNursingPrescriptionGroupTemplateToUserProfileCompletedEventArgs e);
     public delegate void AssociaProgramasSaudeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -133,9 +133,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void CheckClinicalFileRulesCompletedEventHandler(object sender, CheckClinicalFileRulesCompletedEventArgs e);
     public delegate void CheckClinicalFileRulesUsingDSContactoUtenteCompletedEventHandler(object sender, CheckClinicalFileRulesUsingDSContactoUtenteCompletedEventArgs e);
     public delegate void CreatePatientOdontogramInitialStatusCompletedEventHandler(object sender, CreatePatientOdontogramInitialStatusCompletedEventArgs e);
-    public delegate void DeleteGroupModelPrescriptionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void DeleteGroupModelPrescriptionCompletedEventHandler(object sender, DeleteGroupModelPrescriptionCompletedEventArgs e);
     public delegate void DeleteIntravenousInfusionByPkCompletedEventHandler(object sender, DeleteIntravenousInfusionByPkCompletedEventArgs e);
-    public delegate void DeleteModelFromProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void DeleteModelFromProfileCompletedEventHandler(object sender, DeleteModelFromProfileCompletedEventArgs e);
     public delegate void DevolveActosPrevistosParaEnfermagemCompletedEventHandler(object sender, DevolveActosPrevistosParaEnfermagemCompletedEventArgs e);
     public delegate void DevolveConsumosPrevistosActosParaEnfermagemCompletedEventHandler(object sender, DevolveConsumosPrevistosActosParaEnfermagemCompletedEventArgs e);
     public delegate void DevolveDSModeloPrescricoesEnfermagemUtentesByPkTemplateCompletedEventHandler(object sender, DevolveDSModeloPrescricoesEnfermagemUtentesByPkTemplateCompletedEventArgs e);
@@ -150,7 +150,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void DevolveIndicacaoPrimeirIntervencaoPrescricaoCompletedEventHandler(object sender, DevolveIndicacaoPrimeirIntervencaoPrescricaoCompletedEventArgs e);
     public delegate void DevolveInicioTratamentoExtensoCompletedEventHandler(object sender, DevolveInicioTratamentoExtensoCompletedEventArgs e);
     public delegate void DevolveInternamentoAtivoCompletedEventHandler(object sender, DevolveInternamentoAtivoCompletedEventArgs e);
-    public delegate void DevolveModelosIntervencaoDeEnfermagemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void DevolveModelosIntervencaoDeEnfermagemCompletedEventHandler(object sender, DevolveModelosIntervencaoDeEnfermagemCompletedEventArgs e);
     public delegate void DevolveNrPendenteProdutoCompletedEventHandler(object sender, DevolveNrPendenteProdutoCompletedEventArgs e);
     public delegate void DevolvePlanificacoesCompletedEventHandler(object sender, DevolvePlanificacoesCompletedEventArgs e);
     public delegate void DevolvePlanificacoesPorMarcacaoCompletedEventHandler(object sender, DevolvePlanificacoesPorMarcacaoCompletedEventArgs e);
@@ -159,7 +159,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void DuplicarPlanoIndividualIntegradoUtenteCompletedEventHandler(object sender, DuplicarPlanoIndividualIntegradoUtenteCompletedEventArgs e);
     public delegate void EditarSOAPCompletedEventHandler(object sender, EditarSOAPCompletedEventArgs e);
     public delegate void ExecutaQueriesFichaEstatisticaCompletedEventHandler(object sender, ExecutaQueriesFichaEstatisticaCompletedEventArgs e);
-    public delegate void ExisteActoDenteEstomatologiaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ExisteActoDenteEstomatologiaCompletedEventHandler(object sender, ExisteActoDenteEstomatologiaCompletedEventArgs e);
     public delegate void ExtendCarePlanPrescriptionTreatmentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GetAccessibleInpatientLocationsCompletedEventHandler(object sender, GetAccessibleInpatientLocationsCompletedEventArgs e);
     public delegate void GetAuthorizedProductsCompletedEventHandler(object sender, GetAuthorizedProductsCompletedEventArgs e);
@@ -170,7 +170,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void GetDSLastAvaliationCompletedEventHandler(object sender, GetDSLastAvaliationCompletedEventArgs e);
     public delegate void GetDateAndPerformedUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GetDelayedNursingInterventionsCountCompletedEventHandler(object sender, GetDelayedNursingInterventionsCountCompletedEventArgs e);
-    public delegate void GetDentistryToolsClinicalProceduresCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetDentistryToolsClinicalProceduresCompletedEventHandler(object sender, GetDentistryToolsClinicalProceduresCompletedEventArgs e);
     public delegate void GetDietasCompletedEventHandler(object sender, GetDietasCompletedEventArgs e);
     public delegate void GetDsFormsParameterizadosCompletedEventHandler(object sender, GetDsFormsParameterizadosCompletedEventArgs e);
     public delegate void GetDsIntervencoesPlanificacaoCompletedEventHandler(object sender, GetDsIntervencoesPlanificacaoCompletedEventArgs e);
@@ -180,9 +180,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void GetInpatientLocalizationCompletedEventHandler(object sender, GetInpatientLocalizationCompletedEventArgs e);
     public delegate void GetInpatientMapCompletedEventHandler(object sender, GetInpatientMapCompletedEventArgs e);
     public delegate void GetInpatientRoomCompletedEventHandler(object sender, GetInpatientRoomCompletedEventArgs e);
-    public delegate void GetIntervencaoAtovalraLiosPorAcordosPessoaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GetIntervencoesComAtosSemAssociacaoEntidadeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GetIntervencoesComAtosSemAssociacaoPlanoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetIntervencaoAtovalraLiosPorAcordosPessoaCompletedEventHandler(object sender, GetIntervencaoAtovalraLiosPorAcordosPessoaCompletedEventArgs e);
+    public delegate void GetIntervencoesComAtosSemAssociacaoEntidadeCompletedEventHandler(object sender, GetIntervencoesComAtosSemAssociacaoEntidadeCompletedEventArgs e);
+    public delegate void GetIntervencoesComAtosSemAssociacaoPlanoCompletedEventHandler(object sender, GetIntervencoesComAtosSemAssociacaoPlanoCompletedEventArgs e);
     public delegate void GetIntervencoesPrescricaoCompletedEventHandler(object sender, GetIntervencoesPrescricaoCompletedEventArgs e);
     public delegate void GetIntravenousInfusionByListCompletedEventHandler(object sender, GetIntravenousInfusionByListCompletedEventArgs e);
     public delegate void GetIntravenousInfusionByPkCompletedEventHandler(object sender, GetIntravenousInfusionByPkCompletedEventArgs e);
@@ -193,13 +193,13 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void GetLegendaProgramasSaudeUtenteCompletedEventHandler(object sender, GetLegendaProgramasSaudeUtenteCompletedEventArgs e);
     public delegate void GetListPatientPathologiesDescriptionsCompletedEventHandler(object sender, GetListPatientPathologiesDescriptionsCompletedEventArgs e);
     public delegate void GetNursingInterventionsDelayedCompletedEventHandler(object sender, GetNursingInterventionsDelayedCompletedEventArgs e);
-    public delegate void GetNursingPrescriptionGroupTemplateByPkClinicalEpisodeTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GetNursingPrescriptionGroupTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetNursingPrescriptionGroupTemplateByPkClinicalEpisodeTypeCompletedEventHandler(object sender, GetNursingPrescriptionGroupTemplateByPkClinicalEpisodeTypeCompletedEventArgs e);
+    public delegate void GetNursingPrescriptionGroupTemplatesCompletedEventHandler(object sender, GetNursingPrescriptionGroupTemplatesCompletedEventArgs e);
     public delegate void GetNursingPrescriptionWithoutCarePlanCompletedEventHandler(object sender, GetNursingPrescriptionWithoutCarePlanCompletedEventArgs e);
     public delegate void GetNursingPrescriptionsGroupTemplatesCompletedEventHandler(object sender, GetNursingPrescriptionsGroupTemplatesCompletedEventArgs e);
     public delegate void GetOrganizationNursingPrescriptionGroupTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GetOrganizationNursingPrescriptionGroupsCompletedEventHandler(object sender, GetOrganizationNursingPrescriptionGroupsCompletedEventArgs e);
-    public delegate void GetOrganizationNursingPrescriptionGroupsForProfilesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetOrganizationNursingPrescriptionGroupsForProfilesCompletedEventHandler(object sender, GetOrganizationNursingPrescriptionGroupsForProfilesCompletedEventArgs e);
     public delegate void GetPKPatientPathologyCompletedEventHandler(object sender, GetPKPatientPathologyCompletedEventArgs e);
     public delegate void GetPathologyCompletedEventHandler(object sender, GetPathologyCompletedEventArgs e);
     public delegate void GetPatientIDAtPlanningCompletedEventHandler(object sender, GetPatientIDAtPlanningCompletedEventArgs e);
@@ -232,13 +232,13 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void GetTherapeuticAttitudesCompletedEventHandler(object sender, GetTherapeuticAttitudesCompletedEventArgs e);
     public delegate void GetTimeToleranceDataChangesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GravaMotivosContactoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GravaNovoModeloIntervencaoDeEnfermagemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GravaNovoModeloIntervencaoDeEnfermagemCompletedEventHandler(object sender, GravaNovoModeloIntervencaoDeEnfermagemCompletedEventArgs e);
     public delegate void GravaResultadosActovalraLiosCompletedEventHandler(object sender, GravaResultadosActovalraLiosCompletedEventArgs e);
     public delegate void GravarDSAvaliacoesIndependenciaUtentesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GravarDSContactoUtenteCompletedEventHandler(object sender, GravarDSContactoUtenteCompletedEventArgs e);
     public delegate void GravarDSContactoUtenteSimplesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GravarDSLesoesUtentesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GravarDSModeloPrescricoesEnfermagemUtentesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GravarDSModeloPrescricoesEnfermagemUtentesCompletedEventHandler(object sender, GravarDSModeloPrescricoesEnfermagemUtentesCompletedEventArgs e);
     public delegate void GravarDSSinistradosCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GravarDSSinistroCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void HasPatientOncologyProtocolPlansPerformedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -258,8 +258,8 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void LoadTypesNursingInterventionsExtensionCompletedEventHandler(object sender, LoadTypesNursingInterventionsExtensionCompletedEventArgs e);
     public delegate void LoadTypesNursingInterventionsTypdraraTroProblemLinkCompletedEventHandler(object sender, LoadTypesNursingInterventionsTypdraraTroProblemLinkCompletedEventArgs e);
     public delegate void LogPatientInformationAccessDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void ManageDentistryToolsClinicalProceduresCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void ManageDentistryToolsClinicalProceduresTeethCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ManageDentistryToolsClinicalProceduresCompletedEventHandler(object sender, ManageDentistryToolsClinicalProceduresCompletedEventArgs e);
+    public delegate void ManageDentistryToolsClinicalProceduresTeethCompletedEventHandler(object sender, ManageDentistryToolsClinicalProceduresTeethCompletedEventArgs e);
     public delegate void ManageGroupHealthEducationTargetAudienceLinkCompletedEventHandler(object sender, ManageGroupHealthEducationTargetAudienceLinkCompletedEventArgs e);
     public delegate void ManageInternalPrescriptionInterventionPerformOperationCompletedEventHandler(object sender, ManageInternalPrescriptionInterventionPerformOperationCompletedEventArgs e);
     public delegate void ManageNursingPrescriptionByNursingPrescriptionTemplateCompletedEventHandler(object sender, ManageNursingPrescriptionByNursingPrescriptionTemplateCompletedEventArgs e);
@@ -276,10 +276,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void ObtemListaEmpresasCompletedEventHandler(object sender, ObtemListaEmpresasCompletedEventArgs e);
     public delegate void ObtemListaMedicosCompletedEventHandler(object sender, ObtemListaMedicosCompletedEventArgs e);
     public delegate void ObtemLocaisOrganizacaoCompletedEventHandler(object sender, ObtemLocaisOrganizacaoCompletedEventArgs e);
-    public delegate void ObtemMotivosContactoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void ObtemOutrosProblemasContactoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void ObtemProblemasContactoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void ObterActosEstomatologiaConsumosCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ObtemMotivosContactoCompletedEventHandler(object sender, ObtemMotivosContactoCompletedEventArgs e);
+    public delegate void ObtemOutrosProblemasContactoCompletedEventHandler(object sender, ObtemOutrosProblemasContactoCompletedEventArgs e);
+    public delegate void ObtemProblemasContactoCompletedEventHandler(object sender, ObtemProblemasContactoCompletedEventArgs e);
+    public delegate void ObterActosEstomatologiaConsumosCompletedEventHandler(object sender, ObterActosEstomatologiaConsumosCompletedEventArgs e);
     public delegate void ObterAgudizacaoByPkInternamentoCompletedEventHandler(object sender, ObterAgudizacaoByPkInternamentoCompletedEventArgs e);
     public delegate void ObterAgudizacoesCompletedEventHandler(object sender, ObterAgudizacoesCompletedEventArgs e);
     public delegate void ObterAgudizacoesByDateCompletedEventHandler(object sender, ObterAgudizacoesByDateCompletedEventArgs e);
@@ -436,7 +436,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void SPGetClinicalProceduresDecompositionsByInvoiceDetailPkCompletedEventHandler(object sender, SPGetClinicalProceduresDecompositionsByInvoiceDetailPkCompletedEventArgs e);
     public delegate void SaveCliActovalraLiosUtentesCompletedEventHandler(object sender, SaveCliActovalraLiosUtentesCompletedEventArgs e);
     public delegate void SaveGroupModelPrescriptionProfileCompletedEventHandler(object sender, SaveGroupModelPrescriptionProfileCompletedEventArgs e);
-    public delegate void SaveNursingPrescriptionModelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveNursingPrescriptionModelCompletedEventHandler(object sender, SaveNursingPrescriptionModelCompletedEventArgs e);
     public delegate void SaveOncologicProtocolPrescriptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void SearchICNPbyTermCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void SelfReservationCompletedEventHandler(object sender, SelfReservationCompletedEventArgs e);
@@ -454,7 +454,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public delegate void ValidaAcordoAtoClinicoCompletedEventHandler(object sender, ValidaAcordoAtoClinicoCompletedEventArgs e);
     public delegate void ValidaAnosInfoClinicaIntCompletedEventHandler(object sender, ValidaAnosInfoClinicaIntCompletedEventArgs e);
     public delegate void ValidaDisponibilidadeCamaInternamentoCompletedEventHandler(object sender, ValidaDisponibilidadeCamaInternamentoCompletedEventArgs e);
-    public delegate void ValidateClinicalProceduresAssociationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ValidateClinicalProceduresAssociationCompletedEventHandler(object sender, ValidateClinicalProceduresAssociationCompletedEventArgs e);
     public delegate void ValidatesExistenceInterventionsByEpisodeCompletedEventHandler(object sender, ValidatesExistenceInterventionsByEpisodeCompletedEventArgs e);
     public delegate void VerificaBitRequisicaoDataPassadaCompletedEventHandler(object sender, VerificaBitRequisicaoDataPassadaCompletedEventArgs e);
     public delegate void VerificaExistenciaCondicaoCompletedEventHandler(object sender, VerificaExistenciaCondicaoCompletedEventArgs e);
@@ -513,10 +513,20 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal ActualizarContactosFertilidadeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
+    public partial class ActualizarDSActosEstomatologiaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarDSActosEstomatologiaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class ActualizarDSActosEstomatologiaConsumosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ActualizarDSActosEstomatologiaConsumosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ActualizarDSActosEstomatologiaDentesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarDSActosEstomatologiaDentesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSActosEstomatologia Result { get { this.RaiseExceptionIfNecessary(); return ((DSActosEstomatologia)(this.results[0])); } }
     }
     public partial class ActualizarDSActosEstomatologiaExecutantesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -653,6 +663,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal ActualizarDSHabitosAlimentaresCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
+    public partial class ActualizarDSIntervencoesFrequentesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarDSIntervencoesFrequentesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class ActualizarDSNotasOcorrenciasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ActualizarDSNotasOcorrenciasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -729,6 +744,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal ActualizarDecomposicaoActovalraLiosUtentesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ActualizarDentesActosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarDentesActosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSObterActosMedicos Result { get { this.RaiseExceptionIfNecessary(); return ((DSObterActosMedicos)(this.results[0])); } }
     }
     public partial class ActualizarDetalhePlanoIndividualIntegradoUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -927,6 +947,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal ApagaResultadosActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
+    public partial class ApagarActovalraLiosEstomatologiaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ApagarActovalraLiosEstomatologiaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class ApagarActovalraLiosMedicamentosFornecidosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ApagarActovalraLiosMedicamentosFornecidosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -984,9 +1009,19 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal CreatePatientOdontogramInitialStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public PatientOdontogram Result { get { this.RaiseExceptionIfNecessary(); return ((PatientOdontogram)(this.results[0])); } }
     }
+    public partial class DeleteGroupModelPrescriptionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteGroupModelPrescriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class DeleteIntravenousInfusionByPkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal DeleteIntravenousInfusionByPkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class DeleteModelFromProfileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DeleteModelFromProfileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
     public partial class DevolveActosPrevistosParaEnfermagemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1059,6 +1094,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal DevolveInternamentoAtivoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Guid Result { get { this.RaiseExceptionIfNecessary(); return ((System.Guid)(this.results[0])); } }
     }
+    public partial class DevolveModelosIntervencaoDeEnfermagemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DevolveModelosIntervencaoDeEnfermagemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingGroupTemplateDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingGroupTemplateDTO[])(this.results[0])); } }
+    }
     public partial class DevolveNrPendenteProdutoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal DevolveNrPendenteProdutoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1102,6 +1142,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal ExecutaQueriesFichaEstatisticaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
+    public partial class ExisteActoDenteEstomatologiaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ExisteActoDenteEstomatologiaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class GetAccessibleInpatientLocationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetAccessibleInpatientLocationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1141,6 +1186,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal GetDelayedNursingInterventionsCountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DelayedNursingInterventionsDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((DelayedNursingInterventionsDTO[])(this.results[0])); } }
+    }
+    public partial class GetDentistryToolsClinicalProceduresCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetDentistryToolsClinicalProceduresCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DentalProcedureClinicalProcedureLink[] Result { get { this.RaiseExceptionIfNecessary(); return ((DentalProcedureClinicalProcedureLink[])(this.results[0])); } }
     }
     public partial class GetDietasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1186,6 +1236,21 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal GetInpatientRoomCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSMapaInternamentos Result { get { this.RaiseExceptionIfNecessary(); return ((DSMapaInternamentos)(this.results[0])); } }
+    }
+    public partial class GetIntervencaoAtovalraLiosPorAcordosPessoaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetIntervencaoAtovalraLiosPorAcordosPessoaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingInterventionAct[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingInterventionAct[])(this.results[0])); } }
+    }
+    public partial class GetIntervencoesComAtosSemAssociacaoEntidadeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetIntervencoesComAtosSemAssociacaoEntidadeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
+    }
+    public partial class GetIntervencoesComAtosSemAssociacaoPlanoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetIntervencoesComAtosSemAssociacaoPlanoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
     }
     public partial class GetIntervencoesPrescricaoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1233,6 +1298,16 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
         public int previousDayCount { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[1])); } }
     }
+    public partial class GetNursingPrescriptionGroupTemplateByPkClinicalEpisodeTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetNursingPrescriptionGroupTemplateByPkClinicalEpisodeTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingGroupTemplateDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingGroupTemplateDTO[])(this.results[0])); } }
+    }
+    public partial class GetNursingPrescriptionGroupTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetNursingPrescriptionGroupTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingPrescriptionTemplate[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingPrescriptionTemplate[])(this.results[0])); } }
+    }
     public partial class GetNursingPrescriptionWithoutCarePlanCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetNursingPrescriptionWithoutCarePlanCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1246,6 +1321,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public partial class GetOrganizationNursingPrescriptionGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetOrganizationNursingPrescriptionGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingGroupTemplateDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingGroupTemplateDTO[])(this.results[0])); } }
+    }
+    public partial class GetOrganizationNursingPrescriptionGroupsForProfilesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetOrganizationNursingPrescriptionGroupsForProfilesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public NursingGroupTemplateDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingGroupTemplateDTO[])(this.results[0])); } }
     }
     public partial class GetPKPatientPathologyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1396,6 +1476,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal GetTherapeuticAttitudesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public TherapeuticAttitudesDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((TherapeuticAttitudesDTO[])(this.results[0])); } }
     }
+    public partial class GravaNovoModeloIntervencaoDeEnfermagemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GravaNovoModeloIntervencaoDeEnfermagemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingPrescriptionGroupTemplate Result { get { this.RaiseExceptionIfNecessary(); return ((NursingPrescriptionGroupTemplate)(this.results[0])); } }
+    }
     public partial class GravaResultadosActovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GravaResultadosActovalraLiosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1405,6 +1490,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal GravarDSContactoUtenteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public GravarDSContactoUtenteResult Result { get { this.RaiseExceptionIfNecessary(); return ((GravarDSContactoUtenteResult)(this.results[0])); } }
+    }
+    public partial class GravarDSModeloPrescricoesEnfermagemUtentesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GravarDSModeloPrescricoesEnfermagemUtentesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public NursingPrescriptionTemplate[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingPrescriptionTemplate[])(this.results[0])); } }
     }
     public partial class ImportarAtoMedicoUtenteRequisitadoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1460,6 +1550,16 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal LoadTypesNursingInterventionsTypdraraTroProblemLinkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
+    }
+    public partial class ManageDentistryToolsClinicalProceduresCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ManageDentistryToolsClinicalProceduresCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DentalProcedureClinicalProcedureLink Result { get { this.RaiseExceptionIfNecessary(); return ((DentalProcedureClinicalProcedureLink)(this.results[0])); } }
+    }
+    public partial class ManageDentistryToolsClinicalProceduresTeethCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ManageDentistryToolsClinicalProceduresTeethCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DentalProcedureClinicalProcedureLinkToothLink Result { get { this.RaiseExceptionIfNecessary(); return ((DentalProcedureClinicalProcedureLinkToothLink)(this.results[0])); } }
     }
     public partial class ManageGroupHealthEducationTargetAudienceLinkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1535,6 +1635,26 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal ObtemLocaisOrganizacaoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
+    }
+    public partial class ObtemMotivosContactoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObtemMotivosContactoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public ObterDSContactoUtenteResponse Result { get { this.RaiseExceptionIfNecessary(); return ((ObterDSContactoUtenteResponse)(this.results[0])); } }
+    }
+    public partial class ObtemOutrosProblemasContactoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObtemOutrosProblemasContactoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSContactoUtente Result { get { this.RaiseExceptionIfNecessary(); return ((DSContactoUtente)(this.results[0])); } }
+    }
+    public partial class ObtemProblemasContactoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObtemProblemasContactoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSContactoUtente Result { get { this.RaiseExceptionIfNecessary(); return ((DSContactoUtente)(this.results[0])); } }
+    }
+    public partial class ObterActosEstomatologiaConsumosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterActosEstomatologiaConsumosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public ObterActosEstomatologiaConsumosResponse Result { get { this.RaiseExceptionIfNecessary(); return ((ObterActosEstomatologiaConsumosResponse)(this.results[0])); } }
     }
     public partial class ObterAgudizacaoByPkInternamentoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1665,6 +1785,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal ObterDSCondicoesExcluidasUtentesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSCondicoesExcluidasUtentes Result { get { this.RaiseExceptionIfNecessary(); return ((DSCondicoesExcluidasUtentes)(this.results[0])); } }
+    }
+    public partial class ObterDSConsultasSeguintesCessacaoTabagicaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterDSConsultasSeguintesCessacaoTabagicaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class ObterDSContactoUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -2314,6 +2438,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         internal SaveGroupModelPrescriptionProfileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public NursingGroupTemplateDTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((NursingGroupTemplateDTO[])(this.results[0])); } }
     }
+    public partial class SaveNursingPrescriptionModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal SaveNursingPrescriptionModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
     public partial class SelfReservationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal SelfReservationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -2378,6 +2507,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
         private object[] results;
         internal ValidaDisponibilidadeCamaInternamentoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ValidateClinicalProceduresAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ValidateClinicalProceduresAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DentalProcedureClinicalProcedureLink[] Result { get { this.RaiseExceptionIfNecessary(); return ((DentalProcedureClinicalProcedureLink[])(this.results[0])); } }
     }
     public partial class ValidatesExistenceInterventionsByEpisodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

@@ -702,6 +702,26 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal ActualizarPatologiasUtentesOutrosProblemasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public ActualizaPatologiasReturn Result { get { this.RaiseExceptionIfNecessary(); return ((ActualizaPatologiasReturn)(this.results[0])); } }
     }
+    public partial class ActualizarPlanoTrabalhosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarPlanoTrabalhosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ActualizarPlanoTrabalhosAmbFuturoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarPlanoTrabalhosAmbFuturoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ActualizarPlanoTrabalhosAmbHojeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarPlanoTrabalhosAmbHojeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class ActualizarPlanoTrabalhosAmbPassadoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ActualizarPlanoTrabalhosAmbPassadoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class ActualizarPlanoTrabalhosIntFuturoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ActualizarPlanoTrabalhosIntFuturoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -820,10 +840,38 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal AddFrequentLaboratoryTestGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public AddFrequentLaboratoryTestGroupResult Result { get { this.RaiseExceptionIfNecessary(); return ((AddFrequentLaboratoryTestGroupResult)(this.results[0])); } }
     }
+    public partial class AddFrequentLaboratoryTestGroupItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddFrequentLaboratoryTestGroupItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class AddFrequentLaboratoryTestSubGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddFrequentLaboratoryTestSubGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class AddIndicacaoMetodoInterrupcaoPartogramaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddIndicacaoMetodoInterrupcaoPartogramaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class AddMultipleExecutionResultCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddMultipleExecutionResultCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class AddPatientCustomFormCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal AddPatientCustomFormCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public AddPatientCustomFormResponse Result { get { this.RaiseExceptionIfNecessary(); return ((AddPatientCustomFormResponse)(this.results[0])); } }
+    }
+    public partial class AddProlongarHoraAstrupHoraInicioPartogramaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddProlongarHoraAstrupHoraInicioPartogramaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class AddReplaceBedSheetStockCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AddReplaceBedSheetStockCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class AgruparFolhasNovoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal AgruparFolhasNovoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class AlterarRelevanciaPatologiaUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -909,6 +957,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal CancelarTarefaInseridaAdministrativoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class CategoryExistsOutpatientAntihypertensivesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal CategoryExistsOutpatientAntihypertensivesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class ChangeInterventionTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1205,6 +1257,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal DoNursingDiagnosisActionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
+    public partial class DrugExistsOutpatientCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal DrugExistsOutpatientCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class EncerrarInternamentoUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal EncerrarInternamentoUtenteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1251,6 +1307,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal GetAnalisesParaResultadosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
     }
+    public partial class GetAntiMicrobialsPkCustomFormsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetAntiMicrobialsPkCustomFormsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class GetBiometriasByCustomFormPatientCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetBiometriasByCustomFormPatientCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1280,6 +1340,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal GetBiometricValuesToStocksHeaderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public PatientBiometry[] Result { get { this.RaiseExceptionIfNecessary(); return ((PatientBiometry[])(this.results[0])); } }
+    }
+    public partial class GetCalculationHyperRiskCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetCalculationHyperRiskCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class GetCancelationTextToCarePlanCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1311,10 +1375,18 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal GetDrugPrescriptionComplianceInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSDrugPrescriptionCompliance Result { get { this.RaiseExceptionIfNecessary(); return ((DSDrugPrescriptionCompliance)(this.results[0])); } }
     }
+    public partial class GetEsmoreDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetEsmoreDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class GetFrequentLaboratoryTestItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetFrequentLaboratoryTestItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public FrequentLaboratoryTestItem[] Result { get { this.RaiseExceptionIfNecessary(); return ((FrequentLaboratoryTestItem[])(this.results[0])); } }
+    }
+    public partial class GetFrequentMeasurementHyperRiskCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetFrequentMeasurementHyperRiskCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class GetHistoricoRequisicoesByPkRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1325,6 +1397,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal GetInfoTratamentosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSDrugPrescriptionCompliance Result { get { this.RaiseExceptionIfNecessary(); return ((DSDrugPrescriptionCompliance)(this.results[0])); } }
+    }
+    public partial class GetIntFromPkDiagnosisCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetIntFromPkDiagnosisCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
     }
     public partial class GetLaboratoryTestRequestAssociationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1375,6 +1452,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal GetLastbatchByVaccineCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+    public partial class GetLatestWeightAndHeightCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetLatestWeightAndHeightCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public OncologicalBiometric Result { get { this.RaiseExceptionIfNecessary(); return ((OncologicalBiometric)(this.results[0])); } }
     }
     public partial class GetLocaisPrestadoresAtovalraLiosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1436,6 +1518,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal GetPatientPathologiesDescriptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
     }
+    public partial class GetPatientTherapeuticAttitudeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetPatientTherapeuticAttitudeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public PatientTherapeuticAttitude_DTO[] Result { get { this.RaiseExceptionIfNecessary(); return ((PatientTherapeuticAttitude_DTO[])(this.results[0])); } }
+    }
     public partial class GetPatientWithNursingIntervationByLocalAndDateWithoutScheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetPatientWithNursingIntervationByLocalAndDateWithoutScheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1461,6 +1548,14 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal GetPrescriptionSuspensionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public SuspendedNursingPrescription[] Result { get { this.RaiseExceptionIfNecessary(); return ((SuspendedNursingPrescription[])(this.results[0])); } }
     }
+    public partial class GetProjectionCurveDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetProjectionCurveDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetRemarkOptionsHyperRiskCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetRemarkOptionsHyperRiskCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class GetRequestRequisitionModelFrequentLaboratoryTestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetRequestRequisitionModelFrequentLaboratoryTestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1476,6 +1571,22 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal GetSuspendedNursingPrescriptionsByPrescriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public SuspendedNursingPrescription[] Result { get { this.RaiseExceptionIfNecessary(); return ((SuspendedNursingPrescription[])(this.results[0])); } }
     }
+    public partial class GetTherapeuticImplications_AntihypertensiveTypeAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTherapeuticImplications_AntihypertensiveTypeAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetTherapeuticImplications_DrugPropertiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTherapeuticImplications_DrugPropertiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetTodosAcceptedTermForVariavelComparTableCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTodosAcceptedTermForVariavelComparTableCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class GetTodosAcceptedTermForVariavelTableCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetTodosAcceptedTermForVariavelTableCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class GetTotalPrescripitonsToCancelWithoutEndCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetTotalPrescripitonsToCancelWithoutEndCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1485,6 +1596,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal GetTotalSchedulesToCancelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } }
+    }
+    public partial class GetUserTaskCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal GetUserTaskCountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class HasPatientsTherapeuticSuspendedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -1610,6 +1725,18 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal ObterAntecedentesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSAntecedentes Result { get { this.RaiseExceptionIfNecessary(); return ((DSAntecedentes)(this.results[0])); } }
     }
+    public partial class ObterAssessmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterAssessmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterAssessmentTemplateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterAssessmentTemplateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterAssociateNurse_QuantityIntUsageUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterAssociateNurse_QuantityIntUsageUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class ObterAutorizacaoPartilhaResultadosMCDTsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ObterAutorizacaoPartilhaResultadosMCDTsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1630,6 +1757,26 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal ObterBiometriasSaudeInfantilCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSBiometriasSaudeInfantil Result { get { this.RaiseExceptionIfNecessary(); return ((DSBiometriasSaudeInfantil)(this.results[0])); } }
     }
+    public partial class ObterBluNursingAssessmentByIntervention2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterBluNursingAssessmentByIntervention2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterBluNursingAssessmentByKeysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterBluNursingAssessmentByKeysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterBluNursingAssessmentByPopulateOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterBluNursingAssessmentByPopulateOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterBluNursingAssessmentDiagnosisCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterBluNursingAssessmentDiagnosisCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterBluNursingAssessmentDiagnosisByPkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterBluNursingAssessmentDiagnosisByPkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class ObterCalculosRiscoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ObterCalculosRiscoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -1649,6 +1796,18 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal ObterCatalogosCIPEIndividuaisCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSCatalogosCIPEIndividuais Result { get { this.RaiseExceptionIfNecessary(); return ((DSCatalogosCIPEIndividuais)(this.results[0])); } }
+    }
+    public partial class ObterCodigoUnicoRequisicaoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterCodigoUnicoRequisicaoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterColaboradoresExecutorInseridoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterColaboradoresExecutorInseridoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ObterCondicoesPlanoSaudeContactoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterCondicoesPlanoSaudeContactoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class ObterConsultasPlaneamentoFamiliarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -2058,6 +2217,21 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal ObterPlanificacoesRealizacoesMultiplasMedicamentosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSRealizacaoIntervencaoEnfermagem Result { get { this.RaiseExceptionIfNecessary(); return ((DSRealizacaoIntervencaoEnfermagem)(this.results[0])); } }
     }
+    public partial class ObterPlanoTrabalhosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterPlanoTrabalhosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSPlanoTrabalhos Result { get { this.RaiseExceptionIfNecessary(); return ((DSPlanoTrabalhos)(this.results[0])); } }
+    }
+    public partial class ObterPlanoTrabalhosAmbCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterPlanoTrabalhosAmbCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSPlanoTrabalhos Result { get { this.RaiseExceptionIfNecessary(); return ((DSPlanoTrabalhos)(this.results[0])); } }
+    }
+    public partial class ObterPlanoTrabalhosAmbPorDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterPlanoTrabalhosAmbPorDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSPlanoTrabalhos Result { get { this.RaiseExceptionIfNecessary(); return ((DSPlanoTrabalhos)(this.results[0])); } }
+    }
     public partial class ObterPlanoTrabalhosAnteriorIntCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ObterPlanoTrabalhosAnteriorIntCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -2073,6 +2247,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal ObterPlanoTrabalhosHojeIntCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSPlanoTrabalhos Result { get { this.RaiseExceptionIfNecessary(); return ((DSPlanoTrabalhos)(this.results[0])); } }
     }
+    public partial class ObterPlanoTrabalhosIntCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterPlanoTrabalhosIntCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSPlanoTrabalhos Result { get { this.RaiseExceptionIfNecessary(); return ((DSPlanoTrabalhos)(this.results[0])); } }
+    }
     public partial class ObterPlanoTrabalhosIntPorDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal ObterPlanoTrabalhosIntPorDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -2082,6 +2261,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal ObterPreNeoNatalCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSPreNeoNatal Result { get { this.RaiseExceptionIfNecessary(); return ((DSPreNeoNatal)(this.results[0])); } }
+    }
+    public partial class ObterPrescricaoSOSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterPrescricaoSOSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSPlanoTrabalhos Result { get { this.RaiseExceptionIfNecessary(); return ((DSPlanoTrabalhos)(this.results[0])); } }
     }
     public partial class ObterProximasVacinacoesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -2158,10 +2342,22 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal PerformNursingSheduleOperationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public NursingSheduleObject Result { get { this.RaiseExceptionIfNecessary(); return ((NursingSheduleObject)(this.results[0])); } }
     }
+    public partial class PlanningHasDoubleValidationAndIsValidatedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal PlanningHasDoubleValidationAndIsValidatedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
     public partial class PodeAdicionarFormularioUtenteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal PodeAdicionarFormularioUtenteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public ResultadoCondicoesUtenteFormulario Result { get { this.RaiseExceptionIfNecessary(); return ((ResultadoCondicoesUtenteFormulario)(this.results[0])); } }
+    }
+    public partial class PrescriptionHasDoubleValidationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal PrescriptionHasDoubleValidationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class ProductsHasDoubleValidationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ProductsHasDoubleValidationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class PropagaAntecedentesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -2198,6 +2394,15 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         internal SaveChildRecordBirthDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
+    public partial class SaveDoubleValidationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal SaveDoubleValidationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    }
+    public partial class SaveEditAntiMicrobialsCustomFormCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal SaveEditAntiMicrobialsCustomFormCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
     public partial class SetMarcacaoReferenciacaoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal SetMarcacaoReferenciacaoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
@@ -2207,6 +2412,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal SetMarcacaoReferenciacaoByMarcacaoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class UpdateDoubleValidationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal UpdateDoubleValidationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class UpdateFrequentLaboratoryTestGroupNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -2222,6 +2431,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal UpdateMarcacaoPlanificacaoEnfermagemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+    public partial class UpdateNursingPrescriptionProductAuthorizationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal UpdateNursingPrescriptionProductAuthorizationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
     }
     public partial class UpdatePatientEpisodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -2294,6 +2507,11 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         private object[] results;
         internal VerificarRegrasCodificacaoPatologiasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return ((System.Data.DataSet)(this.results[0])); } }
+    }
+    public partial class actualizarMotivosCancelamentoIntervencoesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal actualizarMotivosCancelamentoIntervencoesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
     public partial class getAgendasAccessCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

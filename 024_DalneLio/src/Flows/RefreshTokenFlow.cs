@@ -1,4 +1,3 @@
-using System.Security.Claims;
 using System.Threading.Tasks;
 using DalneLio.Models;
 using Microsoft.AspNetCore;
@@ -23,7 +22,7 @@ namespace DalneLio.Flows
                 return ClaimResult.Failure(OpenIddictConstants.Errors.InvalidGrant, "The refresh token is no longer valid.");
             }
 
-            return ClaimResult.Success(new ClaimsPrincipal(result.Principal.Identity));
+            return ClaimResult.Success(result.Principal);
         }
     }
 }

@@ -9,6 +9,11 @@ namespace SeldeZo.Application.Services.Helpers
     {
         protected readonly ConnectionStrings connectionStrings;
 
+        // Handlers read the same settings also as bnu.X, and the connection string as bare or this.GarvaTecConnectionString.
+        protected ConnectionStrings bnu => connectionStrings;
+
+        protected string GarvaTecConnectionString => connectionStrings.GarvaTecConnectionString;
+
         public QueryBase(IOptions<ConnectionStrings> connectionStrings)
         {
             // This fails at construction when the options hold no ConnectionStrings value, instead

@@ -212,6 +212,7 @@ namespace SqlServerStandIn.Sql
         public string ReturnVar;
         public List<string> Proc;
         public Expr Dynamic;
+        public bool DynamicIsName;
         public List<ExecArg> Args = new List<ExecArg>();
     }
 

@@ -196,9 +196,10 @@ namespace SqlServerStandIn.Sql
             throw new SqlError(102, "Unsupported query form.");
         }
 
-        string Core(SelectCore core, Scope outer, List<ResultColumnInfo> cols, bool wrapTop, out Scope sc)
+        string Core(SelectCore core, Scope outer, List<ResultColumnInfo> cols, bool wrapTop, out Scope coreScope)
         {
-            sc = new Scope { Parent = outer };
+            var sc = new Scope { Parent = outer };
+            coreScope = sc;
             var sb = new StringBuilder("SELECT ");
             if (core.Distinct) sb.Append("DISTINCT ");
             string from = core.From.Count > 0 ? Sources(core.From, sc) : null;
@@ -507,9 +508,8 @@ namespace SqlServerStandIn.Sql
 
         string LikePattern(Expr p, Scope sc)
         {
-            // T-SQL character classes ([a-z], [^x]) are not in SQLite LIKE: such patterns go through tsql_like_pattern
-            if (p is LiteralExpr l && l.Value is string s2 && s2.IndexOf('[') < 0) return Literal(s2);
-            return "tsql_like_pattern(" + Expr(p, sc) + ")";
+            // LIKE itself is the session's T-SQL like() (character classes, case-insensitive)
+            return Expr(p, sc);
         }
 
         public static string Literal(object v)

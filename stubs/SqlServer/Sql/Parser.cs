@@ -38,6 +38,13 @@ namespace SqlServerStandIn.Sql
 
         public static List<Stmt> ParseBatch(string text) => new Parser(text).ParseAll();
 
+        public static List<ParamDef> ParseParamList(string text)
+        {
+            var ps = new Parser(text);
+            if (ps.Cur.Kind != TokenKind.Variable) return new List<ParamDef>();
+            return ps.ParseParamDefs();
+        }
+
         public static Expr ParseExpression(string text)
         {
             var ps = new Parser(text);
@@ -351,7 +358,10 @@ namespace SqlServerStandIn.Sql
                 p++;
             }
             if (Cur.Kind == TokenKind.Variable)
+            {
                 e.Dynamic = new VarExpr { Name = Next().Text.ToLowerInvariant() };  // EXEC @procName
+                e.DynamicIsName = true;
+            }
             else
                 e.Proc = MultiPartName();
             if (IsOp(";") || Cur.Kind == TokenKind.End) return e;

@@ -114,7 +114,7 @@ namespace SqlServerStandIn.Sql
                 arg1 = parts[0].Trim();
                 if (parts.Length > 1) arg2 = parts[1].Trim();
             }
-            int len(int def) => arg1 == null ? def : (arg1.Equals("max", StringComparison.OrdinalIgnoreCase) ? -1 : int.Parse(arg1, CultureInfo.InvariantCulture));
+            int len(int def) => arg1 == null ? def : (arg1.Equals("max", StringComparison.OrdinalIgnoreCase) ? -1 : Math.Max(-1, int.Parse(arg1, CultureInfo.InvariantCulture)));
             byte scale(byte def) => arg1 == null ? def : byte.Parse(arg1, CultureInfo.InvariantCulture);
             switch (n)
             {
@@ -171,6 +171,9 @@ namespace SqlServerStandIn.Sql
                 default: return Kind.ToString().ToLowerInvariant();
             }
         }
+
+        /// <summary>Declared type for SQLite DDL ("max" is written as -1, which Parse reads back as max).</summary>
+        public string SqliteDecl => ToString().Replace("(max)", "(-1)");
 
         /// <summary>Name used in INFORMATION_SCHEMA / sys views.</summary>
         public string BaseName => Kind == SqlKind.Variant ? "sql_variant" : Kind.ToString().ToLowerInvariant();

@@ -12,7 +12,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Logging.Common;
 using System;
-using SeldeZo.Domain.Organizations.Models;
 using SeldeZo.CrossCutting.Helpers;
 
 namespace SeldeZo.Application.Services.Apps.Command.PairPatientWIthPairingCode

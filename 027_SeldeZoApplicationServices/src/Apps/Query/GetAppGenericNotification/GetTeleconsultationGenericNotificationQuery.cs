@@ -1,4 +1,5 @@
 using SeldeZo.Domain.Apps.Models.Enums;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 using SeldeZo.Domain.Apps.Models;
 using API.Services.Responses;
 using MediatR;

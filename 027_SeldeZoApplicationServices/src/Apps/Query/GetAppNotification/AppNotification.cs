@@ -1,5 +1,6 @@
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 using SeldeZo.Domain.Inpatient.Models;
 using SeldeZo.Domain.Prescription.Medication.Models;
 

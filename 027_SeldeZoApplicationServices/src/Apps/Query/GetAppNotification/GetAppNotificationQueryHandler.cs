@@ -15,7 +15,6 @@ using SeldeZo.Domain.Scheduling.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
-using SeldeZo.Domain.Scheduling.Teleconsultation.Models.FrontDesk.MonitoringFrontDesk;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Application.Services.Helpers;
 using MediatR;

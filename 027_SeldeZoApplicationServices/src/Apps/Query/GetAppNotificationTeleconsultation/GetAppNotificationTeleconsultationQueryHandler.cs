@@ -1,6 +1,5 @@
 using Dapper;
 using SeldeZo.Application.Services.Helpers;
-using SeldeZo.Application.Services.Scheduling.Command.EncounterCreate;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.Domain.Apps.Models;
@@ -14,7 +13,6 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
-using SeldeZo.Domain.Scheduling.Teleconsultation.Types;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;

@@ -2,9 +2,7 @@ using API.Services.Responses;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.CrossCutting.Settings;
 using MediatR;
-using SeldeZo.Domain.Entities.Person.Repositories;
 using System.Threading.Tasks;
-using SeldeZo.Application.Services.Entities.Person.Query.GetEmployee;
 using System.Threading;
 using SeldeZo.Domain.Apps.Models;
 

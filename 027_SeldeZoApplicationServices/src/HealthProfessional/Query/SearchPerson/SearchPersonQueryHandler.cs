@@ -12,7 +12,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Data.SqlClient;
 using System.Text;
-using SeldeZo.Domain.HealthProfessionals.Resources;
 using SeldeZo.Domain.Shared.Models.Enums;
 using System.Data;
 using SeldeZo.Application.Services.Helpers;

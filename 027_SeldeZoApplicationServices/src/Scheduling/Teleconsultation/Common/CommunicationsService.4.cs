@@ -1,11 +1,8 @@
 using Dapper;
-using SeldeZo.Domain.Apps.UnitOfWork;
-using SeldeZo.Domain.Identity.Models.Menus.Enums;
 using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Scheduling.Appointment.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
-using EvbeRen.Extensions;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using PhoneNumbers;
@@ -13,9 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using SeldeZo.Domain.Communication.Services.UCN;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
-using SeldeZo.Domain.Communication.Services;
 using System.Net.Mail;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 using System.Data.SqlClient;
@@ -25,7 +20,6 @@ using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using SeldeZo.Domain.Scheduling.Appointment.Models;
 using API.Services.Responses;
-using SeldeZo.Domain.Communication.Resources;
 
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 {

@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using SeldeZo.Domain.Scheduling.Appointment.Repositories;
 using SeldeZo.Domain.Patients.Models;
 using EvbeRen.Interfaces;
-using SeldeZo.CrossCutting.AppSettings.Models;
 using Microsoft.Extensions.Options;
 using System.Data.SqlClient;
 using ContactType = SeldeZo.Domain.Scheduling.Appointment.Models.Enums.ContactType;

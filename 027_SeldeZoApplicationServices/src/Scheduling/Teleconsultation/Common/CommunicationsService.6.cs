@@ -1,8 +1,6 @@
 using API.Services.Responses;
 using Dapper;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Models;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.CrossCutting;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;

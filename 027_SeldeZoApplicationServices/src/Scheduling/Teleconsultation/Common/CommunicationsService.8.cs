@@ -7,16 +7,12 @@ using Dapper;
 using AutoMapper;
 using API.UnitOfWork;
 using API.Services.Responses;
-using API.Services.Communications;
-using API.Services.Scheduling.Common;
 using SeldeZo.CrossCutting;
 using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Apps.Models.Enums;
-using SeldeZo.Domain.Core.Configuration;
-using SeldeZo.Domain.Apps.Models.Messages;
 using SeldeZo.Domain.Scheduling.Appointment.Models;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
@@ -27,9 +23,6 @@ using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 {
-    using SeldeZo.Domain.Organizations.Models;
-    using SeldeZo.Domain.Organizations.Models.Enums;
-    using SeldeZo.Domain.Organizations.Repositories;
 
     public partial class CommunicationsService : ICommunicationsService
     {

@@ -1,8 +1,6 @@
 using API.Services.Responses;
 using Dapper;
 using MediatR;
-using SeldeZo.Application.Services.LocalMessageTemplate;
-using SeldeZo.Application.Services.Patients.Details;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Apps.Models;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Threading.Tasks;
 using API.Services.Responses;
 using AutoMapper;
-using SeldeZo.Application.AppInternalServices.UploadDownloadFilesModel;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 using SeldeZo.CrossCutting.Settings;
@@ -27,16 +26,12 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Domain.Scheduling.WaitingRoom.Models;
 using SeldeZo.Domain.Scheduling.WaitingRoom.Repositories;
 using SeldeZo.Domain.Shared.Common;
-using SeldeZo.Domain.Shared.Data.Enums;
 using SeldeZo.Domain.Shared.Infrastructure;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Models;
 using SeldeZo.Domain.Shared.Repositories;
 using Microsoft.Extensions.Logging;
 using Logging.Common;
-using Logging.Common.Logging;
-using Logging.Common.Models;
-using SeldeZo.Domain.Shared.ValueObject;
 
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 {

@@ -7,7 +7,6 @@ using SeldeZo.Application.Services.Scheduling.Common;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums;
 using SeldeZo.Domain.ClinicalEpisodes.Repositories;
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
-using SeldeZo.Domain.Patients.Dtos;
 using SeldeZo.Domain.Scheduling.Appointment.Repositories;
 using SeldeZo.Domain.Scheduling.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure;

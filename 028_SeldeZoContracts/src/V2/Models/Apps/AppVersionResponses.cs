@@ -6,7 +6,7 @@ namespace SeldeZo.Contracts.V2.Models.Apps {
     /// The agreement content comes back as a single string.
     /// </summary>
     public class GetAgreementResponse : SuccessResponse<string> {
-        public GetAgreementResponse(string model, string message) : base(model, message) {
+        public GetAgreementResponse(string model, string message = null) : base(model, message) {
 
         }
     }

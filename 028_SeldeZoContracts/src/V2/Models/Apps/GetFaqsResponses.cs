@@ -9,7 +9,7 @@ namespace SeldeZo.Contracts.V2.Models.Apps {
         /// <summary>
         /// The string is the FAQs link.
         /// </summary>
-        public GetFaqsResponse(string model, string message) : base(model, message) {
+        public GetFaqsResponse(string model, string message = null) : base(model, message) {
 
         }
     }

@@ -4,40 +4,40 @@ using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V2.Models.Apps {
     /// <summary>
-    /// Success wrappers for each app notification; message has no default and must be passed
-    /// explicitly.
+    /// Success wrappers for each app notification; message defaults to null, so callers may pass
+    /// only the model.
     /// </summary>
     public class NotificationCancelTeleconsultationResponse : SuccessResponse<NotificationCancelTeleconsultation> {
-        public NotificationCancelTeleconsultationResponse(NotificationCancelTeleconsultation model, string message) : base(model, message) {
+        public NotificationCancelTeleconsultationResponse(NotificationCancelTeleconsultation model, string message = null) : base(model, message) {
 
         }
     }
     public class NotificationFinishTeleconsultationResponse : SuccessResponse<NotificationFinishTeleconsultation> {
-        public NotificationFinishTeleconsultationResponse(NotificationFinishTeleconsultation model, string message) : base(model, message) {
+        public NotificationFinishTeleconsultationResponse(NotificationFinishTeleconsultation model, string message = null) : base(model, message) {
 
         }
     }
 
     public class NotificationPatientCanCheckInResponse : SuccessResponse<NotificationPatientCanCheckIn> {
-        public NotificationPatientCanCheckInResponse(NotificationPatientCanCheckIn model, string message) : base(model, message) {
+        public NotificationPatientCanCheckInResponse(NotificationPatientCanCheckIn model, string message = null) : base(model, message) {
 
         }
     }
 
     public class NotificationPatientInWaitingRoomResponse : SuccessResponse<NotificationPatientInWaitingRoom> {
-        public NotificationPatientInWaitingRoomResponse(NotificationPatientInWaitingRoom model, string message) : base(model, message) {
+        public NotificationPatientInWaitingRoomResponse(NotificationPatientInWaitingRoom model, string message = null) : base(model, message) {
 
         }
     }
 
     public class NotificationPatientSummaryChangedResponse : SuccessResponse<NotificationPatientSummaryChanged> {
-        public NotificationPatientSummaryChangedResponse(NotificationPatientSummaryChanged model, string message) : base(model, message) {
+        public NotificationPatientSummaryChangedResponse(NotificationPatientSummaryChanged model, string message = null) : base(model, message) {
 
         }
     }
 
     public class NotificationVideoCallResponse : SuccessResponse<NotificationVideoCall> {
-        public NotificationVideoCallResponse(NotificationVideoCall model, string message) : base(model, message) {
+        public NotificationVideoCallResponse(NotificationVideoCall model, string message = null) : base(model, message) {
 
         }
     }

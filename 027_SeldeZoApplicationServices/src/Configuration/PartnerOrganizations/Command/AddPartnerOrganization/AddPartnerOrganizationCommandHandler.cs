@@ -1,8 +1,6 @@
 using API.Services.Responses;
 using API.UnitOfWork;
 using MediatR;
-using SeldeZo.Domain.Configuration.Hemodialysis.Model;
-using SeldeZo.Domain.Configuration.Hemodialysis.Repository;
 using SeldeZo.Domain.Configuration.PartnerOrganizations.Repositories;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,10 +1,7 @@
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Domain.Patients.Repositories;
-using SeldeZo.Domain.Extensibility.ExternalCommunications.External;
-using SeldeZo.Domain.Extensibility.ExternalCommunications.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
-using SeldeZo.Domain.Scheduling.Teleconsultation.Exceptions;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 
 using Microsoft.Extensions.Logging;

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 
-using API.Services.Extensions;
 using API.Services.Responses;
 using API.UnitOfWork;
 
@@ -10,7 +9,6 @@ using MediatR;
 
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Patients.Repositories;
-using SeldeZo.Domain.Scheduling.Teleconsultation.Events;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Domain.Shared.Infrastructure;

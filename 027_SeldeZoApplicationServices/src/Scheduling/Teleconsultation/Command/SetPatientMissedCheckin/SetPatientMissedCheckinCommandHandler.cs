@@ -19,7 +19,6 @@ using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 
 using Microsoft.Extensions.Logging;
 
-using API.Services.Extensions;
 using API.Services.Responses;
 using API.UnitOfWork;
 

@@ -7,7 +7,6 @@ using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.ClinicalEpisodes.Repositories;
-using SeldeZo.Domain.Infrastructure.Iam.Models.Values;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using SeldeZo.Domain.Scheduling.Appointment.Repositories;

@@ -2,6 +2,7 @@ using API.Services.Responses;
 using MediatR;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 using Newtonsoft.Json;
 using System.Threading;
 using System.Threading.Tasks;

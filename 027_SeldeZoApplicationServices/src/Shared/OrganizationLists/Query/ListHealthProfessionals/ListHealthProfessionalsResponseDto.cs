@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using AutoMapper;
 using SeldeZo.Application.Services.Helpers;
 using SeldeZo.Domain.HealthProfessionals.Models;
-using SeldeZo.Domain.HealthProfessionals.Models.Enums;
 using SeldeZo.Domain.Shared.Models.Enums;
 
 namespace SeldeZo.Application.Services.Shared.OrganizationLists.Query.ListHealthProfessionals

@@ -11,7 +11,7 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Biometrics
         /// <summary>
         /// The message defaults to null when omitted.
         /// </summary>
-        public ListAvailableBiometricsResponse(List<ListAvailableBiometricGroupResult> model, string message = null) : base(model, message)
+        public ListAvailableBiometricsResponse(List<ListAvailableBiometricGroupResult> biometricsGroups, string message = null) : base(biometricsGroups, message)
         {
         }
     }

@@ -59,8 +59,8 @@ namespace SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation
     /// </summary>
     public class GetWaitingRoomNextPatientResponse : SuccessResponse<Models.Scheduling.Teleconsultation.Teleconsultation>
     {
-        public GetWaitingRoomNextPatientResponse(Models.Scheduling.Teleconsultation.Teleconsultation model, string message)
-            : base(model, message)
+        public GetWaitingRoomNextPatientResponse(Models.Scheduling.Teleconsultation.Teleconsultation teleconsultation, string message)
+            : base(teleconsultation, message)
         {
         }
     }

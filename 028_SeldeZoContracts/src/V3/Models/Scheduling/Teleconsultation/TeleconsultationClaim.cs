@@ -54,9 +54,9 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
         /// <summary>
         /// Create Claim response class constructor
         /// </summary>
-        /// <param name="model"></param>
+        /// <param name="teleconsultationClaim"></param>
         /// <param name="message"></param>
-        public CreateClaimResponse(TeleconsultationClaim model, string message) : base(model, message)
+        public CreateClaimResponse(TeleconsultationClaim teleconsultationClaim, string message) : base(teleconsultationClaim, message)
         {
         }
     }
@@ -69,9 +69,9 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
         /// <summary>
         /// Simulate claim constructor
         /// </summary>
-        /// <param name="model"></param>
+        /// <param name="teleconsultationClaim"></param>
         /// <param name="message"></param>
-        public SimulateClaimResponse(TeleconsultationClaim model, string message) : base(model, message)
+        public SimulateClaimResponse(TeleconsultationClaim teleconsultationClaim, string message) : base(teleconsultationClaim, message)
         {
         }
     }

@@ -8,9 +8,9 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
     public class AssociateTeleconsultationClaimResponse : SuccessResponse<TeleconsultationClaim>
     {
         /// <summary>
-        /// The model and message are passed unchanged to SuccessResponse.
+        /// The claim and message are passed unchanged to SuccessResponse.
         /// </summary>
-        public AssociateTeleconsultationClaimResponse(TeleconsultationClaim model, string message) : base(model,
+        public AssociateTeleconsultationClaimResponse(TeleconsultationClaim teleconsultationClaim, string message) : base(teleconsultationClaim,
             message)
         {
         }

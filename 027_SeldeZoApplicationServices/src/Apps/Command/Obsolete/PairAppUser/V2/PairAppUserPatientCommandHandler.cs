@@ -25,9 +25,7 @@ using System.Threading.Tasks;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Scheduling.Models;
-using SeldeZo.Application.Services.Scheduling.Appointments.Queries;
 using SeldeZo.Domain.Scheduling.Appointment.Models;
-using SeldeZo.Domain.Scheduling.Teleconsultation.Models.ValueObjects;
 
 namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
 {

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Validation;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsolete;
 using SeldeZo.Domain.Shared.Infrastructure;
 

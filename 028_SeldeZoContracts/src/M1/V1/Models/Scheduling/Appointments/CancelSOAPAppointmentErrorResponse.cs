@@ -7,8 +7,8 @@ namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Appointments
     /// </summary>
     public class CancelSOAPAppointmentErrorResponse : ErrorResponse<CancelSOAPAppointmentErrorCode>
     {
-        public CancelSOAPAppointmentErrorResponse(string message, params ErrorDetail<CancelSOAPAppointmentErrorCode>[] details)
-            : base(message, details)
+        public CancelSOAPAppointmentErrorResponse(string message, params ErrorDetail<CancelSOAPAppointmentErrorCode>[] errors)
+            : base(message, errors)
         { }
     }
 }

@@ -7,8 +7,8 @@ namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Appointments
     /// </summary>
     public class FinishAppointmentErrorResponse : ErrorResponse<FinishAppointmentErrorCode>
     {
-        public FinishAppointmentErrorResponse(string message, params ErrorDetail<FinishAppointmentErrorCode>[] details)
-            : base(message, details)
+        public FinishAppointmentErrorResponse(string message, params ErrorDetail<FinishAppointmentErrorCode>[] errors)
+            : base(message, errors)
         { }
     }
 }

@@ -7,8 +7,8 @@ namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Appointments
     /// </summary>
     public class GetAppointmentTeleconsultationErrorResponse : ErrorResponse<GetAppointmentTeleconsultationErrorCode>
     {
-        public GetAppointmentTeleconsultationErrorResponse(string message, params ErrorDetail<GetAppointmentTeleconsultationErrorCode>[] details)
-            : base(message, details)
+        public GetAppointmentTeleconsultationErrorResponse(string message, params ErrorDetail<GetAppointmentTeleconsultationErrorCode>[] errors)
+            : base(message, errors)
         { }
     }
 }

@@ -8,8 +8,8 @@ namespace SeldeZo.Contracts.M1.V1.Models.Scheduling.Appointments
     /// </summary>
     public class GetAppointmentTeleconsultationResponse : SuccessResponse<AppointmentTeleconsultation>
     {
-        public GetAppointmentTeleconsultationResponse(AppointmentTeleconsultation model, string message = null)
-            : base(model, message)
+        public GetAppointmentTeleconsultationResponse(AppointmentTeleconsultation data, string message = null)
+            : base(data, message)
         { }
     }
 }

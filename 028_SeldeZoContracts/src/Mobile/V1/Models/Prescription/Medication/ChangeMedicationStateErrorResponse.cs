@@ -7,7 +7,7 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
     /// </summary>
     public class ChangeMedicationStateErrorResponse : ErrorResponse<ChangeMedicationStateErrorCode>
     {
-        public ChangeMedicationStateErrorResponse(string message, params ErrorDetail<ChangeMedicationStateErrorCode>[] details) : base(message, details)
+        public ChangeMedicationStateErrorResponse(string message, params ErrorDetail<ChangeMedicationStateErrorCode>[] errors) : base(message, errors)
         {
         }
     }

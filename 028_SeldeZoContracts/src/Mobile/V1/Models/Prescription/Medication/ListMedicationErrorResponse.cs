@@ -7,7 +7,7 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
     /// </summary>
     public class ListMedicationErrorResponse : ErrorResponse<ListMedicationErrorCode>
     {
-        public ListMedicationErrorResponse(string message, params ErrorDetail<ListMedicationErrorCode>[] details) : base(message, details)
+        public ListMedicationErrorResponse(string message, params ErrorDetail<ListMedicationErrorCode>[] errors) : base(message, errors)
         {
         }
     }

@@ -7,7 +7,7 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
     /// </summary>
     public class ScheduleMedicationErrorResponse : ErrorResponse<ScheduleMedicationErrorCode>
     {
-        public ScheduleMedicationErrorResponse(string message, params ErrorDetail<ScheduleMedicationErrorCode>[] details) : base(message, details)
+        public ScheduleMedicationErrorResponse(string message, params ErrorDetail<ScheduleMedicationErrorCode>[] errors) : base(message, errors)
         {
         }
     }

@@ -1,0 +1,36 @@
+// wsdl.exe-style data types that the DaltenoBillingServiceWse proxy names, written from its calls (shapes of those the
+// WCF contract carries follow the RaldeVan client in 021).
+namespace GarvaTec.LegacyServices.DaltenoBillingService
+{
+    public enum BillingProcessPossibleActions {  }
+    [System.Serializable]
+    public partial class DaltenoClaimResponse : global::GarvaTec.LegacyServices.DaltenoBillingService.BaseResponse {
+        private BillingProcessPossibleActions billingProcessPossibleActionField;
+        public BillingProcessPossibleActions BillingProcessPossibleAction { get { return this.billingProcessPossibleActionField; } set { this.billingProcessPossibleActionField = value; } }
+        private string claimIdField;
+        public string ClaimId { get { return this.claimIdField; } set { this.claimIdField = value; } }
+        private string claimStatusField;
+        public string ClaimStatus { get { return this.claimStatusField; } set { this.claimStatusField = value; } }
+        private string claimStatusReasonField;
+        public string ClaimStatusReason { get { return this.claimStatusReasonField; } set { this.claimStatusReasonField = value; } }
+        private global::GarvaTec.LegacyServices.DaltenoBillingService.DaltenoClaimItemOutput[] daltenoClaimItemsField;
+        public global::GarvaTec.LegacyServices.DaltenoBillingService.DaltenoClaimItemOutput[] DaltenoClaimItems { get { return this.daltenoClaimItemsField; } set { this.daltenoClaimItemsField = value; } }
+        private decimal patientPayedValueField;
+        public decimal PatientPayedValue { get { return this.patientPayedValueField; } set { this.patientPayedValueField = value; } }
+        private global::GarvaTec.LegacyServices.DaltenoBillingService.ClaimResponseProviderData providerDataField;
+        public global::GarvaTec.LegacyServices.DaltenoBillingService.ClaimResponseProviderData ProviderData { get { return this.providerDataField; } set { this.providerDataField = value; } }
+        private decimal totalChargeField;
+        public decimal TotalCharge { get { return this.totalChargeField; } set { this.totalChargeField = value; } }
+        private decimal totalPayableField;
+        public decimal TotalPayable { get { return this.totalPayableField; } set { this.totalPayableField = value; } }
+    }
+    public enum DaltenoClaimResults {  }
+    public enum OtherDisallowedAmountResponsibilities {  }
+    [System.Serializable]
+    public partial class TeleconsultationClaimResult {
+        private global::GarvaTec.LegacyServices.DaltenoBillingService.DaltenoClaimResponse daltenoClaimResponseField;
+        public global::GarvaTec.LegacyServices.DaltenoBillingService.DaltenoClaimResponse DaltenoClaimResponse { get { return this.daltenoClaimResponseField; } set { this.daltenoClaimResponseField = value; } }
+        private DaltenoClaimResults daltenoClaimResultField;
+        public DaltenoClaimResults DaltenoClaimResult { get { return this.daltenoClaimResultField; } set { this.daltenoClaimResultField = value; } }
+    }
+}

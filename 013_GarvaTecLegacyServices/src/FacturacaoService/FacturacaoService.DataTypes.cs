@@ -1,0 +1,20 @@
+// wsdl.exe-style data types that the FacturacaoServiceWse proxy names, written from its calls (shapes of those the
+// WCF contract carries follow the RaldeVan client in 021).
+namespace GarvaTec.LegacyServices.FacturacaoService
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
+    [System.Serializable]
+    public partial class IntervaloDeDatasParaCalculoDiariasDTO { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
+    public enum PackageCalculationRule {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
+    public enum PerformerReplicationErrorTypes {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
+    public enum PerformerReplicationResultTypes {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
+    [System.Serializable]
+    public partial class SelectedDiagnosisOrigins { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
+    [System.Serializable]
+    public partial class UpdateProductsToBillAndEncounterRequest { }
+}

@@ -1,0 +1,57 @@
+// wsdl.exe-style data types that the ProcessoClinicoBServiceWse proxy names, written from its calls (shapes of those the
+// WCF contract carries follow the RaldeVan client in 021).
+namespace GarvaTec.LegacyServices.ProcessoClinicoBService
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum BillingRuleTypes {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum ClinicalEpisodeType {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class ClinicalFileActivity { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class ConsumosPrevistosActovalraLiosIntervencoesEnfermagemDTO { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class DentalProcedureClinicalProcedureLink { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class DentalProcedureClinicalProcedureLinkToothLink { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class DiagnosisPathologyDTO { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum DrugsPrescriptionAreaDataViewType {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class EditPatientInterventionsResult { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum EntityState {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class InterventionOperation { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum NursingPrescriptionDomainEnum {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class NursingPrescriptionWithoutCarePlan { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class ObterActosEstomatologiaConsumosResponse { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class ObterDSContactoUtenteResponse { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class PerformInternalPrescriptionInterventionOperationResult { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    [System.Serializable]
+    public partial class PlanificacaoEnfermagemDTO { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum ProgramasSaudeEnum {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum SportsMedicalExaminationStateEnum {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
+    public enum TipoAccao {  }
+}
