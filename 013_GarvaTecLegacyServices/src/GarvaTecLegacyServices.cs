@@ -74,9 +74,10 @@ namespace GarvaTec.LegacyServices
       Guid pkUtilizador,
       long sqlUsername)
     {
-      // Only the caller's fields vary. Every booking is sent as a single, not all-day, non-group
-      // appointment with no coded reasons or clinical acts and an empty contact address and notes.
-      // financia_ado and faturar_acto are set to 1, and every optional link is Guid.Empty or null.
+      // Only the caller's fields vary. Every booking is sent without trip bookings, as neither a
+      // replacement nor an emergency appointment, with no coded reasons or clinical acts and empty
+      // reasons text and waiting-list date. primeiraConsulta and pk_Estado_presenca_utente are set
+      // to 1, and every optional link is Guid.Empty or null.
       // The unnamed nulls are positional, so their place in this list must follow the service
       // signature exactly.
       var proxy = new RaldeVanProxy(sqlUsername);
@@ -89,40 +90,40 @@ namespace GarvaTec.LegacyServices
         pk_tipo_slot,
         inicio,
         fim,
-        all_day: false,
+        env_marcacoes_viagens: false,
         pkUtente,
         npUtente,
         nomeUtente,
-        marcacaoGrupo: false,
-        gravarMarcacaoGrupo: false,
+        consulta_substituicao: false,
+        consulta_urgencia: false,
         new MarcacaoMotivoCodificado[0],
         new MarcacaoAtoClinico[0],
-        morada_contacto: string.Empty,
+        motivos1: string.Empty,
         marcada_por,
         tipo_marcacao,
         tipo_contacto,
         forma_marcacao,
         pk_local_realizacao,
-        observacoes: string.Empty,
+        dataListaEspera: string.Empty,
         pkOrganizacao,
         utilizador_ins,
-        utilizador_insDate: null,
-        pkCanalComunicacaoUtente: Guid.Empty,
-        financia_ado: 1,
-        fk_consent: Guid.Empty,
+        dsCaractMarcacao: null,
+        pkUnidadeOrganicaRequisitante: Guid.Empty,
+        primeiraConsulta: 1,
+        pkCentroCusto: Guid.Empty,
         pkEntidade,
         pkPlanoSaudeUtente,
-        faturar_acto: 1,
-        fkPrescricao: Guid.Empty,
-        fkOriginalAppointment: Guid.Empty,
-        fkPedidoServicoFarmaciaInterno: Guid.Empty,
+        pk_Estado_presenca_utente: 1,
+        pkRequisicaoAnalises: Guid.Empty,
+        pkRequisicaoMCDTs: Guid.Empty,
+        pkActividade: Guid.Empty,
         pkUtilizador,
-        pkAppointmentDependent: Guid.Empty,
-        prioritario: false,
-        confirmado: Guid.Empty,
-        pkProblem: Guid.Empty,
-        plano_tratamentos_id: null,
-        fk_stepPlanoTratamento: Guid.Empty,
+        pkTipoExameMT: Guid.Empty,
+        isPortal: false,
+        idPessoaActual: Guid.Empty,
+        pkActoClinicoComposto: Guid.Empty,
+        PkLaboratoryTestRequest: null,
+        PkMarcacaoMultipla: Guid.Empty,
         null,
         null,
         null,
@@ -252,7 +253,7 @@ namespace GarvaTec.LegacyServices
       AppointmentPresenceState AppointmentPresenceState,
       string InsertUser,
       Guid PkScheduleOwner,
-      AppointmentContactType AppointmentContactType,
+      AppointmentService.AppointmentContactType AppointmentContactType,
       TipoMarcacaoProgramadaAgenda AppointmentType,
       AppointmentSchedulingSource AppointmentSchedulingSource,
       AppointmentScheduledBy AppointmentScheduledBy,
@@ -692,12 +693,12 @@ namespace GarvaTec.LegacyServices
       // the order of this method's parameters.
       var result = proxy.GetUrgencyServiceWse().ManageMedicalCareForPatient(
         pkPatient: pkPatient,
-        pkPersonDoctor: pkPersonDoctor,
-        pkEmergencyRoomEpisode: pkEmergencyRoomEpisode,
+        pkPerson: pkPersonDoctor,
+        PkEmergencyRoomEpisode: pkEmergencyRoomEpisode,
         pkUser: pkUser,
         message: message,
         loggingSessionId: loggingSessionId,
-        patientId: patientId);
+        PatientId: patientId);
 
       return result;
     }
@@ -720,8 +721,8 @@ namespace GarvaTec.LegacyServices
         admissionWaitingRoom: admissionWaitingRoom,
         scheduler: scheduler,
         pkPerson: pkPerson,
-        user: user,
-        billingResponsibleParty: billingResponsibleParty,
+        sqlUsername: user,
+        paymentInfo: billingResponsibleParty,
         out var pkAppointment);
 
       // An empty Guid from the out parameter becomes null, so callers test HasValue instead of
@@ -1166,13 +1167,13 @@ namespace GarvaTec.LegacyServices
     public bool ProcessoClinicoService_VerificaExistenciaPatologiaUtente(Guid pkUtente, Guid pkPatologia, bool ativa, short? parteCorpoHumano, long sqlUsername)
     {
       var proxy = new RaldeVanProxy(sqlUsername);
-      // The user key is always sent as null.
+      // The break-the-glass detail is always sent as null.
       return proxy.GetProcessoClinicoServiceWse().VerificaExistenciaPatologiaUtente(
         pkUtente,
         pkPatologia,
         ativa,
         parteCorpoHumano,
-        pkUtilizador: null
+        btgAccessDetail: null
         );
     }
 
@@ -1294,7 +1295,7 @@ namespace GarvaTec.LegacyServices
     /// <summary>
     /// Update internal prescription 
     /// </summary>
-    public bool ProcessoClinicoService_EpisodeInternalPrescriptionUpdate(Guid episodeId, bool prescriptionChanged, NursingPrescriptionDomainEnum nursingPrescriptionDomainEnum, long sqlUsername)
+    public bool ProcessoClinicoService_EpisodeInternalPrescriptionUpdate(Guid episodeId, bool prescriptionChanged, ProcessoClinicoService.NursingPrescriptionDomainEnum nursingPrescriptionDomainEnum, long sqlUsername)
     {
       var proxy = new RaldeVanProxy(sqlUsername);
       // The service takes the domain before the changed flag, which is the reverse of this

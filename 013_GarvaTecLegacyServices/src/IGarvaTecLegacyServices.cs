@@ -3,7 +3,6 @@ namespace GarvaTec.LegacyServices
     using System;
     using System.Collections.Generic;
     using System.ServiceModel;
-    using DTOs = LegacyServices.DTOs;
 
     [ServiceContract()]
     public interface IGarvaTecLegacyServices

@@ -18,8 +18,8 @@ using Xunit;
 namespace DalneLio.Tests
 {
     /// <summary>
-    /// A fact that runs only when SQLSERVER_STANDIN is set, i.e. the SQL Server stand-in runs on
-    /// 127.0.0.1 with the DalneLio updater's schema applied.
+    /// A fact that runs only when SQLSERVER_STANDIN (the SQL Server stand-in's connection string) is
+    /// set and the DalneLio updater has built DalneLio's database there.
     /// </summary>
     public sealed class StandInFactAttribute : FactAttribute
     {
@@ -77,7 +77,13 @@ namespace DalneLio.Tests
                 .AddJsonFile(Path.Combine(AppContext.BaseDirectory, "appsettings.json"), optional: true)
                 .AddEnvironmentVariables()
                 .Build();
-            var connectionString = configuration.GetConnectionString("DalneLioConnectionString");
+            // SQLSERVER_STANDIN is the stand-in's connection string; DalneLio's database keeps the
+            // name its own connection string gives, and the host is pointed at it.
+            var connectionString = new System.Data.SqlClient.SqlConnectionStringBuilder(Environment.GetEnvironmentVariable("SQLSERVER_STANDIN"))
+            {
+                InitialCatalog = new System.Data.SqlClient.SqlConnectionStringBuilder(configuration.GetConnectionString("DalneLioConnectionString")).InitialCatalog
+            }.ConnectionString;
+            Environment.SetEnvironmentVariable("ConnectionStrings__DalneLioConnectionString", connectionString);
             var thumbprint = GetDevelopmentCertificate().Thumbprint;
 
             using (var connection = new System.Data.SqlClient.SqlConnection(connectionString))

@@ -18,8 +18,7 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Serializable]
     public partial class ContactosPrestador { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    [System.Serializable]
-    public partial class CreateCarePlanInterventionError { }
+    public enum CreateCarePlanInterventionError {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class DadosActosVerificarPlafonds { }
@@ -30,8 +29,7 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Serializable]
     public partial class ExamRequestBasicInfo { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    [System.Serializable]
-    public partial class HealthPlanValidationError { }
+    public enum HealthPlanValidationError {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class IssueElectronicRequistionError { }
@@ -56,7 +54,7 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Serializable]
     public partial class ResultadoVerificaActosPlafondUtente { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum TipoTarefa {  }
+    public enum TipoTarefa { RenovacaoReceituario, AutorizacaoEspecialidade, AutorizacaoMCDTs, ImprimirGuia, GuiaPedidaAdministrativo, ContactoUtente, PedidoRequisicaoMCDTs, RequisicaoAceiteMCDTs, RequisicaoProcessovalraLios, OutrosPedidos, PedidoAlteracaoDadosPessoaisPortal, PedidoMarcacaoConsultaPortal, UrgencyRetriage }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class User { }

@@ -3,7 +3,7 @@ namespace GarvaTec.LegacyServices.AgendaBService
 {
     public partial class DSBloqueiosFlexiveis : System.Data.DataSet { }
     public partial class DSCaracteristicasMarcacao : System.Data.DataSet { }
-    public partial class DSGruposActividades : System.Data.DataSet { }
+    public partial class DSGruposActividades : System.Data.DataSet { public partial class DT_ORG_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } public partial class DT_ORG_PARAMETROS_AVALIACAO_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } public partial class DT_CLI_UTENTES_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } }
     public partial class DSHistoricoSenhas : System.Data.DataSet { }
     public partial class DSMarcacoesAgendaTipo1 : System.Data.DataSet { }
     public partial class DSPlanosSaudeUtente : System.Data.DataSet { }

@@ -6,9 +6,6 @@ namespace GarvaTec.LegacyServices.AgendaBService {
     using System;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="AgendaBServiceSoap", Namespace="http://www.garvatec.net/agenda/")]
     public partial class AgendaBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
         
@@ -19,30 +16,6 @@ namespace GarvaTec.LegacyServices.AgendaBService {
         private System.Threading.SendOrPostCallback ApagaAutomaticAdmissionScheduleGroupOperationCompleted;
         
         private System.Threading.SendOrPostCallback AtualizaAutomaticAdmissionScheduleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AtualizaAutomaticAdmissionScheduleGroupOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DoAutomaticAdmissionScheduleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAutomaticAdmissionScheduleGroupByOrganizationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetComputadorPkTipoLocalOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSenhaUtenteByPkMarcacaoAgendaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CancelReferralOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculaValoresActovalraLiosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculaValoresActovalraLiosPercentagemIvaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculaValoresActovalraLiosPlanoSaudeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculaValoresActovalraLiosPlanoSaudePercentagemIvaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculaValoresProdutosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CalculaValoresProdutosPercentagemIvaOperationCompleted;
         
         private System.Threading.SendOrPostCallback CalculaValoresVariosActosOperationCompleted;
         

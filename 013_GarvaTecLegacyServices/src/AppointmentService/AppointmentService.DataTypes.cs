@@ -78,7 +78,27 @@ namespace GarvaTec.LegacyServices.AppointmentService
     public enum AppointmentSchedulingSource {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
+    public partial class AppointmentViolatingScheduleRules {
+        private global::GarvaTec.LegacyServices.AppointmentService.Appointment appointmentField;
+        public global::GarvaTec.LegacyServices.AppointmentService.Appointment Appointment { get { return this.appointmentField; } set { this.appointmentField = value; } }
+        private global::GarvaTec.LegacyServices.AppointmentService.InvalidScheduleRule[] invalidScheduleRulesField;
+        public global::GarvaTec.LegacyServices.AppointmentService.InvalidScheduleRule[] InvalidScheduleRules { get { return this.invalidScheduleRulesField; } set { this.invalidScheduleRulesField = value; } }
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
+    [System.Serializable]
     public partial class AppointmentWithinQuotasResult { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
+    [System.Serializable]
+    public partial class CreateAppointmentsResult {
+        private global::GarvaTec.LegacyServices.AppointmentService.AppointmentViolatingScheduleRules[] appointmentsViolatingScheduleRuleField;
+        public global::GarvaTec.LegacyServices.AppointmentService.AppointmentViolatingScheduleRules[] AppointmentsViolatingScheduleRule { get { return this.appointmentsViolatingScheduleRuleField; } set { this.appointmentsViolatingScheduleRuleField = value; } }
+        private global::GarvaTec.LegacyServices.AppointmentService.Appointment[] scheduledAppointmentsField;
+        public global::GarvaTec.LegacyServices.AppointmentService.Appointment[] ScheduledAppointments { get { return this.scheduledAppointmentsField; } set { this.scheduledAppointmentsField = value; } }
+        private global::GarvaTec.LegacyServices.AppointmentService.Appointment[] unscheduledAppointmentsField;
+        public global::GarvaTec.LegacyServices.AppointmentService.Appointment[] UnscheduledAppointments { get { return this.unscheduledAppointmentsField; } set { this.unscheduledAppointmentsField = value; } }
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
+    public enum CreateAppointmentsResultCode { Success, Error }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
     public partial class CreateAppointmentsServerResponse { }

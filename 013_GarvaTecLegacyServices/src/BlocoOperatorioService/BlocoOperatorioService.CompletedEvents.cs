@@ -59,7 +59,7 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
     public delegate void GetSurgeryEpisodeCurrentStateCompletedEventHandler(object sender, GetSurgeryEpisodeCurrentStateCompletedEventArgs e);
     public delegate void GetSurgeryEpisodeStateLogCompletedEventHandler(object sender, GetSurgeryEpisodeStateLogCompletedEventArgs e);
     public delegate void GetSurgeryRequestCompletedEventHandler(object sender, GetSurgeryRequestCompletedEventArgs e);
-    public delegate void GetSurgeryRequestTeamMembersBySurgicalEpisodeCompletedEventHandler(object sender, GetSurgeryRequestTeamMembersBySurgicalEpisodeCompletedEventArgs e);
+    public delegate void GetSurgeryRequestTeamMembersBySurgicalEpisodeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void GetSurgeryStatesCompletedEventHandler(object sender, GetSurgeryStatesCompletedEventArgs e);
     public delegate void GuardaDiagnosticosEpisodioCompletedEventHandler(object sender, GuardaDiagnosticosEpisodioCompletedEventArgs e);
     public delegate void ImportSurgeryTeamMembersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -301,15 +301,9 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
         internal GetSurgeryRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public PropostaCirurgica Result { get { this.RaiseExceptionIfNecessary(); return ((PropostaCirurgica)(this.results[0])); } }
     }
-    public partial class GetSurgeryRequestTeamMembersBySurgicalEpisodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        internal GetSurgeryRequestTeamMembersBySurgicalEpisodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public Equipa Result { get { this.RaiseExceptionIfNecessary(); return ((Equipa)(this.results[0])); } }
-    }
     public partial class GetSurgeryStatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetSurgeryStatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public EstadoEpisodioCirurgico[] Result { get { this.RaiseExceptionIfNecessary(); return ((EstadoEpisodioCirurgico[])(this.results[0])); } }
     }
     public partial class GuardaDiagnosticosEpisodioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

@@ -3,7 +3,7 @@
 namespace GarvaTec.LegacyServices.BlocoOperatorioService
 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum EntityState {  }
+    public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
     [System.Serializable]
     public partial class Equipa { }

@@ -7,8 +7,8 @@ namespace GarvaTec.LegacyServices.ComunicacoesService
     public partial class Anexo {
         private byte[] dadosField;
         public byte[] Dados { get { return this.dadosField; } set { this.dadosField = value; } }
-        private Nullable<int> idDocumentoEmitidoField;
-        public Nullable<int> IdDocumentoEmitido { get { return this.idDocumentoEmitidoField; } set { this.idDocumentoEmitidoField = value; } }
+        private System.Nullable<int> idDocumentoEmitidoField;
+        public System.Nullable<int> IdDocumentoEmitido { get { return this.idDocumentoEmitidoField; } set { this.idDocumentoEmitidoField = value; } }
         private string nomeField;
         public string Nome { get { return this.nomeField; } set { this.nomeField = value; } }
         private AttachmentContentTypeEnum tipoDadosField;
@@ -20,7 +20,4 @@ namespace GarvaTec.LegacyServices.ComunicacoesService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/comunicacoes/")]
     [System.Serializable]
     public partial class DadosNotificacoes { }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/comunicacoes/")]
-    [System.Serializable]
-    public partial class Nullable<> { }
 }

@@ -8,6 +8,7 @@ namespace GarvaTec.LegacyServices.ConfiguracaoUtilizadoresService
     public partial class AtualizarHistoricoPasswordsUtilizadorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal AtualizarHistoricoPasswordsUtilizadorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
     }
     public partial class AtualizarMostrarAlertasAncoradosUtilizadorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

@@ -2,7 +2,29 @@
 // WCF contract carries follow the RaldeVan client in 021).
 namespace GarvaTec.LegacyServices.DaltenoBillingService
 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
+    [System.Serializable]
+    public partial class BaseResponse {
+        private string outputMessageField;
+        public string OutputMessage { get { return this.outputMessageField; } set { this.outputMessageField = value; } }
+        private int statusField;
+        public int Status { get { return this.statusField; } set { this.statusField = value; } }
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     public enum BillingProcessPossibleActions {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
+    [System.Serializable]
+    public partial class ClaimResponseProviderData {
+        private string patientNameField;
+        public string PatientName { get { return this.patientNameField; } set { this.patientNameField = value; } }
+        private int providerDecimalPlacesField;
+        public int ProviderDecimalPlaces { get { return this.providerDecimalPlacesField; } set { this.providerDecimalPlacesField = value; } }
+        private string providerIDField;
+        public string ProviderID { get { return this.providerIDField; } set { this.providerIDField = value; } }
+        private string providerNameField;
+        public string ProviderName { get { return this.providerNameField; } set { this.providerNameField = value; } }
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     [System.Serializable]
     public partial class DaltenoClaimResponse : global::GarvaTec.LegacyServices.DaltenoBillingService.BaseResponse {
         private BillingProcessPossibleActions billingProcessPossibleActionField;
@@ -24,8 +46,11 @@ namespace GarvaTec.LegacyServices.DaltenoBillingService
         private decimal totalPayableField;
         public decimal TotalPayable { get { return this.totalPayableField; } set { this.totalPayableField = value; } }
     }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     public enum DaltenoClaimResults {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     public enum OtherDisallowedAmountResponsibilities {  }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     [System.Serializable]
     public partial class TeleconsultationClaimResult {
         private global::GarvaTec.LegacyServices.DaltenoBillingService.DaltenoClaimResponse daltenoClaimResponseField;

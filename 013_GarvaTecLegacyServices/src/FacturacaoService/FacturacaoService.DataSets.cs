@@ -11,6 +11,6 @@ namespace GarvaTec.LegacyServices.FacturacaoService
     public partial class DSFacturasEActosModelo : System.Data.DataSet { }
     public partial class DSLogLinhasImportadasDalteno : System.Data.DataSet { }
     public partial class DSNotasCreditoDebito : System.Data.DataSet { }
-    public partial class DS_ObterFacturaEDetalhes : System.Data.DataSet { }
+    public partial class DS_ObterFacturaEDetalhes : System.Data.DataSet { public partial class FACT_FACTURASDataTable : System.Data.DataTable { } }
     public partial class DsInformacaoComplementar : System.Data.DataSet { }
 }

@@ -5,7 +5,6 @@ namespace GarvaTec.LegacyServices.FacturacaoService {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
-    using GarvaTec.LegacyServices.Infrastructure;
     using GarvaTec.Network.Wse.Client;
     
     

@@ -6,7 +6,6 @@ namespace GarvaTec.LegacyServices.MediaService {
     using System;
     using System.Xml.Serialization;
     using System.Threading;
-    using GarvaTec.Network.Wse.Utils;
     using Microsoft.Web.Services3;
     using GarvaTec.Network.Wse.Client;
     

@@ -2,10 +2,11 @@
 // WCF contract carries follow the RaldeVan client in 021).
 namespace GarvaTec.LegacyServices.PatientService
 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/patient/")]
     public enum CreatePatientSummaryRecordResultCode { Success, Error }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/patient/")]
     public enum GetPatientByFilterResultCode { Success, Error }
-    [System.Serializable]
-    public partial class Message { }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/patient/")]
     [System.Serializable]
     public partial class PatientSummaryRecord {
         private string beneficiaryNumberField;
@@ -31,5 +32,6 @@ namespace GarvaTec.LegacyServices.PatientService
         private string taxNumberField;
         public string TaxNumber { get { return this.taxNumberField; } set { this.taxNumberField = value; } }
     }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/patient/")]
     public enum Sex {  }
 }

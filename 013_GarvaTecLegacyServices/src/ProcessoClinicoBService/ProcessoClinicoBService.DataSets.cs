@@ -11,7 +11,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public partial class DSAvaliacaoNutricionalANSG : System.Data.DataSet { }
     public partial class DSAvaliacaoNutricionalMNA : System.Data.DataSet { }
     public partial class DSAvaliacaoNutricionalMUST : System.Data.DataSet { }
-    public partial class DSAvaliacoesIndependenciaUtentes : System.Data.DataSet { }
+    public partial class DSAvaliacoesIndependenciaUtentes : System.Data.DataSet { public partial class DTAvaliacoesIndependenciaUtentesDataTable : System.Data.DataTable { } }
     public partial class DSBalancoHidrico : System.Data.DataSet { }
     public partial class DSCondicoesExcluidasUtentes : System.Data.DataSet { }
     public partial class DSConferenciaFarmacosCircuitoMedicamento : System.Data.DataSet { }
@@ -35,7 +35,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public partial class DSExclusoesAlertas : System.Data.DataSet { }
     public partial class DSFichasFertilidadeUtentes : System.Data.DataSet { }
     public partial class DSFormulariosAvaliacoes : System.Data.DataSet { }
-    public partial class DSGestaoSessoes : System.Data.DataSet { }
+    public partial class DSGestaoSessoes : System.Data.DataSet { public partial class DT_CLI_PRESENCAS_SESSOES_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } public partial class DT_CLI_PROFISSIONAIS_SESSOES_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } public partial class DT_CLI_SESSOES_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } }
     public partial class DSGrausIndependencia : System.Data.DataSet { }
     public partial class DSGravidezFertilidade : System.Data.DataSet { }
     public partial class DSHabitosAlimentares : System.Data.DataSet { }
@@ -53,9 +53,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     public partial class DSPlanificacaoPrescricoesEnfermagemUtentes : System.Data.DataSet { }
     public partial class DSPlanificacaoTurnosInternamento : System.Data.DataSet { }
     public partial class DSPlanosAccaoConsultasCessacaoTabagica : System.Data.DataSet { }
-    public partial class DSPlanosFaturacaoUtente : System.Data.DataSet { }
+    public partial class DSPlanosFaturacaoUtente : System.Data.DataSet { public partial class DT_FACT_PLANOS_FACTURACAO_UTENTESDataTable : System.Data.DataTable { } public partial class DT_FACT_PERIODOS_PLANOS_FACTURACAO_UTENTESDataTable : System.Data.DataTable { } }
     public partial class DSPlanosIndividuaisIntegrados : System.Data.DataSet { }
-    public partial class DSPrescricoesEnfermagemUtentes : System.Data.DataSet { }
+    public partial class DSPrescricoesEnfermagemUtentes : System.Data.DataSet { public partial class DT_CLI_REQUISICOES_PRESCRICOES_ENFERMAGEM_UTENTESDataTable : System.Data.DataTable { } public partial class DT_TratamentosImpressaoRequisicaoEnfermagemDataTable : System.Data.DataTable { } }
     public partial class DSPrescricoesPlanificacoes : System.Data.DataSet { }
     public partial class DSPreviewActosEnfermagem : System.Data.DataSet { }
     public partial class DSPreviewConsumos : System.Data.DataSet { }

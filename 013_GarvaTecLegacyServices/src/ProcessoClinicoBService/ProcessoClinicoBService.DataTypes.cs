@@ -3,7 +3,7 @@
 namespace GarvaTec.LegacyServices.ProcessoClinicoBService
 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum BillingRuleTypes {  }
+    public enum BillingRuleTypes { Private = 0, HealthSystem = 1, HealthPlan = 2 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     public enum ClinicalEpisodeType {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
@@ -27,7 +27,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Serializable]
     public partial class EditPatientInterventionsResult { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum EntityState {  }
+    public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Serializable]
     public partial class InterventionOperation { }

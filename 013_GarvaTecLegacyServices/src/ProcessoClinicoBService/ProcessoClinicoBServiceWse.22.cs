@@ -2,10 +2,8 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
     using System;
     using GarvaTec.Network.Wse.Client;
     using System.Web.Services;
-    using GarvaTec.Network.Wse.Generics;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
-    using GarvaTec.Network.Wse.Security.Saml;
     using GarvaTec.LegacyServices;
     using System.Data;
     

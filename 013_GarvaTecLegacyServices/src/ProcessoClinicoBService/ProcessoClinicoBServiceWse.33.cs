@@ -15,7 +15,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
             // the C# method name. Renaming one without the other fails only at call time. The
             // array it returns holds the unwrapped response values, with the return value at index
             // 0. A SOAP fault comes back as a SoapException thrown from Invoke.
-            return ((DSAreasInternamento)(((object[])(this.Invoke("ObterAreasInternamento", new object[0])))[0]));
+            return ((DSAreasInternamento)(((this.Invoke("ObterAreasInternamento", new object[0])))[0]));
         }
 
         public void ObterAreasInternamentoAsync() {
@@ -59,7 +59,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
             // carrying xsi:nil instead of being left out. btgDetail has no such mark, so a null
             // there omits its element. The four values must keep the order of the parameter list,
             // since they are paired with the signature by position.
-            return ((DSAvaliacaoEstadoUtente)(((object[])(this.Invoke("GetDSLastAvaliation", new object[] {
+            return ((DSAvaliacaoEstadoUtente)(((this.Invoke("GetDSLastAvaliation", new object[] {
                         pkPatient,
                         pkForm,
                         pkInternment,
@@ -93,7 +93,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.garvatec.net/processoclinicob/ObterAreasInternamentoPorUnidade", RequestNamespace="http://www.garvatec.net/processoclinicob/", ResponseNamespace="http://www.garvatec.net/processoclinicob/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DSAreasInternamento ObterAreasInternamentoPorUnidade(System.Guid pkUnidadeOrganica) {
             // The single key always travels, because Guid cannot be null.
-            return ((DSAreasInternamento)(((object[])(this.Invoke("ObterAreasInternamentoPorUnidade", new object[] {
+            return ((DSAreasInternamento)(((this.Invoke("ObterAreasInternamentoPorUnidade", new object[] {
                         pkUnidadeOrganica}))[0])));
         }
 
@@ -122,7 +122,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
             // XmlSerializer according to their Kind. For example, a Local 08:00 in a UTC+1 zone
             // goes as 08:00:00+01:00, a Utc value ends in Z, and an Unspecified one carries no
             // offset. The Kind therefore decides which instant the service receives.
-            return ((DSConferenciaFarmacosCircuitoMedicamento)(((object[])(this.Invoke("ObterFarmacosParaConferencia", new object[] {
+            return ((DSConferenciaFarmacosCircuitoMedicamento)(((this.Invoke("ObterFarmacosParaConferencia", new object[] {
                         pkUnidadeOrganica,
                         pkAreaInternamento,
                         pkSalaInternamento,
@@ -199,7 +199,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         public DSConferenciaFarmacosCircuitoMedicamento ObterFarmacosParaNaoConformidades(System.Guid pkUnidadeOrganica, System.Guid pkAreaInternamento, System.Guid pkSalaInternamento, System.Guid pkUtente, System.Guid pkTurno, System.Guid pkMomento, System.Guid pkUtilizador, System.DateTime desde, System.DateTime ate) {
             // This has the same parameters and result type as ObterFarmacosParaConferencia, so the
             // same order and DateTime Kind rules apply.
-            return ((DSConferenciaFarmacosCircuitoMedicamento)(((object[])(this.Invoke("ObterFarmacosParaNaoConformidades", new object[] {
+            return ((DSConferenciaFarmacosCircuitoMedicamento)(((this.Invoke("ObterFarmacosParaNaoConformidades", new object[] {
                         pkUnidadeOrganica,
                         pkAreaInternamento,
                         pkSalaInternamento,
@@ -272,7 +272,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
             // The six values go in signature order. inicio and fim follow the same DateTime Kind
             // rule, so a Local and a Utc value with the same clock time describe different
             // instants.
-            return ((DsIntervencoesUtente)(((object[])(this.Invoke("ObterDSintervencoesUtente", new object[] {
+            return ((DsIntervencoesUtente)(((this.Invoke("ObterDSintervencoesUtente", new object[] {
                         inicio,
                         fim,
                         pk_organizacao,
@@ -310,7 +310,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         public bool ActualizarIntervencoesUtentesMapaCuidados(DsIntervencoesUtente alteracoes) {
             // The service answer is unboxed from index 0 as a bool. A SOAP fault does not turn
             // into false; it is thrown by Invoke instead.
-            return ((bool)(((object[])(this.Invoke("ActualizarIntervencoesUtentesMapaCuidados", new object[] {
+            return ((bool)(((this.Invoke("ActualizarIntervencoesUtentesMapaCuidados", new object[] {
                         alteracoes}))[0])));
         }
 
@@ -339,7 +339,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         public dsNotasOcorrencias ObterDSNotasOcorrenciasByAreaInternamento(System.Guid pkOrganizacao, System.Guid pkUnidadeOrganica, System.Guid pkAreaInternamento) {
             // Guid is a value type, so all three keys are always sent; none of them can be left
             // out of the request.
-            return ((dsNotasOcorrencias)(((object[])(this.Invoke("ObterDSNotasOcorrenciasByAreaInternamento", new object[] {
+            return ((dsNotasOcorrencias)(((this.Invoke("ObterDSNotasOcorrenciasByAreaInternamento", new object[] {
                         pkOrganizacao,
                         pkUnidadeOrganica,
                         pkAreaInternamento}))[0])));
@@ -370,7 +370,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         public DSAltasInternamentosUtentes ObterDSAltasInternamentosUtentes(System.Guid utente, string utilizador, System.Guid pkInternamento) {
             // utilizador is a string without IsNullable, so a null value omits its element rather
             // than sending an empty one. The two Guids are always present.
-            return ((DSAltasInternamentosUtentes)(((object[])(this.Invoke("ObterDSAltasInternamentosUtentes", new object[] {
+            return ((DSAltasInternamentosUtentes)(((this.Invoke("ObterDSAltasInternamentosUtentes", new object[] {
                         utente,
                         utilizador,
                         pkInternamento}))[0])));
@@ -402,7 +402,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
             // dataInferior and dataSuperior follow the DateTime Kind rule. inserting is a bool and
             // is always sent. A null btgDetail omits its element. The six values must keep
             // signature order.
-            return ((DSBalancoHidrico)(((object[])(this.Invoke("ObterDSBalancoHidrico", new object[] {
+            return ((DSBalancoHidrico)(((this.Invoke("ObterDSBalancoHidrico", new object[] {
                         pk_internamento,
                         utilizador,
                         dataInferior,
@@ -473,7 +473,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         public bool ActualizarDSNotasOcorrencias(dsNotasOcorrencias alteracoes) {
             // The bool at index 0 is the only outcome reported. Faults still arrive as exceptions
             // from Invoke.
-            return ((bool)(((object[])(this.Invoke("ActualizarDSNotasOcorrencias", new object[] {
+            return ((bool)(((this.Invoke("ActualizarDSNotasOcorrencias", new object[] {
                         alteracoes}))[0])));
         }
 

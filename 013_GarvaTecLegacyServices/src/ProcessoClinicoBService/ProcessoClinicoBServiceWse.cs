@@ -7,45 +7,13 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
     using GarvaTec.Network.Wse.Client;
     using Microsoft.Web.Services3;
     using Microsoft.Web.Services3.Design;
-    using Microsoft.Web.Services3.Messaging;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoBServiceSoap", Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class ProcessoClinicoBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback UpdatePrescriberNotesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPatientOdontogramOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManagePatientInitialOdontogramsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManagePatientOdontogramsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPatientOdontogramObsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManagePatientOdontogramObsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPatientProcedureDetailOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPatientProcedureConsumptionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CreatePatientOdontogramInitialStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPathologyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertPathologyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPkOrganizationPatientLocationsDuringAdmissionsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback VerificaBitRequisicaoDataPassadaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EditarSOAPOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetSOAPContactOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetIntervencaoAtovalraLiosPorAcordosPessoaOperationCompleted;
         
@@ -132,36 +100,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         private System.Threading.SendOrPostCallback UpdatePlanningByDataAndAgrupadorOperationCompleted;
         
         private System.Threading.SendOrPostCallback LoadTotalPrecriptionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SaveCliActovalraLiosUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveActosPrevistosParaEnfermagemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveConsumosPrevistosActosParaEnfermagemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolvePlanificacoesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolvePlanificacoesPorMarcacaoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveIndicacaoPrimeirIntervencaoPrescricaoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveDifeDataHoraPrescricoesIguaisPorPrescricaoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveDifeDataHoraPrescricoesIguaisPorAgrupadaOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPkPrescriptionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetCIPECatalogOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPlanificacaoByPrescicaoMarcacaoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPkDiagnosisPkPathologyFromPrescriptionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPkDiagnosisPkPathologyFromPlanningOperationCompleted;
-
-        private System.Threading.SendOrPostCallback LoadStdUnidadesTomaMedicamentosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LoadTypesNursingInterventionsOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetPKPatientPathologyOperationCompleted;
         
@@ -253,38 +191,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         
         private System.Threading.SendOrPostCallback ObterIntervencoesEnfermagemOperationCompleted;
         
-        private System.Threading.SendOrPostCallback ActualizarDSIntervencoesFrequentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidateClinicalProceduresAssociationOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDentistryToolsClinicalProceduresOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManageDentistryToolsClinicalProceduresOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManageDentistryToolsClinicalProceduresTeethOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ApagarActovalraLiosEstomatologiaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtemProblemasContactoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtemOutrosProblemasContactoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObtemMotivosContactoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GravaMotivosContactoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterActosEstomatologiaConsumosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExisteActoDenteEstomatologiaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDentesActosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSActosEstomatologiaDentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSActosEstomatologiaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSActosEstomatologiaConsumosOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ActualizarDSActosEstomatologiaExecutantesOperationCompleted;
         
         private System.Threading.SendOrPostCallback ActualizarLogOperationCompleted;
@@ -345,34 +251,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         
         private System.Threading.SendOrPostCallback ExecutaQueriesFichaEstatisticaOperationCompleted;
         
-        private System.Threading.SendOrPostCallback VerificaLocalSlotMarcacaoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSEducacaoSaudeColectivasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSEducacaoSaudeColectivasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGroupHealthEducationTargetAudienceLinkOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ManageGroupHealthEducationTargetAudienceLinkOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSEducacaoSaudeColectivasTemasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSEducacaoSaudeColectivasProfissionaisOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSEducacaoSaudeColectivasUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSEducacaoSaudeColectivasTodosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterIntervencoesTratamentosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterPrescricoesPlanificacoesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetLastPrescriptionInterventionTreatmentPlaceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarIntervencoesPrescricaoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterAgudizacoesOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ObterAgudizacoesByPkOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterAgudizacoesByDateOperationCompleted;
@@ -402,26 +280,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         private System.Threading.SendOrPostCallback ActualizarDSCondicoesExcluidasUtentesOperationCompleted;
         
         private System.Threading.SendOrPostCallback VerificaExistenciaCondicaoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterViasAdministracaoProdutoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterViasAdministracaoProdutoAdmissiveisOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterViasAdministracaoAdmissiveisProdutoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterDCIProdutoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DevolveUnidadeProdutoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback PlanificarPrescricaoPlanoCuidadosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CancelarPlanificacoesFuturasPlanoCuidadosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ReplanificarPrescricaoPlanoCuidadosComSuspensaoPorEdicaoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ReplanificarPrescricaoPlanoCuidadosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterTerapeuticaActualInternamentoUtenteSimplesOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterIntervencoesByDiagnosticsOperationCompleted;
 
@@ -475,34 +333,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         
         private System.Threading.SendOrPostCallback CanDeleteNursingInterventionOperationCompleted;
         
-        private System.Threading.SendOrPostCallback SetPatientInterventionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSInternamentosListaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSInternamentosSemCamaListaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSPlanosIndividuaisIntegradosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSPlanosIndividuaisIntegradosTiposOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarTipoPlanoIndividualIntegradoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSPlanosIndividuaisIntegradosResultadosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarResultadosPlanoIndividualIntegradoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarPlanoIndividualIntegradoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarProfissionaisPlanoIndividualIntegradoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDetalhePlanoIndividualIntegradoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DuplicarPlanoIndividualIntegradoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSInternamentosListaUtentesComAltaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ValidaAnosInfoClinicaIntOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ObterMesesUtenteInternadoByAnoOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterDSDetalheUtenteInternadoPeriodoAnteriorOperationCompleted;
@@ -532,32 +362,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         private System.Threading.SendOrPostCallback ActualizarReservasCamasOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterDSPlanificacaoTurnosInternamentoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSPlanificacaoTurnosInternamentoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSEspolioInternamentoUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSEspolioInternamentoUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAvaliacaoEstadoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAvaliacaoTodosEstadoUtenteOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterDSAvaliacaoTodosEstadoUtenteByDataOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterDSAvaliacaoEstadoUtenteAmbulatorioOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAvaliacaoEstadoUtenteSaudeOcupacionalOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAvaliacaoEstadoFamiliaAmbulatorioOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSAvaliacaoEstadoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSAvaliacaoEstadoUtenteLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarLocalizacaoReservasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GravarDSAvaliacoesIndependenciaUtentesOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterDSAvaliacoesIndependenciaUtentesPorInternamentoOperationCompleted;
         
@@ -614,36 +418,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         private System.Threading.SendOrPostCallback GravarDSSinistradosOperationCompleted;
         
         private System.Threading.SendOrPostCallback GravarDSLesoesUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSSinistrosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSExameMedicoDesportivoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ActualizarDSExameMedicoDesportivoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterDSRealizarExamesMedicoDesportivosOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetSportsMedicalExaminationStateOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ObterDSFichasFertilidadeUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSFichasFertilidadeUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSResumoClinicoFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterTratamentosICSIFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterEpisodiosTratamentosICSIFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarTratamentosICSIFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarEpisodiosICSIFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarEcografiasICSIFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterFoliculosEcografiasICSIFertilidadeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarFoliculosEcografiasICSIFertilidadeOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterContactosFertilidadeOperationCompleted;
         
@@ -759,28 +533,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
         
         private System.Threading.SendOrPostCallback ActualizarDSPlanosFacturacaoUtentesOperationCompleted;
 
-        private System.Threading.SendOrPostCallback ObterDSPlanosFacturacaoUtentesPorInternamentoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDataTablePlanosFacturacaoUtentesPorUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDataTableActosPlanosFacturacaoUtentesPorPlanoFacturacaoUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarPlanosFacturacaoInternamentoUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSPlanosFacturacaoUtentesComLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSPeriodosPlanosFacturacaoUtentesComLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSPrecoAtovalraLiosPlanosFacturacaoUtentesComLogOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSObterActosMedicosEDetalhesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSObterActosMedicosOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSFacturacaoConsumosEstomatologiaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSFacturacaoActosEstomatologiaOperationCompleted;
-        
         private System.Threading.SendOrPostCallback Actos_Medicos_Gera_Ficheiro_Alteracao_DadosOperationCompleted;
         
         private System.Threading.SendOrPostCallback ActualizarDecomposicaoActoClinicoUtentesOperationCompleted;

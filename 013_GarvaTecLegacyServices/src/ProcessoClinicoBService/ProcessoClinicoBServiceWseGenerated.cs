@@ -10,38 +10,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoBServiceSoap", Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class ProcessoClinicoBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
-        
-        private System.Threading.SendOrPostCallback DevolveDescricaoPosologiaExtensoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveDescricaoPlanoTerapeuticoExtensoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveDuracaoExtensoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolvePlanoTerapeuticoExtensoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DevolveInicioTratamentoExtensoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterRequisicoesPrescricoesEnfermagemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterTratamentosRequisicoesPrescricoesEnfermagemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback IsProdutoCHNMOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterViasAdministracaoMedicamentoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterUnidadesTomaMedicamentoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LogPatientInformationAccessDetailOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPatientInterventionsByScheduleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CanDeleteNursingInterventionOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.garvatec.net/processoclinicob/DevolveDescricaoPosologiaExtenso", RequestNamespace="http://www.garvatec.net/processoclinicob/", ResponseNamespace="http://www.garvatec.net/processoclinicob/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string DevolveDescricaoPosologiaExtenso(int duracaoTratamentoTipo, int duracaoTratamentoNumeroDias, int duracaoTratamentoNumeroIntervencoes, int tipoPlanoTerapeutico, int numMaximoTomasSOS, double planoTerapeuticoIntervaloHoras, double planoTerapeuticoIntervaloDias, bool planoTerapeuticoHoraFixaDomingo, bool planoTerapeuticoHoraFixaSegunda, bool planoTerapeuticoHoraFixaTerca, bool planoTerapeuticoHoraFixaQuarta, bool planoTerapeuticoHoraFixaQuinta, bool planoTerapeuticoHoraFixaSexta, bool planoTerapeuticoHoraFixaSabado, System.DateTime planoTerapeuticoHoraFixa, string planoTerapeuticoTurnosFixos, string planoTerapeuticoHorasFixas, bool SOS) {

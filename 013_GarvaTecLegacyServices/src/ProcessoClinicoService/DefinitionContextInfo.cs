@@ -1,7 +1,6 @@
 namespace GarvaTec.LegacyServices.ProcessoClinicoService {
     using System;
     using System.Xml.Serialization;
-    using GarvaTec.Utils.Collections;
     
     
     /// <remarks/>

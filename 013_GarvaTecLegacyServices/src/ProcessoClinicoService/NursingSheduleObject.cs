@@ -2,7 +2,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService {
     using System;
     using System.Data;
     using System.Xml.Serialization;
-    using GarvaTec.Utils.Collections;
     
     
     /// <remarks/>

@@ -36,7 +36,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         public BillingRuleTypes BillingRuleType { get { return this.billingRuleTypeField; } set { this.billingRuleTypeField = value; } }
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
-    public enum BillingRuleTypes {  }
+    public enum BillingRuleTypes { Private = 0, HealthSystem = 1, HealthPlan = 2 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class BillingRuleTypes1 { }

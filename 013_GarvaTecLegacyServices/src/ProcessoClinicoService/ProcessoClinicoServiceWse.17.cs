@@ -1,5 +1,4 @@
 namespace GarvaTec.LegacyServices.ProcessoClinicoService {
-    using GarvaTec.Network.WS;
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

@@ -10,9 +10,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoServiceSoap", Namespace="http://www.garvatec.net/processoclinico/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(M1LongIdentifier))]

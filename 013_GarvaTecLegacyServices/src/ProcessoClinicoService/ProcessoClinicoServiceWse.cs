@@ -1,7 +1,4 @@
 namespace GarvaTec.LegacyServices.ProcessoClinicoService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoServiceSoap", Namespace="http://www.garvatec.net/processoclinico/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(M1LongIdentifier))]
@@ -631,38 +628,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService {
         
         private System.Threading.SendOrPostCallback ObterDSAnalisesDinamicasOperationCompleted;
         
-        private System.Threading.SendOrPostCallback ApagaRequisicaoAnalisesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AnularRequisicoesAnalisesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetActiveAllergyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSAnalisesDinamicasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSValoresNormaisOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSValoresNormaisOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterRequisicoesAnalisesMCDTsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAnalisesDasBiometriasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSBiometriasEnfermagemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSBiometriasEnfermagemAgrupadorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarBiometriasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarAnalisesDasBiometriasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSMapaBiometriasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarMapaBiometriasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSRequisicoesEAnalisesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSRequisicoesEAnalisesOperationCompleted;
-        
         private System.Threading.SendOrPostCallback ObterPesoAlturaUltimaBiometriaOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetLaboratoryTestRequestsToCancelOperationCompleted;
@@ -882,34 +847,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService {
         private System.Threading.SendOrPostCallback ObterDSPatologiasActivasUtentesOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterPatologiasAtivasUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterPatologiaUtenteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MappingPatientHealthProblemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarPatologiasUtentesComplementarOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarPatologiasUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarPatologiasUtentesOutrosProblemasOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExistemRegistosAssociadosAoProblemaSaudeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarPatologiasProfissionaisUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDsPatologiasDeclaracaoObrigatoriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDadosPatologiaDeclaracaoObrigatoriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarDSPatologiasDeclaracaoObrigatoriaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAlergiasUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback NewObterDSAlergiasUtentesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ObterDSAlergiasUtentesByPkOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ActualizarAlergiasUtentesOperationCompleted;
         
         private System.Threading.SendOrPostCallback ObterDSActovalraLiosRastreioOncologicoOperationCompleted;
         

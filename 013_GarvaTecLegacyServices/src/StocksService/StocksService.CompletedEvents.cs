@@ -124,7 +124,7 @@ namespace GarvaTec.LegacyServices.StocksService
     public delegate void ObterDescricaoInvalidacaoPrescricaoInternaCompletedEventHandler(object sender, ObterDescricaoInvalidacaoPrescricaoInternaCompletedEventArgs e);
     public delegate void ObterDescricaoPrescricaoInternaCompletedEventHandler(object sender, ObterDescricaoPrescricaoInternaCompletedEventArgs e);
     public delegate void ObterDuplicadosTerapeuticaCompletedEventHandler(object sender, ObterDuplicadosTerapeuticaCompletedEventArgs e);
-    public delegate void ObterEncomendasNaoProcessadasCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ObterEncomendasNaoProcessadasCompletedEventHandler(object sender, ObterEncomendasNaoProcessadasCompletedEventArgs e);
     public delegate void ObterHistoricoAcoesAlteracoesTerapeuticasCompletedEventHandler(object sender, ObterHistoricoAcoesAlteracoesTerapeuticasCompletedEventArgs e);
     public delegate void ObterHistoricoCaracterizacoesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ObterHistoricoConsumoEnfermagemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -647,6 +647,11 @@ namespace GarvaTec.LegacyServices.StocksService
         private object[] results;
         internal ObterDuplicadosTerapeuticaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public DSDuplicacaoPreparacao Result { get { this.RaiseExceptionIfNecessary(); return ((DSDuplicacaoPreparacao)(this.results[0])); } }
+    }
+    public partial class ObterEncomendasNaoProcessadasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        internal ObterEncomendasNaoProcessadasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public DSNotasEncomendas Result { get { this.RaiseExceptionIfNecessary(); return ((DSNotasEncomendas)(this.results[0])); } }
     }
     public partial class ObterHistoricoAcoesAlteracoesTerapeuticasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

@@ -5,7 +5,6 @@ namespace GarvaTec.LegacyServices.StocksService {
     using System;
     using System.Xml.Serialization;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
     using System.Web.Services.Description;
     using System.Threading;
     using System.ServiceModel;

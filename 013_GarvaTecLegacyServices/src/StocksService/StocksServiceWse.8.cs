@@ -7,7 +7,6 @@ namespace GarvaTec.LegacyServices.StocksService {
     using System.Data;
     using GarvaTec.Network.Wse.Client;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
     
 
     public partial class StocksServiceWse : ThreadSafeWebServicesClientProtocol {

@@ -37,7 +37,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
 
         private bool hasPendingDataField;
 
-        private GarvaTec.LegacyServices.Placeholders.Constants.EntityState stateField;
+        private EntityState stateField;
 
         public int Pk
         {
@@ -221,7 +221,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
             }
         }
 
-        public GarvaTec.LegacyServices.Placeholders.Constants.EntityState State
+        public EntityState State
         {
             get
             {
@@ -254,7 +254,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
         
         private int pkEpisodeField;
 
-        private GarvaTec.LegacyServices.Placeholders.Constants.EntityState stateField;
+        private EntityState stateField;
         
         public int Pk {
             get {
@@ -302,7 +302,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
             }
         }
 
-        public GarvaTec.LegacyServices.Placeholders.Constants.EntityState State {
+        public EntityState State {
             get {
                 return this.stateField;
             }
@@ -337,7 +337,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
         
         private bool m1SysDeletedField;
 
-        private GarvaTec.LegacyServices.Placeholders.Constants.EntityState stateField;
+        private EntityState stateField;
         
         public int Pk {
             get {
@@ -428,7 +428,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
             }
         }
 
-        public GarvaTec.LegacyServices.Placeholders.Constants.EntityState State {
+        public EntityState State {
             get {
                 return this.stateField;
             }

@@ -9,7 +9,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
     [System.Serializable]
     public partial class Auditor { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/urgency/")]
-    public enum BillingRuleTypes {  }
+    public enum BillingRuleTypes { Private = 0, HealthSystem = 1, HealthPlan = 2 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/urgency/")]
     [System.Serializable]
     public partial class CheckPreviousTriageProcessReloadPossibilityRequest { }
@@ -26,7 +26,7 @@ namespace GarvaTec.LegacyServices.UrgencyService
     [System.Serializable]
     public partial class CreateNewAuditResult { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/urgency/")]
-    public enum EntityState {  }
+    public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/urgency/")]
     public enum ExamState {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/urgency/")]

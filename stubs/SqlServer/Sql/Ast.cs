@@ -309,5 +309,5 @@ namespace SqlServerStandIn.Sql
 
     public sealed class BreakStmt : Stmt { public bool Continue; }
 
-    public sealed class NoopStmt : Stmt { public string What; }
+    public sealed class NoopStmt : Stmt { public string What; public string Arg; }
 }

@@ -89,6 +89,12 @@ namespace SqlServerStandIn.Sql
         Dictionary<string, DbObject> byName = new Dictionary<string, DbObject>();
         public int Version;   // bumped on every catalog change
         bool loaded;
+        readonly HashSet<SqliteConnection> dirty = new HashSet<SqliteConnection>();
+
+        void Touch(SqliteConnection conn) { dirty.Add(conn); Version++; }
+
+        /// <summary>True (and forgotten) when this connection changed the catalog since the last call.</summary>
+        public bool TakeDirty(SqliteConnection conn) { lock (Lock) return dirty.Remove(conn); }
 
         public const int DboId = 1;
 
@@ -250,7 +256,7 @@ INSERT OR IGNORE INTO sqlite_sequence(name, seq) SELECT '__tsql_objects', 245575
             c.CommandText = "INSERT INTO \"__tsql_schemas\"(schema_id, name) VALUES ((SELECT max(schema_id) + 1 FROM \"__tsql_schemas\"), $n) RETURNING schema_id";
             c.Parameters.AddWithValue("$n", name);
             long id = (long)c.ExecuteScalar();
-            lock (Lock) { Schemas[id] = name; Version++; }
+            lock (Lock) { Schemas[id] = name; Touch(conn); }
             return id;
         }
 
@@ -260,7 +266,7 @@ INSERT OR IGNORE INTO sqlite_sequence(name, seq) SELECT '__tsql_objects', 245575
             c.CommandText = "DELETE FROM \"__tsql_schemas\" WHERE schema_id = $id";
             c.Parameters.AddWithValue("$id", id);
             c.ExecuteNonQuery();
-            lock (Lock) { Schemas.Remove(id); Version++; }
+            lock (Lock) { Schemas.Remove(id); Touch(conn); }
         }
 
         public DbObject AddObject(SqliteConnection conn, string schema, string name, string type, long parentId, string definition, string extra = null)
@@ -283,7 +289,7 @@ INSERT OR IGNORE INTO sqlite_sequence(name, seq) SELECT '__tsql_objects', 245575
                 Hydrate(o);
                 Objects[id] = o;
                 Reindex();
-                Version++;
+                Touch(conn);
             }
             return o;
         }
@@ -303,7 +309,7 @@ INSERT OR IGNORE INTO sqlite_sequence(name, seq) SELECT '__tsql_objects', 245575
                 o.Parsed = null;
                 Hydrate(o);
                 Reindex();
-                Version++;
+                Touch(conn);
             }
         }
 
@@ -318,7 +324,7 @@ INSERT OR IGNORE INTO sqlite_sequence(name, seq) SELECT '__tsql_objects', 245575
                 Objects.Remove(o.Id);
                 foreach (var ch in Objects.Values.Where(x => x.ParentId == o.Id).ToList()) Objects.Remove(ch.Id);
                 Reindex();
-                Version++;
+                Touch(conn);
             }
         }
 

@@ -14,6 +14,8 @@ namespace SqlServerStandIn.Sql
         public string Ref;                   // quoted SQLite reference
         public List<ResultColumnInfo> Columns;   // null when unknown
         public string TableSql;              // quoted SQLite table name (named tables only)
+        public string ApplySql;              // APPLY source read through scalar subqueries
+        public string ColumnSql(string col) => ApplySql != null ? "(SELECT " + Emitter.Q(col) + " FROM (" + ApplySql + ") LIMIT 1)" : Ref + "." + Emitter.Q(col);
     }
 
     public sealed class ResultColumnInfo
@@ -266,7 +268,7 @@ namespace SqlServerStandIn.Sql
             foreach (var src in srcs)
             {
                 if (src.Columns == null) return null;
-                foreach (var c in src.Columns) result.Add((src.Ref + "." + Q(c.Name), c));
+                foreach (var c in src.Columns) result.Add((src.ColumnSql(c.Name), c));
             }
             return result;
         }
@@ -365,18 +367,31 @@ namespace SqlServerStandIn.Sql
 
         string ApplySql(JoinSource js, Scope sc)
         {
-            // APPLY over a derived table whose correlation is only in its WHERE clause: a join on that condition
+            // the applied rows are read through scalar subqueries (first row), correlated to the left side
             string l = SourceSql(js.L, sc);
-            if (js.R is DerivedTable dt && dt.Query.Body is SelectCore core && dt.Query.Ctes == null && core.Top == null && dt.Query.OrderBy == null && core.GroupBy.Count == 0 && !core.Distinct)
+            string alias = js.R.Alias ?? "__apply" + sc.Sources.Count;
+            string innerSql;
+            List<ResultColumnInfo> cols;
+            if (js.R is DerivedTable d2)
             {
-                var inner = new SelectStmt { Body = new SelectCore { Items = core.Items, From = core.From } };
-                var cond = core.Where;
-                var tmp = new DerivedTable { Query = inner, Alias = dt.Alias, ColumnAliases = dt.ColumnAliases };
-                string r = SourceSql(tmp, sc);
-                string on = cond != null ? Expr(cond, sc) : "1";
-                return l + (js.Type == "CROSS APPLY" ? " INNER JOIN " : " LEFT OUTER JOIN ") + r + " ON " + on;
+                if (d2.ColumnAliases != null) RenameItems(d2.Query, d2.ColumnAliases);
+                cols = new List<ResultColumnInfo>();
+                var save = ColumnsUnknown;
+                innerSql = Select(d2.Query, sc, cols);
+                if (ColumnsUnknown) cols = null;
+                ColumnsUnknown = save;
             }
-            throw new SqlError(102, "CROSS APPLY / OUTER APPLY of this form is not supported by this server.");
+            else
+            {
+                var tmp = new Scope { Parent = sc };
+                string src = SourceSql(js.R, tmp);
+                innerSql = "SELECT * FROM " + src;
+                cols = tmp.Sources[0].Columns;
+            }
+            if (cols == null) throw new SqlError(102, "CROSS APPLY / OUTER APPLY over a source with unknown columns is not supported by this server.");
+            sc.Sources.Add(new Source { Alias = alias, Ref = Q(alias), Columns = cols, ApplySql = innerSql });
+            if (js.Type == "CROSS APPLY") return l + " INNER JOIN (SELECT 1) AS " + Q(alias + "__x") + " ON EXISTS (" + innerSql + ")";
+            return l;
         }
 
         string FuncTableSql(FuncTable ft, Scope sc)
@@ -544,7 +559,7 @@ namespace SqlServerStandIn.Sql
                 if (returning && (q.Equals("inserted", StringComparison.OrdinalIgnoreCase) || q.Equals("deleted", StringComparison.OrdinalIgnoreCase)))
                     return Q(c.Name);
                 var src = FindSource(q, sc);
-                if (src != null) return src.Ref + "." + Q(c.Name);
+                if (src != null) return src.ColumnSql(c.Name);
                 return Q(q) + "." + Q(c.Name);
             }
             if (c.Name.StartsWith("$", StringComparison.Ordinal))

@@ -107,6 +107,14 @@ namespace SqlServerStandIn.Sql
                     list.Add(new Token { Kind = TokenKind.Word, Text = s.Substring(start, i - start), Start = start, End = i });
                     continue;
                 }
+                if (c == '$' && i + 1 < n && char.IsLetter(s[i + 1]))
+                {
+                    // $action, $identity, $rowguid
+                    i++;
+                    while (i < n && IsIdChar(s[i])) i++;
+                    list.Add(new Token { Kind = TokenKind.Word, Text = s.Substring(start, i - start), Start = start, End = i });
+                    continue;
+                }
                 if (c == '$' && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '.'))
                 {
                     // money literal

@@ -974,7 +974,13 @@ namespace SqlServerStandIn.Sql
                 sy.Target = MultiPartName();
                 return sy;
             }
-            // TRIGGER, TYPE, USER, LOGIN, ROLE, STATISTICS, SEQUENCE, DATABASE ...: not supported; triggers and others are ignored
+            if (AcceptWord("DATABASE"))
+            {
+                string db = Name();
+                SkipToStatementEnd();
+                return new NoopStmt { What = "CREATE DATABASE", Arg = db };
+            }
+            // TRIGGER, TYPE, USER, LOGIN, ROLE, STATISTICS, SEQUENCE ...: not supported; triggers and others are ignored
             string what = Cur.Upper;
             if (what == "TRIGGER") { while (Cur.Kind != TokenKind.End) p++; return new NoopStmt { What = "TRIGGER" }; }
             SkipToStatementEnd();

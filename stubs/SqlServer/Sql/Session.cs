@@ -90,6 +90,8 @@ namespace SqlServerStandIn.Sql
             Db = Server.GetDatabase(database);
             conn = Db.Open();
             using (var c = conn.CreateCommand()) { c.CommandText = "PRAGMA legacy_alter_table=ON"; c.ExecuteNonQuery(); }
+            // SQL_Latin1_General_CP1_CI_AS: case-insensitive for all letters, not only ASCII
+            conn.CreateCollation("TSQL_CI", (a, b) => string.Compare(a, b, StringComparison.OrdinalIgnoreCase));
             sysTablesCreated.Clear();
             TempTables.Clear();
             RegisterFunctions(conn);
@@ -97,14 +99,14 @@ namespace SqlServerStandIn.Sql
 
         public void Dispose()
         {
-            try { if (TranCount > 0) Raw("ROLLBACK"); } catch { }
+            try { if (TranCount > 0) { Raw("ROLLBACK"); if (Db.TakeDirty(conn)) Db.Load(conn); } } catch { }
             conn?.Dispose();
         }
 
         public void Reset(bool rollback, Response resp)
         {
             Response = resp;
-            if (rollback && TranCount > 0) { try { Raw("ROLLBACK"); } catch { } TranCount = 0; Db.Load(conn); }
+            if (rollback && TranCount > 0) { try { Raw("ROLLBACK"); } catch { } TranCount = 0; if (Db.TakeDirty(conn)) Db.Load(conn); }
             foreach (var t in TempTables.Keys.ToList()) { try { Raw("DROP TABLE IF EXISTS temp." + Emitter.Q(t)); } catch { } }
             TempTables.Clear();
             NoCount = false;
@@ -333,7 +335,11 @@ namespace SqlServerStandIn.Sql
                     }
                 case BreakStmt bk: throw new BreakSignal { Continue = bk.Continue };
                 case NoopStmt n:
-                    if (n.What != null && n.What.StartsWith("CREATE DATABASE", StringComparison.Ordinal)) { }
+                    if (n.What == "CREATE DATABASE")
+                    {
+                        if (Server.GetDatabase(n.Arg, false) != null) throw new SqlError(1801, "Database '" + n.Arg + "' already exists. Choose a different database name.");
+                        Server.GetDatabase(n.Arg).Open().Dispose();
+                    }
                     return;
                 default:
                     ExecDdl(st, src);
@@ -551,6 +557,15 @@ namespace SqlServerStandIn.Sql
             return res;
         }
 
+        /// <summary>The SQLite error preparing a statement gives, or null (diagnostics).</summary>
+        public string PrepareError(string sql)
+        {
+            int rc = raw.sqlite3_prepare_v2(conn.Handle, sql, out sqlite3_stmt stmt);
+            string msg = rc == raw.SQLITE_OK ? null : raw.sqlite3_errmsg(conn.Handle).utf8_to_string();
+            raw.sqlite3_finalize(stmt);
+            return msg;
+        }
+
         static void Bind(sqlite3_stmt stmt, int i, object v)
         {
             switch (v)
@@ -614,7 +629,7 @@ namespace SqlServerStandIn.Sql
                 string q = "temp." + Emitter.Q(sv.Key);
                 if (!sysTablesCreated.Contains(sv.Key))
                 {
-                    Raw("CREATE TEMP TABLE IF NOT EXISTS " + Emitter.Q(sv.Key) + " (" + string.Join(", ", sv.Model.Columns.Select(c => Emitter.Q(c.Name) + " " + c.Type().SqliteDecl + (c.Type().IsString ? " COLLATE NOCASE" : ""))) + ")");
+                    Raw("CREATE TEMP TABLE IF NOT EXISTS " + Emitter.Q(sv.Key) + " (" + string.Join(", ", sv.Model.Columns.Select(c => Emitter.Q(c.Name) + " " + c.Type().SqliteDecl + (c.Type().IsString ? " COLLATE TSQL_CI" : ""))) + ")");
                     sysTablesCreated.Add(sv.Key);
                 }
                 Raw("DELETE FROM " + q);
@@ -983,6 +998,7 @@ namespace SqlServerStandIn.Sql
             if (TranCount == 0)
             {
                 Raw("COMMIT");
+                Db.TakeDirty(conn);
                 Response.EnvChangeBinary(9, null, BitConverter.GetBytes(tranDescriptor));
             }
         }
@@ -992,14 +1008,14 @@ namespace SqlServerStandIn.Sql
             if (name != null && savepoints.Contains(name.ToLowerInvariant()))
             {
                 Raw("ROLLBACK TO " + Emitter.Q("sp_" + name.ToLowerInvariant()));
-                Db.Load(conn);
+                if (Db.TakeDirty(conn)) Db.Load(conn);
                 return;
             }
             if (TranCount == 0) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
             TranCount = 0;
             savepoints.Clear();
             Raw("ROLLBACK");
-            Db.Load(conn);
+            if (Db.TakeDirty(conn)) Db.Load(conn);
             Response.EnvChangeBinary(10, null, BitConverter.GetBytes(tranDescriptor));
         }
 
@@ -1020,11 +1036,12 @@ namespace SqlServerStandIn.Sql
             {
                 work();
                 Raw("RELEASE \"__stmt\"");
+                if (TranCount == 0) Db.TakeDirty(conn);
             }
             catch
             {
                 try { Raw("ROLLBACK TO \"__stmt\""); Raw("RELEASE \"__stmt\""); } catch { }
-                Db.Load(conn);
+                if (Db.TakeDirty(conn)) Db.Load(conn);
                 throw;
             }
         }

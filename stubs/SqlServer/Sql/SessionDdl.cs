@@ -120,7 +120,7 @@ namespace SqlServerStandIn.Sql
                 if (t.IsString || t.Kind == SqlKind.UniqueIdentifier)
                 {
                     bool cs = c.Collation != null && (c.Collation.IndexOf("_CS", StringComparison.OrdinalIgnoreCase) >= 0 || c.Collation.IndexOf("_BIN", StringComparison.OrdinalIgnoreCase) >= 0);
-                    sb.Append(cs ? " COLLATE BINARY" : " COLLATE NOCASE");
+                    sb.Append(cs ? " COLLATE BINARY" : " COLLATE TSQL_CI");
                 }
                 parts.Add(sb.ToString());
             }
@@ -189,7 +189,7 @@ namespace SqlServerStandIn.Sql
                 if (Db.Find(table.Schema, cname) != null) throw new SqlError(2714, "There is already an object named '" + cname + "' in the database.");
                 Db.AddObject(conn, table.Schema, cname, type, table.Id, Database.ToJson(key));
             }
-            foreach (var c in model.Columns.Where(c => c.DefaultSql != null && c.DefaultName != "\u0001"))
+            foreach (var c in model.Columns.Where(c => c.DefaultSql != null))
             {
                 if (constraints.Any(k => k.Kind == "DEFAULT" && k.Columns[0].Equals(c.Name, StringComparison.OrdinalIgnoreCase))) continue;
                 if (Db.All().Any(o => o.Type == "D" && o.ParentId == table.Id && o.Key.Columns[0].Equals(c.Name, StringComparison.OrdinalIgnoreCase))) continue;

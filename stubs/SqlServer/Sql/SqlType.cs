@@ -204,6 +204,7 @@ namespace SqlServerStandIn.Sql
                         if (v is double d) return CheckRange((long)Math.Truncate(d));
                         if (v is byte[] b) { long r = 0; foreach (var x in b) r = (r << 8) | x; return r; }
                         string s = ((string)v).Trim();
+                        if (LooksLikeDate(s)) return CheckRange((long)Math.Round((ToDateTime(s) - new System.DateTime(1900, 1, 1)).TotalDays, MidpointRounding.AwayFromZero));
                         if (long.TryParse(s, NumberStyles.Integer, Inv, out var li)) return CheckRange(li);
                         if (Kind == SqlKind.BigInt || Kind == SqlKind.Int)
                             throw new SqlError(245, "Conversion failed when converting the nvarchar value '" + s + "' to data type " + BaseName + ".");
@@ -217,6 +218,7 @@ namespace SqlServerStandIn.Sql
                         return r;
                     }
                 case SqlKind.Float: case SqlKind.Real:
+                    if (v is string ds && LooksLikeDate(ds.Trim())) return (ToDateTime(ds) - new System.DateTime(1900, 1, 1)).TotalDays;
                     return ToDouble(v, true);
                 case SqlKind.Date:
                     return ToDateTime(v).ToString("yyyy-MM-dd", Inv);
@@ -240,7 +242,7 @@ namespace SqlServerStandIn.Sql
                 case SqlKind.Binary: case SqlKind.VarBinary: case SqlKind.Image: case SqlKind.Timestamp:
                     {
                         if (v is byte[] b) return Length > 0 && b.Length > Length ? b[..Length] : b;
-                        if (v is string s) return (IsUnicodeHint ? Encoding.Unicode : Encoding.UTF8).GetBytes(s);
+                        if (v is string s) return Encoding.Unicode.GetBytes(s);
                         if (v is long l) { var r = BitConverter.GetBytes(l); Array.Reverse(r); return r; }
                         return BitConverter.GetBytes((double)v);
                     }
@@ -255,8 +257,6 @@ namespace SqlServerStandIn.Sql
             }
         }
 
-        bool IsUnicodeHint => false;
-
         object CheckRange(long l)
         {
             long min, max;
@@ -270,6 +270,8 @@ namespace SqlServerStandIn.Sql
             if (l < min || l > max) throw new SqlError(8115, "Arithmetic overflow error converting expression to data type " + BaseName + ".");
             return l;
         }
+
+        public static bool LooksLikeDate(string s) => s.Length >= 10 && s[4] == '-' && s[7] == '-' && char.IsDigit(s[0]) && char.IsDigit(s[3]);
 
         public static double ToDouble(object v, bool strict = false)
         {

@@ -14,7 +14,7 @@ namespace SqlServerStandIn.Tds
         public const byte PktBatch = 1, PktRpc = 3, PktReply = 4, PktAttention = 6, PktTransMgr = 14, PktLogin7 = 16, PktPrelogin = 18;
 
         readonly Socket socket;
-        readonly NetworkStream stream;
+        Stream stream;
         readonly Server server;
         readonly int spid;
         int packetSize = 4096;
@@ -161,11 +161,20 @@ namespace SqlServerStandIn.Tds
 
         void Prelogin(byte[] msg)
         {
-            // Answer VERSION, ENCRYPTION = ENCRYPT_NOT_SUP, INSTOPT, THREADID, MARS = off
+            // The client's ENCRYPTION option: ON (1) or REQ (3) gets TLS for the whole session; anything else none
+            byte clientEncryption = 2;
+            for (int i = 0; i + 4 < msg.Length && msg[i] != 0xFF; i += 5)
+            {
+                if (msg[i] != 0x01) continue;
+                int off = (msg[i + 1] << 8) | msg[i + 2];
+                if (off < msg.Length) clientEncryption = msg[off];
+            }
+            bool tls = clientEncryption == 1 || clientEncryption == 3;
+            // Answer VERSION, ENCRYPTION (ON, or ENCRYPT_NOT_SUP), INSTOPT, THREADID, MARS = off
             var options = new List<(byte token, byte[] data)>
             {
                 (0x00, new byte[] { 16, 0, 0x07, 0xD0, 0, 0 }),
-                (0x01, new byte[] { 0x02 }),
+                (0x01, new byte[] { (byte)(tls ? 0x01 : 0x02) }),
                 (0x02, new byte[] { 0x00 }),
                 (0x03, Array.Empty<byte>()),
                 (0x04, new byte[] { 0x00 }),
@@ -182,6 +191,7 @@ namespace SqlServerStandIn.Tds
             w.WriteByte(0xFF);
             foreach (var o in options) w.Write(o.data, 0, o.data.Length);
             Send(w.ToArray());
+            if (tls) stream = TlsOverTds.Handshake(stream);
         }
 
         void Login(byte[] msg)
@@ -238,7 +248,6 @@ namespace SqlServerStandIn.Tds
         {
             var r = new TdsReader(msg);
             r.SkipAllHeaders();
-            bool firstCall = true;
             while (!r.AtEnd)
             {
                 string proc;
@@ -265,8 +274,6 @@ namespace SqlServerStandIn.Tds
                     try { pars.Add(r.Param()); }
                     catch (SqlError e) { parseError = e; r.Pos = msg.Length; break; }
                 }
-                if (!firstCall) { }
-                firstCall = false;
                 server.Log(spid, "RPC " + proc + " " + string.Join(", ", pars.ConvertAll(p => p.Name + "=" + (p.Value is string s && s.Length > 2000 ? s.Substring(0, 2000) + "…" : SqlType.ToText(p.Value)))));
                 if (parseError != null)
                 {

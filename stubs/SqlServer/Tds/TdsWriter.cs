@@ -190,7 +190,6 @@ namespace SqlServerStandIn.Tds
             var t = c.Type;
             int limit = t.IsBinary ? 8000 : 4000;
             b = t.Length <= 0 || t.Length > limit || maxActual > t.Length || t.Kind == SqlKind.Text || t.Kind == SqlKind.NText || t.Kind == SqlKind.Xml || t.Kind == SqlKind.Image;
-            if (b == false && t.Kind == SqlKind.Variant) b = false;
             plp[c] = b;
             return b;
         }

@@ -124,7 +124,7 @@ namespace SeldeZo.Application.Services.Apps.Common
             // External identifiers are resolved by a stored procedure and never reach the SQL
             // built below. The identifier is always sent as a parameter, never concatenated into
             // the text.
-            if (appUserIdentifierType == AppUserIdentifierType.ExternalIdentifier)
+            if (appUserIdentifierType == AppUserIdentifierType.PATIENT_CUSTOM)
                 return (await connection.QueryAsync<AppUserAssociatedPatient>("EXEC M1TELECONSULTATION.SpFindPatient @PatientIdentifier = @patientIdentifier", new
                 {
                     patientIdentifier = appUserIdentifier
@@ -145,38 +145,38 @@ namespace SeldeZo.Application.Services.Apps.Common
             // tax number in two organizations.
             switch (appUserIdentifierType)
             {
-                case AppUserIdentifierType.PatientId:
+                case AppUserIdentifierType.PATIENT_ID:
                     query += @"
                         WHERE
                             cu.M1SysClKey = @patientIdentifier;";
                     break;
-                case AppUserIdentifierType.ProcessNumber:
+                case AppUserIdentifierType.PATIENT_PROCESS_NUMBER:
                     query += @"
                         WHERE
                             cu.Np = @patientIdentifier;";
                     break;
-                case AppUserIdentifierType.BeneficiaryNumber:
+                case AppUserIdentifierType.PATIENT_BENEFICIARY_NUMBER:
                     query += @"
                                 INNER JOIN dbo.ViewCLI_SISTEMAS_SAUDE_UTENTES cssu ON cu.Pk = cssu.Pk_utente
                         WHERE
                             cssu.Num_beneficiario = @patientIdentifier;";
                     break;
-                case AppUserIdentifierType.TaxNumber:
+                case AppUserIdentifierType.PATIENT_TAX_NUMBER:
                     query += @"
                         WHERE
                             cu.Num_contribuinte = @patientIdentifier;";
                     break;
-                case AppUserIdentifierType.IdentityDocumentNumber:
+                case AppUserIdentifierType.PATIENT_DOCUMENT_IDENTIFICATION_NUMBER:
                     query += @"
                         WHERE
                             cu.Num_BI = @patientIdentifier;";
                     break;
-                case AppUserIdentifierType.NationalHealthServiceNumber:
+                case AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER:
                     query += @"
                         WHERE
                             cu.Num_nacional = @patientIdentifier;";
                     break;
-                case AppUserIdentifierType.EmployeeNumber:
+                case AppUserIdentifierType.PATIENT_EMPLOYEE_NUMBER:
                     query += @"
                         WHERE
                             cu.Num_trabalhador = @patientIdentifier;";
@@ -272,36 +272,36 @@ namespace SeldeZo.Application.Services.Apps.Common
             var identifier = string.Empty;
             switch (rootApiSettings.ConstantIdentifiers.PatientIdType)
             {
-                case AppUserIdentifierType.PatientId:
+                case AppUserIdentifierType.PATIENT_ID:
                     identifier = patient.Id.ToString();
                     break;
-                case AppUserIdentifierType.ProcessNumber:
+                case AppUserIdentifierType.PATIENT_PROCESS_NUMBER:
                     identifier = patient.ProcessNumber.ToString();
                     break;
                 // For beneficiary numbers the value comes from the appointment, not from the
                 // patient, because a patient can hold several health plans.
-                case AppUserIdentifierType.BeneficiaryNumber:
+                case AppUserIdentifierType.PATIENT_BENEFICIARY_NUMBER:
                     if (string.IsNullOrEmpty(appointmentBeneficiaryNumber))
                         return null;
                     identifier = appointmentBeneficiaryNumber;
                     break;
-                case AppUserIdentifierType.TaxNumber:
+                case AppUserIdentifierType.PATIENT_TAX_NUMBER:
                     identifier = patient.TaxNumber.ToString();
                     break;
-                case AppUserIdentifierType.IdentityDocumentNumber:
+                case AppUserIdentifierType.PATIENT_DOCUMENT_IDENTIFICATION_NUMBER:
                     if (patient.IdentityDocument == null)
                         return null;
                     identifier = patient.IdentityDocument.Number.ToString();
                     break;
-                case AppUserIdentifierType.NationalHealthServiceNumber:
+                case AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER:
                     identifier = patient.NationalHealthServiceNumber.ToString();
                     break;
-                case AppUserIdentifierType.EmployeeNumber:
+                case AppUserIdentifierType.PATIENT_EMPLOYEE_NUMBER:
                     identifier = patient.EmployeeNumber.ToString();
                     break;
                 // External identifiers are resolved by a stored procedure. If it returns no row,
                 // the identifier is null when passed to the lookup.
-                case AppUserIdentifierType.ExternalIdentifier:
+                case AppUserIdentifierType.PATIENT_CUSTOM:
                     await using (var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
                     {
                         identifier = await connection.QueryFirstOrDefaultAsync<string>("EXEC M1TELECONSULTATION.SpGetPatientIdentifier @PatientId = @patientId", new
@@ -328,7 +328,7 @@ namespace SeldeZo.Application.Services.Apps.Common
 
             var appUser = await appUsersRepository.GetByIdAsync(pairPatient.AppUserId);
             var appUserIdentifierType = await appUserIdentifierTypesRepository.GetByAppUserIdentifierType(appUser.IdentifierType);
-            if (appUserIdentifierType.AppUserType != AppUserType.Patient)
+            if (appUserIdentifierType.AppUserType != AppUserType.PATIENT)
             {
                 logger.LogWarning("Couldn't pair patient with app user because app use type is {AppUserType}", appUserIdentifierType.AppUserType);
                 return ServiceResponseWithVoidOrError<PairPatientErrorCode>.
@@ -386,7 +386,7 @@ namespace SeldeZo.Application.Services.Apps.Common
                 return;
             }
 
-            var motive = await motivesRepository.GetAsync(MotiveCategory.M1App, null, "M1CREATION");
+            var motive = await motivesRepository.GetAsync(MotiveCategory.M1CREATION, null, "M1CREATION");
             if (motive == null)
                 return;
 
@@ -445,7 +445,7 @@ namespace SeldeZo.Application.Services.Apps.Common
                     motivesText.Append($"{motive.Name}{Environment.NewLine}");
 
                     teleconsultation = Teleconsultation.Create(appUser.Id, waitingRoom.Id, null, motivesText.ToString(), null, payment,
-                        TeleconsultationType.Teleconsultation, new List<Motive>() { motive }, new List<Country>(), device);
+                        TeleconsultationType.SCHEDULED, new List<Motive>() { motive }, new List<Country>(), device);
                     // The teleconsultation is added to the repository first and then linked to the
                     // appointment's id and start date. Resetting the patient flow ties it to the
                     // device.
@@ -493,7 +493,7 @@ namespace SeldeZo.Application.Services.Apps.Common
 
             var appUser = await appUsersRepository.GetByIdAsync(pairUser.AppUserId);
             var appUserIdentifierType = await appUserIdentifierTypesRepository.GetByAppUserIdentifierType(appUser.IdentifierType);
-            if (appUserIdentifierType.AppUserType != AppUserType.User)
+            if (appUserIdentifierType.AppUserType != AppUserType.USER)
             {
                 logger.LogWarning("Couldn't pair user with app user because app use type is {AppUserType}", appUserIdentifierType.AppUserType);
                 return ServiceResponseWithVoidOrError<PairUserErrorCode>.

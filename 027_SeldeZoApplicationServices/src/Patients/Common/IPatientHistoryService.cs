@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Patients.History.Models;
 using System.Threading.Tasks;
 
 namespace SeldeZo.Application.Services.Patients.Common

@@ -147,7 +147,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             return compareResult < 0;
         }
 
-        private Task<bool> IsFatherMaleGender(int fatherPaitientId) { return IsPatientGender(fatherPaitientId, Gender.Male); }
+        private Task<bool> IsFatherMaleGender(int fatherPaitientId) { return IsPatientGender(fatherPaitientId, Gender.MALE); }
 
         private async Task<bool> IsIdentityDocumentDuplicatedAsync(int patientId, int organizationId, string identityDocumentNumber)
         {
@@ -170,7 +170,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             }
         }
 
-        private Task<bool> IsMotherFemaleGender(int motherPatientId) { return IsPatientGender(motherPatientId, Gender.Female); }
+        private Task<bool> IsMotherFemaleGender(int motherPatientId) { return IsPatientGender(motherPatientId, Gender.FEMALE); }
 
         private async Task<bool> IsNationaHealthServiceNumberDuplicatedAsync(int patientId, int organizationId, long nationalHealthServiceNumber)
         {
@@ -253,7 +253,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             // Only dates after today fail. A birth date of today is accepted.
             if (patient.DateOfBirth.Date.CompareTo(DateTime.Today) > 0)
             {
-                invalidPatientData.Add(InvalidPatientData.InvalidDateOfBirth);
+                invalidPatientData.Add(InvalidPatientData.DateOfBirthIsInvalid);
             }
         }
 
@@ -265,7 +265,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             {
                 if (!await IsBornBeforePatient(patient, patient.FamilyMembership.Father.PatientId.Value))
                 {
-                    invalidPatientData.Add(InvalidPatientData.FatherNotBornBeforePatient);
+                    invalidPatientData.Add(InvalidPatientData.FatherIsBornAfterPatient);
                 }
             }
 
@@ -282,7 +282,7 @@ namespace SeldeZo.Application.Services.Patients.Common
 
             if (await IsIdentityDocumentDuplicatedAsync(patient.Id, patient.OrganizationId, patient.IdentityDocument.Number))
             {
-                invalidPatientData.Add(InvalidPatientData.IdentityDocumentDuplicated);
+                invalidPatientData.Add(InvalidPatientData.IdentityDocumentIsDuplicated);
             }
         }
 
@@ -302,7 +302,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             // null mask turns the check off.
             if (!string.IsNullOrEmpty(mobilePhoneMask) && !Regex.IsMatch(patient.Contacts.MobilePhone, string.Format(regexExactMatchMask, mobilePhoneMask)))
             {
-                invalidPatientData.Add(InvalidPatientData.InvalidMobilePhoneMask);
+                invalidPatientData.Add(InvalidPatientData.MobilePhoneIsInvalid);
             }
         }
 
@@ -314,12 +314,12 @@ namespace SeldeZo.Application.Services.Patients.Common
             {
                 if (!await IsMotherFemaleGender(patient.FamilyMembership.Mother.PatientId.Value))
                 {
-                    invalidPatientData.Add(InvalidPatientData.MotherNotFemale);
+                    invalidPatientData.Add(InvalidPatientData.MotherIsNotFemale);
                 }
 
                 if (!await IsBornBeforePatient(patient, patient.FamilyMembership.Mother.PatientId.Value))
                 {
-                    invalidPatientData.Add(InvalidPatientData.MotherNotBornBeforePatient);
+                    invalidPatientData.Add(InvalidPatientData.MotherIsBornAfterPatient);
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             
             if (await IsNationaHealthServiceNumberDuplicatedAsync(patient.Id, patient.OrganizationId, patient.NationalHealthServiceNumber.Value))
             {
-                invalidPatientData.Add(InvalidPatientData.NationalHealthServiceNumberDuplicated);
+                invalidPatientData.Add(InvalidPatientData.NationalHealthServiceNumberIsDuplicated);
             }
         }
 
@@ -352,11 +352,11 @@ namespace SeldeZo.Application.Services.Patients.Common
             {
                 if (string.IsNullOrEmpty(patient.Residence.DistrictCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.CountyWithoutDistrict);
+                    invalidPatientData.Add(InvalidPatientData.CountyRequiresDistrict);
                 }
                 else if (!await CountyBelongsToDistrictAsync(patient.Residence.CountyCode, patient.Residence.DistrictCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.InvalidCountyForDistrict);
+                    invalidPatientData.Add(InvalidPatientData.CountyDoesNotBelongToDistrict);
                 }
             }
             
@@ -366,11 +366,11 @@ namespace SeldeZo.Application.Services.Patients.Common
                 // one, only ParishWithoutCounty is reported.
                 if (string.IsNullOrEmpty(patient.Residence.CountyCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.ParishWithoutCounty);
+                    invalidPatientData.Add(InvalidPatientData.ParishRequiresCounty);
                 }
                 else if (!await ParishBelongsToCountyAsync(patient.Residence.ParishCode, patient.Residence.CountyCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.InvalidParishForCounty);
+                    invalidPatientData.Add(InvalidPatientData.ParishDoesNotBelongToCounty);
                 }
             }
         }
@@ -386,11 +386,11 @@ namespace SeldeZo.Application.Services.Patients.Common
             {
                 if (string.IsNullOrEmpty(patient.PlaceOfBirth.CountryOfBirthCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.DistrictOfBirthWithoutCountry);
+                    invalidPatientData.Add(InvalidPatientData.BirthDistrictRequiresBirthCountry);
                 }
                 else if (patient.PlaceOfBirth.CountryOfBirthCode != PortugalISO3166)
                 {
-                    invalidPatientData.Add(InvalidPatientData.InvalidDistrictOfBirthForCountry);
+                    invalidPatientData.Add(InvalidPatientData.BirthDistrictDoesNotBelongToBirthCountry);
                 }
             }
             
@@ -400,11 +400,11 @@ namespace SeldeZo.Application.Services.Patients.Common
                 // district was flagged above as invalid for its country.
                 if (string.IsNullOrEmpty(patient.PlaceOfBirth.DistrictOfBirthCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.CountyOfBirthWithoutDistrict);
+                    invalidPatientData.Add(InvalidPatientData.BirthCountyRequiresBirthDistrict);
                 }
                 else if (!await CountyBelongsToDistrictAsync(patient.PlaceOfBirth.CountyOfBirthCode, patient.PlaceOfBirth.DistrictOfBirthCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.InvalidCountyOfBirthForDistrict);
+                    invalidPatientData.Add(InvalidPatientData.BirthCountyDoesNotBelongToBirthDistrict);
                 }
             }
             
@@ -412,11 +412,11 @@ namespace SeldeZo.Application.Services.Patients.Common
             {
                 if (string.IsNullOrEmpty(patient.PlaceOfBirth.CountyOfBirthCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.ParishOfBirthWithoutCounty);
+                    invalidPatientData.Add(InvalidPatientData.BirthParishRequiresBirthCounty);
                 }
                 else if (!await ParishBelongsToCountyAsync(patient.PlaceOfBirth.ParishOfBirthCode, patient.PlaceOfBirth.CountyOfBirthCode))
                 {
-                    invalidPatientData.Add(InvalidPatientData.InvalidParishOfBirthForCounty);
+                    invalidPatientData.Add(InvalidPatientData.BirthParishDoesNotBelongBirthToCounty);
                 }
             }
         }
@@ -434,7 +434,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             // unlike null.
             if (!string.IsNullOrEmpty(phoneMask) && !Regex.IsMatch(patient.Contacts.Phone, string.Format(regexExactMatchMask, phoneMask)))
             {
-                invalidPatientData.Add(InvalidPatientData.InvalidPhoneMask);
+                invalidPatientData.Add(InvalidPatientData.PhoneIsInvalid);
             }
 
         }
@@ -453,7 +453,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             // value is accepted.
             if (!string.IsNullOrEmpty(postalCodeMask) && !Regex.IsMatch(patient.Residence.PostalCode, string.Format(regexExactMatchMask, postalCodeMask)))
             {
-                invalidPatientData.Add(InvalidPatientData.InvalidPostalCodeMask);
+                invalidPatientData.Add(InvalidPatientData.PostalCodeInvalid);
             }
         }
 
@@ -464,7 +464,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             {
                 if (await IsSpouseAssociatedToAnotherPatient(patient.FamilyMembership.Spouse.PatientId.Value))
                 {
-                    invalidPatientData.Add(InvalidPatientData.SpouseAlreadyAssociatedToAnotherPatient);
+                    invalidPatientData.Add(InvalidPatientData.SpouseAssociatedToAnotherPatient);
                 }
             }
         }
@@ -488,19 +488,19 @@ namespace SeldeZo.Application.Services.Patients.Common
                 // A blank organization tax number skips the country requirement entirely.
                 if (!string.IsNullOrWhiteSpace(organizationTaxNumber) && await IsTaxNumberCountryRequiredAsync(organizationTaxNumber, connection))
                 {
-                    invalidPatientData.Add(InvalidPatientData.TaxNumberCountryRequired);
+                    invalidPatientData.Add(InvalidPatientData.TaxNumberRequiresCountry);
                 }
             }
             else if (!await IsTaxNumberValidAsync(patient.TaxNumber.Number, patient.TaxNumber.CountryCode, connection))
             {
-                invalidPatientData.Add(InvalidPatientData.InvalidTaxNumberForCountry);
+                invalidPatientData.Add(InvalidPatientData.TaxNumberIsInvalid);
             }
 
             // The duplicate check runs even when the country or format check above has already
             // failed, so one number can raise two entries. It shares the same open connection.
             if (await IsTaxNumberDuplicatedAsync(patient.Id, patient.OrganizationId, patient.TaxNumber.Number, connection))
             {
-                invalidPatientData.Add(InvalidPatientData.TaxNumberDuplicated);
+                invalidPatientData.Add(InvalidPatientData.TaxNumberIsDuplicated);
             }
         }
     }

@@ -124,7 +124,7 @@ WHERE
 
             // The check-in movement is recorded against the appointment's patient and the
             // inserting user, after the room row exists.
-            var patientMovement = new PatientMovement(PatientPresenceState.Checkin, insertUser, appointment, patient);
+            var patientMovement = new PatientMovement(PatientPresenceState.Arrived, insertUser, appointment, patient);
             patientMovementRepository.Add(patientMovement);
         }
         

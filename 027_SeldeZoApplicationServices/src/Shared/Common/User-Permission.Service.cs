@@ -46,8 +46,8 @@ namespace SeldeZo.Application.Services.Shared.Common
             // Installation level grants every patient. Organization level needs the patient to
             // belong to a reachable organization. Any other level, including the default when the
             // user is not found, denies access.
-            var hasAccess = patientVisibilityLevel == PatientVisibilityLevel.Instalacao ||
-                            (patientVisibilityLevel == PatientVisibilityLevel.Organizacao && await IsPatientAccessibleAsync(userId, patientId));
+            var hasAccess = patientVisibilityLevel == PatientVisibilityLevel.EntireDatabase ||
+                            (patientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization && await IsPatientAccessibleAsync(userId, patientId));
 
             return hasAccess;
         }
@@ -281,7 +281,7 @@ namespace SeldeZo.Application.Services.Shared.Common
 
             switch (billingDocumentType)
             {
-                case BillingDocumentType.DocumentoFinanceiro:
+                case BillingDocumentType.INVOICE:
                     // A financial document belongs to the organization that issued it.
                     organizationId = await connection.QueryFirstOrDefaultAsync<int?>(
                         $@"SELECT voo.M1SysClKey 
@@ -290,7 +290,7 @@ namespace SeldeZo.Application.Services.Shared.Common
                                                                                        WHERE vff.Pk = @{nameof(pkDocument)}",
                         new { pkDocument = pkDocument });
                     break;
-                case BillingDocumentType.NotaCreditoDebito:
+                case BillingDocumentType.CREDIT_NOTE:
                     // Credit and debit notes are likewise tied to their issuing organization.
                     organizationId = await connection.QueryFirstOrDefaultAsync<int?>(
                         $@"SELECT voo.M1SysClKey 

@@ -134,7 +134,7 @@ namespace SeldeZo.Application.Services.Shared.Common {
             return await connection.ExecuteScalarAsync<bool>(sql, new { financialEntityId });
         }
 
-        public async Task<(bool LinkExists, bool IsLinkRequired)> HealthPlanEntityLinkExistsAsync(int healthPlanId, int financialEntityId) {
+        public async Task<(bool, bool)> HealthPlanEntityLinkExistsAsync(int healthPlanId, int financialEntityId) {
             await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             // Returns one row with two flags. IsLinkRequired is true when the plan has any entity
             // link at all. LinkExists is true only for the exact plan and entity pair. For

@@ -605,18 +605,6 @@ CREATE TABLE [ORG_SERIES_SENHAS_QUIOSQUES_TIPOS_SLOT_MARCACOES] (
 );
 GO
 
-CREATE TABLE [OrganizationDayCareMovementTypes] (
-    [Id] int NOT NULL IDENTITY,
-    [IsDeleted] bit NOT NULL,
-    [Name] nvarchar(max) NULL,
-    [DayCareMovementTypeId] smallint NOT NULL,
-    [EndResult] nvarchar(max) NULL,
-    [AlternativeName] nvarchar(max) NULL,
-    [OrganizationId] int NOT NULL,
-    CONSTRAINT [PK_OrganizationDayCareMovementTypes] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [M1TELECONSULTATION].[OrganizationPaymentSetting] (
     [PkOrganization] int NOT NULL IDENTITY,
     [IsDefault] bit NOT NULL,

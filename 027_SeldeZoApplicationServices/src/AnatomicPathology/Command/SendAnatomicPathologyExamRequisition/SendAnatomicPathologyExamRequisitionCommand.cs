@@ -1,10 +1,7 @@
 using MediatR;
-using SeldeZo.Domain.Shared.Common.Infrastructure;
-using SeldeZo.Domain.Shared.Common.Infrastructure.CommonEvents;
 using SeldeZo.Domain.Shared.Common.Models;
 
 using API.Services.Responses;
-using SeldeZo.Domain.Shared.Common.Models.ValueObjects;
 
 namespace SeldeZo.Application.Services.AnatomicPathology.Command.SendAnatomicPathologyExamRequisition
 {

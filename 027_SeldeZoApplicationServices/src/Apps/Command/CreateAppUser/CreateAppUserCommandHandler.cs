@@ -63,7 +63,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateAppUser
             var errors = new List<ServiceErrorDetail<CreateAppUserCommandErrorCode>>();
             // A ninth-digit check value of 999999990 under the NHS number type is rejected.
             // CompareTo with 0 means an exact ordinal string match.
-            if (request.IdentifierType == AppUserIdentifierType.NHSNumberUK && request.PatientIdentifier.CompareTo("999999990") == 0)
+            if (request.IdentifierType == AppUserIdentifierType.PATIENT_TAX_NUMBER && request.PatientIdentifier.CompareTo("999999990") == 0)
             {
                 errors.Add(new ServiceErrorDetail<CreateAppUserCommandErrorCode>(
                         CreateAppUserCommandErrorCode.invalid_patient_identifier,

@@ -205,7 +205,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
             // type needs a new case here.
             switch (notificationType)
             {
-                case NotificationType.TeleconsultationVideoCall:
+                case NotificationType.VideoCall:
                     var userFullName = string.Empty;
                     var organizationName = string.Empty;
                     string jwt;
@@ -257,7 +257,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
                             attachmentSettings.MaxImageResolution,
                             attachmentSettings.FixImageOrientation,
                             appUser.Identifier,
-                            ParticipantType.Specialist,
+                            ParticipantType.PATIENT,
                             customNotificationDataJson,
                             deviceId,
                             twilioSettings.ConnectionServiceEnabled,
@@ -271,7 +271,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
                         });
                     break;
 
-                case NotificationType.TeleconsultationCanceled:
+                case NotificationType.CancelTeleconsultation:
                     var canceledUser = await patientsRepository.GetByIdAsync(teleconsultation.PaymentPatientId);
 
                     var waitingRoomCanceled = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
@@ -304,7 +304,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
                         });
                     break;
 
-                case NotificationType.TeleconsultationCompleted:
+                case NotificationType.FinishTeleconsultation:
                     var completedUserFullName = string.Empty;
                     if (teleconsultation.ClinicalTeleconsultation?.SoapId != null)
                     {
@@ -361,7 +361,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
 
                 // This type needs no extra lookups beyond the app user and the optional extra
                 // data.
-                case NotificationType.TeleconsultationPatientSummaryChanged:
+                case NotificationType.PatientSummaryChanged:
                     notificationData = JsonConvert.SerializeObject(
                         new NotificationPatientSummaryChanged(teleconsultation.Id,
                             appUser.Identifier,
@@ -376,7 +376,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
                         });
                     break;
 
-                case NotificationType.TeleconsultationOnWaitingRoom:
+                case NotificationType.PatientInWaitingRoom:
                     var onWaitingRoomUser = await patientsRepository.GetByIdAsync(teleconsultation.PaymentPatientId);
 
                     var ids = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
@@ -408,7 +408,7 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
                         });
                     break;
 
-                case NotificationType.TeleconsultationPatientCanCheckIn:
+                case NotificationType.PatientCanCheckIn:
                     var patientCanCheckInUser = await patientsRepository.GetByIdAsync(teleconsultation.PaymentPatientId);
 
                     var idsWaitingRoom = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);

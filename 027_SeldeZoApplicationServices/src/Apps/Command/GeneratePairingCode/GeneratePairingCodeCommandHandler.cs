@@ -126,7 +126,7 @@ namespace SeldeZo.Application.Services.Apps.Command.GeneratePairingCode
             var appUser = await appUsersRepository.GetByIdentifierAsync(request.PatientIdentifier, request.IdentifierType);
 
             string pairingCode;
-            var isTestUser = request.PatientIdentifier == rootTeleconsultationSettings.TestingSettings.NationalHealthServiceNumber && request.IdentifierType == Domain.Apps.Models.Enums.AppUserIdentifierType.NHS;
+            var isTestUser = request.PatientIdentifier == rootTeleconsultationSettings.TestingSettings.NationalHealthServiceNumber && request.IdentifierType == Domain.Apps.Models.Enums.AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER;
             AppUserCredential appUserCredential;
 
             if (appUser == null)
@@ -224,7 +224,7 @@ namespace SeldeZo.Application.Services.Apps.Command.GeneratePairingCode
         {
             var errors = new List<ServiceErrorDetail<GeneratePairingCodeCommandErrorCode>>();
 
-            if (request.IdentifierType == Domain.Apps.Models.Enums.AppUserIdentifierType.NIF && request.PatientIdentifier.CompareTo("999999990") == 0)
+            if (request.IdentifierType == Domain.Apps.Models.Enums.AppUserIdentifierType.PATIENT_TAX_NUMBER && request.PatientIdentifier.CompareTo("999999990") == 0)
             {
                 errors.Add(new ServiceErrorDetail<GeneratePairingCodeCommandErrorCode>(GeneratePairingCodeCommandErrorCode.invalid_patient_identifier, request.PatientIdentifier.ToString()));
             }

@@ -45,7 +45,7 @@ namespace SeldeZo.Application.Services.Apps.Command.GetAppUser
         {
             var errors = new List<ServiceErrorDetail<GetAppUserCommandErrorCode>>();
 
-            if (request.IdentifierType == AppUserIdentifierType.NIF && request.PatientIdentifier.CompareTo("999999990") == 0)
+            if (request.IdentifierType == AppUserIdentifierType.PATIENT_TAX_NUMBER && request.PatientIdentifier.CompareTo("999999990") == 0)
             {
                 errors.Add(new ServiceErrorDetail<GetAppUserCommandErrorCode>(GetAppUserCommandErrorCode.invalid_patient_identifier, request.PatientIdentifier.ToString()));
             }

@@ -46,7 +46,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Logout
                 return Unit.Value;
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.NotificationHub, device.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.DeviceId, device.Id))
             {
                 var deviceLinks = await appUserDeviceLinkRepository.GetByDeviceAsync(device.Id);
 

@@ -85,7 +85,7 @@ namespace SeldeZo.Application.Services.Apps.Command.PairFamilyMember
             // The two null arguments take no values from this request.
             var registerResult = await appUsersService.RegisterAsync(new Common.Models.Obsolete.RegisterObsolete(
                 hospitalizePatientsResult.IdPatient.ToString(),
-                Domain.Apps.Models.Enums.AppUserIdentifierType.Patient,
+                Domain.Apps.Models.Enums.AppUserIdentifierType.PATIENT_ID,
                 request.DeviceName,
                 request.NotificationSystemIdentifier,
                 null,

@@ -47,7 +47,7 @@ namespace SeldeZo.Application.Services.Apps.Command.PairPatient
 
 
             // The masked identifier scopes all log lines for this pairing.
-            using (logger.BeginTraceScope(M1TraceConstants.CustomerIdentification, appUser.Identifier.Mask()))
+            using (logger.BeginTraceScope(M1TraceConstants.AppUserIdentifier, appUser.Identifier.Mask()))
             {
                 var result = await appUsersService.PairPatientWithTransactionAsync(mapper.Map<Common.Models.PairPatient>(request));
                 if (result.HasError)

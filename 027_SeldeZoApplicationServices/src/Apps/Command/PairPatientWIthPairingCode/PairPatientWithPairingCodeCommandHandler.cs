@@ -94,7 +94,7 @@ namespace SeldeZo.Application.Services.Apps.Command.PairPatientWIthPairingCode
             {
                 // Each patient's pairing runs in its own trace scope, and the user identifier is
                 // masked before it is logged.
-                using (logger.BeginTraceScope(M1TraceConstants.PatientAuthentication, appUser.Identifier.Mask()))
+                using (logger.BeginTraceScope(M1TraceConstants.AppUserIdentifier, appUser.Identifier.Mask()))
                 {
                     var pairedResult = await appUsersService.PairPatientWithTransactionAsync(
                         new Common.Models.PairPatient

@@ -42,7 +42,7 @@ namespace SeldeZo.Application.Services.Apps.Command.PairUser
         {
             var appUser = await appUsersRepository.GetByIdAsync(request.AppUserId);
 
-            using (logger.BeginTraceScope(M1TraceConstants.CustomerIdentification, appUser.Identifier.Mask()))
+            using (logger.BeginTraceScope(M1TraceConstants.AppUserIdentifier, appUser.Identifier.Mask()))
             {
                 // Nothing is committed when the service returns errors.
                 var result = await appUsersService.PairUserAsync(mapper.Map<Common.Models.PairUser>(request));

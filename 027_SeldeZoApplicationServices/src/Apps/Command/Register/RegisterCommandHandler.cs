@@ -43,7 +43,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Register
 
             // The identifier is masked before going into the trace scope, so the raw value stays
             // out of the logs.
-            using (logger.BeginTraceScope(M1TraceConstants.CustomerIdentification, appUser.Identifier.Mask()))
+            using (logger.BeginTraceScope(M1TraceConstants.AppUserIdentifier, appUser.Identifier.Mask()))
             {
                 var result = await appUsersService.RegisterAsync(mapper.Map<Application.Services.Apps.Common.Models.Register>(request), appUser);
                 if (result.HasError)

@@ -63,7 +63,7 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
 
             List<AppUserAssociatedPatientObsolete> patients;
 
-            if (appUser.IdentifierType == AppUserIdentifierType.PatientClinicProcessNumber)
+            if (appUser.IdentifierType == AppUserIdentifierType.PATIENT_CUSTOM)
             {
                 // The clinic process number lookup goes through a stored procedure rather than the
                 // shared SELECT, and its result columns must match the
@@ -85,12 +85,12 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
                                 INNER JOIN dbo.ViewORG_ORGANIZACOES oo ON cu.Pk_organizacao = oo.Pk";
                 switch (appUser.IdentifierType)
                 {
-                    case AppUserIdentifierType.PatientMPIId:
+                    case AppUserIdentifierType.PATIENT_ID:
                         sql += @"
                         WHERE
                             cu.M1SysClKey = @patientId;";
                         break;
-                    case AppUserIdentifierType.PatientState:
+                    case AppUserIdentifierType.PATIENT_PROCESS_NUMBER:
                         sql += @"
                         WHERE
                             cu.Np = @patientId;";
@@ -99,7 +99,7 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
                         // runs the query with no WHERE and returns every patient joined to an
                         // organization.
                         break;
-                    case AppUserIdentifierType.PatientBeneficiaryNumber:
+                    case AppUserIdentifierType.PATIENT_BENEFICIARY_NUMBER:
                         // The beneficiary filter needs an extra join, so this case adds the INNER
                         // JOIN before its WHERE; patients with several health system rows can come
                         // back once per matching row.
@@ -108,22 +108,22 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
                         WHERE
                             cssu.Num_beneficiario = @patientId;";
                         break;
-                    case AppUserIdentifierType.PatientTaxNumber:
+                    case AppUserIdentifierType.PATIENT_TAX_NUMBER:
                         sql += @"
                         WHERE
                             cu.Num_contribuinte = @patientId;";
                         break;
-                    case AppUserIdentifierType.PatientCitizenCardNumber:
+                    case AppUserIdentifierType.PATIENT_DOCUMENT_IDENTIFICATION_NUMBER:
                         sql += @"
                         WHERE
                             cu.Num_BI = @patientId;";
                         break;
-                    case AppUserIdentifierType.PatientSocialSecurityNumber:
+                    case AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER:
                         sql += @"
                         WHERE
                             cu.Num_nacional = @patientId;";
                         break;
-                    case AppUserIdentifierType.EmployeeNumber:
+                    case AppUserIdentifierType.PATIENT_EMPLOYEE_NUMBER:
                         sql += @"
                         WHERE
                             cu.Num_trabalhador = @patientId;";
@@ -151,13 +151,13 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
             // is found.
             switch (rootApiSettings.ConstantIdentifiers.PatientIdType)
             {
-                case AppUserIdentifierType.PatientMPIId:
+                case AppUserIdentifierType.PATIENT_ID:
                     identifier = patient.Id.ToString();
                     break;
-                case AppUserIdentifierType.PatientState:
+                case AppUserIdentifierType.PATIENT_PROCESS_NUMBER:
                     identifier = patient.ProcessNumber.ToString();
                     break;
-                case AppUserIdentifierType.PatientBeneficiaryNumber:
+                case AppUserIdentifierType.PATIENT_BENEFICIARY_NUMBER:
                     // No beneficiary number from the appointment means no identifier can be built,
                     // so null is returned instead of searching.
                     if (string.IsNullOrEmpty(appointmentBeneficiaryNumber))
@@ -168,10 +168,10 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
                     }
                     identifier = appointmentBeneficiaryNumber;
                     break;
-                case AppUserIdentifierType.PatientTaxNumber:
+                case AppUserIdentifierType.PATIENT_TAX_NUMBER:
                     identifier = patient.TaxNumber.ToString();
                     break;
-                case AppUserIdentifierType.PatientCitizenCardNumber:
+                case AppUserIdentifierType.PATIENT_DOCUMENT_IDENTIFICATION_NUMBER:
                     if (patient.IdentityDocument == null)
                     {
                         #pragma warning disable 8603
@@ -180,13 +180,13 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
                     }
                     identifier = patient.IdentityDocument.Number.ToString();
                     break;
-                case AppUserIdentifierType.PatientSocialSecurityNumber:
+                case AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER:
                     identifier = patient.NationalHealthServiceNumber.ToString();
                     break;
-                case AppUserIdentifierType.EmployeeNumber:
+                case AppUserIdentifierType.PATIENT_EMPLOYEE_NUMBER:
                     identifier = patient.EmployeeNumber.ToString();
                     break;
-                case AppUserIdentifierType.PatientClinicProcessNumber:
+                case AppUserIdentifierType.PATIENT_CUSTOM:
                     // The connection is scoped to this case so it closes before the repository
                     // call below opens its own.
                     await using (var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
@@ -233,7 +233,7 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
             var appUserIdentifierType = await appUserIdentifierTypesRepository.GetByAppUserIdentifierType(appUser.IdentifierType);
             // Only patient app users may be paired with patients; doctor app users go through
             // PairUserAsync.
-            if (appUserIdentifierType.AppUserType != AppUserType.PatientAppUser)
+            if (appUserIdentifierType.AppUserType != AppUserType.PATIENT)
             {
                 return ServiceResponseWithVoidOrError<PairPatientObsoleteErrorCode>.Error(new ServiceErrorDetail<PairPatientObsoleteErrorCode>(PairPatientObsoleteErrorCode.invalid_app_user_type));
             }
@@ -286,7 +286,7 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
 
             var appUserIdentifierType = await appUserIdentifierTypesRepository.GetByAppUserIdentifierType(appUser.IdentifierType);
             // Only doctor app users may be paired with users.
-            if(appUserIdentifierType.AppUserType != AppUserType.DoctorAppUser)
+            if(appUserIdentifierType.AppUserType != AppUserType.USER)
             {
                 return ServiceResponseWithVoidOrError<PairUserObsoleteErrorCode>.Error(new ServiceErrorDetail<PairUserObsoleteErrorCode>(PairUserObsoleteErrorCode.invalid_app_user_type));
             }
@@ -413,12 +413,12 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
             // Stays null for app users that are not yet paired, and for app user types other than
             // patient and doctor.
             string? pairedEntityId = null;
-            if (appUserIdentifierType.AppUserType == AppUserType.PatientAppUser)
+            if (appUserIdentifierType.AppUserType == AppUserType.PATIENT)
             {
                 var appUserPatientLink = await appUserPatientsLegacyRepository.GetByAppUserIdAsync(appUser.Id);
                 pairedEntityId = appUserPatientLink?.PatientId.ToString();
             }
-            else if (appUserIdentifierType.AppUserType == AppUserType.DoctorAppUser)
+            else if (appUserIdentifierType.AppUserType == AppUserType.USER)
             {
                 var appUserUserLink = await appUserUsersRepository.GetByAppUserIdAsync(appUser.Id);
                 pairedEntityId = appUserUserLink?.UserId.ToString();

@@ -191,7 +191,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
 
                 switch (notificationType)
                 {
-                    case NotificationType.StartCall:
+                    case NotificationType.VideoCall:
                         var person = (Person?)null;
                         var specifySpecialty = "";
                         var organization = "";
@@ -252,7 +252,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                                     specifySpecialty: specifySpecialty,
                                     organization: organization,
                                     videocallRoom: teleconsultation.VideoCallRoomId,
-                                    asyncCommunication: teleconsultation.Channel == CommunicationChannel.Async,
+                                    asyncCommunication: teleconsultation.Channel == CommunicationChannel.AUDIO,
                                     jwtTwilio: tokenString,
                                     teleconsultationId: teleconsultation.Id,
                                     deviceToken: device.PushKitNotificationSystemIdentifier,
@@ -261,7 +261,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                                     maxResolutionImage: attachmentSettings.MaxImageResolution,
                                     fixImageOrientation: attachmentSettings.FixImageOrientation,
                                     notificationSourceIdentifier: appUser.Identifier,
-                                    participantType: ParticipantType.Patient,
+                                    participantType: ParticipantType.PATIENT,
                                     customFieldQuery: customFieldQuery,
                                     deviceId: device.Id,
                                     connectionServiceEnabled: twilioSettings.ConnectionServiceEnabled,
@@ -271,7 +271,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                         );
 
 
-                    case NotificationType.SummaryChanged:
+                    case NotificationType.PatientSummaryChanged:
 
                         return AppNotificationTeleconsultation.CreateNotification(
                             deviceIdentifier: device.NotificationSystemIdentifier,
@@ -287,7 +287,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                                 jsonSerializerSettings));
 
 
-                    case NotificationType.Finish:
+                    case NotificationType.FinishTeleconsultation:
                         string personFinishName = string.Empty;
                         // For a finish notification the organization field carries the patient's
                         // name, or an empty string when no patient was found.
@@ -309,7 +309,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                         // specialty links, ignoring soft-deleted links. Other types take it from
                         // the first encounter of the appointment, with 0 used when there is no
                         // appointment id.
-                        if (teleconsultation.Type == TeleconsultationType.Clinical)
+                        if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         {
                             var queryGetSpecialty = @"SELECT
     Id   = wrsl.PkSpecialty,
@@ -369,7 +369,7 @@ WHERE
                     // Check-in, matured check-in and cancel share one lookup pattern. They load
                     // the waiting room for its slot duration and requirements, then resolve the
                     // specialty by the same clinical/encounter rule used for finish.
-                    case NotificationType.CheckInAvailable:
+                    case NotificationType.PatientCanCheckIn:
                         var waitingRoomCheckIn = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
 
                         var queryGetSpecialtyCheckIn = @"SELECT
@@ -384,7 +384,7 @@ WHERE
 
                         Specialty? specialtyCheckIn = Specialty.CreateEmpty();
                         
-                        if (teleconsultation.Type == TeleconsultationType.Clinical)
+                        if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         {
 
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
@@ -429,7 +429,7 @@ WHERE
 
                     // The matured check-in payload adds the payment amount and otherwise mirrors
                     // the plain check-in payload.
-                    case NotificationType.CheckInAvailableMaturity:
+                    case NotificationType.LateCheckIn:
                         var waitingRoomCheckInPreFilling1 = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
 
                         var queryGetSpecialtyCheckInPreFilling1 = @"SELECT
@@ -443,7 +443,7 @@ WHERE
   AND wrsl.M1SysDeleted = 0";
 
                         var specialtyCheckInPreFilling1 = Specialty.CreateEmpty();
-                        if (teleconsultation.Type == TeleconsultationType.Clinical)
+                        if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         {
 
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
@@ -488,7 +488,7 @@ WHERE
                         );
                     // The cancel payload takes the payment patient id from the consultation
                     // itself, not from the loaded patient record.
-                    case NotificationType.CancelCheckIn:
+                    case NotificationType.CancelTeleconsultation:
                         var waitingRoomCancel = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
 
                         var queryGetSpecialtyCheckInCancel = @"SELECT
@@ -502,7 +502,7 @@ WHERE
   AND wrsl.M1SysDeleted = 0";
 
                         var specialtyCheckInCancel = Specialty.CreateEmpty();
-                        if (teleconsultation.Type == TeleconsultationType.Clinical)
+                        if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         {
 
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);

@@ -99,9 +99,9 @@ namespace SeldeZo.Application.Services.Handy.Query.GetPatient
             // match the values stored in PkPersonContactType.
             var patient = (await connection.QueryAsync<Patient, PatientContact, Address, Patient>(query, map, new {
                 patientId = request.PatientId, 
-                phone = SeldeZo.Domain.Patients.Models.Enums.ContactType.Phone, 
-                mobile = SeldeZo.Domain.Patients.Models.Enums.ContactType.MobilePhone, 
-                email = SeldeZo.Domain.Patients.Models.Enums.ContactType.Email 
+                phone = SeldeZo.Domain.Patients.Models.Enums.ContactType.PHONE, 
+                mobile = SeldeZo.Domain.Patients.Models.Enums.ContactType.MOBILE, 
+                email = SeldeZo.Domain.Patients.Models.Enums.ContactType.EMAIL 
             }, splitOn: " splitContact, splitAddress")).FirstOrDefault();
             // No row means no patient with this id in the view.
             if(patient == null){

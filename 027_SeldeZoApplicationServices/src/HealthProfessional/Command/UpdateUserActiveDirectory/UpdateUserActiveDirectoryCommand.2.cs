@@ -19,17 +19,4 @@ namespace SeldeZo.Application.Services.HealthProfessional.Command.UpdateUserActi
 
         public DomainPartialUpdate<string> Username { get; set; }
     }
-
-    /// <summary>
-    /// Properties have no setters here, so values come only through whatever builds or binds this
-    /// request.
-    /// </summary>
-    public class UpdateUserActiveDirectoryCommand : IRequest<ServiceResponse>
-    {
-        public long InsertUser { get; }
-
-        public long UserId { get; }
-
-        public List<UpdateActiveDirectoryConfiguration> ActiveDirectoryConfigurations { get; }
-    }
 }

@@ -14,11 +14,11 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Common
         /// <summary>
         /// Both tuple parts are nullable, so callers must handle null for either value.
         /// </summary>
-        Task<(Guid? pkInternmentEpisode, int? pkInpatient)> GetPatientInternmentOrganizationInfo(int patientId);
+        Task<(Guid? pkInternmentEpisode, int? pkOrganization)> GetPatientInternmentOrganizationInfo(int patientId);
         /// <summary>
         /// The Guid overload returns non-nullable ints. Passing an int patient id selects the other
         /// overload instead.
         /// </summary>
-        Task<(int pkOrganization, int pkInternmentEpisode)> GetPatientInternmentOrganizationInfo(Guid pkInternmentEpisode);
+        Task<(int patientId, int pkOrganization)> GetPatientInternmentOrganizationInfo(Guid pkInternmentEpisode);
     }
 }

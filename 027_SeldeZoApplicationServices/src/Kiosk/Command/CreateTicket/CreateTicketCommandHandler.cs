@@ -81,7 +81,7 @@ namespace SeldeZo.Application.Services.Kiosk.Command.CreateTicket
                 var invalidData = await ValidateRequestData(request: request);
                 if (invalidData.Any())
                     return ServiceResponse<TicketLabel>.Error(
-                        message: "The request has some invalid data", errorDetails: invalidData.ToArray());
+                        message: "The request has some invalid data", errors: invalidData.ToArray());
 
                 var ticket = await legacyService.UpdateTicketAsync(request.TicketSystemId, request.TicketSerieId,
                     request.OrganizationId,
@@ -92,8 +92,8 @@ namespace SeldeZo.Application.Services.Kiosk.Command.CreateTicket
                 // arguments.
                 if (ticket.HasError)
                     return ServiceResponse<TicketLabel>.Error(message: ticket.Message,
-                        new ServiceErrorDetail(errorCode: CreateTicketCommandErrorCode.unknown_error,
-                            args: Array.Empty<string>()));
+                        new ServiceErrorDetail(code: CreateTicketCommandErrorCode.unknown_error,
+                            invalidValues: Array.Empty<string>()));
 
                 // This runs only after the ticket exists. If the update or the read below throws,
                 // the ticket stays created but is not marked external.
@@ -126,7 +126,7 @@ namespace SeldeZo.Application.Services.Kiosk.Command.CreateTicket
                                                                                            WHERE vosgscu.M1SysClKey = @ticketId",
                     new {ticketId = ticket.Model});
 
-                return ServiceResponse<TicketLabel>.Success(result: ticketLabel);
+                return ServiceResponse<TicketLabel>.Success(model: ticketLabel);
             }
 
             /// <summary>

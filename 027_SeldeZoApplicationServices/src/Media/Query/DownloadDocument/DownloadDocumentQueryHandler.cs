@@ -36,7 +36,7 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadDocument
         /// </summary>
         public async Task<ServiceResponseWithSuccessOrError<Document, DownloadDocumentQueryErrorCode>> Handle(DownloadDocumentQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(ConnectionStrings.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             // The metadata is fetched by the numeric document id. NAME binds to Name because
             // Dapper matches without regard to case, and a missing row yields null.
             var document = await connection.QueryFirstOrDefaultAsync<Document>(
@@ -64,7 +64,7 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadDocument
                 return ServiceResponseWithSuccessOrError<Document, DownloadDocumentQueryErrorCode>.Error(new ServiceErrorDetail<DownloadDocumentQueryErrorCode>(DownloadDocumentQueryErrorCode.invalid_document));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.AppServices, document.PatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, document.PatientId))
             {
                 // Generation is keyed by the numeric document id rather than a Pk. A null result
                 // maps to error_generating_document.

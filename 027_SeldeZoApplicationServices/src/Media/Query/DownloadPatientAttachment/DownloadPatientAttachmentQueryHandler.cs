@@ -35,7 +35,7 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadPatientAttachment
         /// </summary>
         public async Task<ServiceResponseWithSuccessOrError<Attachment, DownloadPatientAttachmentQueryErrorCode>> Handle(DownloadPatientAttachmentQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(ConnectionStrings.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             // Only rows with Sys_deleted = 0 are considered, so a deleted attachment is reported
             // the same way as a nonexistent one. The MediaType column binds to the MediaType enum
             // by its numeric value.
@@ -62,8 +62,8 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadPatientAttachment
 
             // Only PDF and JPEG can be downloaded. Any other type is rejected before the access
             // check, and its name is returned in the error detail.
-            if (attachment.MediaType != MediaType.Pdf &&
-                attachment.MediaType != MediaType.Jpeg)
+            if (attachment.MediaType != MediaType.PDF &&
+                attachment.MediaType != MediaType.Imagem_Nao_Codificada)
             {
                 logger.LogWarning("Couldn't download patient attachment because attachment media type is {MediaType}", attachment.MediaType);
 
@@ -82,7 +82,7 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadPatientAttachment
 
             // The scope tags the success log with the patient id. The attachment is returned as it
             // was read.
-            using (logger.BeginTraceScope(M1TraceConstants.AppServices, attachment.PatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, attachment.PatientId))
             {
                 logger.LogInformation("Downloaded patient attachment {PkAttachment}", request.PkAttachment);
                 return ServiceResponseWithSuccessOrError<Attachment, DownloadPatientAttachmentQueryErrorCode>.Success(attachment);

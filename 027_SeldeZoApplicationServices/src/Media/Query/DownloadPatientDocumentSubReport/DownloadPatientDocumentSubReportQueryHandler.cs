@@ -38,7 +38,7 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadPatientDocumentSubRep
         /// </summary>
         public async Task<ServiceResponseWithSuccessOrError<DocumentSubReport, DownloadPatientDocumentSubReportQueryErrorCode>> Handle(DownloadPatientDocumentSubReportQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(ConnectionStrings.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             // The document is looked up by its numeric id (m1sysclkey). NAME binds to Name because
             // Dapper matches columns without regard to case. QueryFirstOrDefault returns null when
             // there is no row, and takes the first row if there are several.
@@ -69,7 +69,7 @@ namespace SeldeZo.Application.Services.Media.Query.DownloadPatientDocumentSubRep
                 return ServiceResponseWithSuccessOrError<DocumentSubReport, DownloadPatientDocumentSubReportQueryErrorCode>.Error(new ServiceErrorDetail<DownloadPatientDocumentSubReportQueryErrorCode>(DownloadPatientDocumentSubReportQueryErrorCode.invalid_document));
             }
             // Everything logged inside this scope is tagged with the patient id.
-            using (logger.BeginTraceScope(M1TraceConstants.AppServices, document.PatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, document.PatientId))
             {
                 // This call uses the document and patient Pks from the query above, plus the
                 // requesting user.

@@ -101,7 +101,7 @@ namespace SeldeZo.Application.Services.Patients.Command.AddPatientHealthPlan
 
                 // Only these four factory codes are translated; any other factory error is left
                 // out of the list and would not block the update.
-                invalidRequestData.AddRange(patientHealthPlanResponse.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.end_date_before_start_date.ToString())
+                invalidRequestData.AddRange(patientHealthPlanResponse.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_date.ToString())
                     .Select(x => new API.Services.Responses.ServiceErrorDetail<AddPatientHealthPlanCommandErrorCode>(AddPatientHealthPlanCommandErrorCode.end_date_before_start_date, x.InvalidValues.ToArray())));
 
                 invalidRequestData.AddRange(patientHealthPlanResponse.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_financial_entity_combination.ToString())

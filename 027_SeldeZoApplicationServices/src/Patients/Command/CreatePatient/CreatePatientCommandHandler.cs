@@ -1,7 +1,6 @@
 using API.Services.Responses;
 using API.UnitOfWork;
 using Dapper;
-using SeldeZo.Application.Services.Patients.Command.CheckIfPatientExists;
 using SeldeZo.Application.Services.Patients.Common;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.OccupationalHealthcare.Models;
@@ -9,6 +8,7 @@ using SeldeZo.Domain.OccupationalHealthcare.Repositories;
 using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Patients.Models.Enums;
 using SeldeZo.Domain.Patients.Repositories;
+using IOrganizationsRepository = SeldeZo.Domain.Patients.Repositories.IOrganizationsRepository;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Models.Enums;
 using MediatR;
@@ -91,13 +91,13 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
 
             if (request.IdentityDocument != null)
             {
-                patient.IdentityDocument = new IdentityDocument(request.IdentityDocument.DocumentTypeId, request.IdentityDocument.Number, request.IdentityDocument.ExpiryDate);
+                patient.IdentityDocument = new Domain.Patients.Models.IdentityDocument(request.IdentityDocument.DocumentTypeId, request.IdentityDocument.Number, request.IdentityDocument.ExpiryDate);
             }
             // An all-empty contacts object leaves Contacts unset instead of storing an empty
             // contact.
             if (request.Contacts != null && request.Contacts.HasFilledData())
             {
-                patient.Contacts = new PatientContact(request.Contacts.Phone, request.Contacts.MobilePhone, request.Contacts.EmailAddress);
+                patient.Contacts = new Domain.Patients.Models.PatientContact(request.Contacts.Phone, request.Contacts.MobilePhone, request.Contacts.EmailAddress);
             }
 
             patient.MaritalStatusId = request.MaritalStatusId;
@@ -117,12 +117,12 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
 
             if (request.Residence != null && request.Residence.HasFilledData())
             {
-                patient.Residence = new Residence(request.Residence.Address, request.Residence.Locality, request.Residence.PostalCode, request.Residence.ParishCode, request.Residence.CountyCode, request.Residence.DistrictCode);
+                patient.Residence = new Domain.Patients.Models.Residence(request.Residence.Address, request.Residence.Locality, request.Residence.PostalCode, request.Residence.ParishCode, request.Residence.CountyCode, request.Residence.DistrictCode);
             }
 
             if (request.TaxNumber != null)
             {
-                patient.TaxNumber = new TaxNumber(request.TaxNumber.Number, request.TaxNumber.CountryCode);
+                patient.TaxNumber = new Domain.Patients.Models.TaxNumber(request.TaxNumber.Number, request.TaxNumber.CountryCode);
             }
 
             // An empty FamilyMembership object leaves the property unset, so
@@ -342,10 +342,10 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
                 if (processNumber != null &&
                     await ProcessNumberAlreadyExistsAsync((long)processNumber, organization.Pk, installation.PatientVisibilityLevel, connection))
                 {
-                    // With OnlyInOrganization visibility, uniqueness and the replacement number
+                    // With FilteredByOrganization visibility, uniqueness and the replacement number
                     // are scoped to the organization. Otherwise they apply across all of
                     // cli_utentes.
-                    if (installation.PatientVisibilityLevel == PatientVisibilityLevel.OnlyInOrganization)
+                    if (installation.PatientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization)
                     {
                         // QueryFirstOrDefaultAsync<long> yields 0 rather than null when no row
                         // comes back, so a replacement is never null here.
@@ -391,7 +391,7 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
         /// stored name is looked up from the existing patient instead of taken from the request. A
         /// relative with neither stays null.
         /// </summary>
-        private async Task<FamilyMembership> CreateFamilyMembership(CreatePatientCommand request)
+        private async Task<Domain.Patients.Models.FamilyMembership> CreateFamilyMembership(CreatePatientCommand request)
         {
             PatientSpouse spouse = null;
             PatientFather father = null;
@@ -427,7 +427,7 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
                 mother = new PatientMother(request.FamilyMembership.MotherName, request.InsertUser);
             }
 
-            return new FamilyMembership(spouse, father, mother);
+            return new Domain.Patients.Models.FamilyMembership(spouse, father, mother);
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
         /// clash. The scope matches the one used when generating a replacement number.
         /// </summary>
         private Task<bool> ProcessNumberAlreadyExistsAsync(long processNumber, Guid pkOrganization, PatientVisibilityLevel patientVisibilityLevel, SqlConnection connection)
-            => patientVisibilityLevel == PatientVisibilityLevel.OnlyInOrganization
+            => patientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization
                     ? connection.ExecuteScalarAsync<bool>("select count(1) from cli_utentes where np = @processNumber and pk_organizacao = @pkOrganization",
                         new
                         {
@@ -501,62 +501,62 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
             {
                 switch (invalidField)
                 {
-                    case InvalidPatientData.InvalidTaxNumber:
+                    case InvalidPatientData.TaxNumberIsDuplicated:
                         // This reads patient.TaxNumber.Number. It relies on the validator
                         // reporting tax number problems only when a TaxNumber was set. The same
                         // reliance applies to IdentityDocument, Residence and Contacts in the
                         // cases below.
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.duplicated_tax_number, patient.TaxNumber.Number.ToString()));
                         break;
-                    case InvalidPatientData.MissingTaxNumber:
+                    case InvalidPatientData.TaxNumberIsInvalid:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.invalid_tax_number, patient.TaxNumber.Number.ToString()));
                         break;
-                    case InvalidPatientData.MissingTaxNumberCountry:
+                    case InvalidPatientData.TaxNumberRequiresCountry:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.required_tax_number_country));
                         break;
-                    case InvalidPatientData.DateOfBirth:
+                    case InvalidPatientData.DateOfBirthIsInvalid:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.invalid_date_of_birth, patient.DateOfBirth.ToString()));
                         break;
-                    case InvalidPatientData.NationalHealthServiceNumber:
+                    case InvalidPatientData.NationalHealthServiceNumberIsDuplicated:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.duplicated_national_health_service_number, patient.NationalHealthServiceNumber.ToString()));
                         break;
-                    case InvalidPatientData.IdentityDocumentNumber:
+                    case InvalidPatientData.IdentityDocumentIsDuplicated:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.duplicated_identity_document, patient.IdentityDocument.Number.ToString()));
                         break;
-                    case InvalidPatientData.PostalCode:
+                    case InvalidPatientData.PostalCodeInvalid:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.invalid_postal_code, patient.Residence.PostalCode));
                         break;
-                    case InvalidPatientData.MobilePhone:
+                    case InvalidPatientData.MobilePhoneIsInvalid:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.invalid_mobile_phone, patient.Contacts.MobilePhone));
                         break;
-                    case InvalidPatientData.Phone:
+                    case InvalidPatientData.PhoneIsInvalid:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.invalid_phone, patient.Contacts.Phone));
                         break;
-                    case InvalidPatientData.ResidenceCountyDoesNotBelongToDistrict:
+                    case InvalidPatientData.CountyDoesNotBelongToDistrict:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.county_does_not_belong_to_district));
                         break;
-                    case InvalidPatientData.ResidenceParishDoesNotBelongToCounty:
+                    case InvalidPatientData.ParishDoesNotBelongToCounty:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.parish_does_not_belong_to_county));
                         break;
-                    case InvalidPatientData.ResidenceDistrictRequiresCounty:
+                    case InvalidPatientData.CountyRequiresDistrict:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.county_requires_district));
                         break;
-                    case InvalidPatientData.ResidenceParishRequiresCounty:
+                    case InvalidPatientData.ParishRequiresCounty:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.parish_requires_county));
                         break;
-                    case InvalidPatientData.PatientSpouseIdCanNotBelongToOtherPatient:
+                    case InvalidPatientData.SpouseAssociatedToAnotherPatient:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.spouse_associated_to_another_patient));
                         break;
-                    case InvalidPatientData.PatientFatherIdIsNotProcessedAsMale:
+                    case InvalidPatientData.FatherIsNotMale:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.father_not_male));
                         break;
-                    case InvalidPatientData.PatientFatherDateOfBirthIsAfterPatientDateOfBirth:
+                    case InvalidPatientData.FatherIsBornAfterPatient:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.father_born_after_patient));
                         break;
-                    case InvalidPatientData.PatientMotherIdIsNotProcessedAsFemale:
+                    case InvalidPatientData.MotherIsNotFemale:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.mother_not_female));
                         break;
-                    case InvalidPatientData.PatientMotherDateOfBirthIsAfterPatientDateOfBirth:
+                    case InvalidPatientData.MotherIsBornAfterPatient:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.mother_born_after_patient));
                         break;
                     case InvalidPatientData.BirthCountyRequiresBirthDistrict:
@@ -568,7 +568,7 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
                     case InvalidPatientData.BirthParishRequiresBirthCounty:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.birth_parish_requires_birth_county));
                         break;
-                    case InvalidPatientData.BirthParishDoesNotBelongToBirthCounty:
+                    case InvalidPatientData.BirthParishDoesNotBelongBirthToCounty:
                         invalidData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.birth_parish_does_not_belong_to_birth_county));
                         break;
                     case InvalidPatientData.BirthDistrictRequiresBirthCountry:
@@ -615,7 +615,7 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
 
             if (request.EducationLevelId != null)
             {
-                if (!await validationOfExistenceService.EducationLevelExistsAsync((int)request.EducationLevelId))
+                if (!await validationOfExistenceService.EducationLevelExistsAsync((Guid)request.EducationLevelId))
                 {
                     invalidRequestData.Add(new ServiceErrorDetail(CreatePatientCommandErrorCode.invalid_education_level, request.EducationLevelId.ToString()));
                 }
@@ -742,18 +742,18 @@ namespace SeldeZo.Application.Services.Patients.Command.CreatePatient
                     // Invalid values are pooled across all plans by error code, so each code
                     // becomes a single detail after the loop. For example, two bad health plan ids
                     // become one invalid_health_plan with both values.
-                    invalidHealthPlans.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.InvalidHealthPlan.ToString())
+                    invalidHealthPlans.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan.ToString())
                                                                        .SelectMany(x => x.InvalidValues));
 
-                    invalidFinancialEntities.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.InvalidFinancialEntity.ToString())
+                    invalidFinancialEntities.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_financial_entity.ToString())
                                                                        .SelectMany(x => x.InvalidValues));
 
-                    invalidHealthPlanDate.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.InvalidHealthPlanDate.ToString())
+                    invalidHealthPlanDate.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_date.ToString())
                                                                        .SelectMany(x => x.InvalidValues));
 
                     // Relation errors are forwarded as the factory produced them, one detail per
                     // occurrence, rather than pooled.
-                    invalidRequestData.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.InvalidHealthPlanFinancialEntityRelation.ToString()));
+                    invalidRequestData.AddRange(healthPlanResult.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_financial_entity_combination.ToString()));
                 }
                 else
                 {

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using API.Services.Responses;
 using API.UnitOfWork;
 using MediatR;
-using SeldeZo.Application.Services.Patients.Command.SharePatientResults;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Shared.Common;
 

@@ -127,7 +127,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
         
         // Any birth place code in the request also makes the validator re-check the date of birth
         // and the mother link, not just the birth place fields.
-        patientDataToValidate |= PatientDataToValidate.DateOfBirth | PatientDataToValidate.FamilyMembershipMother;
+        patientDataToValidate |= PatientDataToValidate.DateOfBirth | PatientDataToValidate.Mother;
 
         // Birth place codes are applied from the widest level down to the narrowest: country,
         // district, county, then parish.
@@ -266,7 +266,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
         // triggers the residence consistency checks in the validator.
         if (existParishCode || existCountyCode || existDistrictCode)
         {
-          patientDataToValidate |= PatientDataToValidate.Residence;
+          patientDataToValidate |= PatientDataToValidate.ParishCountyDistrict;
 
           if (existDistrictCode)
           {
@@ -317,7 +317,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
           }
           
           patient.UpdateSpouse(patientSpouse);
-          patientDataToValidate |= PatientDataToValidate.FamilyMembership;
+          patientDataToValidate |= PatientDataToValidate.Spouse;
         }
 
         if (familyMembership.IsFatherModified)
@@ -343,7 +343,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
           }
           // A null father clears the father link. The same applies to UpdateMother below.
           patient.UpdateFather(patientFather);
-          patientDataToValidate |= PatientDataToValidate.FamilyMembershipFather;
+          patientDataToValidate |= PatientDataToValidate.Father;
         }
 
         if (familyMembership.IsMotherModified)
@@ -368,7 +368,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
           }
 
           patient.UpdateMother(patientMother);
-          patientDataToValidate |= PatientDataToValidate.FamilyMembershipMother;
+          patientDataToValidate |= PatientDataToValidate.Mother;
         }
       }
       
@@ -490,28 +490,28 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
       {
         switch (invalidPatientData)
         {
-          case InvalidPatientData.InvalidDateOfBirth:
+          case InvalidPatientData.DateOfBirthIsInvalid:
             // The date of birth is reported as formatted by ToString in the current culture.
             invalidData.Add(new(UpdatePatientCommandErrorCode.invalid_date_of_birth, patient.DateOfBirth.ToString()));
             break;
-          case InvalidPatientData.DuplicatedIdentityDocument:
+          case InvalidPatientData.IdentityDocumentIsDuplicated:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.duplicated_identity_document, patient.IdentityDocument.Number.ToString()));
             break;
-          case InvalidPatientData.DuplicatedNationalHealthServiceNumber:
+          case InvalidPatientData.NationalHealthServiceNumberIsDuplicated:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.duplicated_national_health_service_number,
               patient.NationalHealthServiceNumber.ToString()));
             break;
-          case InvalidPatientData.InvalidPostalCode:
+          case InvalidPatientData.PostalCodeInvalid:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.invalid_postal_code, patient.Residence.PostalCode));
             break;
-          case InvalidPatientData.DuplicatedMobilePhone:
+          case InvalidPatientData.MobilePhoneIsInvalid:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.invalid_mobile_phone, patient.Contacts.MobilePhone));
             break;
-          case InvalidPatientData.DuplicatedPhone:
+          case InvalidPatientData.PhoneIsInvalid:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.invalid_phone, patient.Contacts.Phone));
             break;
@@ -523,11 +523,11 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.parish_does_not_belong_to_county));
             break;
-          case InvalidPatientData.CountyWithoutDistrict:
+          case InvalidPatientData.CountyRequiresDistrict:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.county_requires_district));
             break;
-          case InvalidPatientData.ParishWithoutCounty:
+          case InvalidPatientData.ParishRequiresCounty:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.parish_requires_county));
             break;
@@ -535,19 +535,19 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.birth_county_does_not_belong_to_birth_district));
             break;
-          case InvalidPatientData.BirthParishDoesNotBelongToBirthCounty:
+          case InvalidPatientData.BirthParishDoesNotBelongBirthToCounty:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.birth_parish_does_not_belong_to_birth_county));
             break;
-          case InvalidPatientData.BirthCountyWithoutBirthDistrict:
+          case InvalidPatientData.BirthCountyRequiresBirthDistrict:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.birth_county_requires_birth_district));
             break;
-          case InvalidPatientData.BirthParishWithoutBirthCounty:
+          case InvalidPatientData.BirthParishRequiresBirthCounty:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.birth_parish_requires_birth_county));
             break;
-          case InvalidPatientData.BirthDistrictWithoutBirthCountry:
+          case InvalidPatientData.BirthDistrictRequiresBirthCountry:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.birth_district_requires_birth_country));
             break;
@@ -555,17 +555,17 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.birth_district_does_not_belong_to_birth_country));
             break;
-          case InvalidPatientData.DuplicatedTaxNumber:
+          case InvalidPatientData.TaxNumberIsDuplicated:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.duplicated_tax_number, patient.TaxNumber.Number.ToString()));
             break;
-          case InvalidPatientData.InvalidTaxNumber:
+          case InvalidPatientData.TaxNumberIsInvalid:
             // The null-conditional allows for an invalid tax number whose Number is null. Only the
             // country code may have been set.
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.invalid_tax_number, patient.TaxNumber.Number?.ToString()));
             break;
-          case InvalidPatientData.TaxNumberWithoutCountryCode:
+          case InvalidPatientData.TaxNumberRequiresCountry:
             invalidData.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(
               UpdatePatientCommandErrorCode.required_tax_number_country));
             break;
@@ -590,7 +590,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
       // A user without access to the patient gets the patient_not_found code, with the requested
       // id attached.
       if (!await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, request.PatientId))
-        errors.Add(new(UpdatePatientCommandErrorCode.patient_not_found, request.PatientId.ToString()));
+        errors.Add(new(UpdatePatientCommandErrorCode.invalid_patient, request.PatientId.ToString()));
       
       if (request.Name != null && string.IsNullOrEmpty(request.Name.ModifiedValue))
         errors.Add(new ServiceErrorDetail<UpdatePatientCommandErrorCode>(UpdatePatientCommandErrorCode.empty_name));
@@ -712,7 +712,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
           !await validationOfExistenceService.DocumentTypeExistsAsync(request.IdentityDocument.ModifiedValue
             .DocumentTypeId))
       {
-        errors.Add(new(UpdatePatientCommandErrorCode.invalid_document_type,
+        errors.Add(new(UpdatePatientCommandErrorCode.invalid_identity_document_type,
           request.IdentityDocument.ModifiedValue.DocumentTypeId.ToString()));
       }
 
@@ -729,7 +729,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
       {
         if (!await validationOfExistenceService.RegistrationTypeExistsAsync(request.RegistrationTypeId.ModifiedValue.Value))
         {
-          errors.Add(new(UpdatePatientCommandErrorCode.invalid_registration_type_id,
+          errors.Add(new(UpdatePatientCommandErrorCode.invalid_registration_type,
             request.RegistrationTypeId.ModifiedValue.Value.ToString()));
         }
       }
@@ -771,7 +771,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             !await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser,
               familyMembership.SpousePatientId.ModifiedValue.Value))
         {
-          errors.Add(new(UpdatePatientCommandErrorCode.spouse_id_without_permission_to_access,
+          errors.Add(new(UpdatePatientCommandErrorCode.invalid_spouse,
             familyMembership.SpousePatientId.ModifiedValue.Value.ToString()));
         }
         
@@ -779,7 +779,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             !await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser,
               familyMembership.FatherPatientId.ModifiedValue.Value))
         {
-          errors.Add(new(UpdatePatientCommandErrorCode.father_id_without_permission_to_access,
+          errors.Add(new(UpdatePatientCommandErrorCode.invalid_father,
             familyMembership.FatherPatientId.ModifiedValue.Value.ToString()));
         }
         
@@ -787,7 +787,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             !await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser,
               familyMembership.MotherPatientId.ModifiedValue.Value))
         {
-          errors.Add(new(UpdatePatientCommandErrorCode.mother_id_without_permission_to_access,
+          errors.Add(new(UpdatePatientCommandErrorCode.invalid_mother,
             familyMembership.MotherPatientId.ModifiedValue.Value.ToString()));
         }
       }

@@ -124,16 +124,16 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatientHealthPlan
 			// here and would let the update go on.
 			if (newHealthPlan.HasError)
 			{
-				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_null_health_plan.ToString())
+				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan.ToString())
 					.Select(x => new ServiceErrorDetail<UpdatePatientHealthPlanCommandErrorCode>(UpdatePatientHealthPlanCommandErrorCode.invalid_health_plan, x.InvalidValues.ToArray())));
 
 				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_financial_entity.ToString())
 					.Select(x => new ServiceErrorDetail<UpdatePatientHealthPlanCommandErrorCode>(UpdatePatientHealthPlanCommandErrorCode.invalid_financial_entity, x.InvalidValues.ToArray())));
 
-				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.end_date_before_start_date.ToString())
+				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_date.ToString())
 					.Select(x => new ServiceErrorDetail<UpdatePatientHealthPlanCommandErrorCode>(UpdatePatientHealthPlanCommandErrorCode.end_date_before_start_date, x.InvalidValues.ToArray())));
 
-				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_null_health_plan_financial_entity_combination.ToString())
+				invalidRequestData.AddRange(newHealthPlan.Errors.Where(x => x.Code == PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_financial_entity_combination.ToString())
 					.Select(x => new ServiceErrorDetail<UpdatePatientHealthPlanCommandErrorCode>(UpdatePatientHealthPlanCommandErrorCode.invalid_health_plan_financial_entity_combination, x.InvalidValues.ToArray())));
 			}
 

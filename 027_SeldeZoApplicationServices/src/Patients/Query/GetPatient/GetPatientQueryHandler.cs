@@ -146,9 +146,9 @@ namespace SeldeZo.Application.Services.Patients.Query.GetPatient
                 param: new
                 {
                     patientId = request.PatientId,
-                    phone = ContactType.Phone,
-                    mobile = ContactType.Mobile,
-                    email = ContactType.Email,
+                    phone = ContactType.PHONE,
+                    mobile = ContactType.MOBILE,
+                    email = ContactType.EMAIL,
                     father = FamilyMemberRelationship.Father,
                     mother = FamilyMemberRelationship.Mother,
                     spouse = FamilyMemberRelationship.Spouse

@@ -110,7 +110,7 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
 
             // Under organization-level visibility, only patients of organizations the user can
             // reach are returned; Dapper expands the list into an IN clause.
-            if (installation.PatientVisibilityLevel == PatientVisibilityLevel.byUserOrganization)
+            if (installation.PatientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization)
             {
                 SPSqlMain.Append("AND o.M1SysClKey in @organizations ");
                 SPParams.AddDynamicParams(new { organizations = user.AcessibleOrganizations });
@@ -211,19 +211,19 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
             if (!string.IsNullOrEmpty(request.Phone))
             {
                 SPSqlMain.Append("AND (cin.ContactInformation = @phone AND cin.IsMainContact = 1 and cin.PkPersonContactType = @personContactType) ");
-                SPParams.AddDynamicParams(new { phone = request.Phone, personContactType = ContactType.phone });
+                SPParams.AddDynamicParams(new { phone = request.Phone, personContactType = ContactType.PHONE });
             }
 
             if (!string.IsNullOrEmpty(request.MobilePhone))
             {
                 SPSqlMain.Append("AND (cin.ContactInformation = @mobilePhone AND cin.IsMainContact = 1 and cin.PkPersonContactType = @personContactType) ");
-                SPParams.AddDynamicParams(new { mobilePhone = request.MobilePhone, personContactType = ContactType.mobilePhone });
+                SPParams.AddDynamicParams(new { mobilePhone = request.MobilePhone, personContactType = ContactType.MOBILE });
             }
 
             if (!string.IsNullOrEmpty(request.EmailAddress))
             {
                 SPSqlMain.Append("AND (cin.ContactInformation = @emailAddress AND cin.IsMainContact = 1 and cin.PkPersonContactType = @personContactType) ");
-                SPParams.AddDynamicParams(new { emailAddress = request.EmailAddress, personContactType = ContactType.email });
+                SPParams.AddDynamicParams(new { emailAddress = request.EmailAddress, personContactType = ContactType.EMAIL });
             }
 
             // Batch order: anchor query, then the page from @first_id under a ROWCOUNT of the page

@@ -82,9 +82,9 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListGeneric
             {
                 return ServiceResponseWithSuccessOrError<PagedModel<ListGenericDocuments>, ListGenericDocumentsQueryErrorCode>.Error(
                     message: "The date range should be less than one year.",
-                    details: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(
-                        errorCode: ListGenericDocumentsQueryErrorCode.invalid_date_range,
-                        errorCodeArguments: new[] { request.StartDate.ToString(), request.EndDate.ToString() }));
+                    errors: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(
+                        code: ListGenericDocumentsQueryErrorCode.invalid_date_range,
+                        invalidValues: new[] { request.StartDate.ToString(), request.EndDate.ToString() }));
             }
             else
             {
@@ -94,28 +94,28 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListGeneric
                 {
                     return ServiceResponseWithSuccessOrError<PagedModel<ListGenericDocuments>, ListGenericDocumentsQueryErrorCode>.Error(
                     message: "The end date should be greater than the start date.",
-                    details: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(
-                        errorCode: ListGenericDocumentsQueryErrorCode.invalid_date_range,
-                        errorCodeArguments: new[] { request.StartDate.ToString(), request.EndDate.ToString() }));
+                    errors: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(
+                        code: ListGenericDocumentsQueryErrorCode.invalid_date_range,
+                        invalidValues: new[] { request.StartDate.ToString(), request.EndDate.ToString() }));
                 }
                 else
                 {
-                    var patientExists = await validationOfExistenceService.PatientExistsAsync((long)request.PatientId);
+                    var patientExists = await validationOfExistenceService.PatientExistsAsync(request.PatientId);
 
                     if (!patientExists)
                     {
                         return ServiceResponseWithSuccessOrError<PagedModel<ListGenericDocuments>, ListGenericDocumentsQueryErrorCode>.Error(
                             message: "The patient does not exists.",
-                            details: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(
-                                errorCode: ListGenericDocumentsQueryErrorCode.invalid_patient,
-                                errorCodeArguments: new[] { request.PatientId.ToString() }));
+                            errors: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(
+                                code: ListGenericDocumentsQueryErrorCode.invalid_patient,
+                                invalidValues: new[] { request.PatientId.ToString() }));
                     }
                     else
                     {
                         if (!await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, (long)request.PatientId))
                         {
                             return ServiceResponseWithSuccessOrError<PagedModel<ListGenericDocuments>, ListGenericDocumentsQueryErrorCode>.Error(message: "The user don't have access to the patient.",
-                                details: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(errorCode: ListGenericDocumentsQueryErrorCode.invalid_patient, errorCodeArguments:
+                                errors: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(code: ListGenericDocumentsQueryErrorCode.invalid_patient, invalidValues:
                                 new[] { request.PatientId.ToString() }));
                         }
                         else

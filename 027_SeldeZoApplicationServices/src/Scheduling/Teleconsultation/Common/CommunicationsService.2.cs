@@ -67,7 +67,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             {
                 var notification = Notification.Create(
                     genericId: genericId,
-                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.TELECONSULTATION_PATIENT_SUMMARY_CHANGED,
+                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.PatientSummaryChanged,
                     device: device,
                     content: payload);
 
@@ -102,7 +102,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
             // Plain teleconsultations take their specialty from the waiting room's active
             // specialty link. Other types take it from the encounter of the linked appointment.
-            if (teleconsultation.Type == TeleconsultationType.TELECONSULTATION)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 //Get Specialty from waitingRoom
                 const string query = @"SELECT
@@ -177,7 +177,7 @@ WHERE
             {
                 var notification = Notification.Create(
                     genericId: genericId,
-                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.TELECONSULTATION_PROFESSIONAL_CANCEL_CALL,
+                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.CancelTeleconsultation,
                     device: device,
                     content: payload);
 
@@ -208,7 +208,7 @@ WHERE
 
             // Plain teleconsultations read the specialty from the waiting room. All other types
             // use the appointment's encounter.
-            if (teleconsultation.Type == TeleconsultationType.TELECONSULTATION)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 //Get Specialty from waitingRoom
                 const string query = @"SELECT
@@ -279,7 +279,7 @@ WHERE
             {
                 var notification = Notification.Create(
                     genericId: genericId,
-                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.TELECONSULTATION_PATIENT_CAN_CHECK_IN,
+                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.PatientCanCheckIn,
                     device: device,
                     content: payload);
 
@@ -353,7 +353,7 @@ WHERE
             {
                 var notification = Notification.Create(
                     genericId: genericId,
-                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.TELECONSULTATION_ALERT_SUM_AGENDA_LATE_CHECK_IN,
+                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.LateCheckIn,
                     device: device,
                     content: payload);
 
@@ -416,7 +416,7 @@ WHERE
             {
                 var notification = Notification.Create(
                     genericId: genericId,
-                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.NOTIFICATION_PROFESSIONAL_MISS_QUEUE_CALL,
+                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.MissCheckIn,
                     device: device,
                     content: payload);
 
@@ -477,7 +477,7 @@ WHERE
             {
                 var notification = Notification.Create(
                     genericId: genericId,
-                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.PROFESSIONAL_CANCELED_TELECONSULTATION,
+                    notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.CancelledTeleconsultation,
                     device: device,
                     content: payload);
 

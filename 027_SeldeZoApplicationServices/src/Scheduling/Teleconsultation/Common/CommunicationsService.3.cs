@@ -175,14 +175,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // The online indicator becomes "tele" only for online contacts and is removed
             // otherwise.
             notificationMessage.Subject = subject
-                .Replace("[ONLINE_INDICATOR]", notificationData.ContactType == ContactType.OnLine ? "tele" : "")
+                .Replace("[ONLINE_INDICATOR]", notificationData.ContactType == ContactType.TELECONSULTATION ? "tele" : "")
                 .Replace("[APPOINTMENT_SHORT_DATE]", notificationData.AppointmentDate.ToString("dd-MM", CultureInfo.CreateSpecificCulture("pt-PT")))
                 .Replace("[APPOINTMENT_LONG_DATE]", notificationData.AppointmentDate.ToString("dd/MM/yyyy", CultureInfo.CreateSpecificCulture("pt-PT")))
                 .Replace("[APPOINTMENT_SHORT_TIME]", notificationData.AppointmentDate.ToString("HH:mm", CultureInfo.CreateSpecificCulture("pt-PT")));
             // The body uses the same placeholder set as the subject, so both must be changed
             // together when a token is added.
             notificationMessage.Body = body
-                .Replace("[ONLINE_INDICATOR]", notificationData.ContactType == ContactType.OnLine ? "tele" : "")
+                .Replace("[ONLINE_INDICATOR]", notificationData.ContactType == ContactType.TELECONSULTATION ? "tele" : "")
                 .Replace("[APPOINTMENT_SHORT_DATE]", notificationData.AppointmentDate.ToString("dd-MM", CultureInfo.CreateSpecificCulture("pt-PT")))
                 .Replace("[APPOINTMENT_LONG_DATE]", notificationData.AppointmentDate.ToString("dd/MM/yyyy", CultureInfo.CreateSpecificCulture("pt-PT")))
                 .Replace("[APPOINTMENT_SHORT_TIME]", notificationData.AppointmentDate.ToString("HH:mm", CultureInfo.CreateSpecificCulture("pt-PT")));

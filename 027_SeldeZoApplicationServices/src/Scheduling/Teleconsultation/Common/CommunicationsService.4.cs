@@ -30,8 +30,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         /// each logged-on device or a text message per active rule. Rules of other communication
         /// types are skipped.
         /// </summary>
-        public async Task CreateNotification(SeldeZo.Domain.Patients.Models.Patient patient, Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation,
-            CommunicationServiceMessageContext context, long insertUser)
+        public async Task PaymentConfirmationAsync(SeldeZo.Domain.Patients.Models.Patient patient, Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation,
+            long insertUser, string surveyUrl)
         {
             const int Audiovisual_Service_communication_service_identifier = 65810;
 
@@ -40,7 +40,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // A clinical teleconsultation tied to an appointment takes its rules from the
             // appointment's organisation; every other case falls back to the patient's own
             // organisation.
-            if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.Clinical && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
+            if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.SCHEDULED && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
             {
                 var appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
                 organizationDefinitionValue = appointment.Organization.Id;
@@ -53,7 +53,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // A zero amount means nothing was charged, so only rules for the validation step
             // apply; any other amount, including a negative one, selects the processed step.
             var notificationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationDefinitionValue,
-                teleconsultation.TeleconsultationPayment.PaymentAmount == 0 ? CommunicationStep.OnPaymentValidation : CommunicationStep.OnPaymentProcessed);
+                teleconsultation.TeleconsultationPayment.PaymentAmount == 0 ? CommunicationStep.PaymentConfirmation : CommunicationStep.PaymentConfirmationPay);
 
             var errors = new List<ServiceErrorDetail>();
 
@@ -67,7 +67,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             {
                 switch (rule.CommunicationType)
                 {
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
 
                         var notificationType = await notificationTypesRepository.GetByIdAsync(rule.NotificationType.Value);
 
@@ -87,10 +87,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         // empty.
                         await unitOfWork.CommitAsync();
 
-                        await SendNotification(rule, notifications, notificationType, new NotificationData { AppointmentDate = teleconsultation.Date, ContactType = ContactType.TeleconsultationCheckIn });
+                        await SendNotification(rule, notifications, notificationType, new NotificationData { AppointmentDate = teleconsultation.Date, ContactType = ContactType.TELECONSULTATION });
 
                         break;
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
 
                         var text = 10;
                         // Unlike the other overload, this check does not require the clinical
@@ -143,7 +143,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // A clinical teleconsultation tied to an appointment takes its rules from the
             // appointment's organisation; every other case falls back to the patient's own
             // organisation.
-            if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.Clinical && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
+            if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.SCHEDULED && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
             {
                 var appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
                 organizationDefinitionValue = appointment.Organization.Id;
@@ -156,7 +156,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // A zero amount means nothing was charged, so only rules for the validation step
             // apply; any other amount, including a negative one, selects the processed step.
             var notificationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationDefinitionValue,
-                teleconsultation.TeleconsultationPayment.PaymentAmount == 0 ? CommunicationStep.OnPaymentValidation : CommunicationStep.OnPaymentProcessed);
+                teleconsultation.TeleconsultationPayment.PaymentAmount == 0 ? CommunicationStep.PaymentConfirmation : CommunicationStep.PaymentConfirmationPay);
 
             var errors = new List<ServiceErrorDetail>();
 
@@ -168,7 +168,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             {
                 switch (rule.CommunicationType)
                 {
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
 
                         var notificationType = await notificationTypesRepository.GetByIdAsync(rule.NotificationType.Value);
 
@@ -187,15 +187,15 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         // empty.
                         await unitOfWork.CommitAsync();
 
-                        await SendNotification(rule, notifications, notificationType, new NotificationData { AppointmentDate = teleconsultation.Date, ContactType = ContactType.TeleconsultationCheckIn });
+                        await SendNotification(rule, notifications, notificationType, new NotificationData { AppointmentDate = teleconsultation.Date, ContactType = ContactType.TELECONSULTATION });
 
                         break;
 
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
 
                         var text = 10;
 
-                        if (teleconsultation?.Type == TeleconsultationType.Clinical && teleconsultation?.ClinicalTeleconsultation?.AppointmentId != null)
+                        if (teleconsultation?.Type == TeleconsultationType.SCHEDULED && teleconsultation?.ClinicalTeleconsultation?.AppointmentId != null)
                         {
                             var appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
 

@@ -23,12 +23,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 {
     public partial class CommunicationsService : ICommunicationsService
     {
-        public async Task Communicate(Patient patient, Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, Motive teleconsultationStateMotive, long insertUser)
+        public async Task CancelAsync(Patient patient, Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, long insertUser, Motive teleconsultationStateMotive)
         {
             int organizationId = patient.OrganizationId;
             // A clinical consultation tied to an appointment is handled under the appointment's
             // organisation instead of the patient's, so rules and settings come from there.
-            if (teleconsultation.Type == TeleconsultationType.Clinica && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
             {
                 Domain.Scheduling.Appointment.Models.Appointment appointment = await appointmentsRepository.GetByIdAsync((long)teleconsultation.ClinicalTeleconsultation.AppointmentId);
                 organizationId = appointment.Organization.Id;
@@ -37,8 +37,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // A pending-payment motive stays PendingPayment only when the amount is zero; any
             // other amount, including a negative one, switches to InitConsultationWithPayment.
             // Every other motive keeps its own step.
-            CommunicationStep communicationStep = teleconsultationStateMotive.CommunicationStep == CommunicationStep.PendingPayment ?
-                (teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero ? CommunicationStep.PendingPayment : CommunicationStep.InitConsultationWithPayment ) :
+            CommunicationStep communicationStep = teleconsultationStateMotive.CommunicationStep == CommunicationStep.Cancel ?
+                (teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero ? CommunicationStep.Cancel : CommunicationStep.CancelPay ) :
                 (CommunicationStep) teleconsultationStateMotive.CommunicationStep;
 
             List<CommunicationRule> communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, communicationStep);
@@ -48,7 +48,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             foreach (CommunicationRule communicationRule in communicationRules)
             {
                 // One rule may be App or Message; a rule of any other type is skipped.
-                if (communicationRule.CommunicationType == CommunicationType.App)
+                if (communicationRule.CommunicationType == CommunicationType.Notification)
                 {
                     Domain.Apps.Models.NotificationType notificationType = await notificationTypesRepository.GetByIdAsync((Domain.Apps.Models.Enums.NotificationType)communicationRule.NotificationType);
 
@@ -57,7 +57,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     {
                         // This logs the cancelled-consultation type whatever type the rule asked
                         // for, and sending still goes ahead with the empty list.
-                        logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", Domain.Apps.Models.Enums.NotificationType.ClinicTeleconsultationCancelled, teleconsultation.Id);
+                        logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", Domain.Apps.Models.Enums.NotificationType.CancelledTeleconsultation, teleconsultation.Id);
                     }
 
                     // Created notifications are committed before sending, so they are saved even
@@ -67,11 +67,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     await SendNotification(communicationRule, createdNotifications, notificationType, new NotificationData
                     {
                         AppointmentDate = teleconsultation.Date,
-                        ContactType = ContactType.Consulta
+                        ContactType = ContactType.TELECONSULTATION
                     });
                 }
 
-                if (communicationRule.CommunicationType == CommunicationType.Message)
+                if (communicationRule.CommunicationType == CommunicationType.Sms)
                 {
                     // Stays 10 when the consultation has no linked appointment; otherwise it is
                     // replaced by the value read from the database below.

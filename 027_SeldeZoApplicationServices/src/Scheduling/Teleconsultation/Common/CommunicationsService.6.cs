@@ -29,7 +29,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         /// active rule of the resolved organisation and step. Rules of a type other than push or
         /// SMS are skipped.
         /// </summary>
-        public async Task SendNotificationFromCommunicationRulesAsync(
+        public async Task CheckInAsync(
             SeldeZo.Domain.Patients.Models.Patient patient,
             SeldeZo.Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation,
             long insertUser)
@@ -37,7 +37,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             int organizationId = patient.OrganizationId;
             // For a clinical teleconsultation tied to an appointment, the appointment's
             // organisation replaces the patient's. Rules and the SMS both use this organisation.
-            if (teleconsultation.Type == TeleconsultationType.Clinical && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED && teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
             {
                 var appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
                 organizationId = appointment.Organization.Id;
@@ -47,8 +47,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // the step for a bill with costs.
             List<CommunicationRule> communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId,
                 teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero ?
-                    CommunicationStep.Virtual_clinic_preconsultation_in_app_notification :
-                    CommunicationStep.Virtual_clinic_preconsultation_in_app_notification_for_bill_with_costs);
+                    CommunicationStep.CheckIn :
+                    CommunicationStep.CheckInPay);
 
             List<AppUserDeviceLink> appUserDeviceLinks = await appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
 
@@ -63,7 +63,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             {
                 switch (communicationRule.CommunicationType)
                 {
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
                         Domain.Apps.Models.NotificationType notificationType = await notificationTypesRepository.GetByIdAsync(communicationRule.NotificationType.Value);
 
                         // First() throws when the app user has no device links at all, even if
@@ -86,10 +86,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         await SendNotification(communicationRule, notifications, notificationType, new NotificationData
                         {
                             AppointmentDate = teleconsultation.Date,
-                            ContactType = ContactType.Preadmission
+                            ContactType = ContactType.TELECONSULTATION
                         });
                         break;
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         // This is the speciality used when the teleconsultation has no
                         // appointment.
                         int specialityId = 10;

@@ -82,7 +82,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         patientName,
                         patientOrganizationName,
                         teleconsultation.VideoCallRoomId,
-                        video: teleconsultation.Channel == CommunicationChannel.VideoCall,
+                        video: teleconsultation.Channel == CommunicationChannel.VIDEO,
                         token,
                         teleconsultationId: teleconsultation.Id,
                         deviceId: device.PushKitNotificationSystemIdentifier,
@@ -109,7 +109,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                 // Call alerts are stored with the Voip type and end-of-consultation notices with
                 // the Push type, matching the device identifier each filter checks.
-                var notification = Notification.Create(genericId, Domain.Apps.Models.Enums.NotificationType.Voip, device, jsonData);
+                var notification = Notification.Create(genericId, Domain.Apps.Models.Enums.NotificationType.VideoCall, device, jsonData);
                 // The notification is only added to the repository here; nothing in this method
                 // saves it.
                 this.notificationsRepository.Add(notification);
@@ -155,7 +155,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
             // A waiting-room consultation takes its specialty from the waiting room's specialty
             // link; any other consultation takes it from the encounter of its appointment.
-            if (teleconsultation.Type == TeleconsultationType.Waitingroom)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 const string sql = @"SELECT
     Id   = wrsl.PkSpecialty,
@@ -225,7 +225,7 @@ WHERE
             var result = new List<Notification>();
             foreach (var device in devicesToNotify)
             {
-                var notification = Notification.Create(genericId, Domain.Apps.Models.Enums.NotificationType.Push, device, jsonData);
+                var notification = Notification.Create(genericId, Domain.Apps.Models.Enums.NotificationType.FinishTeleconsultation, device, jsonData);
                 this.notificationsRepository.Add(notification);
                 result.Add(notification);
             }

@@ -26,7 +26,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
     public partial class CommunicationsService : ICommunicationsService
     {
-        public async Task SendCommunication(
+        public async Task LateCheckInAsync(
             Patient patient,
             SeldeZo.Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation,
             long insertUser)
@@ -35,7 +35,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // appointment uses the appointment's organisation instead, so rules and texts follow
             // where the appointment is booked.
             var organizationId = patient.OrganizationId;
-            if (teleconsultation.Type == TeleconsultationType.Clinical &&
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED &&
                 teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
             {
                 var appointment = await this.appointmentsRepository.GetByIdAsync(
@@ -48,8 +48,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             var communicationRules = await this.communicationRulesRepository.GetActiveByOrganizationAndStepAsync(
                 organizationId,
                 teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero
-                    ? CommunicationStep.TeleconsultationCheckIn
-                    : CommunicationStep.TeleconsultationPaid);
+                    ? CommunicationStep.LateCheckIn
+                    : CommunicationStep.LateCheckInPay);
 
             var appUserDeviceLinks = await this.appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
             // Only logged-on links count, and Distinct stops a device linked more than once from
@@ -100,12 +100,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = ContactType.Teleconsultation
+                                ContactType = ContactType.TELECONSULTATION
                             });
 
                         break;
 
-                    case CommunicationType.Text:
+                    case CommunicationType.Sms:
                         // Null-conditional checks let a non-clinical teleconsultation fall through
                         // to the default appointment type.
                         var isScheduledAppointment =

@@ -28,11 +28,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         /// Sends the start-of-consultation messages configured for the organisation, one per active
         /// rule, as push notifications or SMS. A rule of any other communication type is skipped.
         /// </summary>
-        public async Task SendTeleconsultationStartNotificationsAndSms(Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, Domain.Patients.Models.Patient patient)
+        public async Task MissCheckInAsync(Domain.Patients.Models.Patient patient, Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, long insertUser)
         {
             int organizationId = patient.OrganizationId;
             // if teleconsultation is clinical, we use appointment organization in order to allow for online appointments
-            if (teleconsultation.Type == TeleconsultationType.Clinical && teleconsultation.ClinicalTeleconsultation.AppointmentId.HasValue)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED && teleconsultation.ClinicalTeleconsultation.AppointmentId.HasValue)
             {
                 Domain.Scheduling.Appointment.Models.Appointment appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
                 // The appointment's organisation replaces the patient's organisation. That changes
@@ -46,8 +46,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             List<CommunicationRule> communicationRules =
                 await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId,
                         teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero
-                        ? CommunicationStep.TeleconsultationStarts
-                        : CommunicationStep.StartTeleconsultationWithPaymentConfirmed);
+                        ? CommunicationStep.MissCheckIn
+                        : CommunicationStep.MissCheckInPay);
 
             List<AppUserDeviceLink> appUserDeviceLink =
                 await appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
@@ -62,7 +62,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                 switch (communicationRule.CommunicationType)
                 {
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
                         Domain.Apps.Models.NotificationType notificationType =
                             await notificationTypesRepository.GetByIdAsync(communicationRule.NotificationType.Value);
 
@@ -81,7 +81,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         // still committed and sent, after the warning above.
                         await unitOfWork.CommitAsync();
 
-                        await SendNotification(communicationRule, notifications, notificationType, new NotificationData() { AppointmentDate = teleconsultation.Date, ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.Present });
+                        await SendNotification(communicationRule, notifications, notificationType, new NotificationData() { AppointmentDate = teleconsultation.Date, ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION });
                         break;
                     case CommunicationType.Sms:
                         messageCode = 10;

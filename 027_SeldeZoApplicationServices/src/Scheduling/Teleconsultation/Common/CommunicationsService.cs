@@ -30,7 +30,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             //organization step communication
             var organizationId = patient.OrganizationId;
-            if(teleconsultation.Type == TeleconsultationType.Clinical)
+            if(teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 if (teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
                 {
@@ -44,7 +44,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // no rule matches, nothing is sent.
             var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(
                 organizationId,
-                teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero ? CommunicationStep.TeleconsultationScheduled : CommunicationStep.TeleconsultationFreeScheduled);
+                teleconsultation.TeleconsultationPayment.PaymentAmount == decimal.Zero ? CommunicationStep.Schedule : CommunicationStep.SchedulePay);
 
             var appUserDevices = await this.appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
 
@@ -59,7 +59,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 switch (communicationRule.CommunicationType)
                 {
                     //message
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
 
                         // This reads AppointmentId.Value, so a push rule here expects a clinical
                         // teleconsultation with an appointment attached.
@@ -83,7 +83,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.PatientAppointment
+                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                             });
                         break;
 
@@ -100,7 +100,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         break;
 
                     //sms
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         break;
                 }
             }
@@ -114,7 +114,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             //organization step communication
             var organizationId = patient.OrganizationId;
-            if (teleconsultation.Type == TeleconsultationType.Clinical)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 if (teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
                 {
@@ -122,11 +122,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     organizationId = appointmentDB.Organization.Id;
                 }
             }
-            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.PatientCallStarted);
+            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.StartCall);
 
             var appUserDevices = await this.appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
 
-            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.TeleconsultationCall);
+            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.VideoCall);
             var devices = appUserDevices.Where(x => x.IsActive && x.IsLoggedOn).Select(x => x.Device).Distinct();
 
             foreach (var communicationRule in communicationRules)
@@ -134,7 +134,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 switch (communicationRule.CommunicationType)
                 {
                     //message
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
                         // First() requires the app user to have at least one linked device, even
                         // an inactive one. Otherwise this throws before the empty-device warning
                         // can be logged.
@@ -145,11 +145,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             teleconsultation,
                             token,
                             appUserDevices.First().AppUser.Identifier,
-                            ParticipantType.Patient);
+                            ParticipantType.PATIENT);
 
                         if (notifications.Count == 0)
                         {
-                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.TeleconsultationCall, teleconsultation.Id);
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.VideoCall, teleconsultation.Id);
                         }
 
                         await this.unitOfWork.CommitAsync();
@@ -161,7 +161,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.PatientAppointment
+                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                             });
                         break;
 
@@ -170,7 +170,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         break;
 
                     //sms
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         break;
                 }
             }
@@ -188,7 +188,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             string appUserIdentifier)
         {
             var organizationId = patient.OrganizationId;
-            if (teleconsultation.Type == TeleconsultationType.Clinical)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 if (teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
                 {
@@ -198,23 +198,23 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             }
             // This uses the person step, so an organization can enable calls to the patient and to
             // other people independently.
-            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.PersonCallStarted);
+            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.CallPerson);
 
-            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.TeleconsultationCall);
+            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.VideoCall);
 
             foreach (var communicationRule in communicationRules)
             {
                 switch (communicationRule.CommunicationType)
                 {
                     //message
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
                         // Participant type marks the receiver as a person, which is how this
                         // differs from the patient call in StartCallAsync.
-                        var notifications = await CreateVideoCallNotificationsAsync(teleconsultation.Id, notificationTypeDb, personDevices, teleconsultation, token, appUserIdentifier, ParticipantType.Person);
+                        var notifications = await CreateVideoCallNotificationsAsync(teleconsultation.Id, notificationTypeDb, personDevices, teleconsultation, token, appUserIdentifier, ParticipantType.RELATIVE);
 
                         if (notifications.Count == 0)
                         {
-                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.TeleconsultationCall, teleconsultation.Id);
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.VideoCall, teleconsultation.Id);
                         }
 
                         await this.unitOfWork.CommitAsync();
@@ -226,7 +226,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.PatientAppointment
+                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                             });
                         break;
 
@@ -235,7 +235,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         break;
 
                     //sms
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         break;
                 }
             }
@@ -249,7 +249,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             //organization step communication
             var organizationId = patient.OrganizationId;
-            if (teleconsultation.Type == TeleconsultationType.Clinical)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 if (teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
                 {
@@ -257,27 +257,27 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     organizationId = appointmentDB.Organization.Id;
                 }
             }
-            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.TeleconsultationFinished);
+            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.Finish);
 
             var appUserDevices = await this.appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
 
             var devices = appUserDevices.Where(x => x.IsActive && x.IsLoggedOn).Select(x => x.Device).Distinct();
 
-            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.TeleconsultationFinished);
+            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.FinishTeleconsultation);
 
             foreach (var communicationRule in communicationRules)
             {
                 switch (communicationRule.CommunicationType)
                 {
                     //message
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
 
                         // As in the other push cases, First() needs at least one linked device
                         // record for the app user.
                         var notifications = await CreateFinishTeleconsultationNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation, appUserDevices.First().AppUser.Identifier, patient, surveyUrl);
                         if (notifications.Count == 0)
                         {
-                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.TeleconsultationFinished, teleconsultation.Id);
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.FinishTeleconsultation, teleconsultation.Id);
                         }
 
                         await this.unitOfWork.CommitAsync();
@@ -289,7 +289,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.PatientAppointment
+                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                             });
                         break;
 
@@ -298,7 +298,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         break;
 
                     //sms
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         break;
                 }
             }
@@ -311,7 +311,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             //organization step communication
             var organizationId = patient.OrganizationId;
-            if (teleconsultation.Type == TeleconsultationType.Clinical)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 if (teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
                 {
@@ -319,7 +319,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     organizationId = appointmentDB.Organization.Id;
                 }
             }
-            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.SummaryChanged);
+            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.SummaryChange);
 
             var appUserDevices = await this.appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
 
@@ -332,7 +332,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 switch (communicationRule.CommunicationType)
                 {
                     //message
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
 
                         var notifications = await CreatePatientSummaryChangedNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation, appUserDevices.First().AppUser.Identifier);
                         if (notifications.Count == 0)
@@ -349,7 +349,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.PatientAppointment
+                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                             });
                         break;
 
@@ -358,7 +358,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         break;
 
                     //sms
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         break;
                 }
             }
@@ -372,7 +372,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             //organization step communication
             var organizationId = patient.OrganizationId;
-            if (teleconsultation.Type == TeleconsultationType.Clinical)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 if (teleconsultation.ClinicalTeleconsultation.AppointmentId != null)
                 {
@@ -385,7 +385,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
             var appUserDevices = await this.appUserDeviceLinkRepository.GetByAppUserAsync(teleconsultation.AppUserId);
 
-            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.DoctorInWaitingRoom);
+            var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(NotificationType.PatientInWaitingRoom);
 
             var devices = appUserDevices.Where(x => x.IsActive && x.IsLoggedOn).Select(x => x.Device).Distinct();
 
@@ -394,12 +394,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 switch (communicationRule.CommunicationType)
                 {
                     //message
-                    case CommunicationType.PushNotification:
+                    case CommunicationType.Notification:
 
                         var notifications = await CreatePatientInWaitingRoomNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation, appUserDevices.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
                         if (notifications.Count == 0)
                         {
-                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.DoctorInWaitingRoom, teleconsultation.Id);
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no devices found with notification system identifier", NotificationType.PatientInWaitingRoom, teleconsultation.Id);
                         }
 
                         await this.unitOfWork.CommitAsync();
@@ -411,7 +411,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             new NotificationData
                             {
                                 AppointmentDate = teleconsultation.Date,
-                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.PatientAppointment
+                                ContactType = Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                             });
                         break;
 
@@ -420,7 +420,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         break;
 
                     //sms
-                    case CommunicationType.SMS:
+                    case CommunicationType.Sms:
                         break;
                 }
             }
@@ -435,7 +435,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
 
             //phone communication call finish rule
-            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.PhoneCallFinished);
+            var communicationRules = await communicationRulesRepository.GetActiveByOrganizationAndStepAsync(organizationId, CommunicationStep.PhoneCallFinish);
 
             foreach (var communicationRule in communicationRules)
             {

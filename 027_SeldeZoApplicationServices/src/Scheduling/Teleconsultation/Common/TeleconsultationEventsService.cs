@@ -33,7 +33,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // timestamped this way, so ordering and durations derived from them follow the host's
             // time zone and its daylight-saving shifts.
             TeleconsultationEvent teleconsultationEvent =
-                new TeleconsultationEvent(teleconsultation.Id, System.DateTime.Now, TeleconsultationEventType.PASSOU_A_CHAMADA, deviceId, motiveId);
+                new TeleconsultationEvent(teleconsultation.Id, System.DateTime.Now, TeleconsultationEventType.LEAVE_TELECONSULTATION, deviceId, motiveId);
 
             // Add is the last step, so if reading teleconsultation.Id throws on a null argument,
             // nothing is stored.
@@ -50,7 +50,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                new TeleconsultationEvent(
                    teleconsultation.Id,
                    DateTime.Now,
-                   TeleconsultationEventType.PACIENTE_ATENDEU_A_CHAMADA,
+                   TeleconsultationEventType.PATIENT_ANSWER_CALL,
                    deviceId
                    );
 
@@ -63,7 +63,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
               new TeleconsultationEvent(
                   teleconsultation.Id,
                   DateTime.Now,
-                  TeleconsultationEventType.PACIENTE_APRESENTOU_ERRO_CHAMADA,
+                  TeleconsultationEventType.ERROR_CALL,
                   deviceId
                   );
 
@@ -76,7 +76,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
              new TeleconsultationEvent(
                  teleconsultation.Id,
                  DateTime.Now,
-                 TeleconsultationEventType.PACIENTE_DESLIGOU_CHAMADA,
+                 TeleconsultationEventType.HANG_UP_CALL,
                  deviceId
                  );
 
@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             new TeleconsultationEvent(
                 teleconsultation.Id,
                 DateTime.Now,
-                TeleconsultationEventType.PACIENTE_NA_CHAMADA,
+                TeleconsultationEventType.PATIENT_IN_CALL,
                 deviceId
                 );
 
@@ -102,7 +102,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             new TeleconsultationEvent(
                 teleconsultation.Id,
                 DateTime.Now,
-                TeleconsultationEventType.PACIENTE_RECEBENDO_CHAMADA,
+                TeleconsultationEventType.PATIENT_RECEIVE_CALL,
                 deviceId
                 );
 
@@ -115,7 +115,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             new TeleconsultationEvent(
                 teleconsultation.Id,
                 DateTime.Now,
-                TeleconsultationEventType.PACIENTE_RECUSOU_ATENDIMENTO,
+                TeleconsultationEventType.PATIENT_REJECT_CALL,
                 deviceId
                 );
 
@@ -128,7 +128,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             new TeleconsultationEvent(
                 teleconsultation.Id,
                 DateTime.Now,
-                TeleconsultationEventType.PACIENTE_TOCANDO_A_CHAMADA,
+                TeleconsultationEventType.PATIENT_RING_CALL,
                 deviceId
                 );
 
@@ -145,7 +145,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.TELECONSULTA_FINALIZADA
+               TeleconsultationEventType.FINISH_TELECONSULTATION
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -161,7 +161,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.TELECONSULTA_CANCELADA,
+               TeleconsultationEventType.CANCEL_TELECONSULTATION,
                deviceId,
                motiveId
                );
@@ -170,8 +170,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         }
 
         /// <summary>
-        /// Payment confirmation stores TELECONSULTA_CONFIRMADA. Payment authorization, further
-        /// down, stores a separate COBRANÇA_AUTORIZADA event, so the two payment steps stay
+        /// Payment confirmation stores PAYMENT_CONFIRMATION. Payment authorization, further
+        /// down, stores a separate PAYMENT_AUTHORIZATION event, so the two payment steps stay
         /// distinguishable in the log.
         /// </summary>
         public void RegisterPaymentConfirmationTransaction(Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation)
@@ -180,7 +180,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.TELECONSULTA_CONFIRMADA
+               TeleconsultationEventType.PAYMENT_CONFIRMATION
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -192,7 +192,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.TELECONSULTA_INICIADA
+               TeleconsultationEventType.START_TELECONSULTATION
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -208,7 +208,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.RESUMO_ATUALIZADO
+               TeleconsultationEventType.TELECONSULTATION_SUMMARY_CHANGED
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -220,7 +220,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.CHECK_IN_ANTECIPADO
+               TeleconsultationEventType.PATIENT_ADVANCE_CHECK_IN
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -236,7 +236,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.SEGUNDO_CHECK_IN_ALERTADO
+               TeleconsultationEventType.PATIENT_SECOND_CHECK_IN_COMMUNICATION
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -248,7 +248,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.PODE_REALIZAR_CHECK_IN
+               TeleconsultationEventType.PATIENT_CAN_CHECK_IN
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -260,7 +260,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.PACIENTE_EM_SALA_DE_ESPERA
+               TeleconsultationEventType.PATIENT_IN_WAITING_ROOM
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -276,7 +276,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.CANAL_DE_COMUNICACAO_ALTERADO
+               TeleconsultationEventType.CHANGE_COMMUNICATION_CHANNEL
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -293,7 +293,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.CHAMADA_ENCERRADA
+               TeleconsultationEventType.END_CALL
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -310,7 +310,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.PACIENTE_APRESENTOU_ERRO_CHAMADA
+               TeleconsultationEventType.ERROR_CALL
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -326,7 +326,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.CHAMADA_INICIADA
+               TeleconsultationEventType.START_CALL
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -342,7 +342,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.PACIENTE_ESTA_EM_OUTRA_CHAMADA,
+               TeleconsultationEventType.PATIENT_ON_ANOTHER_CALL,
                deviceId
                );
 
@@ -358,7 +358,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.PESSOA_ENTRA_CHAMADA
+               TeleconsultationEventType.ADD_PERSON_TO_CALL
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -374,7 +374,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.CHAMADA_CANCELADA
+               TeleconsultationEventType.CANCEL_CALL
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -386,7 +386,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.COBRANÇA_AUTORIZADA
+               TeleconsultationEventType.PAYMENT_AUTHORIZATION
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);
@@ -398,7 +398,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
            new TeleconsultationEvent(
                teleconsultation.Id,
                DateTime.Now,
-               TeleconsultationEventType.TELECONSULTA_CRIADA
+               TeleconsultationEventType.CREATE_TELECONSULTATION
                );
 
             this.teleconsultationsEventsRepository.Add(teleconsultationEvent);

@@ -148,7 +148,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     organizationPaymentSetting = await organizationPaymentSettingRepository.GetDefaultAsync();
                 else
                 {
-                    if (teleconsultation.Type == TeleconsultationType.Soap)
+                    if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         organizationPaymentSetting = await organizationPaymentSettingRepository.GetDefaultAsync();
                     else
                         organizationPaymentSetting =
@@ -199,7 +199,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     var teleconsultation =
                         await teleconsultationsRepository.GetByPaymentIdAsync(teleconsultationPayment.Id);
 
-                    if (teleconsultation.Type == TeleconsultationType.Soap)
+                    if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         organizationPaymentSetting = await organizationPaymentSettingRepository.GetDefaultAsync();
                     else
                         organizationPaymentSetting =
@@ -355,7 +355,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     await teleconsultationsRepository
                         .GetByIdAsync(teleconsultationClaim.TeleconsultationId.Value);
 
-                if (teleconsultation.Type == TeleconsultationType.Soap)
+                if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                     organizationPaymentSetting = await organizationPaymentSettingRepository.GetDefaultAsync();
                 else
                     organizationPaymentSetting =
@@ -396,7 +396,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         await teleconsultationsRepository
                             .GetByIdAsync(teleconsultationPayment.TeleconsultationClaim.TeleconsultationId.Value);
 
-                    if (teleconsultation.Type == TeleconsultationType.Soap)
+                    if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                         organizationPaymentSetting = await organizationPaymentSettingRepository.GetDefaultAsync();
                     else
                         organizationPaymentSetting =

@@ -122,7 +122,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             // Only waiting-room teleconsultations can be rescheduled, and never once they are
             // cancelled or finished.
-            if (teleconsultation.Type != TeleconsultationType.WAITING_ROOM)
+            if (teleconsultation.Type != TeleconsultationType.SCHEDULED)
             {
                 logger.LogWarning(
                     "Couldn't reschedule teleconsultation because teleconsultation type is {TeleconsultationType}",
@@ -130,8 +130,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 return ServiceResponseWithVoidOrError<RescheduleTeleconsultationErrorCode>.Error(new ServiceErrorDetail<RescheduleTeleconsultationErrorCode>(RescheduleTeleconsultationErrorCode.invalid_teleconsultation_type));
             }
 
-            if (teleconsultation.State == TeleconsultationState.CANCELED ||
-                teleconsultation.State == TeleconsultationState.FINISHED)
+            if (teleconsultation.State == TeleconsultationState.CANCELLED ||
+                teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION)
             {
                 logger.LogWarning(
                     "Couldn't reschedule teleconsultation because teleconsultation state is {TeleconsultationState}",
@@ -157,7 +157,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             }
 
             var patient = await patientsRepository.GetByIdAsync(appointment.PatientId);
-            var patientMovement = new PatientMovement(PatientPresenceState.MOVED_UP_FROM_TELECONSULTE_TO_APPOINTMENT, 
+            var patientMovement = new PatientMovement(PatientPresenceState.AppointmentTransferred, 
                 request.InsertUser, appointment, patient);
             patientMovementRepository.Add(patientMovement);
             // After the transfer, the teleconsultation is linked to the new slot start and its
@@ -191,10 +191,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     new ServiceErrorDetail<CancelAppointmentTeleconsultationErrorCode>(CancelAppointmentTeleconsultationErrorCode.invalid_appointment_type));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.M1_TELECONSULTATION_ID, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
-                if (teleconsultation.State == TeleconsultationState.CANCELED ||
-                    teleconsultation.State == TeleconsultationState.FINISHED)
+                if (teleconsultation.State == TeleconsultationState.CANCELLED ||
+                    teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION)
                 {
                     logger.LogWarning(
                         "Couldn't cancel teleconsultation associated to appointment because teleconsultation state is {TeleconsultationState}",
@@ -204,17 +204,17 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 }
 
                 // The live-contact check only applies while the appointment's patient is waiting.
-                if (appointment.PatientPresenceState == PatientPresenceState.IN_WAIT)
+                if (appointment.PatientPresenceState == PatientPresenceState.WaitService)
                 {
                     var patientAnswerCallEvents =
                         await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(
-                            teleconsultation.Id, TeleconsultationEventType.PATIENT_JOINED);
+                            teleconsultation.Id, TeleconsultationEventType.PATIENT_ANSWER_CALL);
                     // The null-conditional covers a null result for the join events, but the
                     // cancel events on the next lines are used without such a check.
                     var answerEvent = patientAnswerCallEvents?.OrderByDescending(x => x.EventDate).FirstOrDefault();
                     var contactCanceledEvents =
                         await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(
-                            teleconsultation.Id, TeleconsultationEventType.CANCEL_TELECONSULTE);
+                            teleconsultation.Id, TeleconsultationEventType.CANCEL_TELECONSULTATION);
                     // A patient who joined and was not cancelled afterwards is treated as being in
                     // a live contact, so cancelling is refused. A cancel event dated later than
                     // the most recent join means that contact already ended, so cancelling may go
@@ -268,11 +268,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             if (appointmentCancelledBy == AppointmentCancelledBy.OTHER)
             {
                 var patient = await patientsRepository.GetByIdAsync(appointment.PatientId);
-                using (logger.BeginTraceScope(M1TraceConstants.M1_PATIENT_ID, patient.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.PatientId, patient.Id))
                 {
                     await communicationsService.CancelAsync(patient, teleconsultation, insertUser,
-                        Motive.Create(MotiveCategory.CANCEL, string.Empty, string.Empty, null,
-                            CommunicationStep.PATIENT_WRITE_JUSTIFICATION));
+                        Motive.Create(MotiveCategory.CANCEL_TELECONSULTATION, string.Empty, string.Empty, null,
+                            CommunicationStep.Cancel));
                     await eventNotifierService.NotifyPatientAnsweredCallAsync(teleconsultation.Id, string.Empty);
                 }
             }
@@ -295,7 +295,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             var appointment = await appointmentsRepository.GetByIdAsync(appointmentId);
             // Only appointments whose presence is already registered, and whose contact type is
             // teleconsultation, can get a teleconsultation.
-            if (appointment.PatientPresenceState != PatientPresenceState.PRESENCE_REGISTERED)
+            if (appointment.PatientPresenceState != PatientPresenceState.Arrived)
             {
                 logger.LogWarning(
                     "Couldn't create teleconsultation associated to appointment because appointment presence state is {AppointmentState}",
@@ -329,7 +329,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     // Each supplied id is looked up and added as it comes, so a duplicate id adds
                     // the same motive twice. A lookup that returns null would fail when its name
                     // is read.
-                    var creationMotive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CREATION, creationMotivesId);
+                    var creationMotive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, creationMotivesId);
                     motives.Add(creationMotive);
                     requirementObservation.Append($"{creationMotive.Name}{System.Environment.NewLine}");
                 }
@@ -339,10 +339,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 // With no motives supplied, the single configured default creation motive is used.
                 // If it is not configured, creation stops with invalid_creation_motive before any
                 // claim or payment is made.
-                var creationMotive = await motivesRepository.GetAsync(MotiveCategory.CREATION, null, "M1CREATION");
+                var creationMotive = await motivesRepository.GetAsync(MotiveCategory.M1CREATION, null, "M1CREATION");
                 if (creationMotive == null)
                 {
-                    logger.LogWarning("Couldn't create teleconsultation associated to appointment because motives for scheduling teleconsultation using category {MotiveCategory} are not configured", MotiveCategory.CREATION);
+                    logger.LogWarning("Couldn't create teleconsultation associated to appointment because motives for scheduling teleconsultation using category {MotiveCategory} are not configured", MotiveCategory.M1CREATION);
                     return ServiceResponseWithSuccessOrError<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, CreateAppointmentTeleconsultationErrorCode>.Error(
                         new ServiceErrorDetail<CreateAppointmentTeleconsultationErrorCode>(CreateAppointmentTeleconsultationErrorCode.invalid_creation_motive));
                 }
@@ -354,7 +354,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // Country codes are only read when the waiting room requires them, and each one is
             // looked up and appended to the observation. Both a null countryCodes and a code the
             // repository cannot resolve would fail here, and an empty list adds only the heading.
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.SELECTING_COUNTRIES))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.COUNTRIES))
             {
                 requirementObservation.Append(System.Environment.NewLine);
                 requirementObservation.Append($"Países de destino:{System.Environment.NewLine}");
@@ -368,7 +368,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
             // This waiting-room requirement only accepts appointments whose schedule owner is a
             // professional. No warning is logged on this path.
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.SCHEDULE_OWNER) &&
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE) &&
                 appointment.ScheduleOwner.ScheduleOwnerType != ScheduleOwnerType.PROFESSIONAL)
             {
                 return ServiceResponseWithSuccessOrError<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, CreateAppointmentTeleconsultationErrorCode>.Error(
@@ -378,7 +378,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // The date comparison rejects patients born more than 18 years before now, which means
             // adults are refused on this requirement. The error code returned here is the same one
             // used for a missing creation motive.
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.MORE_THEN_18_YEARS) &&
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PATIENT_UNDERAGE) &&
                 patient.DateOfBirth < DateTime.Now.AddYears(-18))
             {
                 return ServiceResponseWithSuccessOrError<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, CreateAppointmentTeleconsultationErrorCode>.Error(
@@ -459,7 +459,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             }
 
             var teleconsultation = Domain.Scheduling.Teleconsultation.Models.Teleconsultation.Create(appUser.Id, teleconsultationWaitingRoom.Id, triage, requirementObservation.ToString(),
-                null, teleconsultationPayment, TeleconsultationType.WAITING_ROOM, motives, countries, appUserDeviceLink?.Device);
+                null, teleconsultationPayment, TeleconsultationType.SCHEDULED, motives, countries, appUserDeviceLink?.Device);
 
             teleconsultationsRepository.Add(teleconsultation);
             teleconsultation.AssociateToAppointment(appointmentId, appointment.Period.StartDate);

@@ -73,7 +73,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
             bool processCancel;
 
-            if (teleconsultation.Type == TeleconsultationType.SOAPNow)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 var serviceResponse = await CancelTeleconsultationForNowAsync(teleconsultation, waitingRoom);
 
@@ -153,14 +153,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             // A scheduled visit already in admission is cancelled outright, with no retry counting
             // and no change to the appointment.
-            if (teleconsultation.State == TeleconsultationState.AppointmentAdmission)
+            if (teleconsultation.State == TeleconsultationState.SCHEDULED)
             {
                 return ServiceResponseWithSuccess<bool>.Success(true);
             }
 
             var teleconsultationCallEvents = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(
                 teleconsultation.Id,
-                TeleconsultationEventType.CancelCall);
+                TeleconsultationEventType.CANCEL_CALL);
 
             // Counts include the attempt being cancelled now, hence the +1: with MaxRetry 3 and
             // two earlier CancelCall events, 2 + 1 >= 3 and the visit is abandoned. A MaxRetry of
@@ -181,7 +181,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             else
             {
                 SeldeZo.Domain.Scheduling.WaitingRoom.Models.PatientMovement newMovement = new SeldeZo.Domain.Scheduling.WaitingRoom.Models.PatientMovement(
-                    Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.Gave_up,
+                    Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.GaveUp,
                     insertUser,
                     appointment,
                     patient);
@@ -236,7 +236,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
             // A missing remote account means the patient can no longer be returned to the remote
             // room, so this is treated as a full cancellation rather than an error.
-            if (serverWaitingRoomResponse.HasError && serverWaitingRoomResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.account_doesnt_exists))
+            if (serverWaitingRoomResponse.HasError && serverWaitingRoomResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session))
             {
                 return ServiceResponseWithSuccessOrError<bool, CancelSOAPTeleconsultationErrorCode>.Success(true);
             }
@@ -251,7 +251,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 // back in AppointmentAdmission the teleconsultation is fully cancelled, and any
                 // other status only sends the patient back to the waiting room.
                 return ServiceResponseWithSuccessOrError<bool, CancelSOAPTeleconsultationErrorCode>.Success(serverWaitingRoomResponse.Model
-                                                                                                                                    .Status == TeleconsultationState.AppointmentAdmission);
+                                                                                                                                    .Status == TeleconsultationState.SCHEDULED);
             }
         }
     }

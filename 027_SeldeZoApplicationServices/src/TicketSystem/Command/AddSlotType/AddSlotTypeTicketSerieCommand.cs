@@ -1,6 +1,4 @@
-using API.Services.Pagination;
 using API.Services.Responses;
-using SeldeZo.Domain.SharedKernel.Interfaces;
 using SeldeZo.Domain.TicketSystems.Models;
 using MediatR;
 

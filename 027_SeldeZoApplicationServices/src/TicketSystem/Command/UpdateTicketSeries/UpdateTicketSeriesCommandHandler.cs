@@ -123,15 +123,15 @@ namespace SeldeZo.Application.Services.TicketSystem.Command.UpdateTicketSeries
 
             if (pcTicketSeries == null)
             {
-                invalidRequestData.Add(new ServiceErrorDetail<UpdateTicketSeriesCommandErrorCode>(UpdateTicketSeriesCommandErrorCode.invalid_source, request.Id.ToString()));
+                invalidRequestData.Add(new ServiceErrorDetail<UpdateTicketSeriesCommandErrorCode>(UpdateTicketSeriesCommandErrorCode.invalid_ticketseries, request.Id.ToString()));
                 return invalidRequestData;
             }
 
-            // A user without access to the owning organization gets the same invalid_source code
+            // A user without access to the owning organization gets the same invalid_ticketseries code
             // as a missing series, so callers cannot tell the two cases apart.
             if (!await this.userPermissionService.UserHasAccessToOrganizationAsync(request.UserId, pcTicketSeries.Organization.Id))
             {
-                invalidRequestData.Add(new ServiceErrorDetail<UpdateTicketSeriesCommandErrorCode>(UpdateTicketSeriesCommandErrorCode.invalid_source, request.Id.ToString()));
+                invalidRequestData.Add(new ServiceErrorDetail<UpdateTicketSeriesCommandErrorCode>(UpdateTicketSeriesCommandErrorCode.invalid_ticketseries, request.Id.ToString()));
             }
 
             // Tolerance and advance must be strictly positive when supplied; zero is rejected as

@@ -81,8 +81,8 @@ namespace SeldeZo.Application.Services.TicketSystem.Query.GetTicketSystemConfigu
                 var billingMoment = await legacyService.GetBillingAppointmentMoment(pkAppointment.Pk, request.OrganizationId, request.UserId);
 
                 var checkExempcao = !tipoSlot.Billable ||
-                                    (billingMoment == Domain.Shared.Legacy.Models.Enums.AppointmentBillingMoment.PriorToAppointment ||
-                                     billingMoment == Domain.Shared.Legacy.Models.Enums.AppointmentBillingMoment.Charge) ||
+                                    (billingMoment == Domain.Shared.Legacy.Models.Enums.AppointmentBillingMoment.OnSchedulingAppointment ||
+                                     billingMoment == Domain.Shared.Legacy.Models.Enums.AppointmentBillingMoment.OnLeaving) ||
                                     request.CheckExemption && await this.GetPatientExemptionAsync(appointment.PatientId.Value);
 
 

@@ -111,7 +111,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
             // success.
             var patientIdentifierType = await appUserIdentifierTypesRepository.GetByAppUserIdentifierType(appUser.IdentifierType);
 
-            if (patientIdentifierType.AppUserType == AppUserType.Patient)
+            if (patientIdentifierType.AppUserType == AppUserType.PATIENT)
             {
                 var response = await appUsersService.PairPatientAsync(mapper.Map<PairPatientObsolete>(request));
 
@@ -148,7 +148,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                     return ServiceResponse.Error(errors.ToArray());
                 }
             }
-            else if (patientIdentifierType.AppUserType == AppUserType.User)
+            else if (patientIdentifierType.AppUserType == AppUserType.USER)
             {
                 var response = await appUsersService.PairUserAsync(mapper.Map<PairUserObsolete>(request));
 
@@ -190,7 +190,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                 appUser.Identifier.Mask(), request.EntityId, patientIdentifierType.AppUserIdentifierType);
 
             // Only patients have appointments to link; staff pairings end here.
-            if (patientIdentifierType.AppUserType == AppUserType.Patient)
+            if (patientIdentifierType.AppUserType == AppUserType.PATIENT)
             {
                 await AssociateAppointmentsCreatedInM1ToPatient(request, appUser);
             }
@@ -212,7 +212,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                 return;
             }
 
-            var motive = await motivesRepository.GetAsync(MotiveCategory.Scheduling, null, "M1CREATION");
+            var motive = await motivesRepository.GetAsync(MotiveCategory.M1CREATION, null, "M1CREATION");
             // The M1CREATION scheduling motive is required for every created or relinked
             // teleconsultation; if it is absent the method returns without logging.
             if (motive == null)
@@ -304,7 +304,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                 motiveMessage.Append(motive.Name + Environment.NewLine);
 
                 var teleconsultation = Teleconsultation.Create(appUser.Id, scheduleWaitingRoom.Id, null, motiveMessage.ToString(), null, teleconsultationPayment,
-                    TeleconsultationType.Specialist, new List<Motive>() { motive }, new List<Country>(), device);
+                    TeleconsultationType.SCHEDULED, new List<Motive>() { motive }, new List<Country>(), device);
 
                 // Added to the repository before association so the changes below are tracked and
                 // saved by the final commit.

@@ -52,7 +52,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CancelClaim
             }
 
             // Every log entry below is tagged with the claim id through this scope.
-            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationClaim, teleconsultationClaim.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.ClaimId, teleconsultationClaim.Id))
             {
                 // A claim that belongs to a different app user is reported exactly like a missing
                 // one, so the caller cannot tell the two apart.
@@ -78,7 +78,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CancelClaim
                 {
                     // A charged payment always blocks cancellation, whatever state the
                     // consultation is in.
-                    if (teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.Charged)
+                    if (teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.PAID)
                     {
                         logger.LogWarning("Couldn't cancel claim because teleconsultation payment {TeleconsultationPaymentId} state is {TeleconsultationPaymentState}", teleconsultationPayment.Id, teleconsultationPayment.PaymentState);
                         return ServiceResponseWithVoidOrError<CancelClaimCommandErrorCode>.Error(new ServiceErrorDetail<CancelClaimCommandErrorCode>(CancelClaimCommandErrorCode.invalid_claim));
@@ -90,11 +90,11 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CancelClaim
                     // Both this branch and the else branch block on a consultation that is not
                     // Declined. The only cases that get through are a Declined consultation or no
                     // consultation found.
-                    if (teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.Refund)
+                    if (teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.CANCEL)
                     {
-                        if (teleconsultation is not null && teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Declined)
+                        if (teleconsultation is not null && teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.CANCELLED)
                         {
-                            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id))
+                            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
                             {
                                 logger.LogWarning("Couldn't cancel claim because teleconsultation {TeleconsultationId} state is {TeleconsultationState}", teleconsultation.Id, teleconsultation.State);
                             }
@@ -102,9 +102,9 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CancelClaim
                             return ServiceResponseWithVoidOrError<CancelClaimCommandErrorCode>.Error(new ServiceErrorDetail<CancelClaimCommandErrorCode>(CancelClaimCommandErrorCode.invalid_claim));
                         }
                     }
-                    else if (teleconsultation is not null && teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Declined)
+                    else if (teleconsultation is not null && teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.CANCELLED)
                     {
-                        using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id))
+                        using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
                         {
                             logger.LogWarning("Couldn't cancel claim because teleconsultation {TeleconsultationId} state is {TeleconsultationState}", teleconsultation.Id, teleconsultation.State);
                         }
@@ -115,7 +115,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CancelClaim
 
                 // The consultation id may be null here. The extra true argument is passed along
                 // with that possibly null id.
-                using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation?.Id, true))
+                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation?.Id, true))
                 {
                     // A false result from the service stops the handler before the commit, so
                     // nothing is saved and error_cancelling_claim is returned.

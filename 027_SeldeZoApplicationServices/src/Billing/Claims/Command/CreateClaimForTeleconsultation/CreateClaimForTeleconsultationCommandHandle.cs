@@ -20,6 +20,8 @@ using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 
 namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTeleconsultation
 {
+    using CreateClaim = SeldeZo.Application.Services.Billing.Claims.Common.Models.CreateClaim;
+
     /// <summary>
     /// Handles a request to create a billing claim for a clinical teleconsultation. Each check that
     /// fails logs a warning and returns an error code instead of throwing, and nothing is committed
@@ -67,7 +69,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTele
                 return ServiceResponseWithSuccessOrError<TeleconsultationClaim, CreateClaimForTeleconsultationCommandErrorCode>.Error(new ServiceErrorDetail<CreateClaimForTeleconsultationCommandErrorCode>(CreateClaimForTeleconsultationCommandErrorCode.invalid_teleconsultation, request.TeleconsultationId.ToString()));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, request.TeleconsultationId))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, request.TeleconsultationId))
             {
                 // A caller whose user id differs from the teleconsultation's owner gets the same
                 // invalid_teleconsultation code as for a missing record, so the response does not
@@ -80,7 +82,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTele
 
                 // Only clinical teleconsultations are billed; any other type is rejected here,
                 // before the appointment is read.
-                if (teleconsultation.Type != TeleconsultationType.Clinical)
+                if (teleconsultation.Type != TeleconsultationType.SCHEDULED)
                 {
                     logger.LogWarning("Couldn't create claim for teleconsultation because teleconsultation type is {TeleconsultationType}", teleconsultation.Type);
                     return ServiceResponseWithSuccessOrError<TeleconsultationClaim, CreateClaimForTeleconsultationCommandErrorCode>.Error(new ServiceErrorDetail<CreateClaimForTeleconsultationCommandErrorCode>(CreateClaimForTeleconsultationCommandErrorCode.invalid_teleconsultation_type));
@@ -90,8 +92,8 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTele
                 // The type check above is what lets this line rely on them being present.
                 var appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
                 
-                using (logger.BeginTraceScope(M1TraceConstants.Appointment, appointment.Id))
-                using (logger.BeginTraceScope(M1TraceConstants.Patient, appointment.PatientId))
+                using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, appointment.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.PatientId, appointment.PatientId))
                 {
                     // The result may be null, or may lack a procedure id. Both cases are treated
                     // as a missing specialty set-up.
@@ -137,7 +139,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTele
 
                     // The claim scope wraps only this log entry, so it tags the success message
                     // with the new claim id.
-                    using (logger.BeginTraceScope(M1TraceConstants.Claim, createdClaim.Model.Id))
+                    using (logger.BeginTraceScope(M1TraceConstants.ClaimId, createdClaim.Model.Id))
                     {
                         logger.LogInformation("Created claim {ClaimId} for teleconsultation {TeleconsultationId}", createdClaim.Model.Id, teleconsultation.Id);
                     }

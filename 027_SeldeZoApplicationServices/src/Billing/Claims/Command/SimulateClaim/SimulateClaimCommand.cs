@@ -114,7 +114,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulateClaim
                     new ServiceErrorDetail<SimulateClaimCommandErrorCode>(SimulateClaimCommandErrorCode.invalid_app_user, request.AppUserId.ToString()));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.PATIENT_ID, appUserPatient.PatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, appUserPatient.PatientId))
             {
                 // Billing defaults to the request organization. A different one is used only when
                 // the user is a system user or has billing access to it; otherwise the request
@@ -180,7 +180,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulateClaim
 
                 await unitOfWork.CommitAsync();
 
-                using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_CLAIM_ID, teleconsultationClaim.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.ClaimId, teleconsultationClaim.Id))
                 {
                     logger.LogInformation("Simulated claim {ClaimId}", teleconsultationClaim.Id);
                     return ServiceResponseWithSuccessOrError<TeleconsultationClaim, SimulateClaimCommandErrorCode>.Success(teleconsultationClaim);

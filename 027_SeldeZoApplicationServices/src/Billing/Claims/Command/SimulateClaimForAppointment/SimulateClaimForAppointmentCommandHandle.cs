@@ -1,6 +1,7 @@
 using API.Services.Responses;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 using SeldeZo.CrossCutting.Settings;
+using Settings = SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Patients.Repositories;
@@ -154,7 +155,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulateClaimForAp
                 // whose identifier equals the plan's beneficiary number is chosen; if none matches
                 // the result is null and the request fails below. Otherwise the first account is
                 // taken, which also covers the empty case.
-                if (appUserPatients.Count() > 1 && rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.user)
+                if (appUserPatients.Count() > 1 && rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.BENEFICIARY_NUMBER)
                 {
                     appUserPatient = appUserPatients.FirstOrDefault(x => x.AppUser.Identifier == patientHealthPlan.BeneficiaryNumber);
                 }
@@ -182,7 +183,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulateClaimForAp
 
                 // The claim is simulated for the resolved billing organization but with the
                 // patient's app account and the plan's financial entity.
-                var claim = await teleconsultationClaimsService.SimulateClaim(appUserPatient.AppUser, billingOrganizationId, patient.Id, patientHealthPlan.FinancialEntityId, clinicalProcedures, insertUser: request.InsertUser);
+                var claim = await teleconsultationClaimsService.SimulateClaim(appUserPatient.AppUser, billingOrganizationId, patient.Id, patientHealthPlan.FinancialEntityId, clinicalProcedures, teleconsultationWaitingRoom: null, insertUser: request.InsertUser);
                 // A null claim means the simulation failed; nothing is committed in that case.
                 if (claim == null)
                 {
@@ -194,8 +195,8 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulateClaimForAp
                 // Commit only after a claim exists, so pending changes are saved only on success.
                 await this.unitOfWork.CommitAsync();
 
-                // The claim id is logged under the encounter trace key.
-                using (logger.BeginTraceScope(M1TraceConstants.EncounterId, claim.Id))
+                // The claim id is logged under the claim trace key.
+                using (logger.BeginTraceScope(M1TraceConstants.ClaimId, claim.Id))
                 {
                     logger.LogInformation("Simulated claim {ClaimId}", claim.Id);
                 }
@@ -215,7 +216,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulateClaimForAp
             if (!await validationOfExistenceService.AppointmentExistsAsync(request.AppointmentId))
             {
                 logger.LogWarning("Couldn't simulate claim because appointment {AppointmentId} doesn't exist", request.AppointmentId);
-                errors.Add(new ServiceErrorDetail<SimulateClaimForAppointmentCommandErrorCode>(SimulateClaimForAppointmentCommandErrorCode.appointment_not_found, request.AppointmentId.ToString()));
+                errors.Add(new ServiceErrorDetail<SimulateClaimForAppointmentCommandErrorCode>(SimulateClaimForAppointmentCommandErrorCode.invalid_appointment, request.AppointmentId.ToString()));
             }
 
             if (request.BillingOrganizationId.HasValue && !await validationOfExistenceService.OrganizationExistsAsync(request.BillingOrganizationId.Value))

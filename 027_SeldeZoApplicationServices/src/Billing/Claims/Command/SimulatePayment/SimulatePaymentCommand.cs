@@ -157,7 +157,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulatePayment
             // scope and for the payment that refers to it.
             await unitOfWork.CommitAsync();
 
-            using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_CLAIM_ID, teleconsultationClaim.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.ClaimId, teleconsultationClaim.Id))
             {
                 TeleconsultationPayment teleconsultationPayment =
                     await teleconsultationPaymentsService.CreatePaymentWithOutProvider(teleconsultationClaim);
@@ -165,7 +165,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.SimulatePayment
                 // send operates on a stored payment.
                 await unitOfWork.CommitAsync();
 
-                using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_PAYMENT_ID, teleconsultationPayment.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.PaymentId, teleconsultationPayment.Id))
                 {
                     teleconsultationPaymentsService.SendPaymentWithOutProvider(teleconsultationPayment);
                     await unitOfWork.CommitAsync();

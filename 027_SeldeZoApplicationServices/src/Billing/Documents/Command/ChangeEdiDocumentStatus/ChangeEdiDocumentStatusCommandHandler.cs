@@ -36,10 +36,10 @@ namespace SeldeZo.Application.Services.Billing.Documents.Command.ChangeEdiDocume
 
             switch (request.DocumentType)
             {
-                case BillingDocumentType.BillingDocumentInvoice:
+                case BillingDocumentType.INVOICE:
                     success = await this.LegacyService.ChangeEDIBillingDocumentStatusInvoice(request.DocumentId, request.DocumentStatus, request.DocumentStatusMessage, request.UserId);
                     break;
-                case BillingDocumentType.BillingDocumentCreditNote:
+                case BillingDocumentType.CREDIT_NOTE:
                     success = await this.LegacyService.ChangeEDIBillingDocumentStatusCreditNote(request.DocumentId, request.DocumentStatus, request.DocumentStatusMessage, request.UserId);
                     break;
                 default:

@@ -32,8 +32,8 @@ namespace SeldeZo.Application.Services.Billing.Documents.Query.GetDocumentDetail
         {
             switch (request.BillingDocumentType)
             {
-                case BillingDocumentType.BillingDocumentInvoice:
-                case BillingDocumentType.BillingDocumentCreditNote:
+                case BillingDocumentType.INVOICE:
+                case BillingDocumentType.CREDIT_NOTE:
                     var response = await this.LegacyService.GetBillingDocumentDetails(request.BillingDocumentType, request.BillingDocumentId, request.UserId);
                     logger.LogInformation("Billing document details  return with success {BillingDocumentId}", request.BillingDocumentId);
                     return ServiceResponseWithSuccessOrError<List<BillingDocumentDetailResult>, GetDocumentDetailsQueryErrorCode>.Success(response);

@@ -40,10 +40,10 @@ namespace SeldeZo.Application.Services.Billing.Documents.Query.GetEdiDocumentInf
 
             switch (request.DocumentType)
             {
-                case BillingDocumentType.BillingDocumentInvoice:
+                case BillingDocumentType.INVOICE:
                     document = await this.LegacyService.GetEDIBillingDocumentInvoiceDetail(request.DocumentId, request.IncludePDF, request.UserId);
                     break;
-                case BillingDocumentType.BillingDocumentCreditNote:
+                case BillingDocumentType.CREDIT_NOTE:
                     document = await this.LegacyService.GetEDIBillingDocumentCreditNoteDetail(request.DocumentId, request.IncludePDF, request.UserId);
                     break;
                 default:

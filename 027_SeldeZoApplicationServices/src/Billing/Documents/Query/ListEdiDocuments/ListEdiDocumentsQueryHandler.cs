@@ -46,10 +46,10 @@ namespace SeldeZo.Application.Services.Billing.Documents.Query.ListEdiDocuments
 
             switch (request.DocumentType)
             {
-                case BillingDocumentType.BillingDocumentInvoice:
+                case BillingDocumentType.INVOICE:
                     guidList = await this.LegacyService.GetEDIBillingDocumentsInvoices(organizationPK, request.NumberOfDocuments, request.Status, request.UserId);
                     break;
-                case BillingDocumentType.BillingDocumentCreditNote:
+                case BillingDocumentType.CREDIT_NOTE:
                     guidList = await this.LegacyService.GetEDIBillingDocumentsCreditNotes(organizationPK, request.NumberOfDocuments, request.Status, request.UserId);
                     break;
                 default:

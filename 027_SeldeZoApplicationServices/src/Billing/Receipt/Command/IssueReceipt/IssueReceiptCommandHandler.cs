@@ -98,45 +98,45 @@ namespace SeldeZo.Application.Services.Billing.Receipt.Command.IssueReceipt
         {
             switch (error.Error.Code)
             {
-                case IssueReceiptErrors.unexpected:
+                case IssueReceiptErrors.Unexpected:
                     return IssueReceiptCommandErrorCode.unexpected;
-                case IssueReceiptErrors.billing_sequence_missing_configuration:
+                case IssueReceiptErrors.BillingSequenceMissingConfiguration:
                     return IssueReceiptCommandErrorCode.billing_sequence_missing_configuration;
-                case IssueReceiptErrors.invalid_billing_sequence:
+                case IssueReceiptErrors.InvalidBillingSequence:
                     return IssueReceiptCommandErrorCode.invalid_billing_sequence;
-                case IssueReceiptErrors.organic_unit_not_from_organization:
+                case IssueReceiptErrors.OrganicUnitNotFromOrganization:
                     return IssueReceiptCommandErrorCode.organic_unit_not_from_organization;
-                case IssueReceiptErrors.invalid_payment_mode:
+                case IssueReceiptErrors.InvalidPaymentMode:
                     return IssueReceiptCommandErrorCode.invalid_payment_mode;
-                case IssueReceiptErrors.bank_transfer_without_bank_information:
+                case IssueReceiptErrors.BankTransferWithoutBankInformation:
                     return IssueReceiptCommandErrorCode.bank_transfer_without_bank_information;
-                case IssueReceiptErrors.receipt_date_cant_be_older_than_documents_to_be_settled:
+                case IssueReceiptErrors.ReceiptDateCantBeOlderThanDocumentsToBeSettled:
                     return IssueReceiptCommandErrorCode.receipt_date_cant_be_older_than_documents_to_be_settled;
-                case IssueReceiptErrors.receipt_date_cant_be_older_than_last_receipt_in_same_serie:
+                case IssueReceiptErrors.ReceiptDateCantBeOlderThanLastReceiptInSameSerie:
                     return IssueReceiptCommandErrorCode.receipt_date_cant_be_older_than_last_receipt_in_same_serie;
-                case IssueReceiptErrors.selected_credit_documents_vat_value_cant_be_superior_to_documents_to_be_settled_vat_value:
+                case IssueReceiptErrors.SelectedCreditDocumentsVatValueCantBeSuperiorToDocumentsToBeSettledVatValue:
                     return IssueReceiptCommandErrorCode.selected_credit_documents_vat_value_cant_be_superior_to_documents_to_be_settled_vat_value;
-                case IssueReceiptErrors.receipt_value_is_inferior_to_selected_credit_documents_value:
+                case IssueReceiptErrors.ReceiptValueIsInferiorToSelectedCreditDocumentsValue:
                     return IssueReceiptCommandErrorCode.receipt_value_is_inferior_to_selected_credit_documents_value;
-                case IssueReceiptErrors.authenticated_user_dont_have_permission_to_issue_this_receipt:
+                case IssueReceiptErrors.AuthenticatedUserDontHavePermissionToIssueThisReceipt:
                     return IssueReceiptCommandErrorCode.authenticated_user_dont_have_permission_to_issue_this_receipt;
-                case IssueReceiptErrors.system_date_is_inferior_to_last_receipt_date:
+                case IssueReceiptErrors.SystemDateIsInferiorToLastReceiptDate:
                     return IssueReceiptCommandErrorCode.system_date_is_inferior_to_last_receipt_date;
-                case IssueReceiptErrors.authenticated_user_dont_have_access_to_receipt_organization:
+                case IssueReceiptErrors.AuthenticatedUserDontHaveAccessToReceiptOrganization:
                     return IssueReceiptCommandErrorCode.authenticated_user_dont_have_access_to_receipt_organization;
-                case IssueReceiptErrors.failed_qrcode_or_atcud:
+                case IssueReceiptErrors.FailedQRCodeOrATCUD:
                     return IssueReceiptCommandErrorCode.failed_qrcode_or_atcud;
-                case IssueReceiptErrors.print_document_not_from_organization:
+                case IssueReceiptErrors.PrintDocumentNotFromOrganization:
                     return IssueReceiptCommandErrorCode.print_document_not_from_organization;
-                case IssueReceiptErrors.print_document_not_receipt_type:
+                case IssueReceiptErrors.PrintDocumentNotReceiptType:
                     return IssueReceiptCommandErrorCode.print_document_not_receipt_type;
-                case IssueReceiptErrors.invalid_invoice:
+                case IssueReceiptErrors.InvalidInvoice:
                     return IssueReceiptCommandErrorCode.invalid_invoice;
-                case IssueReceiptErrors.already_payed_invoice:
+                case IssueReceiptErrors.AlreadyPayedInvoice:
                     return IssueReceiptCommandErrorCode.already_payed_invoice;
-                case IssueReceiptErrors.anulled_invoice:
+                case IssueReceiptErrors.AnulledInvoice:
                     return IssueReceiptCommandErrorCode.anulled_invoice;
-                case IssueReceiptErrors.error_printing_receipt:
+                case IssueReceiptErrors.ErrorPrintingReceipt:
                     return IssueReceiptCommandErrorCode.error_printing_receipt;
                 default:
                     return IssueReceiptCommandErrorCode.unknown_error;

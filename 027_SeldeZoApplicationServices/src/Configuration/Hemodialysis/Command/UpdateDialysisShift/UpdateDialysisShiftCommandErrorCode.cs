@@ -1,4 +1,3 @@
-using SeldeZo.Domain.Appointments.Dialysiss.Models;
 
 namespace SeldeZo.Application.Services.Configuration.Hemodialysis.Command.UpdateDialysisShift
 {

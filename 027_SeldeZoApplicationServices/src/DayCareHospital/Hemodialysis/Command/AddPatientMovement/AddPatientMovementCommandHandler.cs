@@ -2,8 +2,6 @@ using API.Services.Responses;
 using API.UnitOfWork;
 using FluentValidation;
 using MediatR;
-using SeldeZo.Application.Services.ClinicalEpisodes.Command.AdmitPatientToClinicalEpisode;
-using SeldeZo.CrossCutting.Constants;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.ClinicalEpisodes.Repositories;
 using SeldeZo.Domain.DayCareHospital.Hemodialysis;

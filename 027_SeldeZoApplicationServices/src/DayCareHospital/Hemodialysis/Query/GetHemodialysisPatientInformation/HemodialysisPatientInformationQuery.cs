@@ -1,4 +1,3 @@
-using API.Services.Dapper;
 using API.Services.Responses;
 using Dapper;
 using MediatR;

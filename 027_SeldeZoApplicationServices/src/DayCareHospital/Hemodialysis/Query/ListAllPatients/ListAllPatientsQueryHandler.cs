@@ -10,8 +10,6 @@ using SeldeZo.CrossCutting.Settings;
 using Dapper;
 using System.Linq;
 using SeldeZo.Domain.Shared.Common;
-using SeldeZo.Application.Services.CommonOutput;
-using static SeldeZo.Application.Services.Validation.ValidationErrorDetails;
 
 namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListAllPatients
 {

@@ -1,4 +1,3 @@
-using API.Services.Dapper;
 using API.Services.Responses;
 using Dapper;
 using MediatR;
@@ -54,8 +53,8 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListMo
                             select PkDayCareMovementType AS Id, Name, EndResult
                             FROM M1ORGANIZATION.ViewDayCareMovementType 
                             WHERE PkDayCareMovementType<>@dayCareMovementType AND PkOrganization = @organizationId";
-            // Dapper passes the enum MovementType.Hemodialysis as its underlying numeric value.
-            var dayCareMovementTypes = await connection.QueryAsync<ListMovementTypeResult>(commandText, new { organizationId = request.organizationId, dayCareMovementType = MovementType.Hemodialysis });
+            // Dapper passes the enum MovementType.AdmissaoDeDoenteParaContinuarHD (1, hemodialysis) as its underlying numeric value.
+            var dayCareMovementTypes = await connection.QueryAsync<ListMovementTypeResult>(commandText, new { organizationId = request.organizationId, dayCareMovementType = MovementType.AdmissaoDeDoenteParaContinuarHD });
             // Sorting happens in memory after the query with the default string comparer; an
             // organisation with no types yields an empty successful list.
             return ServiceResponseWithSuccess<List<ListMovementTypeResult>>.Success(dayCareMovementTypes.OrderBy(r => r.Name).ToList()); ;

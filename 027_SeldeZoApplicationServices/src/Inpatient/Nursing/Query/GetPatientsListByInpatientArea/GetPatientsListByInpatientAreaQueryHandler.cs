@@ -6,6 +6,7 @@ using SeldeZo.Application.Services.Shared.Definitions.Common;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Definition.Models;
+using SeldeZo.Domain.Shared.Definition.Models.Enums;
 using Microsoft.Extensions.Options;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -50,7 +51,7 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Query.GetPatientsListBy
 
             // The organization-level setting decides whether request counts are selected or
             // returned as null.
-            bool showRequestsDefinition = await definitionsService.GetDefinitionValue<bool>(DefinitionElement.ActiveLaboratoryRequestsAvaliationFlow, definitionContext);
+            bool showRequestsDefinition = await definitionsService.GetDefinitionValue<bool>((int)DefinitionIdentifier.ActiveInpatientRequests, definitionContext);
 
             // A patient with no bed gets the fixed text in place of "room - bed". Allergy counts
             // of 0 become null, and both counts are null while the patient has an active exclusion

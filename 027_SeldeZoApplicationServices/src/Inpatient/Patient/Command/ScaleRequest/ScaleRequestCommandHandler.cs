@@ -131,7 +131,7 @@ WHERE link.OrderSequence = @orderSequence
 
                     foreach (AppUserUser appUser in users)
                     {
-                        await notificationsCenterServiceNewPatientRequest.SendNotificationAsync(new AppNotification<NotificationNewPatientRequest>(appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.PATIENT_REQUEST_ASSIGNED, notificationNewRequest, patientRequest.Id));
+                        await notificationsCenterServiceNewPatientRequest.SendNotificationAsync(new AppNotification<NotificationNewPatientRequest>(appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.NewPatientRequest, notificationNewRequest, patientRequest.Id));
                     }
                 }
 
@@ -162,7 +162,7 @@ WHERE link.OrderSequence = @orderSequence
                 // request response.
                 foreach (AppUserPatientObsolete appUser in patientUsers)
                 {
-                    await notificationsCenterServiceCancelPatientRequest.SendNotificationAsync(new AppNotification<NotificationCancelPatientRequest>(appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.NEW_REQUEST_RESPONSE, cancelData, patientRequest.Id));
+                    await notificationsCenterServiceCancelPatientRequest.SendNotificationAsync(new AppNotification<NotificationCancelPatientRequest>(appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.CancelPatientRequest, cancelData, patientRequest.Id));
                 }
 
             }

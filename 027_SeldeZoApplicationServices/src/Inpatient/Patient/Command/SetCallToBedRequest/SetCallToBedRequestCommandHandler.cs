@@ -102,7 +102,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetCallToBedReq
                 {
                     PkInpatientEpisode = inpatientEpisodeId.Value,
                     PatientRequestConfigurationId = requestId.Value,
-                    PatientRequestState = Domain.Inpatient.Enums.PatientRequestState.Pending,
+                    PatientRequestState = Domain.Inpatient.Enums.PatientRequestState.Sent,
                     IsEmergency = false
                 };
                 patientRequestRepository.Add(patientRequest);

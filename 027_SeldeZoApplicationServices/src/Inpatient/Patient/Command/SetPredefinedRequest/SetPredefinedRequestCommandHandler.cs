@@ -13,7 +13,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using SeldeZo.Domain.Apps.Models;
-using SeldeZo.Domain.Apps.Services;
 using SeldeZo.Domain.Inpatient.Models;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Inpatient.Repositories;
@@ -96,7 +95,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetPredefinedRe
             {
                 PkInpatientEpisode = currentInpatientEpisode.Value,
                 PatientRequestConfigurationId = request.RequestId,
-                PatientRequestState = Domain.Inpatient.Enums.PatientRequestState.Pending,
+                PatientRequestState = Domain.Inpatient.Enums.PatientRequestState.Sent,
                 IsEmergency = isEmergency.Value,
                 Pk = default
             };
@@ -151,7 +150,7 @@ WHERE link.OrderSequence = 1
                 {
                     // One notification per app account, so a user with several accounts gets
                     // several.
-                    await notificationsCenterService.SendNotificationAsync(new AppNotification<NotificationNewPatientRequest>(appUser.AppUserId, NotificationType.PATIENT_REQUEST_ASSIGNED, notificationNewRequest, patientRequest.Id));
+                    await notificationsCenterService.SendNotificationAsync(new AppNotification<NotificationNewPatientRequest>(appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.NewPatientRequest, notificationNewRequest, patientRequest.Id));
                 }
             }
 

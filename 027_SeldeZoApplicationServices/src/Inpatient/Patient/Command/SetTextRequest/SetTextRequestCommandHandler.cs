@@ -105,10 +105,10 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetTextRequest
                         SetTextRequestErrorCode.no_inpatient_in_selected_bed));
             }
 
-            // Any result other than NoResponse is taken as a request code recognised in the text.
+            // Any result other than NotFound is taken as a request code recognised in the text.
             var analyzerResult = await this.requestAnalyzer.RequestAnalysis(request.Text);
 
-            if (analyzerResult != PatientRequestAnalyzer.NoResponse)
+            if (analyzerResult != PatientRequestAnalyzer.NotFound)
             {
                 const string RequestIdSql =
                     @"SELECT oreq.Pk FROM M1ORGANIZATION.ViewPatientRequest oreq INNER JOIN M1LIST.ViewPatientRequest lreq ON lreq.Pk = oreq.PkPatientRequestTemplate 
@@ -127,7 +127,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetTextRequest
                     {
                         PkInpatientEpisode = pkInpatientEpisode.Value,
                         PatientRequestConfigurationId = requestId.Value,
-                        PatientRequestState = PatientRequestState.Submitted,
+                        PatientRequestState = PatientRequestState.Sent,
                         IsEmergency = false,
                         Message = request.Text
                     };
@@ -183,7 +183,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetTextRequest
                             await notificationsCenterService.SendNotificationAsync(
                                 new AppNotification<NotificationNewPatientRequest>(
                                     appUser.AppUserId,
-                                    Domain.Apps.Models.Enums.NotificationType.NotificationPendingRequest,
+                                    Domain.Apps.Models.Enums.NotificationType.NewPatientRequest,
                                     data, patientRequest.Id));
                         }
                     }
@@ -212,7 +212,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetTextRequest
                     {
                         PkInpatientEpisode = pkInpatientEpisode.Value,
                         PatientRequestConfigurationId = requestId.Value,
-                        PatientRequestState = PatientRequestState.Submitted,
+                        PatientRequestState = PatientRequestState.Sent,
                         IsEmergency = false,
                         Message = request.Text
                     };
@@ -255,7 +255,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetTextRequest
                         {
                             await notificationsCenterService.SendNotificationAsync(
                                 new AppNotification<NotificationNewPatientRequest>(appUser.AppUserId,
-                                    Domain.Apps.Models.Enums.NotificationType.NotificationPendingRequest, data,
+                                    Domain.Apps.Models.Enums.NotificationType.NewPatientRequest, data,
                                     patientRequest.Id));
                         }
                     }

@@ -111,7 +111,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetUrgentReques
             {
                 PkInpatientEpisode = pkInpatientEpisode.Value,
                 PatientRequestConfigurationId = requestIdInfo.Item1.Value,
-                PatientRequestState = PatientRequestState.Submitted,
+                PatientRequestState = PatientRequestState.Sent,
                 IsEmergency = true,
             };
 
@@ -165,7 +165,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetUrgentReques
                 {
                     await notificationsCenterService.SendNotificationAsync(
                         new AppNotification<NotificationNewPatientRequest>(
-                            appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.NotificationPendingRequest,
+                            appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.NewPatientRequest,
                             data, patientRequest.Id));
                 }
             }

@@ -10,6 +10,7 @@ using SeldeZo.Domain.Inpatient.Models;
 using System.Threading;
 using System.Threading.Tasks;
 using SeldeZo.Domain.Apps.Models;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 
 namespace SeldeZo.Application.Services.Inpatient.Patient.Query.GetPatientRequestGenericNotification
 {
@@ -71,9 +72,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Query.GetPatientRequest
 				case NotificationType.NewPatientRequest:
 					result.NewPatientRequest = NotificationNewPatientRequest.Create();
 					break;
-				// NewPatientRequestMessage maps to the SendPatientRequestMessage property; the
-				// names differ.
-				case NotificationType.NewPatientRequestMessage:
+				case NotificationType.SendPatientRequestMessage:
 					result.SendPatientRequestMessage = NotificationSendPatientRequestMessage.Create();
 					break;
 				case NotificationType.CancelPatientRequest:

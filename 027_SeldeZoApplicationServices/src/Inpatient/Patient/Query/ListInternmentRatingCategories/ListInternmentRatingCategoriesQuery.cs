@@ -78,7 +78,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Query.ListInternmentRat
             {
                 var info = await patientInternmentService.GetPatientInternmentOrganizationInfo(appUserPatient.PatientId);
 
-                if (info.organizationId != null)
+                if (info.pkOrganization != null)
                 {
                     var results = await connection.QueryAsync<ListInternmentRatingCategories>(@"SELECT cst.Pk RatingCategoryId, cst.Name RatingCategoryTitle, cst.Code 
                                                                                             FROM M1ORGANIZATION.ViewCustomerSatisfactionTopic cst
@@ -87,7 +87,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Query.ListInternmentRat
                             new
                             {
                                 languageId = request.LanguageId,
-                                organizationId = info.organizationId
+                                organizationId = info.pkOrganization
                             }
                     );
 
@@ -108,7 +108,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Query.ListInternmentRat
                             {
                                 languageId = request.LanguageId,
                                 patientId = appUserPatient.PatientId,
-                                organizationId = info.organizationId
+                                organizationId = info.pkOrganization
                             }
                         )).ToList();
 

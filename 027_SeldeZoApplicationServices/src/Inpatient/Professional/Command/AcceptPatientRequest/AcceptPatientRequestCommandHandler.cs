@@ -8,6 +8,7 @@ using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Apps.Infrastructure;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Inpatient.Models;
 using SeldeZo.Domain.Inpatient.Repositories;
@@ -69,7 +70,7 @@ namespace SeldeZo.Application.Services.Inpatient.Professional.Command.AcceptPati
 
             // Only an unassigned request is accepted; an already assigned one falls through to the
             // already_assigned error below.
-            if (!patientRequestService.IsRequestAssigned(request.RequestId, request.UserId))
+            if (!patientRequestService.IsRequestAssigned(request.RequestId, request.UserId, false))
             {
                 var patientRequest = await iPatientRequestRepository.GetByPatientRequestAsync(request.RequestId);
                 patientRequest.Assign();

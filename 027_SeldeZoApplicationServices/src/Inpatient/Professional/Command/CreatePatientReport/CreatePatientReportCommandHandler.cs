@@ -134,7 +134,7 @@ where evo.Pk = @patientEvolutionReportId",
                                 isFamilyMemberPaired = true;
 
                                 await notificationsCenterService.SendNotificationAsync(new AppNotification<NotificationCreatePatientReport>
-                                (appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.patientReportCreated,
+                                (appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.CreatePatientReport,
                                 new NotificationCreatePatientReport() { ReportId = patientEvolutionReport.Id, ReportDate = patientEvolutionReport.CreationDate, PairingCode = pairingCode, PatientName = patient.Name },
                                 patientEvolutionReport.Id));
                             }

@@ -110,7 +110,7 @@ namespace SeldeZo.Application.Services.Inpatient.Professional.Command.SendPatien
                 foreach (var appUser in appUserPatients)
                 {
                     await notificationsCenterService.SendNotificationAsync(new AppNotification<NotificationSendPatientRequestMessage>
-                        (appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.patientRequestMessage, 
+                        (appUser.AppUserId, Domain.Apps.Models.Enums.NotificationType.SendPatientRequestMessage, 
                         new NotificationSendPatientRequestMessage() { RequestId = request.RequestId }, request.RequestId));
                 }
 

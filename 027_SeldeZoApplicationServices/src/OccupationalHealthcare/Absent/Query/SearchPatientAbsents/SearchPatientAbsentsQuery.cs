@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using API.Services.Responses;
 using MediatR;
-using SeldeZo.Domain.Appointments.Repositories;
 using SeldeZo.Domain.OccupationalHealthcare.Models;
 
 namespace SeldeZo.Application.Services.OccupationalHealthcare.Absent.Query.SearchPatientAbsents

@@ -28,7 +28,7 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.Absent.Query.Searc
         /// </summary>
         public async Task<ServiceResponse<List<PatientAbsent>>> Handle(SearchPatientAbsentsQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(ConnectionStrings.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             var stringBuilder = new StringBuilder();
             
             // The column aliases must match the PatientAbsent property names, because Dapper maps

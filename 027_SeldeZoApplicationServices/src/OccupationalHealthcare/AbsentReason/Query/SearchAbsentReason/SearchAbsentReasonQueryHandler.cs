@@ -39,7 +39,7 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.AbsentReason.Query
         /// </summary>
         public async Task<ServiceResponse<List<Domain.OccupationalHealthcare.Models.AbsentReason>>> Handle(SearchAbsentReasonsQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(ConnectionStrings.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             var stringBuilder = new StringBuilder();
 
             // The aliases must match the AbsentReason property names for Dapper to fill them.

@@ -9,6 +9,7 @@ using SeldeZo.Domain.OccupationalHealthcare.Repositories;
 using Microsoft.Extensions.Options;
 using API.UnitOfWork;
 using SeldeZo.Domain.Patients.Repositories;
+using IOrganizationsRepository = SeldeZo.Domain.OccupationalHealthcare.Repositories.IOrganizationsRepository;
 
 namespace SeldeZo.Application.Services.OccupationalHealthcare.Organization.Command.CreateOrganization
 {
@@ -71,8 +72,8 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.Organization.Comma
             organization = await organizationsRepository.GetByCodeAsync(request.Code);
 
             // The occupational health record needs that stored Id, which is why it is built only
-            // after the reload; the Company type is passed for both of its two type arguments.
-            var occOrganization = OccupationalHealthOrganization.Create(organization.Id, OccupationalHealthType.Company, OccupationalHealthType.Company);
+            // after the reload; InternalServices is passed for both of its two type arguments.
+            var occOrganization = OccupationalHealthOrganization.Create(organization.Id, OccupationalHealthType.InternalServices, OccupationalHealthType.InternalServices);
             occupationalHealthOrganizationsRepository.Add(occOrganization);
 
             // The second commit is separate, so a failure here leaves the organization already

@@ -11,6 +11,7 @@ using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.OccupationalHealthcare.Models;
 using SeldeZo.Domain.OccupationalHealthcare.Repositories;
 using SeldeZo.Domain.Patients.Repositories;
+using IOrganizationsRepository = SeldeZo.Domain.OccupationalHealthcare.Repositories.IOrganizationsRepository;
 using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Scheduling.Models;
 using Microsoft.Extensions.Options;
@@ -97,7 +98,7 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
                     return ServiceResponse.Error(new ServiceErrorDetail(AddOccupationCommandErrorCode.cost_center_not_found, request.CostCenterPk.ToString()));
             }
 
-            WorkLocal workLocal = null;
+            SeldeZo.Domain.OccupationalHealthcare.Models.WorkLocal workLocal = null;
             if (request.WorkLocalPk != null)
             {
                 workLocal = await workLocalsRepository.GetByPkAsync(request.WorkLocalPk.Value);
@@ -136,9 +137,9 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
                 costCenterPk: costCenter?.Pk, 
                 companyAdmissionDate: patient.OccupationalHealthCare?.CompanyId ==  organization.Id ? patient.OccupationalHealthCare.CompanyAdmissionDate ?? request.StartDate : request.StartDate,
                 establishmentPk: establishment.Pk,
-                establishmentStartDate: request.StartDate,  
-                occupationPk: professionalOccupation.Pk, 
-                categoryPk: professionalCategory.Pk, 
+                professionalOccupationAdmissionDate: request.StartDate,  
+                professionalOccupationPk: professionalOccupation.Pk, 
+                professionalCategoryPk: professionalCategory.Pk, 
                 workLocalPk: workLocal?.Pk, 
                 consultationLocalId: consultationLocal?.Id, 
                 examLocalId: examLocal?.Id);

@@ -7,6 +7,7 @@ using SeldeZo.Domain.OperatingRoom.Repositories;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Legacy.Models;
 using SeldeZo.Domain.Shared.Legacy.Models.Enums;
+using SurgeryClinicalConsumption = SeldeZo.Domain.Shared.Legacy.Models.SurgeryClinicalConsumption;
 using API.Services.Responses;
 using API.UnitOfWork;
 using System;
@@ -197,7 +198,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.AddSurger
         {
             var result = await legacyService.ValidarStockConsumosAsync(surgeryClinicalConsumptions, organizationIdValue, insertUser);
 
-            if (result != CheckConsumptionsResult.Ok)
+            if (result != CheckConsumptionsResult.OK)
             {
                 // The log does not include which stock reason applied, but the returned error code
                 // does.
@@ -205,40 +206,40 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.AddSurger
 
                 switch (result)
                 {
-                    case CheckConsumptionsResult.StockPeriodBlockingTime:
+                    case CheckConsumptionsResult.PeriodBlockedTime:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_period_blocked_time));
-                    case CheckConsumptionsResult.StockConsumptionBilled:
+                    case CheckConsumptionsResult.ConsumptionBilled:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_consumption_billed));
-                    case CheckConsumptionsResult.StockWithoutPrice:
+                    case CheckConsumptionsResult.WithoutPrice:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_without_price));
-                    case CheckConsumptionsResult.StockWithoutArmazem:
+                    case CheckConsumptionsResult.WithoutArmazem:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_without_armazem));
-                    case CheckConsumptionsResult.StockNoSeriesDocument:
+                    case CheckConsumptionsResult.NoSeriesDocument:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_no_series_document));
-                    case CheckConsumptionsResult.NoStockInTheWarehouseForConsumption:
+                    case CheckConsumptionsResult.NoStockInTheWarehouse:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.no_stock_in_the_warehouse));
-                    case CheckConsumptionsResult.StockNoLote:
+                    case CheckConsumptionsResult.NoBatch:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_no_batch));
-                    case CheckConsumptionsResult.StockArmazemInvalid:
+                    case CheckConsumptionsResult.WarehouseInvalid:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_warehouse_invalid));
-                    case CheckConsumptionsResult.StockProdutoInvalid:
+                    case CheckConsumptionsResult.ProductInvalid:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_product_invalid));
-                    case CheckConsumptionsResult.StockQuantidadeInvalidForLote:
+                    case CheckConsumptionsResult.QuantityInvalidBatch:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_quantity_invalid_batch));
-                    case CheckConsumptionsResult.StockQuantidadeInvalidForArmazem:
+                    case CheckConsumptionsResult.QuantityInvalidWarehouse:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_quantity_invalid_warehouse));
-                    case CheckConsumptionsResult.StockWithoutUtilizadorArmazemAcesso:
+                    case CheckConsumptionsResult.NoAccessWarehouse:
                         return ServiceResponseWithVoidOrError<AddSurgeryConsumptionCommandErrorCode>.Error(
                             new ServiceErrorDetail<AddSurgeryConsumptionCommandErrorCode>(AddSurgeryConsumptionCommandErrorCode.stock_no_access_warehouse));
                     default:

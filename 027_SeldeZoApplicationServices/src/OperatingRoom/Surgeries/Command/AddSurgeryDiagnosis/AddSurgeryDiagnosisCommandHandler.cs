@@ -7,6 +7,7 @@ using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Legacy.Models;
+using SurgeryDiagnosis = SeldeZo.Domain.Shared.Legacy.Models.SurgeryDiagnosis;
 using SeldeZo.Domain.Shared.Models;
 using MediatR;
 using System;

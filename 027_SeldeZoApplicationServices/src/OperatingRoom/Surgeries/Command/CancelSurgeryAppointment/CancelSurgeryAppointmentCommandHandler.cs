@@ -68,15 +68,15 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.CancelSur
                 // success, falls through and unschedules the episode.
                 switch (result)
                 {
-                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.NoPermissions:
+                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.AppointmentPresenceStateDoestNotAllowCancellation:
                         return ServiceResponse.Error(new ServiceErrorDetail(CancelSurgeryAppointmentCommandErrorCode.appointment_presence_state_does_not_allow_cancellation));
-                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.AppointmentNotificationNursingPlanificationHasExecuted:
+                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.AppointmentNursingPlanificationHasAlreadyBeenPerformed:
                         return ServiceResponse.Error(new ServiceErrorDetail(CancelSurgeryAppointmentCommandErrorCode.appointment_nursing_planification_has_already_been_performed));
-                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.AppointmentAlreadyBilled:
+                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.AppointmentHasAlreadyBeenBilled:
                         return ServiceResponse.Error(new ServiceErrorDetail(CancelSurgeryAppointmentCommandErrorCode.appointment_has_already_been_billed));
-                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.Error:
+                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.UnknownError:
                         return ServiceResponse.Error(new ServiceErrorDetail(CancelSurgeryAppointmentCommandErrorCode.unknown_error));
-                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.MaximumTimeLimitsPermissionReached:
+                    case SeldeZo.Domain.Shared.Legacy.Models.Enums.CancelAppointmentResult.CancelationMaximumTimeHasBeenExceeded:
                         return ServiceResponse.Error(new ServiceErrorDetail(CancelSurgeryAppointmentCommandErrorCode.reached_maximum_cancellation_time));
                 }
 

@@ -129,7 +129,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.CreateSur
                                                                                      request.PatientId,
                                                                                      appointmentInformation.healthPlanBillingTypeId,
                                                                                      clinicalProcedureIdsResult,
-                                                                                     ContactType.Telephone,
+                                                                                     ContactType.PHONE,
                                                                                      string.Empty,
                                                                                      slotTypePk,
                                                                                      placeOfRealisationPk,
@@ -138,7 +138,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.CreateSur
                                                                                      null,
                                                                                      false,
                                                                                      ScheduleAppointmentType.Surgery,
-                                                                                     AppointmentSchedulingSource.GarvaTec,
+                                                                                     AppointmentSchedulingSource.FaceToFace,
                                                                                      appointmentInformation.patientSurgeryRequestPk);
 
             // A null result is reported the same way as a simultaneous-appointment conflict.
@@ -229,43 +229,43 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.CreateSur
             {
                 switch (invalidScheduleRule)
                 {
-                    case ScheduleRule.IgnoreColoursByProfessional:
+                    case ScheduleRule.AllowsAppointmentsForOtherDoctors:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_for_other_doctors));
                         break;
-                    case ScheduleRule.IgnoreBlockedTimers:
+                    case ScheduleRule.AllowsAppointmentsInBlockedPeriods:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_in_blocked_periods));
                         break;
-                    case ScheduleRule.IgnoreHoliday:
+                    case ScheduleRule.AllowsAppointmentsOnHolidays:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_in_holidays));
                         break;
-                    case ScheduleRule.IgnoreSameDaySameScheduleOwner:
+                    case ScheduleRule.AllowsAppointmentsOnSameDayAndSameSchedule:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_on_same_day_and_same_schedule));
                         break;
-                    case ScheduleRule.ValidateMaximumTimeUntilFirstAppointment:
+                    case ScheduleRule.AllowsAppointmentsOutsideMaximumTime:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_outside_maximum_time));
                         break;
-                    case ScheduleRule.ValidateNurseConsult:
+                    case ScheduleRule.AllowsAppointmentsWithoutHealthPlan:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_without_health_plan));
                         break;
-                    case ScheduleRule.ValidateQuotaClinicalProceduresPlan:
+                    case ScheduleRule.AllowsDisrespectClinicalProcedureQuotas:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_exceed_clinical_procedure_quotas));
                         break;
-                    case ScheduleRule.ValidateQuotaFinancialEntity:
+                    case ScheduleRule.AllowsDisrespectFinancialEntityQuotas:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_exceed_financial_entity_quotas));
                         break;
-                    case ScheduleRule.ValidateSlotDuration:
+                    case ScheduleRule.AllowsDisrespectSlotDuration:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_disrespect_slot_duration));
                         break;
-                    case ScheduleRule.ValidateSlotType:
+                    case ScheduleRule.AllowsDisrespectSlotType:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_disrespect_slot_type));
                         break;
-                    case ScheduleRule.ValidateSlotTypeConsult:
+                    case ScheduleRule.AllowsMultipleAppointments:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_multiple_appointments));
                         break;
-                    case ScheduleRule.ValidateTwentyFourHours:
+                    case ScheduleRule.AllowsOutOfHoursAppointments:
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_out_of_hours));
                         break;
-                    case ScheduleRule.ValidateTwoSimultaneousAppointments:
+                    case ScheduleRule.AllowsSimultaneousAppointments:
                         // This uses the same code as the simultaneous-conflict result after
                         // creation, so callers cannot tell the two cases apart.
                         invalidData.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.cannot_schedule_simultaneous_appointments));

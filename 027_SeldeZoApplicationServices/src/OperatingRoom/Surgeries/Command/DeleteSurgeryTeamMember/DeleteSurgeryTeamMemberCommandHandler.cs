@@ -1,7 +1,6 @@
 using API.Services.Responses;
 using MediatR;
 using SeldeZo.Domain.ClinicalEpisodes.Repositories;
-using SeldeZo.Domain.OperatingRoom.Models.ValueObjects;
 using SeldeZo.Domain.OperatingRoom.Repositories;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using System.Threading;

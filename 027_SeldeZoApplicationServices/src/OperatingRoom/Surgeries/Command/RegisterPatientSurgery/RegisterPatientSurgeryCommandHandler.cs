@@ -1,8 +1,6 @@
 using API.Services.Responses;
 using API.UnitOfWork;
 using MediatR;
-using SeldeZo.Domain.Ehr.Services;
-using SeldeZo.Domain.OperatingRoom.Models.ValueObjects;
 using SeldeZo.Domain.OperatingRoom.Repositories;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using System.Threading;

@@ -84,7 +84,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       if (!await this.userPermissionService.UserHasAccessToScheduleOwnerAsync(request.InsertUser, request.PkScheduleOwner))
       {
         this.logger.LogWarning("Unable to reschedule surgery appointment because user {UserId} doesn't have access to schedule owner {PkScheduleOwner}", (object) request.InsertUser, (object) request.PkScheduleOwner);
-        return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.unauthorized_access_to_schedule_of_other_user_or_resource, new string[2]
+        return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_schedule_owner, new string[2]
         {
           request.InsertUser.ToString(),
           request.PkScheduleOwner.ToString()
@@ -98,12 +98,12 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       SeldeZo.Domain.OperatingRoom.Models.SurgeryEpisode surgeryEpisode = await this.surgeryEpisodesRepository.GetByIdAsync(request.SurgeryEpisodeId);
       if (surgeryEpisode == null)
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_surgery_episode, request.SurgeryEpisodeId.ToString()));
-      // Only appointments whose patient is in the Pre or Scheduled presence state may be moved.
+      // Only appointments whose patient is in the NotArrived or AppointmentScheduled presence state may be moved.
       // Any later presence state blocks the reschedule.
       List<PatientPresenceState> source = new List<PatientPresenceState>()
       {
-        PatientPresenceState.Pre,
-        PatientPresenceState.Scheduled
+        PatientPresenceState.NotArrived,
+        PatientPresenceState.AppointmentScheduled
       };
       long? appointmentId = surgeryEpisode.AppointmentId;
       long id = appointment.Id;
@@ -111,7 +111,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       if (appointmentId != id || !source.Contains(appointment.PatientPresenceState))
       {
         this.logger.LogWarning("Unable to reschedule surgery appointment because appointment {AppointmentId} is in an invalid state", (object) request.SurgeryAppointmentId);
-        return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_surgery_state_to_reschedule, new string[2]
+        return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_surgery_appointment_state, new string[2]
         {
           request.SurgeryAppointmentId.ToString(),
           request.SurgeryEpisodeId.ToString()
@@ -119,15 +119,15 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       }
       // The transfer happens in the legacy service before the commit below. If the commit fails
       // afterwards, the transfer is not undone by this handler.
-      if (!await this.legacyService.TransferAppointmentAsync(appointment.Id, request.StartDateTime, request.Duration, request.PkScheduleOwner, TransferAppointmentMotive.Changed, request.InsertUser))
+      if (!await this.legacyService.TransferAppointmentAsync(appointment.Id, request.StartDateTime, request.Duration, request.PkScheduleOwner, TransferAppointmentMotive.OTHER, request.InsertUser))
       {
         this.logger.LogWarning("Unable to reschedule surgery appointment {AppointmentId}: The method TransferAppointment return false", (object) request.SurgeryAppointmentId);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.error_transfering_surgery_appointment, new string[0]));
       }
       SeldeZo.Domain.Patients.Models.Patient patient = await this.patientsRepository.GetByIdAsync(appointment.PatientId);
-      // Records a Move presence entry so the patient's history shows the reschedule. It is saved
+      // Records an AppointmentTransferred presence entry so the patient's history shows the reschedule. It is saved
       // only by the following commit.
-      this.patientMovementRepository.Add(new PatientMovement(PatientPresenceState.Move, request.InsertUser, appointment, patient));
+      this.patientMovementRepository.Add(new PatientMovement(PatientPresenceState.AppointmentTransferred, request.InsertUser, appointment, patient));
       await this.unitOfWork.CommitAsync();
       this.logger.LogInformation("Rescheduled surgery appointment {AppointmentId}", (object) appointment.Id);
       return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Success(true);

@@ -56,13 +56,13 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.UpdateSur
 
             switch (request.SurgeryEvent)
             {
-                case SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.PatientInRoom:
+                case SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.OperatingRoom:
                     // Patient entry is a single instant, so its end is forced to equal its start
                     // and the caller's end time is discarded.
                     enddatetime = startdatetime;
                     break;
-                case SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.BeginAnesthesia:
-                    var beginsurgery = patientsurgery.SurgeryEventTimes.First(x => x.SurgeryEvent== SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.BeginSurgery);
+                case SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.Anesthesia:
+                    var beginsurgery = patientsurgery.SurgeryEventTimes.First(x => x.SurgeryEvent== SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.Surgery);
                     
                     // The end of anesthesia is copied into the BeginSurgery start, keeping surgery
                     // start aligned with anesthesia end. This happens before the start/end check
@@ -74,9 +74,9 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.UpdateSur
                     }
 
                     break;
-                case SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.BeginSurgery:
+                case SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.Surgery:
 
-                    var beginanesthesia = patientsurgery.SurgeryEventTimes.First(x => x.SurgeryEvent == SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.BeginAnesthesia);
+                    var beginanesthesia = patientsurgery.SurgeryEventTimes.First(x => x.SurgeryEvent == SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.Anesthesia);
 
                     // Only checked once anesthesia has an end time. For example, anesthesia ending
                     // at 10:30 rejects a surgery start of 10:15 but accepts 10:30.
@@ -84,7 +84,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.UpdateSur
                     {
                         if (request.StartDateTime < beginanesthesia.EndDateTime)
                         {
-                            return ServiceResponse.Error($"{request.SurgeryEvent} can't be before {SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.BeginAnesthesia} end date/time", new ServiceErrorDetail(UpdateSurgeryTimesCommandErrorCode.invalid_surgery_event_time));
+                            return ServiceResponse.Error($"{request.SurgeryEvent} can't be before {SeldeZo.Domain.OperatingRoom.Models.Enums.SurgeryEvent.Anesthesia} end date/time", new ServiceErrorDetail(UpdateSurgeryTimesCommandErrorCode.invalid_surgery_event_time));
                         }
                     }
 

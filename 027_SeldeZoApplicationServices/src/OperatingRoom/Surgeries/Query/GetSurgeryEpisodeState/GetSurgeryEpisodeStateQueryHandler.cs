@@ -32,9 +32,9 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Query.GetSurgeryE
 
             return ServiceResponse<SurgeryEpisodeState>.Success(new SurgeryEpisodeState { 
                        
-                IsScheduled = legacyResponse.FirstOrDefault(x => x.Type== SurgeryEpisodeStateType.Marked)?.State?? false,
-                IsAuthorized = legacyResponse.FirstOrDefault(x => x.Type == SurgeryEpisodeStateType.Authorized)?.State?? false,
-                IsConsented = legacyResponse.FirstOrDefault(x => x.Type == SurgeryEpisodeStateType.Consented)?.State?? false,
+                IsScheduled = legacyResponse.FirstOrDefault(x => x.Type== SurgeryEpisodeStateType.Surgery)?.State?? false,
+                IsAuthorized = legacyResponse.FirstOrDefault(x => x.Type == SurgeryEpisodeStateType.Authorization)?.State?? false,
+                IsConsented = legacyResponse.FirstOrDefault(x => x.Type == SurgeryEpisodeStateType.Consent)?.State?? false,
 
             
             });

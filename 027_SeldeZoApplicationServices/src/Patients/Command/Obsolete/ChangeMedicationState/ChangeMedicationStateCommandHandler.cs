@@ -63,23 +63,23 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
 
 
             var patientManagedPrescription = prescription.PatientManagedDrugPrescriptions.FirstOrDefault();
-            if (patientManagedPrescription == null && request.MedicationState != PatientManagedPrescriptionTreatmentState.Cancelled)
+            if (patientManagedPrescription == null && request.MedicationState != PatientManagedPrescriptionTreatmentState.CANCELLED)
             {
                 return ServiceResponse<PatientMedication>.Error("Invalid data",
                     new ServiceErrorDetail(ChangeMedicationStateCommandErrorCode.invalid_medication, request.Id.ToString()));
             }
 
-            var currentState = patientManagedPrescription?.PatientManagedPrescriptionTreatmentState ?? PatientManagedPrescriptionTreatmentState.NotInitiated;
+            var currentState = patientManagedPrescription?.PatientManagedPrescriptionTreatmentState ?? PatientManagedPrescriptionTreatmentState.ADDED;
 
             switch (request.MedicationState)
             {
-                case PatientManagedPrescriptionTreatmentState.NotInitiated:
+                case PatientManagedPrescriptionTreatmentState.ADDED:
                     return ServiceResponse<PatientMedication>.Error("Invalid data",
                     new ServiceErrorDetail(ChangeMedicationStateCommandErrorCode.invalid_medication_state, request.MedicationState.ToString()));
 
-                case PatientManagedPrescriptionTreatmentState.OnGoing:
+                case PatientManagedPrescriptionTreatmentState.STARTED:
 
-                    var possibleStartingStates = new List<PatientManagedPrescriptionTreatmentState> { PatientManagedPrescriptionTreatmentState.Paused, PatientManagedPrescriptionTreatmentState.Finished };
+                    var possibleStartingStates = new List<PatientManagedPrescriptionTreatmentState> { PatientManagedPrescriptionTreatmentState.PAUSED, PatientManagedPrescriptionTreatmentState.FINISHED };
                     if (!possibleStartingStates.Contains(currentState))
                     {
                         return ServiceResponse<PatientMedication>.Error("Invalid data",
@@ -88,7 +88,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
 
                     patientManagedPrescription.Resume(prescription.MedicationType);
 
-                    if(currentState == PatientManagedPrescriptionTreatmentState.Finished && patientManagedPrescription.EndDate < DateTime.Now)
+                    if(currentState == PatientManagedPrescriptionTreatmentState.FINISHED && patientManagedPrescription.EndDate < DateTime.Now)
                     {
                         return ServiceResponse<PatientMedication>.Error(new ServiceErrorDetail(ChangeMedicationStateCommandErrorCode.invalid_medication_state, request.MedicationState.ToString()));
                     }
@@ -96,9 +96,9 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
                     patientManagedDrugPrescriptionsService.ScheduleJobs(prescription);
 
                     break;
-                case PatientManagedPrescriptionTreatmentState.Paused:
+                case PatientManagedPrescriptionTreatmentState.PAUSED:
 
-                    if (patientManagedPrescription.PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.OnGoing)
+                    if (patientManagedPrescription.PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.STARTED)
                     {
                         return ServiceResponse<PatientMedication>.Error("Invalid data",
                         new ServiceErrorDetail(ChangeMedicationStateCommandErrorCode.invalid_medication_state, request.MedicationState.ToString()));
@@ -107,14 +107,14 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
                     patientManagedPrescription.Pause();
 
                     break;
-                case PatientManagedPrescriptionTreatmentState.Finished:
+                case PatientManagedPrescriptionTreatmentState.FINISHED:
                     
                     patientManagedPrescription.Finish();
 
                     patientManagedDrugPrescriptionsService.RemoveJobs(prescription);
 
                     break;
-                case PatientManagedPrescriptionTreatmentState.Cancelled:
+                case PatientManagedPrescriptionTreatmentState.CANCELLED:
                     if(patientManagedPrescription == null)
                     {
                         patientManagedPrescription = PatientManagedDrugPrescription.Create(patient.Id, prescription.Id);
@@ -135,7 +135,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
             await unitOfWork.CommitAsync();
 
             // returns medication
-            var medication = await patientMedicationService.GetPatientMedicationAsync(request.Id, patient.Id);
+            var medication = await patientMedicationService.GetPatientMedicationAsync(request.Id, patient.Id, null);
 
             // validations
             if (medication.Any() == false)

@@ -75,7 +75,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedicat
             patientManagedDrugPrescriptionsService.ScheduleJobs(prescription);
 
             // returns medication
-            var medication = await patientMedicationService.GetPatientMedicationAsync(request.Id, patient.Id);
+            var medication = await patientMedicationService.GetPatientMedicationAsync(request.Id, patient.Id, null);
 
             // validations
             if (medication.Any() == false)

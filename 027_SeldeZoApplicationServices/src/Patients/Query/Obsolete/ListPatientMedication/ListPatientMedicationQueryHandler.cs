@@ -77,7 +77,7 @@ namespace SeldeZo.Application.Services.Patients.Query.Obsolete.ListPatientMedica
             }
 
             var result =
-                await patientMedicationService.GetPatientMedicationAsync(patientId: patientId.Value, activeOnly: request.ActiveOnly);
+                await patientMedicationService.GetPatientMedicationAsync(drugPrescriptionId: null, patientId: patientId.Value, activeOnly: request.ActiveOnly);
 
             return ServiceResponse<List<PatientMedication>>.Success(result);
         }

@@ -1,5 +1,4 @@
 using SeldeZo.Application.Services.Helpers;
-using SeldeZo.Application.Services.Prescription.ElectronicExams.Query.GetElectronicExamStateActions;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Prescription.ElectronicExams.Infrastructure;
 using SeldeZo.Domain.Prescription.ElectronicExams.Repositories;

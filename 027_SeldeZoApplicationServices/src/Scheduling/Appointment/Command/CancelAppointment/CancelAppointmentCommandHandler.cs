@@ -140,7 +140,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
             string cancelReasonText;
             // A catalogue reason is looked up only for teleconsultations that were given a reason
             // id. Every other case uses the fixed patient-withdrawal text.
-            if(request.CancelReasonId is null || appointment.ContactType!= ContactType.Teleconsultation)
+            if(request.CancelReasonId is null || appointment.ContactType!= ContactType.TELECONSULTATION)
             {
                 cancelReasonText = "Desistência do utente";
             }
@@ -149,20 +149,20 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
                 Motive cancelReason = null;
                 // Any CancelledBy value other than USER or OTHER leaves cancelReason null, so it
                 // falls into the invalid-reason error below.
-                if(request.CancelledBy == AppointmentCancelledBy.USER)
+                if(request.CancelledBy == AppointmentCancelledBy.PATIENT)
                 {
-                    cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION_BY_PATIENT, request.CancelReasonId);
+                    cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId, null);
                 }
                 else if (request.CancelledBy == AppointmentCancelledBy.OTHER)
                 {
-                    cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION_BY_OTHER, request.CancelReasonId);
+                    cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId, null);
                 }
 
                 if (cancelReason is null)
                 {
                     // The category in this log maps every value that is not USER to the OTHER
                     // category, even when no lookup ran.
-                    logger.LogWarning("Couldn't cancel appointment because cancel reason {CodeReason} doesn't exist for category {MotiveCategory}", request.CancelReasonId, request.CancelledBy is AppointmentCancelledBy.USER ? MotiveCategory.CANCEL_TELECONSULTATION_BY_PATIENT : MotiveCategory.CANCEL_TELECONSULTATION_BY_OTHER);
+                    logger.LogWarning("Couldn't cancel appointment because cancel reason {CodeReason} doesn't exist for category {MotiveCategory}", request.CancelReasonId, request.CancelledBy is AppointmentCancelledBy.PATIENT ? MotiveCategory.CANCEL_TELECONSULTATION : MotiveCategory.CANCEL_TELECONSULTATION);
                     return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(new[] { new ServiceErrorDetail<CancelAppointmentCommandErrorCode>(
                         CancelAppointmentCommandErrorCode.invalid_cancel_reason, request.CancelReasonId.ToString()) });
                 }
@@ -171,7 +171,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
             }
             // Only teleconsultations go through the teleconsultation cancel flow; every other
             // contact type is unscheduled directly in the legacy system.
-            if (appointment.ContactType == ContactType.Teleconsultation)
+            if (appointment.ContactType == ContactType.TELECONSULTATION)
             {
                 var cancelTeleconsultationResult = await CancelTeleconsultationAsync(appointment, request.InsertUser, cancelReasonText, request.CancelReasonId, device, request.CancelledBy);
 
@@ -215,7 +215,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
             var cancelResult = await teleconsultationSchedulingService.CancelAppointmentTeleconsultationTransactionAsync(appointment, cancelledBy, cancelReasonId, device, insertUser);
             if (cancelResult.HasError)
             {
-                return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(cancelResult.Errors.ToServiceErrorDetails());
+                return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(cancelResult.Errors.ToServiceErrorDetails<CancelAppointmentTeleconsultationErrorCode, CancelAppointmentCommandErrorCode>());
             }
 
             // need to flush the data for the not cancelled legacy repositories
@@ -223,13 +223,13 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
 
             // Appointments already invalidated or finished are left as they are. Only the
             // teleconsultation side is cancelled.
-            if (appointment.PatientPresenceState != PatientPresenceState.INVALIDATED
-                && appointment.PatientPresenceState != PatientPresenceState.FINISHED)
+            if (appointment.PatientPresenceState != PatientPresenceState.GaveUp
+                && appointment.PatientPresenceState != PatientPresenceState.LeftAfterCompletion)
             {
                 // A teleconsultation that never started is unscheduled in the legacy system with
                 // the fixed withdrawal text, not the chosen reason. One already under way is
                 // marked as abandoned instead.
-                if (originalTeleconsultationState is TeleconsultationState.NOT_STARTED)
+                if (originalTeleconsultationState is TeleconsultationState.SCHEDULED)
                 {
                     var cancelResultLegacyResult = await CancelAppointmentAsync(appointment.Id, "Desistência do utente", insertUser);
                     if (cancelResultLegacyResult.HasError)
@@ -266,7 +266,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
         {
             var patient = await patientsRepository.GetByIdAsync(appointment.PatientId);
 
-            var patientMovement = new PatientMovement(PatientPresenceState.INVALIDATED, insertUser, appointment, patient);
+            var patientMovement = new PatientMovement(PatientPresenceState.GaveUp, insertUser, appointment, patient);
             patientMovementRepository.Add(patientMovement);
 
             var billingProcedures = await billingClinicalProceduresRepository.GetPendingByAppointmentPkAsync(appointment.Pk);
@@ -299,23 +299,23 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelAppo
             var legacyResult = await legacyService.UnscheduleAppointmentAsync(appointmentId, reasonText, insertUser);
             switch (legacyResult)
             {
-                case CancelAppointmentResult.INVALID_PRESENCE_STATE:
+                case CancelAppointmentResult.AppointmentPresenceStateDoestNotAllowCancellation:
                     logger.LogWarning("Couldn't cancel appointment because appointment presence state doesn't allow it");
                     return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(new[] { new ServiceErrorDetail<CancelAppointmentCommandErrorCode>(
                         CancelAppointmentCommandErrorCode.appointment_presence_state_does_not_allow_cancellation) });
-                case CancelAppointmentResult.NOTMANAGERALLOWED:
+                case CancelAppointmentResult.AppointmentNursingPlanificationHasAlreadyBeenPerformed:
                     logger.LogWarning("Couldn't cancel appointment because nursing planification has already been performed");
                     return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(new[] { new ServiceErrorDetail<CancelAppointmentCommandErrorCode>(
                         CancelAppointmentCommandErrorCode.appointment_nursing_planification_has_already_been_performed) });
-                case CancelAppointmentResult.GLOSA:
+                case CancelAppointmentResult.AppointmentHasAlreadyBeenBilled:
                     logger.LogWarning("Couldn't cancel appointment because appointment has already been billed");
                     return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(new[] { new ServiceErrorDetail<CancelAppointmentCommandErrorCode>(
                         CancelAppointmentCommandErrorCode.appointment_has_already_been_billed) });
-                case CancelAppointmentResult.CANCELLATION_TIME_EXPIRED:
+                case CancelAppointmentResult.CancelationMaximumTimeHasBeenExceeded:
                     logger.LogWarning("Couldn't cancel appointment because cancellation maximum time has been exceeded");
                     return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Error(new[] { new ServiceErrorDetail<CancelAppointmentCommandErrorCode>(
                         CancelAppointmentCommandErrorCode.reached_maximum_cancellation_time) });
-                case CancelAppointmentResult.SUCCESS:
+                case CancelAppointmentResult.Success:
                     logger.LogInformation("Cancelled appointment {AppointmentId}", appointmentId);
                     return ServiceResponseWithVoidOrError<CancelAppointmentCommandErrorCode>.Success();
                 default:

@@ -137,7 +137,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelSOAP
             var patient = await patientsRepository.GetByIdAsync(appointment.PatientId);
             switch (appointment.ContactType)
             {
-                case ContactType.Phone:
+                case ContactType.PHONE:
                     
                     // The configured limit is cast to int; a limit of zero or less makes every
                     // phone cancellation close the appointment as given up.
@@ -148,7 +148,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelSOAP
                     // of 3, the third such movement triggers the close-out below; with two,
                     // nothing but the commit and notification run.
                     var movesGaveUp = (await patientMovementRepository.ListByAppointmentIdAsync(request.AppointmentId))
-                        .Where(x => x.IsDeleted && x.State == PatientPresenceState.GAVE_UP);
+                        .Where(x => x.IsDeleted && x.State == PatientPresenceState.GaveUp);
 
                     // Count() re-enumerates the filtered sequence; it is evaluated once here, so
                     // the cost is a single pass.
@@ -157,7 +157,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelSOAP
                         
                         // The ADESK movement is added before the other changes so it is persisted
                         // in the same commit as the billing, encounter and appointment updates.
-                        PatientMovement movADESK = new PatientMovement(PatientPresenceState.ADESK, request.InsertUser, appointment, patient);
+                        PatientMovement movADESK = new PatientMovement(PatientPresenceState.GaveUp, request.InsertUser, appointment, patient);
                         patientMovementRepository.Add(movADESK);
 
                         // Only pending procedures are withdrawn; already billed or withdrawn ones
@@ -203,7 +203,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelSOAP
 
                 // Video appointments need both an associated teleconsultation and a valid
                 // cancellation reason; either missing fails without changes.
-                case ContactType.TeleconsultationApp:
+                case ContactType.TELECONSULTATION:
                    
                     var teleconsultation = await teleconsultationsRepository.GetByAppointmentIdAsync(request.AppointmentId);
                     
@@ -216,7 +216,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelSOAP
 
                     // The reason id is matched as a string within the CANCELLATION category; an id
                     // from another category returns null and is rejected.
-                    var reason = await motivesRepository.GetAsync(MotiveCategory.CANCELLATION, null, request.CancelReasonId.ToString());
+                    var reason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, null, request.CancelReasonId.ToString());
                     if (reason is null)
                     {
                         logger.LogWarning("Couldn't cancel SOAP appointment because cancel reason {CancelReasonId} doesn't exist", request.CancelReasonId);
@@ -226,7 +226,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CancelSOAP
 
                     // Adds the teleconsultation id to the log scope only for the state change and
                     // commit.
-                    using (logger.BeginTraceScope(Logging.Common.M1TraceConstants.TeleconsultationIdentifier, teleconsultation.Id, false))
+                    using (logger.BeginTraceScope(Logging.Common.M1TraceConstants.TeleconsultationId, teleconsultation.Id, false))
                     {
                         var setTeleconsultationSOAPAsCancelled = await teleconsultationStateService.CancelSOAPTeleconsultationAsync(teleconsultation, reason, patient,
                                                                                                                                     request.InsertUser);

@@ -212,7 +212,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
                 request.PkScheduleOwner,
                 patientId,
                 request.PatientHealthPlanId,
-                request.ContactType == ContactType.Teleconsultation ? null : request.ClinicalProcedureIds,
+                request.ContactType == ContactType.TELECONSULTATION ? null : request.ClinicalProcedureIds,
                 request.ContactType,
                 request.Observations,
                 pkSlotType,
@@ -221,8 +221,9 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
                 specialtyId,
                 request.ProfessionalId,
                 false,
-                ScheduleAppointmentType.Normal,
-                AppointmentSchedulingSource.Backoffice);
+                ScheduleAppointmentType.Clinic,
+                AppointmentSchedulingSource.FaceToFace,
+                null);
 
             if (result == null)
             {
@@ -247,7 +248,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
                 // A teleconsultation is created only when an app user was resolved; with no app
                 // user a teleconsultation contact type books a plain appointment and
                 // TeleconsultationId stays null.
-                if (request.ContactType == ContactType.Teleconsultation && appUser != null)
+                if (request.ContactType == ContactType.TELECONSULTATION && appUser != null)
                 {
                     var createResult =
                         await teleconsultationSchedulingService.CreateAppointmentTeleconsultationTransactionAsync(appointmentId,
@@ -360,7 +361,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
 
             foreach (var schedulingMotive in request.SchedulingMotiveIds)
             {
-                if (!await validationOfExistenceService.TeleconsultationMotiveExistsByCategoryTypeAsync(MotiveCategoryType.Scheduling, schedulingMotive))
+                if (!await validationOfExistenceService.TeleconsultationMotiveExistsByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, schedulingMotive))
                 {
                     invalidSchedulingMotive.Add(schedulingMotive);
                 }
@@ -425,45 +426,45 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
                 // with an empty error list if only such rules failed.
                 switch (scheduleRule)
                 {
-                    case ScheduleRule.NotTheSameClinician:
+                    case ScheduleRule.AllowsAppointmentsForOtherDoctors:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_for_other_doctors));
                         break;
-                    case ScheduleRule.BlockedTimeInterval:
+                    case ScheduleRule.AllowsAppointmentsInBlockedPeriods:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_in_blocked_periods));
                         break;
-                    case ScheduleRule.HolidayDate:
+                    case ScheduleRule.AllowsAppointmentsOnHolidays:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_in_holidays));
                         break;
-                    case ScheduleRule.SameDayAndSameScheduleOwner:
+                    case ScheduleRule.AllowsAppointmentsOnSameDayAndSameSchedule:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_on_same_day_and_same_schedule));
                         break;
-                    case ScheduleRule.MaxDaysAheadCountDays:
+                    case ScheduleRule.AllowsAppointmentsOutsideMaximumTime:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_outside_maximum_time));
                         break;
-                    case ScheduleRule.HealthInsuranceEntityRequired:
+                    case ScheduleRule.AllowsAppointmentsWithoutHealthPlan:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_without_health_plan));
                         break;
-                    case ScheduleRule.TotalChecksQuotasReached:
+                    case ScheduleRule.AllowsDisrespectClinicalProcedureQuotas:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_exceed_clinical_procedure_quotas));
                         break;
-                    case ScheduleRule.TotalEntityCheckQuotasReached:
+                    case ScheduleRule.AllowsDisrespectFinancialEntityQuotas:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_exceed_financial_entity_quotas));
                         break;
-                    case ScheduleRule.DisrespectDuration:
+                    case ScheduleRule.AllowsDisrespectSlotDuration:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_disrespect_slot_duration));
                         break;
-                    case ScheduleRule.DisrespectSlotType:
+                    case ScheduleRule.AllowsDisrespectSlotType:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_disrespect_slot_type));
                         break;
-                    case ScheduleRule.MultipleAppointmentsAtTheSameDay:
+                    case ScheduleRule.AllowsMultipleAppointments:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_multiple_appointments));
                         break;
-                    case ScheduleRule.NotRespectSchedule:
+                    case ScheduleRule.AllowsOutOfHoursAppointments:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_out_of_hours));
                         break;
                     // The same error code is also returned when the booking call itself reports a
                     // simultaneous appointment.
-                    case ScheduleRule.SimultaneousAppointment:
+                    case ScheduleRule.AllowsSimultaneousAppointments:
                         errors.Add(new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.cannot_schedule_simultaneous_appointments));
                         break;
                 }

@@ -51,9 +51,9 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.FinishAppo
                     new ServiceErrorDetail<FinishAppointmentCommandErrorCode>(FinishAppointmentCommandErrorCode.invalid_appointment));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Common.Entity.Appointment, appointment.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, appointment.Id))
             {
-                if (appointment.ContactType == ContactType.PhoneCall)
+                if (appointment.ContactType == ContactType.PHONE)
                 {
                     // If the survey lookup fails, the communication is still sent with an empty
                     // survey URL rather than aborting the finish.

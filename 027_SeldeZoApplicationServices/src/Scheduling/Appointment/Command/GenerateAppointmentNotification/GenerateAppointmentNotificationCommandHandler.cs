@@ -74,7 +74,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.GenerateAp
                         request.AppointmentId.ToString()));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Common.Entity.Appointment, request.AppointmentId))
+            using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, request.AppointmentId))
             {
                 // The patient is dereferenced without a null check, so an appointment whose
                 // patient id does not resolve fails at patient.Id.
@@ -95,7 +95,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.GenerateAp
                 // nothing but still commits and returns success.
                 switch (request.NotificationType)
                 {
-                    case Domain.Apps.Models.Enums.NotificationType.Scheduling_Appointment_Alert:
+                    case Domain.Apps.Models.Enums.NotificationType.SchedulingAppointmentAlert:
                         // Alerts are sent one app user at a time, in list order. An exception
                         // partway through leaves the earlier users notified and skips the commit.
                         foreach (var appUserPatient in appUserPatients)
@@ -104,7 +104,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.GenerateAp
                         }
                         break;
 
-                    case Domain.Apps.Models.Enums.NotificationType.Scheduling_Appointment:
+                    case Domain.Apps.Models.Enums.NotificationType.SchedulingAppointment:
                         foreach (var appUserPatient in appUserPatients)
                         {
                             await communicationsService.SchedulingAppointmentAsync(patient.Id, appointment, appUserPatient.AppUserId);

@@ -158,7 +158,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Reschedule
 
                     // The device is null for requests without an app user and is passed on that
                     // way to the teleconsultation service.
-                    return appointment.ContactType == ContactType.Teleconsult
+                    return appointment.ContactType == ContactType.TELECONSULTATION
                         ? await RescheduleTeleconsultation(request, appointment, appUserDeviceLink?.Device)
                         : await RescheduleAppointment(request, appointment);
                 }
@@ -229,11 +229,11 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Reschedule
             // recorded for a move that did not happen.
             if (!await legacyService.TransferAppointmentAsync(
                 appointmentId: appointment.Id,
-                date: request.StartDateTime,
+                dateTime: request.StartDateTime,
                 duration: request.Duration,
                 pkScheduleOwner: request.PkScheduleOwner ?? appointment.PkScheduleOwner,
-                transferAppointmentMotive: TransferAppointmentMotive.ScheduleUpdate,
-                userId: request.InsertUser))
+                motive: TransferAppointmentMotive.OTHER,
+                insertUser: request.InsertUser))
             {
                 return ServiceResponseWithVoidOrError<RescheduleAppointmentCommandErrorCode>.Error(
                     new ServiceErrorDetail<RescheduleAppointmentCommandErrorCode>(RescheduleAppointmentCommandErrorCode.error_transfering_appointment)
@@ -243,7 +243,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Reschedule
             //create patient movement scheduled
             var patient = await patientsRepository.GetByIdAsync(appointment.PatientId);
             var patientMovement = new PatientMovement(
-                state: Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.Scheduled,
+                state: Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.AppointmentScheduled,
                 userId: request.InsertUser,
                 appointment: appointment,
                 patient: patient

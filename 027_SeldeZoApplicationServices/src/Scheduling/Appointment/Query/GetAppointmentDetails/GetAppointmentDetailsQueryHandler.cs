@@ -71,7 +71,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.GetAppointme
 
                 // Everything logged while the details are gathered carries the appointment id in
                 // its trace scope.
-                using (logger.BeginTraceScope(M1TraceConstants.AppointmentUniqueIdentifier, appointment.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, appointment.Id))
                 {
                     var appointmentDetail = new AppointmentDetails();
 

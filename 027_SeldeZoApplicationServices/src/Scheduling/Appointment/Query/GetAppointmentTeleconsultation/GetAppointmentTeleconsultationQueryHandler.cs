@@ -18,6 +18,8 @@ using Logging.Common;
 
 namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.GetAppointmentTeleconsultation
 {
+    using Teleconsultation = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Teleconsultation;
+
     public class GetAppointmentTeleconsultationQuery : IRequest<ServiceResponseWithSuccessOrError<Teleconsultation, GetAppointmentTeleconsultationQueryErrorCode>>
     {
         public GetAppointmentTeleconsultationQuery(Guid pkAppointment)
@@ -76,7 +78,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.GetAppointme
             }
 
             // Log entries inside this scope carry the appointment id.
-            using (logger.BeginTraceScope(M1TraceConstants.Appointment, appointment.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, appointment.Id))
             {
                 var teleconsultation = await teleconsultationsRepository
                     .GetByAppointmentIdAsync(appointment.Id);
@@ -135,7 +137,7 @@ WHERE oma.M1SysClKey = @appointmentId",
                 
                 // Nested scope, so later log entries carry both the appointment and the
                 // teleconsultation ids.
-                using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
                 {
                     // TeleconsultationWaitingRoom and its SpecialtyLink must be loaded, or this
                     // line throws. The waiting room's specialty is the default.

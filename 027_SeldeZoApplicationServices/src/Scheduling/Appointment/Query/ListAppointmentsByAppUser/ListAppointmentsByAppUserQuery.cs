@@ -113,7 +113,7 @@ FROM ViewORG_MARCACOES_AGENDA m
 
             if (request.FutureOnly)
             {
-                builder.Where("m.Pk_estado_presenca_utente = @patientPresenceState", new { patientPresenceState = PatientPresenceState.Scheduled });
+                builder.Where("m.Pk_estado_presenca_utente = @patientPresenceState", new { patientPresenceState = PatientPresenceState.NotArrived });
                 // This compares against local midnight, so appointments earlier today still count
                 // as future.
                 builder.Where("m.Inicio >= @date", new { date = DateTime.Now.Date });

@@ -46,7 +46,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.ListOrganiza
                                                 );
 
             // appointment type
-            if (request.VacancySearchType == VacancySearchType.FaceToFace)
+            if (request.VacancySearchType == VacancySearchType.InPerson)
             {
                 builder.Where("ol.AllowFaceToFaceAppointment = 1");
             }
@@ -64,9 +64,9 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.ListOrganiza
             // patient visibility level
             var patientVisibilityLevel = await userPermissionService.GetPatientVisibilityLevelAsync(request.InsertUser);
 
-            // Users below AllPatients visibility only see the organization the patient is
+            // Users below EntireDatabase visibility only see the organization the patient is
             // registered at.
-            if (patientVisibilityLevel != PatientVisibilityLevel.AllPatients)
+            if (patientVisibilityLevel != PatientVisibilityLevel.EntireDatabase)
             {
                 const string sqlOrganization = "SELECT o.M1SysClKey\r\nFROM ORG_ORGANIZACOES o\r\n         INNER JOIN CLI_UTENTES cu ON o.Pk = cu.Pk_organizacao\r\nWHERE cu.M1SysClKey = @patientId";
                 // If the patient is not found QueryFirstOrDefaultAsync returns 0 for int, so the

@@ -49,7 +49,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.ListOrganiza
                                                 );
 
             // appointment type
-            if (request.VacancySearchType == VacancySearchType.FaceToFace)
+            if (request.VacancySearchType == VacancySearchType.InPerson)
             {
                 builder.Where("ol.AllowFaceToFaceAppointment = 1");
             }

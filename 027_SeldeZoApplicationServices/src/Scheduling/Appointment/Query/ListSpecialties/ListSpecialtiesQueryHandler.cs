@@ -39,7 +39,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.ListSpecialt
             SqlBuilder.Template query = null;
             // Any search type other than FaceToFace falls to the teleconsultation branch, so a
             // newly added enum value would be treated as teleconsultation.
-            if (request.VacancySearchType == VacancySearchType.FaceToFace)
+            if (request.VacancySearchType == VacancySearchType.InPerson)
             {
                 // The same specialty can appear once per clinical procedure, because DISTINCT
                 // applies to the whole row of Id, Name, ClinicalProcedureId and

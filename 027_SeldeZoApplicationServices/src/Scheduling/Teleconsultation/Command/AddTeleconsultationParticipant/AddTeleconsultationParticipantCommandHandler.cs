@@ -66,14 +66,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
                             AddTeleconsultationParticipantCommandErrorCode.invalid_teleconsultation));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 Patient patient = null;
 
                 string resultToken;
                 switch (request.ParticipantType)
                 {
-                    case ParticipantType.Snr:
+                    case ParticipantType.DOCTOR:
                         var professional = await personsRepository.GetByIdAsync(request.ParticipantId);
                         if (professional == null)
                         {
@@ -85,10 +85,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
 
                         var professionalToken = new Token(twilioSettings.AccountSid, twilioSettings.ApiKey, 
                             twilioSettings.ApiSecret, professional.Pk.ToString(), grants: new HashSet<IGrant> { new VideoGrant()});
-                        teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.Snr, professional.Pk.ToString()));
+                        teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.DOCTOR, professional.Pk.ToString()));
                         resultToken = professionalToken.ToJwt();
                         break;
-                    case ParticipantType.Patient:
+                    case ParticipantType.PATIENT:
                         var appUser = await appUsersRepository.GetByIdAsync(request.ParticipantId);
                         if (appUser == null)
                         {
@@ -110,10 +110,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
 
                         var patientToken = new Token(twilioSettings.AccountSid, twilioSettings.ApiKey, 
                             twilioSettings.ApiSecret, patient.Pk.ToString(), grants: new HashSet<IGrant> { new VideoGrant()});
-                        teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.Patient, patient.Pk.ToString(), appUser));
+                        teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.PATIENT, patient.Pk.ToString(), appUser));
                         resultToken = patientToken.ToJwt();
                         break;
-                    case ParticipantType.Relative:
+                    case ParticipantType.RELATIVE:
                         var appRelative = await appUsersRepository.GetByIdAsync(request.ParticipantId);
                         if (appRelative == null)
                         {
@@ -125,7 +125,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
 
                         var identifier = new Token(twilioSettings.AccountSid, twilioSettings.ApiKey, 
                             twilioSettings.ApiSecret, appRelative.Identifier.ToString(), grants: new HashSet<IGrant> { new VideoGrant()});
-                        teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.Relative, appRelative.Identifier.ToString(), appRelative));
+                        teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.RELATIVE, appRelative.Identifier.ToString(), appRelative));
                         resultToken = identifier.ToJwt();
                         break;
                     default:
@@ -136,7 +136,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
 
                 await unitOfWork.CommitAsync();
 
-                using (logger.BeginTraceScope(M1TraceConstants.Patient, patient?.Id, true))
+                using (logger.BeginTraceScope(M1TraceConstants.PatientId, patient?.Id, true))
                 {
                     logger.LogInformation("Participant {ParticipantId} of type {ParticipantType} was added to teleconsultation {TeleconsultationId}",
                         request.ParticipantId, request.ParticipantType, request.TeleconsultationId

@@ -67,9 +67,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Cance
 
             // The device scope takes a nullable id, so the scope is opened even when no device was
             // sent.
-            using (logger.BeginTraceScope(M1TraceConstants.AppointmentIdentifier, request.AppointmentId))
-            using (logger.BeginTraceScope(M1TraceConstants.PatientIdentifier, appointment.PatientId))
-            using (logger.BeginTraceScope(M1TraceConstants.DeviceIdentifier, request.DeviceId, true))
+            using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, request.AppointmentId))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, appointment.PatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.DeviceId, request.DeviceId, true))
             {
                 Domain.Apps.Models.Device device = null;
                 // A device is checked only when an id was given; a missing id is allowed and
@@ -96,19 +96,19 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Cance
                     // the reason stays null and the request fails below.
                     if (request.CancelledBy == AppointmentCancelledBy.PATIENT)
                     {
-                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.PATIENT_APPOINTMENT_CANCEL, request.CancelReasonId.Value);
+                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId.Value);
                     }
                     else if (request.CancelledBy == AppointmentCancelledBy.OTHER)
 
                     {
-                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CONTROL_ROOM_APPOINTMENT_CANCEL, request.CancelReasonId.Value);
+                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId.Value);
                     }
 
                     if (cancelReason == null)
                     {
                         // The logged category mirrors the branch above, but every value other than
                         // PATIENT is logged as the control-room category.
-                        logger.LogWarning("Couldn't cancel teleconsultation associated to appointment because cancel reason {CodeReason} doesn't exist for categocy {MotiveCategory}", request.CancelReasonId, request.CancelledBy == AppointmentCancelledBy.PATIENT ? MotiveCategory.PATIENT_APPOINTMENT_CANCEL : MotiveCategory.CONTROL_ROOM_APPOINTMENT_CANCEL);
+                        logger.LogWarning("Couldn't cancel teleconsultation associated to appointment because cancel reason {CodeReason} doesn't exist for categocy {MotiveCategory}", request.CancelReasonId, request.CancelledBy == AppointmentCancelledBy.PATIENT ? MotiveCategory.CANCEL_TELECONSULTATION : MotiveCategory.CANCEL_TELECONSULTATION);
                         return ServiceResponseWithVoidOrError<CancelAppointmentTeleconsultationCommandErrorCode>.Error(
                             new ServiceErrorDetail<CancelAppointmentTeleconsultationCommandErrorCode>(CancelAppointmentTeleconsultationCommandErrorCode.invalid_cancel_reason, request.CancelReasonId.ToString())
                         );
@@ -135,7 +135,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Cance
                 await unitOfWork.CommitAsync();
                 // The teleconsultation id is known only from the service result, so its scope
                 // opens after the cancel.
-                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationIdentifier, cancelResult.Model.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, cancelResult.Model.Id))
                 {
                     await teleconsultationSchedulingService.NotifyCancelledAppointmentTeleconsultationAsync(cancelResult.Model, appointment, request.InsertUser, request.CancelledBy);
                     logger.LogInformation("Canceled teleconsultation {TeleconsultationId} associated to appointment {AppointmentId}", cancelResult.Model.Id, appointment.Id);

@@ -52,12 +52,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Cance
 
             // Scopes open only after the teleconsultation is known, because both identifiers come
             // from it.
-            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationIdentifier, teleconsultation.Id))
-            using (logger.BeginTraceScope(M1TraceConstants.PatientIdentifier, teleconsultation.PaymentPatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, teleconsultation.PaymentPatientId))
             {
                 // The reason is looked up by its id as a string within the control-room category,
                 // so an id from any other category is rejected here.
-                var cancelReason = await motivesRepository.GetAsync(MotiveCategory.CONTROL_ROOM_APPOINTMENT_CANCEL, (int?)null, request.CancelReasonId.ToString());
+                var cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, (int?)null, request.CancelReasonId.ToString());
                 if (cancelReason == null)
                 {
                     logger.LogWarning($"Couldn't cancel SOAP teleconsultation because cancel reason {{CancelReasonId}} doesn't exist", request.CancelReasonId);

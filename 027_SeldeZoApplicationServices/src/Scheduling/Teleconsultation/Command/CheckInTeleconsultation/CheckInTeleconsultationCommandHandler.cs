@@ -129,8 +129,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Check
 
                 // Reversed and InCredit payments are refused. Every other payment state is allowed
                 // through.
-                if (teleconsultationPayment.PaymentState == TeleconsultationPaymentState.Reversed ||
-                    teleconsultationPayment.PaymentState == TeleconsultationPaymentState.InCredit)
+                if (teleconsultationPayment.PaymentState == TeleconsultationPaymentState.CANCEL ||
+                    teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAYMENT_ERROR)
                 {
                     _logger.LogWarning("Couldn't check-in because payment state is {PaymentState}", teleconsultationPayment.PaymentState);
                     return ServiceResponseWithVoidOrError<CheckInTeleconsultationCommandErrorCode>.Error(
@@ -148,7 +148,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Check
 
                 // Refuses a second check-in once the patient is in the room. No other state is
                 // refused here.
-                if (teleconsultation.State == TeleconsultationState.InRoom)
+                if (teleconsultation.State == TeleconsultationState.IN_ROOM)
                 {
                     _logger.LogWarning("Couldn't check-in because teleconsultation state is in room");
                     return ServiceResponseWithVoidOrError<CheckInTeleconsultationCommandErrorCode>.Error(
@@ -165,7 +165,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Check
 
                 // Only Clinical teleconsultations touch billing. AppointmentId.Value throws if the
                 // clinical teleconsultation has no appointment.
-                if (teleconsultation.Type == TeleconsultationType.Clinical)
+                if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                 {
                     var clinicalEpisode = await _clinicalEpisodesRepository.GetByAppointmentIdAsync(teleconsultation.ClinicalTeleconsultation.AppointmentId.Value);
 

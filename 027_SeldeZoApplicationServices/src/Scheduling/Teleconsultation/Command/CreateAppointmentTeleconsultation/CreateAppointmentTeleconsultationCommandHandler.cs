@@ -148,11 +148,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
 
         // An existing teleconsultation only gets the creation motive with code "M1CREATION". If
         // that motive is missing, the update is aborted.
-        Motive motive = await motivesRepository.GetAsync(MotiveCategory.OutSchedulingCreationScheduleAdministration, null, "M1CREATION");
+        Motive motive = await motivesRepository.GetAsync(MotiveCategory.M1CREATION, null, "M1CREATION");
 
         if (motive is null)
         {
-          logger.LogWarning("Couldn't create teleconsultation associated to appointment because motives for scheduling teleconsultation using category {MotiveCategory} are not configured", MotiveCategory.OutSchedulingCreationScheduleAdministration);
+          logger.LogWarning("Couldn't create teleconsultation associated to appointment because motives for scheduling teleconsultation using category {MotiveCategory} are not configured", MotiveCategory.M1CREATION);
 
           return ServiceResponseWithVoidOrError<CreateAppointmentTeleconsultationCommandErrorCode>.Error(new ServiceErrorDetail<CreateAppointmentTeleconsultationCommandErrorCode>(CreateAppointmentTeleconsultationCommandErrorCode.invalid_creation_motive));
         }

@@ -84,12 +84,12 @@ public class CreateTeleconsultationCommunicationCommandHandler : IRequestHandler
     // itself.
     switch (request.CommunicationMoment)
     {
-      case CommunicationStep.TeleconsultationScheduled:
-      case CommunicationStep.TeleconsultationScheduledScheduledProvider:
+      case CommunicationStep.Schedule:
+      case CommunicationStep.SchedulePay:
         await communicationsService.ScheduleAsync(patient, teleconsultation, request.InsertUser);
         break;
       case CommunicationStep.CheckIn:
-      case CommunicationStep.CheckInScheduledProvider:
+      case CommunicationStep.CheckInPay:
         await communicationsService.CheckInAsync(patient, teleconsultation, request.InsertUser);
         break;
       case CommunicationStep.PairingCode:
@@ -98,38 +98,38 @@ public class CreateTeleconsultationCommunicationCommandHandler : IRequestHandler
                                                      request.InsertUser);
         break;
       case CommunicationStep.LateCheckIn:
-      case CommunicationStep.LateCheckInScheduledProvider:
+      case CommunicationStep.LateCheckInPay:
         await communicationsService.LateCheckInAsync(patient, teleconsultation, request.InsertUser);
         break;
-      case CommunicationStep.TeleconsultationCancelled:
-      case CommunicationStep.TeleconsultationCancelledForScheduledProvider:
-      case CommunicationStep.LateCheckInTeleconsultationCancelledByPatient:
-      case CommunicationStep.LateCheckInTeleconsultationCancelledByDoctor:
-      case CommunicationStep.LateCheckInTeleconsultationCancelledUnanswered:
+      case CommunicationStep.Cancel:
+      case CommunicationStep.CancelPay:
+      case CommunicationStep.TechnicalDifficulties:
+      case CommunicationStep.CancelWrongPatient:
+      case CommunicationStep.BadCallQuality:
         await communicationsService.CancelAsync(patient,
                                                 teleconsultation,
                                                 request.InsertUser,
-                                                Motive.Create(MotiveCategory.Cancellation,
+                                                Motive.Create(MotiveCategory.CANCEL_TELECONSULTATION,
                                                               string.Empty,
                                                               string.Empty,
                                                               null,
                                                               request.CommunicationMoment));
         break;
-      case CommunicationStep.TeleconsultationUnscheduled:
+      case CommunicationStep.Unschedule:
         await communicationsService.UnscheduleAsync(patient, teleconsultation, request.InsertUser);
         break;
-      case CommunicationStep.LateCheckInMissedCheckInByPatient:
-      case CommunicationStep.LateCheckInMissedCheckInByDoctor:
+      case CommunicationStep.MissCheckIn:
+      case CommunicationStep.MissCheckInPay:
         await communicationsService.MissCheckInAsync(patient, teleconsultation, request.InsertUser);
         break;
-      case CommunicationStep.TeleconsultationConfirmed:
-      case CommunicationStep.TeleconsultationConfirmedForScheduledProvider:
+      case CommunicationStep.PaymentConfirmation:
+      case CommunicationStep.PaymentConfirmationPay:
         await communicationsService.PaymentConfirmationAsync(patient,
                                                              teleconsultation,
                                                              request.InsertUser,
                                                              String.Empty);
         break;
-      case CommunicationStep.CallStarted:
+      case CommunicationStep.StartCall:
         // Builds a Twilio access token with a video grant whose identity is the patient key. The
         // token is passed to the call-start message so the client can join the room.
         var accessToken = new Token(
@@ -163,30 +163,30 @@ public class CreateTeleconsultationCommunicationCommandHandler : IRequestHandler
                                                     accessToken2,
                                                     appUserPatient.First().AppUser.Identifier);
         break;
-      case CommunicationStep.CallCancelled:
+      case CommunicationStep.CancelCall:
         await communicationsService.CancelCallAsync(patient,
                                                     teleconsultation,
                                                     request.InsertUser);
         break;
-      case CommunicationStep.TeleconsultationFinished:
+      case CommunicationStep.Finish:
         await communicationsService.FinishAsync(patient,
                                                 teleconsultation,
                                                 string.Empty,
                                                 request.InsertUser);
         break;
-      case CommunicationStep.TeleconsultationSummaryChanged:
+      case CommunicationStep.SummaryChange:
         await communicationsService.SummaryChangedAsync(patient, teleconsultation, request.InsertUser);
         break;
       case CommunicationStep.InWaitingRoom:
         await communicationsService.InWaitingRoomAsync(patient, teleconsultation, request.InsertUser);
         break;
-      case CommunicationStep.PhoneCallFinished:
+      case CommunicationStep.PhoneCallFinish:
         // This step does not use the teleconsultation. It passes the patient's organization with
         // an empty string and zero.
         await communicationsService.PhoneCallFinishAsync(patient, patient.OrganizationId, request.InsertUser, string.Empty, 0);
         break;
-      case CommunicationStep.CheckInForAdvanceTeleconsultationPatient:
-      case CommunicationStep.CheckInForAdvanceTeleconsultationProvider:
+      case CommunicationStep.AdvanceCheckIn:
+      case CommunicationStep.AdvanceCheckInPay:
         await communicationsService.AdvanceCheckInAsync(patient, teleconsultation, request.InsertUser);
         break;
     }

@@ -24,18 +24,18 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
     {
       switch (request.TeleconsultationState)
       {
-        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.PatientInWaitingRoom:
+        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_ROOM:
           // The estimated waiting time is fixed at fifteen minutes from now, using local server
           // time. For example, at 10:00 it reports 10:15.
           await eventNotifierService.NotifyTeleconsultationWaitingTimeUpdatedAsync(request.TeleconsultationId, DateTime.Now.AddMinutes(15));
           break;
-        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Cancelled:
+        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.CANCELLED:
           await eventNotifierService.NotifyTeleconsultationCancelled(request.TeleconsultationId);
           break;
-        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Finished:
+        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.FINISHED_CONSULTATION:
           await eventNotifierService.NotifyTeleconsultationFinishedAsync(request.TeleconsultationId);
           break;
-        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.AboutToBegin:
+        case SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION:
           await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(request.TeleconsultationId);
           break;
       }

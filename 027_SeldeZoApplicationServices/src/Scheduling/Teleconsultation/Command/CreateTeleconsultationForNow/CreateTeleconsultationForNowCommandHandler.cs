@@ -121,8 +121,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
 
             // The trace scopes use null-conditional access because a missing payment does not stop
             // execution until the error check further down.
-            using(this.logger.BeginTraceScope(M1TraceConstants.payment_id, teleconsultationPayment?.Id))
-            using (this.logger.BeginTraceScope(M1TraceConstants.claim_id, teleconsultationPayment?.TeleconsultationClaimId))
+            using(this.logger.BeginTraceScope(M1TraceConstants.PaymentId, teleconsultationPayment?.Id))
+            using (this.logger.BeginTraceScope(M1TraceConstants.ClaimId, teleconsultationPayment?.TeleconsultationClaimId))
             {
                 var teleconsultationWaitingRoom = await this.teleconsultationWaitingRoomsRepository.GetByIdAsync(request.WaitingRoomId);
 
@@ -139,7 +139,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                 // with target countries appended later if the room requires them.
                 var observationsBuilder = new StringBuilder();
                 observationsBuilder.Append("Forma da consulta: ");
-                observationsBuilder.Append((request.Channel == CommunicationChannel.Video ? "Chamada de vídeo" : "Chamada de voz") + Environment.NewLine);
+                observationsBuilder.Append((request.Channel == CommunicationChannel.VIDEO ? "Chamada de vídeo" : "Chamada de voz") + Environment.NewLine);
                 observationsBuilder.Append(Environment.NewLine);
                 observationsBuilder.Append("Motivos da consulta:" + Environment.NewLine);
 
@@ -152,7 +152,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                 // appears.
                 foreach (var creationMotiveId in request.CreationMotivesIds)
                 {
-                    var m = await this.motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.TeleconsultationCreation, creationMotiveId);
+                    var m = await this.motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, creationMotiveId);
 
                     if(m == null)
                     {
@@ -202,7 +202,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
 
                 Patient patient = await this.patientsRepository.GetByIdAsync(appUserPatient.PatientId);
 
-                using(this.logger.BeginTraceScope(M1TraceConstants.patient_id, appUserPatient.PatientId))
+                using(this.logger.BeginTraceScope(M1TraceConstants.PatientId, appUserPatient.PatientId))
                 {
                     // The device must be linked to this app user and must have a PushKit
                     // identifier, because a device with an empty identifier is rejected next.
@@ -222,12 +222,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
 
                     // Rooms that require ApplicationTop15Users always reject this flow, with no
                     // log entry.
-                    if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.ApplicationTop15Users))
+                    if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE))
                     {
                         return ServiceResponseWithSuccessOrError<TeleconsultationIdentifier, CreateTeleconsultationForNowCommandErrorCode>.Error(new ServiceErrorDetail<CreateTeleconsultationForNowCommandErrorCode>(CreateTeleconsultationForNowCommandErrorCode.invalid_waiting_room)); 
                     }
 
-                    if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.Pediatric))
+                    if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PATIENT_UNDERAGE))
                     {
                         // The patient is rejected when born more than 18 years before now. The
                         // comparison uses local time and assumes the patient was found, since
@@ -255,7 +255,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                     }
 
                     // Rooms whose format is Both are rejected here.
-                    if (teleconsultationWaitingRoom.TeleconsultationFormat == TeleconsultationFormat.Both)
+                    if (teleconsultationWaitingRoom.TeleconsultationFormat == TeleconsultationFormat.BOTH)
                     {
                         this.logger.LogWarning("Couldn't create teleconsultation for now because waiting room {WaitingRoomId} teleconsultations format is {TeleconsultationFormat}", teleconsultationWaitingRoom.Id, teleconsultationWaitingRoom.TeleconsultationFormat);
                         return ServiceResponseWithSuccessOrError<TeleconsultationIdentifier, CreateTeleconsultationForNowCommandErrorCode>.Error(new ServiceErrorDetail<CreateTeleconsultationForNowCommandErrorCode>[] { new ServiceErrorDetail<CreateTeleconsultationForNowCommandErrorCode>(CreateTeleconsultationForNowCommandErrorCode.invalid_waiting_room, request.WaitingRoomId.ToString()) });
@@ -264,7 +264,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                     // Payments still pending either deduction state are refused. This condition
                     // also already covers a cancelled claim, so the next check only runs when the
                     // claim is not cancelled.
-                    if (teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PendingDeduction || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PendingPlatformDeduction || teleconsultationPayment.TeleconsultationClaim.IsCancelled)
+                    if (teleconsultationPayment.PaymentState == TeleconsultationPaymentState.CANCEL || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAYMENT_ERROR || teleconsultationPayment.TeleconsultationClaim.IsCancelled)
                     {
                         this.logger.LogWarning("Couldn't create teleconsultation for now because teleconsultation payment {PaymentId} state is {PaymentState}", teleconsultationPayment.Id, teleconsultationPayment.PaymentState);
                         return ServiceResponseWithSuccessOrError<TeleconsultationIdentifier, CreateTeleconsultationForNowCommandErrorCode>.Error(new ServiceErrorDetail<CreateTeleconsultationForNowCommandErrorCode>[] { new ServiceErrorDetail<CreateTeleconsultationForNowCommandErrorCode>(CreateTeleconsultationForNowCommandErrorCode.invalid_teleconsultation_payment, request.PaymentId.ToString()) });
@@ -277,7 +277,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                     }
 
                     var countries = new List<Country>();
-                    if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.TargetCountry))
+                    if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.COUNTRIES))
                     {
                         // A room that targets countries needs at least one country code. Unknown
                         // codes are collected and reported together, while valid ones are added to
@@ -336,7 +336,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                             observationsBuilder.ToString(),
                             request.Channel,
                             teleconsultationPayment,
-                            TeleconsultationType.Call,
+                            TeleconsultationType.FOR_NOW,
                             teleconsultationCreationMotives,
                             countries,
                             device
@@ -356,7 +356,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
                     var patientsIds = patients.Select(x => x.PatientId).ToList();
                     var appUserPatients = await this.appUserPatientsRepository.ListByPatientIdsAsync(patientsIds);
                     var appUsersIds = appUserPatients.Select(x => x.AppUserId).ToList();
-                    var actives = await this.teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(appUsersIds, TeleconsultationType.Call);
+                    var actives = await this.teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(appUsersIds, TeleconsultationType.FOR_NOW);
 
                     // An active call for any app user linked to the same patients blocks this
                     // request. The payment and claim are cancelled and committed first, so the

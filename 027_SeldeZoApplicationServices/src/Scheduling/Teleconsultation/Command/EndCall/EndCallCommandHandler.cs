@@ -37,7 +37,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.EndCa
                 return ServiceResponseWithVoidOrError<EndCallCommandErrorCode>.Error(new ServiceErrorDetail<EndCallCommandErrorCode>(EndCallCommandErrorCode.invalid_teleconsultation, request.TeleconsultationId.ToString()));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.teleconsultationId, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 teleconsultationEventsService.EndCallTransaction(teleconsultation);
 

@@ -37,7 +37,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Error
                 return ServiceResponseWithVoidOrError<ErrorCallCommandErrorCode>.Error(new ServiceErrorDetail<ErrorCallCommandErrorCode>(ErrorCallCommandErrorCode.invalid_teleconsultation));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.teleconsultationId, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 teleconsultationEventsService.ErrorCallTransaction(teleconsultation);
 

@@ -35,7 +35,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Evalu
 
 
 
-            using (logger.BeginTraceScope(M1TraceConstants.teleconsultationId, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
 
             

@@ -90,10 +90,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Finis
             {
                 List<Domain.Scheduling.Teleconsultation.Models.TeleconsultationEvent> finishedTransactions =
                     await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(request.TeleconsultationId,
-                        TeleconsultationEventType.FinishedTeleconsultation);
+                        TeleconsultationEventType.FINISH_TELECONSULTATION);
                 // A repeat call returns success only when a finish event exists and the state is
                 // Finished; if just one holds, the whole finish runs again.
-                if (finishedTransactions.Any() && teleconsultation.State == TeleconsultationState.Finished)
+                if (finishedTransactions.Any() && teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION)
                 {
                     logger.LogInformation("Teleconsultation {TeleconsultationId} was already finished", teleconsultation.Id);
                     return ServiceResponseWithVoidOrError<FinishTeleconsultationCommandErrorCode>.Success();
@@ -101,7 +101,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Finis
 
                 // Only real-time visits exist on the remote service. If the remote finish fails
                 // nothing local has changed yet, so the call can be retried.
-                if (teleconsultation.Type == TeleconsultationType.RealTimeTeleconsultation)
+                if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
                 {
                     int consultationCode = int.Parse(teleconsultation.Code);
 
@@ -132,7 +132,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Finis
                 // SetConfirmation decides the payment state; the confirmation event is recorded
                 // only when it comes out as NoShow.
                 await teleconsultationPaymentsService.SetConfirmation(teleconsultation.TeleconsultationPayment);
-                if(teleconsultation.TeleconsultationPayment.PaymentState == TeleconsultationPaymentState.NoShow)
+                if(teleconsultation.TeleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAID)
                 {
                     teleconsultationEventsService.RegisterPaymentConfirmationTransaction(teleconsultation);
                 } 

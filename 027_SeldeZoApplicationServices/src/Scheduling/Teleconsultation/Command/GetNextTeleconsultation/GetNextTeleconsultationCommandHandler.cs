@@ -130,7 +130,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.GetNe
             TeleconsultationRemote consultation = remoteConsultationResponse.Model;
             
             Domain.Apps.Models.AppUser appUser = await appUsersRepository.GetByIdAsync(consultation.AppUserId);
-            List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation> patientTeleconsultations = await teleconsultationRepository.GetActiveByAppUserAndTypeAsync(appUser.Id, TeleconsultationType.RealTimeTeleconsultation, waitingRoom.Id);
+            List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation> patientTeleconsultations = await teleconsultationRepository.GetActiveByAppUserAndTypeAsync(appUser.Id, TeleconsultationType.FOR_NOW, waitingRoom.Id);
             // The patient should have exactly one active real-time teleconsultation in this room.
             // Extras are cancelled, and none means the remote consultation is undone.
             if (patientTeleconsultations.Count != 1)

@@ -79,7 +79,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
             // LeaveReasonId may be null. The lookup then returns no motive, and that is accepted,
             // because a leave reason is optional.
             var motive = await motivesRepository.GetAsync(
-                reason: MotiveCategory.LeaveTeleconsultation,
+                reason: MotiveCategory.LEAVE_TELECONSULTATION,
                 id: request.LeaveReasonId,
                 code: null);
 
@@ -108,7 +108,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
 
             // The teleconsultation can still be null here, because errors are returned only after
             // the device checks. The scope then opens with a null id.
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation?.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation?.Id))
             {
                 var device = await devicesRepository.GetByIdAsync(request.DeviceId);
 
@@ -125,7 +125,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
                     errors.Add(new ServiceErrorDetail<LeaveTeleconsultationForNowCommandErrorCode>(LeaveTeleconsultationForNowCommandErrorCode.invalid_device, new[] { request.DeviceId.ToString() }));
                 }
 
-                using (logger.BeginTraceScope(M1TraceConstants.Device, request.DeviceId))
+                using (logger.BeginTraceScope(M1TraceConstants.DeviceId, request.DeviceId))
                 {
                     // Reason, teleconsultation and device errors are all returned together. Past
                     // this point, teleconsultation and device are never null.
@@ -136,7 +136,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
 
                     // The type and state checks return one error at a time and run only after the
                     // basic validation has passed.
-                    if (teleconsultation.Type != TeleconsultationType.Now)
+                    if (teleconsultation.Type != TeleconsultationType.FOR_NOW)
                     {
                         logger.LogWarning("Couldn't leave teleconsultation because teleconsultation type is {TeleconsultationType}", teleconsultation.Type);
                         return ServiceResponseWithVoidOrError<LeaveTeleconsultationForNowCommandErrorCode>
@@ -145,8 +145,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
 
                     // A closed or cancelled teleconsultation cannot be left or cancelled a second
                     // time.
-                    if (teleconsultation.State == TeleconsultationState.Closed
-                        || teleconsultation.State == TeleconsultationState.Cancelled)
+                    if (teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION
+                        || teleconsultation.State == TeleconsultationState.CANCELLED)
                     {
                         logger.LogWarning("Couldn't leave teleconsultation because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                         return ServiceResponseWithVoidOrError<LeaveTeleconsultationForNowCommandErrorCode>
@@ -164,7 +164,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
                     {
                         // Only a not-found error stops the leave. Any other remote error falls
                         // through to the local cancellation below without a remote leave call.
-                        if (remoteLeaveResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.remote_waiting_room_not_found))
+                        if (remoteLeaveResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session))
                         {
                             return ServiceResponseWithVoidOrError<LeaveTeleconsultationForNowCommandErrorCode>
                                 .Error(new ServiceErrorDetail<LeaveTeleconsultationForNowCommandErrorCode>(LeaveTeleconsultationForNowCommandErrorCode.error_leaving_remote_waiting_room));
@@ -174,13 +174,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
                     {
                         // While the call is in progress, the consultation itself is finished
                         // remotely. Otherwise, the patient is only removed from the room.
-                        if (remoteLeaveResponse.Model.Status == TeleconsultationState.InProgress)
+                        if (remoteLeaveResponse.Model.Status == TeleconsultationState.IN_CONSULTATION)
                         {
                             // The most recent "appeared" event marks the start of the current
                             // contact.
-                            var associatedEvents = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id, TeleconsultationEventType.CallConsultationAppeared);
+                            var associatedEvents = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id, TeleconsultationEventType.PATIENT_ANSWER_CALL);
                             var latestAnswerEvent = associatedEvents != null ? associatedEvents.OrderByDescending(x => x.EventDate).FirstOrDefault() : null;
-                            var associatedEventsToCheck = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id, TeleconsultationEventType.ClosedConsultation);
+                            var associatedEventsToCheck = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id, TeleconsultationEventType.END_CALL);
 
                             // This is refused when a doctor has answered and no close event
                             // follows that answer. For example, appeared at t=5 and closed at t=8

@@ -55,7 +55,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Notif
 
             // The trace scope wraps every step after the lookup, so the log lines below carry the
             // teleconsultation id.
-            using (logger.BeginTraceScope(M1TraceConstants.Main, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 // The transaction is registered before the commit so it is saved in the same unit
                 // of work.

@@ -71,12 +71,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Recei
             // anything is changed or committed.
             switch (payment.PaymentState)
             {
-                case TeleconsultationPaymentState.PaymentAuthorizationPending:
+                case TeleconsultationPaymentState.WAITING_PREAUTHORIZATION:
                     payment.SetAuthorizationCallBack(request.JsonRequest, (short)request.PaymentBrand, request.IdTxSibs, request.MerchantTransactionId);
                     break;
 
-                case TeleconsultationPaymentState.PaymentConfirmationPending:
-                case TeleconsultationPaymentState.ConfirmedWithPendingRefund:
+                case TeleconsultationPaymentState.WAITING_DEBIT_CONFIRMATION:
+                case TeleconsultationPaymentState.PREAUTHORIZED:
                     payment.SetConfirmationCallback(request.JsonRequest, request.IdTxSibs, request.MerchantTransactionId);
 
                     if (teleconsultation != null)

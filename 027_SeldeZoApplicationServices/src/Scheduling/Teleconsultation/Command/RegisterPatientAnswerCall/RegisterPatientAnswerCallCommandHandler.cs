@@ -95,7 +95,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
 
                 // An answer is accepted only while the consultation is InProgress. Repeated or
                 // late reports are rejected here without writing anything.
-                if (teleconsultation.State != TeleconsultationState.InProgress)
+                if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
                     logger.LogWarning("Couldn't register patient call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientAnswerCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientAnswerCallCommandErrorCode>(RegisterPatientAnswerCallCommandErrorCode.invalid_teleconsultation_state));

@@ -94,7 +94,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
 
                 // An error call is accepted only while the consultation is InProgress. Any other
                 // state returns an error with no argument, after all earlier checks have passed.
-                if (teleconsultation.State != TeleconsultationState.InProgress)
+                if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
                     logger.LogWarning("Couldn't register error call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientErrorCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientErrorCallCommandErrorCode>(RegisterPatientErrorCallCommandErrorCode.invalid_teleconsultation_state));

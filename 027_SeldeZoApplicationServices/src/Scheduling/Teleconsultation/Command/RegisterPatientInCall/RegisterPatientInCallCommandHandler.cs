@@ -96,7 +96,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
 
                 // Only a Started teleconsultation accepts the event; every other state yields
                 // invalid_teleconsultation_state without detail text.
-                if (teleconsultation.State != TeleconsultationState.Started)
+                if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
                     this.logger.LogWarning("Couldn't register patient in call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientInCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientInCallCommandErrorCode>(RegisterPatientInCallCommandErrorCode.invalid_teleconsultation_state));

@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
 
                 // The call is recorded only in the Registered state. The state check is skipped
                 // whenever the earlier validation already failed.
-                if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Registered)
+                if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION)
                 {
                     logger.LogWarning("Couldn't register patient received call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientReceiveCallCommandErrorCode>.Error(

@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
 
                 // A rejection is recorded only while the teleconsultation is Registered. Any other
                 // state returns invalid_teleconsultation_state without saving.
-                if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Registered)
+                if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION)
                 {
                     logger.LogWarning("Couldn't register patient rejected call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientRejectCallCommandErrorCode>.Error(

@@ -90,7 +90,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
 
                 // The state check runs only once identity and pairing pass. It therefore returns
                 // its own single error, never combined with the others.
-                if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Registered)
+                if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION)
                 {
                     logger.LogWarning("Couldn't register call ringing because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientRingingCallCommandErrorCode>.Error(

@@ -54,7 +54,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetCo
             {
                 // Only walk-in teleconsultations can be confirmed this way. Every other type
                 // returns invalid_teleconsultation_type and leaves the entity unchanged.
-                if (teleconsultation.Type != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.Walkin)
+                if (teleconsultation.Type != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.FOR_NOW)
                 {
                     logger.LogWarning("Couldn't set patient confirmed because teleconsultation type is {TeleconsultationType}", teleconsultation.Type);
                     return ServiceResponseWithVoidOrError<SetConfirmPatientCommandErrorCode>.Error(

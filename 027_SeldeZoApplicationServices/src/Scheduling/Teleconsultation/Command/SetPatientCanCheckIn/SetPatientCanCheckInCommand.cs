@@ -77,9 +77,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetPa
                 return ServiceResponseWithVoidOrError<SetPatientCanCheckInCommandErrorCode>.Error(new ServiceErrorDetail<SetPatientCanCheckInCommandErrorCode>(SetPatientCanCheckInCommandErrorCode.invalid_teleconsultation, request.TeleconsultationId.ToString()));
             }
 
-            using var loggerScope = logger.BeginTraceScope(Logging.Common.M1TraceConstants.Teleconsultation, teleconsultation.Id);
+            using var loggerScope = logger.BeginTraceScope(Logging.Common.M1TraceConstants.TeleconsultationId, teleconsultation.Id);
 
-            if (teleconsultation.Type is not TeleconsultationType.Clinical)
+            if (teleconsultation.Type is not TeleconsultationType.SCHEDULED)
             {
                 logger.LogWarning("Couldn't set patient can check-in because teleconsultation type is {TeleconsultationType}", teleconsultation.Type);
                 return ServiceResponseWithVoidOrError<SetPatientCanCheckInCommandErrorCode>.Error(new ServiceErrorDetail<SetPatientCanCheckInCommandErrorCode>(SetPatientCanCheckInCommandErrorCode.invalid_teleconsultation_type));

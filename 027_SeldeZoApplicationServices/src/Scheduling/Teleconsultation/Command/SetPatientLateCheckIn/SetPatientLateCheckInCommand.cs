@@ -87,9 +87,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetPa
 
             // The trace scope opens only after the null check because it needs the
             // teleconsultation id. The not-found warning is therefore logged outside the scope.
-            using var loggerScope = logger.BeginTraceScope(Logging.Common.M1TraceConstants.Teleconsultation, teleconsultation.Id);
+            using var loggerScope = logger.BeginTraceScope(Logging.Common.M1TraceConstants.TeleconsultationId, teleconsultation.Id);
 
-            if (teleconsultation.Type is not TeleconsultationType.Clinical)
+            if (teleconsultation.Type is not TeleconsultationType.SCHEDULED)
             {
                 logger.LogWarning("Couldn't set patient late check-in because teleconsultation type is {TeleconsultationType}", teleconsultation.Type);
                 return ServiceResponseWithVoidOrError<SetPatientLateCheckInCommandErrorCode>.Error(new ServiceErrorDetail<SetPatientLateCheckInCommandErrorCode>(SetPatientLateCheckInCommandErrorCode.invalid_teleconsultation_type));

@@ -99,13 +99,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetPa
                 return ServiceResponseWithVoidOrError<SetPatientMissedCheckinCommandErrorCode>.Error(new ServiceErrorDetail<SetPatientMissedCheckinCommandErrorCode>(SetPatientMissedCheckinCommandErrorCode.invalid_teleconsultation, request.TeleconsultationId.ToString()));
             }
 
-            if (teleconsultation.Type is not TeleconsultationType.Clinical)
+            if (teleconsultation.Type is not TeleconsultationType.SCHEDULED)
             {
                 logger.LogWarning("Couldn't set patient missed check-in because teleconsultation type is {TeleconsultationType}", teleconsultation.Type);
                 return ServiceResponseWithVoidOrError<SetPatientMissedCheckinCommandErrorCode>.Error(new ServiceErrorDetail<SetPatientMissedCheckinCommandErrorCode>(SetPatientMissedCheckinCommandErrorCode.invalid_teleconsultation_type));
             }
 
-            if (teleconsultation.State is not TeleconsultationState.MissingCheckIn)
+            if (teleconsultation.State is not TeleconsultationState.CHECKIN)
             {
                 logger.LogWarning("Couldn't set patient missed check-in because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                 return ServiceResponseWithVoidOrError<SetPatientMissedCheckinCommandErrorCode>.Error(new ServiceErrorDetail<SetPatientMissedCheckinCommandErrorCode>(SetPatientMissedCheckinCommandErrorCode.invalid_teleconsultation_state));

@@ -48,13 +48,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetTe
             // type.
             teleconsultation.SetChannel(request.Channel);
 
-            if (teleconsultation.Type == TeleconsultationType.CLINICA_MEDICAL)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 var sb = new StringBuilder();
 
                 sb.Append("Forma da consulta: ");
                 // Any channel other than VIDEOCALL is written as a voice call.
-                sb.Append($"{(request.Channel == CommunicationChannel.VIDEOCALL ? "Chamada de vídeo" : "Chamada de voz")}{Environment.NewLine}");
+                sb.Append($"{(request.Channel == CommunicationChannel.VIDEO ? "Chamada de vídeo" : "Chamada de voz")}{Environment.NewLine}");
 
                 // Existing observations are kept after the channel line, with a blank line before
                 // and after them. For example, the text "abc" becomes the channel line, a blank

@@ -85,12 +85,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Start
             // dereferences it without a null check.
             var patient = await patientsRepository.GetByIdAsync(teleconsultation.PaymentPatientId);
 
-            using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION, teleconsultation.Id))
-            using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_PATIENT, patient.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, patient.Id))
             {
                 // A patient who already left still triggers the left notification, so listeners
                 // are told again, but no participant or event is recorded.
-                if (teleconsultation.State == TeleconsultationState.PATIENT_LEFT)
+                if (teleconsultation.State == TeleconsultationState.CANCELLED)
                 {
                     await eventNotifierService.NotifyPatientLeftTeleconsultationAsync(request.TeleconsultationId);
 

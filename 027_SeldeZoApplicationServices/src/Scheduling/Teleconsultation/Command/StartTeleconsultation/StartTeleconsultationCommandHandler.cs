@@ -80,14 +80,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Start
                 return ServiceResponseWithVoidOrError<StartTeleconsultationCommandErrorCode>.Error(errors.ToArray());
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 // Only STARTABLE or INVITED consultations may be started; any other state returns
                 // invalid_teleconsultation_state without changing anything.
                 var startableStates = new List<TeleconsultationState>
                 {
-                    TeleconsultationState.STARTABLE,
-                    TeleconsultationState.INVITED
+                    TeleconsultationState.IN_ROOM,
+                    TeleconsultationState.IN_CONSULTATION
                 };
 
                 if (!startableStates.Contains(teleconsultation.State))
@@ -100,7 +100,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Start
 
                 // Only CLINICA_MEDICAL consultations are moved into consultation here, with an
                 // empty argument; other types keep their state and are only linked to the SOAP.
-                if (teleconsultation.Type == TeleconsultationType.CLINICA_MEDICAL)
+                if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                 {
                     teleconsultation.SetInConsultation(string.Empty);
                 }

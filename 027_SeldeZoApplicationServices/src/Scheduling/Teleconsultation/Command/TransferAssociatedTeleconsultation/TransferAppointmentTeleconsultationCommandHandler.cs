@@ -59,8 +59,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Trans
                     new ServiceErrorDetail<TransferAppointmentTeleconsultationCommandErrorCode>(TransferAppointmentTeleconsultationCommandErrorCode.invalid_appointment));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.APPOINTMENT_ID, appointment.Id))
-            using (logger.BeginTraceScope(M1TraceConstants.APPOINTMENT_PATIENT_ID, appointment.PatientId))
+            using (logger.BeginTraceScope(M1TraceConstants.AppointmentId, appointment.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.PatientId, appointment.PatientId))
             {
                 var teleconsultation = await teleconsultationsRepository.GetByAppointmentIdAsync(request.AppointmentId);
 
@@ -71,11 +71,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Trans
                         new ServiceErrorDetail<TransferAppointmentTeleconsultationCommandErrorCode>(TransferAppointmentTeleconsultationCommandErrorCode.invalid_appointment_type));
                 }
 
-                using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_ID, teleconsultation.Id))
+                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
                 {
                     // Consultations that are finished, arrived, cancelling or cancelled can no
                     // longer be moved.
-                    var invalidStates = new List<TeleconsultationState> { TeleconsultationState.Finished, TeleconsultationState.Arrived, TeleconsultationState.Cancelling, TeleconsultationState.Canceled };
+                    var invalidStates = new List<TeleconsultationState> { TeleconsultationState.FINISHED_CONSULTATION, TeleconsultationState.IN_ROOM, TeleconsultationState.CANCELLED_MD, TeleconsultationState.CANCELLED };
                     if (invalidStates.Contains(teleconsultation.State))
                     {
                         logger.LogWarning("Couldn't transfer teleconsultation associated to appointment because teleconsultation state is {TeleconsultationState}", teleconsultation.State);

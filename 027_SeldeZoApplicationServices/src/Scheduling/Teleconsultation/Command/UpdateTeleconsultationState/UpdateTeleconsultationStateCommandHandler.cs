@@ -63,7 +63,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
             this.appointmentsRepository = appointmentsRepository;
             // Finished and Canceled are terminal; a request against either returns success without
             // touching anything, so repeated calls are harmless.
-            endStates = new List<TeleconsultationState> { TeleconsultationState.Finished, TeleconsultationState.Canceled };
+            endStates = new List<TeleconsultationState> { TeleconsultationState.FINISHED_CONSULTATION, TeleconsultationState.CANCELLED };
         }
 
         public async Task<ServiceResponseWithVoidOrError<UpdateTeleconsultationStateCommandError>> Handle(UpdateTeleconsultationStateCommand request, CancellationToken cancellationToken)
@@ -78,7 +78,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                     new ServiceErrorDetail<UpdateTeleconsultationStateCommandError>(UpdateTeleconsultationStateCommandError.invalid_teleconsultation));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_ID, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 // Already closed, so the call is treated as done rather than as an error.
                 if (endStates.Contains(teleconsultation.State))
@@ -86,9 +86,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
 
                 switch (teleconsultation.Type)
                 {
-                    case TeleconsultationType.ForNow:
+                    case TeleconsultationType.FOR_NOW:
                         return await UpdateForNowTeleconsultationState(teleconsultation, request.InsertUser);
-                    case TeleconsultationType.Scheduled:
+                    case TeleconsultationType.SCHEDULED:
                         return await UpdateScheduledTeleconsultationState(teleconsultation, request.InsertUser);
                     // Types other than ForNow and Scheduled are left as they are and still report
                     // success.
@@ -116,7 +116,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                 // pointing to no appointment throws here.
                 var appointment = await appointmentsRepository.GetByIdAsync(teleconsultation.ClinicalTeleconsultation
                     .AppointmentId.Value);
-                if (appointment.PatientPresenceState == Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.WaitingAttention || appointment.PatientPresenceState == Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.BeingAttended)
+                if (appointment.PatientPresenceState == Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.WaitService || appointment.PatientPresenceState == Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState.InAttendance)
                     await FinishTeleconsultation(teleconsultation);
                 else
                     await CancelTeleconsultation(teleconsultation, userId);
@@ -130,7 +130,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
         /// </summary>
         private async Task FinishTeleconsultation(Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation)
         {
-            if (teleconsultation.Type == TeleconsultationType.ForNow)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 await teleconsultationRemoteServices.FinishConsultationAsync(int.Parse(teleconsultation.Code), string.Empty);
             }
@@ -144,7 +144,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
 
             // SetConfirmation may leave the payment unconfirmed; the confirmation event is
             // registered only when it actually became Confirmed.
-            if (teleconsultation.TeleconsultationPayment.PaymentState == TeleconsultationPaymentState.Confirmed)
+            if (teleconsultation.TeleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAID)
             {
                 teleconsultationEventsService.RegisterPaymentConfirmationTransaction(teleconsultation);
             }
@@ -162,7 +162,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
         /// </summary>
         private async Task CancelTeleconsultation(Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, long userId)
         {
-            if (teleconsultation.Type == TeleconsultationType.ForNow)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 await teleconsultationRemoteServices.CancelConsultationAsync(int.Parse(teleconsultation.Code), "USER_DID_NOT_ANSWER");
                 teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(teleconsultation);
@@ -170,7 +170,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
             }
             else
             {
-                var events = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id, TeleconsultationEventType.CheckIn);
+                var events = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id, TeleconsultationEventType.PATIENT_CAN_CHECK_IN);
                 var waitingRoom = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
 
                 // With no check-ins, or exactly MaxRetry check-ins, the patient is treated as

@@ -52,7 +52,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                 return ServiceResponse.Success();
             }
 
-            if (teleconsultation.Type == TeleconsultationType.Now)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 // The remote room is addressed by an int id, so the waiting room Code must hold a
                 // number. Otherwise nothing is asked or stored.
@@ -68,7 +68,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                 // NotFound means the patient is not listed in the remote room, so the local
                 // priority and state stand in for the remote answer. Any other remote error stops
                 // the update.
-                if (remoteResponse.HasError && remoteResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.NotFound))
+                if (remoteResponse.HasError && remoteResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session))
                     remoteAppUser = new SeldeZo.Domain.Scheduling.Teleconsultation.Models.TeleconsultationWaitingRoomAppUser(teleconsultation.AppUserId, teleconsultation.Priority, teleconsultation.State);
                 else if (remoteResponse.HasError)
                     return ServiceResponse.Error($"UpdateTeleconsultationWaitingTimes_{request.TeleconsultationId}");
@@ -77,7 +77,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
 
                 switch (remoteAppUser.Status)
                 {
-                    case TeleconsultationState.Called:
+                    case TeleconsultationState.IN_ROOM:
                         // With no expected time from the room, the estimate is now plus the room's
                         // minimum wait: 10:50 with 15 minutes gives 11:05. Only the time of day is
                         // kept.
@@ -91,15 +91,15 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                         await unitOfWork.CommitAsync();
                         await eventNotifierService.NotifyTeleconsultationWaitingTimeUpdatedAsync(request.TeleconsultationId, estimatedWaitTime);
                         break;
-                    case TeleconsultationState.Cancelled:
+                    case TeleconsultationState.CANCELLED:
                         await eventNotifierService.NotifyTeleconsultationCancelled(request.TeleconsultationId);
                         // Cancelled and Finished notify listeners but return an error, which also
                         // skips the state-updated notice below.
                         return ServiceResponse.Error($"UpdateTeleconsultationWaitingTimes_{request.TeleconsultationId}");
-                    case TeleconsultationState.Finished:
+                    case TeleconsultationState.FINISHED_CONSULTATION:
                         await eventNotifierService.NotifyTeleconsultationFinishedAsync(request.TeleconsultationId);
                         return ServiceResponse.Error($"UpdateTeleconsultationWaitingTimes_{request.TeleconsultationId}");
-                    case TeleconsultationState.InProgress:
+                    case TeleconsultationState.IN_CONSULTATION:
                         await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(request.TeleconsultationId);
                         break;
                 }
@@ -109,19 +109,19 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                 // Here Called counts as about to begin, the same as InProgress.
                 switch (teleconsultation.State)
                 {
-                    case TeleconsultationState.InProgress:
+                    case TeleconsultationState.IN_CONSULTATION:
                         await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(request.TeleconsultationId);
                         break;
-                    case TeleconsultationState.Cancelled:
+                    case TeleconsultationState.CANCELLED:
                         await eventNotifierService.NotifyTeleconsultationCancelled(request.TeleconsultationId);
                         return ServiceResponse.Error($"UpdateTeleconsultationWaitingTimes_{request.TeleconsultationId}");
-                    case TeleconsultationState.Finished:
+                    case TeleconsultationState.FINISHED_CONSULTATION:
                         await eventNotifierService.NotifyTeleconsultationFinishedAsync(request.TeleconsultationId);
                         return ServiceResponse.Error($"UpdateTeleconsultationWaitingTimes_{request.TeleconsultationId}");
-                    case TeleconsultationState.Called:
+                    case TeleconsultationState.IN_ROOM:
                         await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(request.TeleconsultationId);
                         break;
-                    case TeleconsultationState.Scheduled:
+                    case TeleconsultationState.SCHEDULED:
                         // A scheduled consultation's estimate is its booked time of day, and this
                         // overwrites the initial estimate on every call.
                         teleconsultation.SetInitialEstimatedWaitTime(teleconsultation.Date.TimeOfDay);

@@ -47,7 +47,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
 
             // DateTime.Now stamps events in the server's local time, not UTC, so timestamps shift
             // with the host's time zone and daylight saving changes.
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PatientInWaitingRoomInternal, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_IN_WAITING_ROOM, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -79,7 +79,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
 
             // The event is built before the notification but added only after it returns, so if
             // the notification throws, no SummaryChanged event is recorded.
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.SummaryChanged, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.TELECONSULTATION_SUMMARY_CHANGED, null);
 
             // Awaited inside this method, so the caller's response waits on the notification and
             // any exception from it propagates instead of producing an error response.
@@ -103,7 +103,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PatientSecondCheckInAlert, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_SECOND_CHECK_IN_COMMUNICATION, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -117,7 +117,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.HangUpCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.HANG_UP_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -131,7 +131,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CancelCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CANCEL_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -149,7 +149,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CancelTeleconsultation, motiveId);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CANCEL_TELECONSULTATION, motiveId);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -163,7 +163,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PaymentAuthorization, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PAYMENT_AUTHORIZATION, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -177,7 +177,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.StartCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.START_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -191,7 +191,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.ErrorCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.ERROR_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -205,7 +205,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.RingCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_RING_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -219,7 +219,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.ReceiveCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_RECEIVE_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -233,7 +233,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.InCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_IN_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -247,7 +247,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PatientRejectCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_REJECT_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -261,7 +261,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.ChangeCommunicationChannel, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CHANGE_COMMUNICATION_CHANNEL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -275,7 +275,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.StartTeleconsultation, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.START_TELECONSULTATION, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -289,7 +289,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.AddPersonToCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.ADD_PERSON_TO_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -303,7 +303,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.EndCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.END_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -321,7 +321,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CanCheckIn, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_CAN_CHECK_IN, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -335,7 +335,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.AdvanceCheckIn, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_ADVANCE_CHECK_IN, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -353,7 +353,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CreateTeleconsultation, motiveId);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.CREATE_TELECONSULTATION, motiveId);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -370,7 +370,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
             // The motive, when given, is stored on the event just as in
             // CancelTeleconsultationAsync and CreateTeleconsultationAsync; every other event type
             // stores null.
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultation.Id, System.DateTime.Now, TeleconsultationEventType.LeaveTeleconsultation, motiveId);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultation.Id, System.DateTime.Now, TeleconsultationEventType.LEAVE_TELECONSULTATION, motiveId);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
         }
@@ -382,7 +382,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PaymentConfirmation, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PAYMENT_CONFIRMATION, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -396,7 +396,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.FinishTeleconsultation, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.FINISH_TELECONSULTATION, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -410,7 +410,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PatientOnAnotherCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_ON_ANOTHER_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 
@@ -424,7 +424,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 return ServiceResponse.Error($"Teleconsultation {teleconsultationId} not found");
             }
 
-            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PatientAnswerCall, null);
+            var teleconsultationEvent = new TeleconsultationEvent(teleconsultationId, System.DateTime.Now, TeleconsultationEventType.PATIENT_ANSWER_CALL, null);
 
             teleconsultationsEventsRepository.Add(teleconsultationEvent);
 

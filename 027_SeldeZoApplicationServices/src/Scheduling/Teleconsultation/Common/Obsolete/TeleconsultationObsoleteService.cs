@@ -146,13 +146,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
 
             // Only appointments whose patient has confirmed arrival can be scheduled, and they
             // must have the teleconsultation contact type.
-            if (appointment.PatientPresenceState != PatientPresenceState.ConfirmedArrival)
+            if (appointment.PatientPresenceState != PatientPresenceState.Arrived)
             {
                 return ServiceResponse.Error(
                     new ServiceErrorDetail(ScheduleTeleconsultationError.InvalidAppointmentState));
             }
 
-            if (appointment.ContactType != ContactType.Teleconsultation)
+            if (appointment.ContactType != ContactType.TELECONSULTATION)
             {
                 return ServiceResponse.Error(
                     new ServiceErrorDetail(ScheduleTeleconsultationError.InvalidAppointmentContactType));
@@ -210,7 +210,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                 foreach (var creationMotiveId in creationMotivesIds)
                 {
                     var motive = await motivesRepository.GetByCategoryTypeAsync(
-                        MotiveCategoryType.Consultation, creationMotiveId);
+                        MotiveCategoryType.CREATE_APPOINTMENT, creationMotiveId);
 
                     if (motive == null)
                     {
@@ -224,7 +224,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
             }
             else
             {
-                var motive = await motivesRepository.GetAsync(MotiveCategory.Creation, null, "M1CREATION");
+                var motive = await motivesRepository.GetAsync(MotiveCategory.M1CREATION, null, "M1CREATION");
 
                 if (motive == null)
                 {
@@ -238,7 +238,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
 
             // This flow always produces Schedule teleconsultations. AbortTeleconsultation accepts
             // only this type.
-            TeleconsultationType teleconsultationType = TeleconsultationType.Schedule;
+            TeleconsultationType teleconsultationType = TeleconsultationType.SCHEDULED;
 
             var teleconsultation = await teleconsultationsRepository.GetByAppointmentIdAsync(appointmentId);
 
@@ -366,13 +366,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                     $"Teleconsultation from appointment {appointmentId} not found", new ServiceErrorDetail(AbortTeleconsultationObsoleteError.TeleconsultationNotFound));
             }
 
-            if (teleconsultation.Type != TeleconsultationType.Schedule)
+            if (teleconsultation.Type != TeleconsultationType.SCHEDULED)
             {
                 return ServiceResponse<int>.Error(
                     $"Teleconsultation {teleconsultation.Id} is not a schedule consultation", new ServiceErrorDetail(AbortTeleconsultationObsoleteError.TeleconsultationInvalidType));
             }
 
-            if (teleconsultation.State == TeleconsultationState.Concluded || teleconsultation.State == TeleconsultationState.Canceled)
+            if (teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION || teleconsultation.State == TeleconsultationState.CANCELLED)
             {
                 return ServiceResponse<int>.Error(
                     $"Teleconsultation {teleconsultation.Id} cannot be aborted", new ServiceErrorDetail(AbortTeleconsultationObsoleteError.TeleconsultationInvalidState));
@@ -418,7 +418,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
         public async Task<ServiceResponse> LeaveTeleconsultation(Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation,
             int? leaveReasonId, long insertUser)
         {
-            if (teleconsultation.Type == TeleconsultationType.Immediate)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 // Immediate teleconsultations require a valid leaving reason. For the other types
                 // the reason is optional.
@@ -428,7 +428,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                         new ServiceErrorDetail(LeaveTeleconsultationObsoleteError.EmptyLeaveReason));
                 }
 
-                var motive = await motivesRepository.GetAsync(MotiveCategory.Leaving, leaveReasonId.Value);
+                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value);
 
                 if (motive == null)
                 {
@@ -466,7 +466,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                     // to the local cancellation without a remote leave. Any other error aborts.
                     if (!response.Errors.Any(x => x.Code ==
                                                 Domain.Scheduling.Teleconsultation.Models.Enums.
-                                                    GetRemoteWaitingRoomErrorCode.Forbidden))
+                                                    GetRemoteWaitingRoomErrorCode.invalid_user_session))
                     {
                         return ServiceResponse.Error(response.Message,
                             new ServiceErrorDetail(
@@ -478,18 +478,18 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                     // While the remote consultation is in progress, leaving is refused if the
                     // latest AcceptPatient event has no later Concluded event. Otherwise the
                     // remote consultation is finished with reason "USER_CANCELLED".
-                    if (response.Model.Status == TeleconsultationState.InProgress)
+                    if (response.Model.Status == TeleconsultationState.IN_CONSULTATION)
                     {
                         var answerEvent =
                             (await teleconsultationsEventsRepository
                                 .GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id,
-                                    TeleconsultationEventType.AcceptPatient))?.OrderByDescending(x => x.EventDate)
+                                    TeleconsultationEventType.PATIENT_ANSWER_CALL))?.OrderByDescending(x => x.EventDate)
                             .FirstOrDefault();
 
                         if (answerEvent != null &&
                             !(await teleconsultationsEventsRepository
                                 .GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id,
-                                    TeleconsultationEventType.Concluded))
+                                    TeleconsultationEventType.END_CALL))
                             .Any(x => x.EventDate > answerEvent.EventDate))
                         {
                             return ServiceResponse.Error(
@@ -540,17 +540,17 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
 
                     // The accepted-without-conclusion check applies only while the appointment is
                     // still Scheduled. A confirmed arrival can leave even mid-call.
-                    if (appointment.PatientPresenceState == PatientPresenceState.Scheduled)
+                    if (appointment.PatientPresenceState == PatientPresenceState.NotArrived)
                     {
                         var answerEvent =
                             (await teleconsultationsEventsRepository
                                 .GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id,
-                                    TeleconsultationEventType.AcceptPatient))?.OrderByDescending(x => x.EventDate)
+                                    TeleconsultationEventType.PATIENT_ANSWER_CALL))?.OrderByDescending(x => x.EventDate)
                             .FirstOrDefault();
 
                         if (answerEvent != null && !(await teleconsultationsEventsRepository
                             .GetByTeleconsultationAndEventTypeAsync(teleconsultation.Id,
-                                TeleconsultationEventType.Concluded))
+                                TeleconsultationEventType.END_CALL))
                             .Any(x => x.EventDate > answerEvent.EventDate))
                         {
                             return ServiceResponse.Error(
@@ -563,12 +563,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                     // Appointments already given up or concluded are left untouched. Only the
                     // teleconsultation, payment and claim are cancelled.
                     if (appointment.PatientPresenceState != PatientPresenceState.GaveUp
-                        && appointment.PatientPresenceState != PatientPresenceState.Concluded)
+                        && appointment.PatientPresenceState != PatientPresenceState.LeftAfterCompletion)
                     {
                         // A Realized teleconsultation is unscheduled through the legacy service.
                         // Otherwise a full give-up is recorded: a movement, billing withdrawal,
                         // waiting room removal, missed encounters and the appointment state.
-                        if (teleconsultation.State == TeleconsultationState.Realized)
+                        if (teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION)
                         {
                             if (await legacyService.UnscheduleAppointmentAsync(appointment.Id, "Desistência do utente",
                                     insertUser) != CancelAppointmentResult.Success)
@@ -615,7 +615,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                             // utente" when no reason is given.
                             if (leaveReasonId.HasValue)
                             {
-                                var motive = await motivesRepository.GetAsync(MotiveCategory.Leaving, leaveReasonId.Value);
+                                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value);
                                 motiveName = motive.Name;
                             }
                             else

@@ -37,7 +37,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.CanLeav
                 return ServiceResponseWithSuccessOrError<CanLeaveResult, CanLeaveTeleconsultationQueryErrorCode>.Error(new ServiceErrorDetail<CanLeaveTeleconsultationQueryErrorCode>(CanLeaveTeleconsultationQueryErrorCode.invalid_teleconsultation, request.TeleconsultationId.ToString()));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 if (teleconsultation.AppUserId != request.AppUserId) {
                     logger.LogWarning("Couldn't validate if app user can leave teleconsultation because app user {AppUserId} doesn't match teleconsultation app user {TeleconsultationAppUserId}", request.AppUserId, teleconsultation.AppUserId);
@@ -61,7 +61,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.CanLeav
                                                                                 WHERE te.PkTeleconsultation = @teleconsultationId
 	                                                                                AND et.Name = @eventType
                                                                                 ORDER BY te.M1SysInsertDate DESC",
-                    new {teleconsultationId = request.TeleconsultationId, eventType = TeleconsultationEventType.Enter.ToString(), eventTypeCancel = TeleconsultationEventType.PersonToCancel.ToString()});
+                    new {teleconsultationId = request.TeleconsultationId, eventType = TeleconsultationEventType.PATIENT_IN_CALL.ToString(), eventTypeCancel = TeleconsultationEventType.CANCEL_CALL.ToString()});
                     
                 var result = new CanLeaveResult {CanLeave = canLeaveResult ?? true};
 

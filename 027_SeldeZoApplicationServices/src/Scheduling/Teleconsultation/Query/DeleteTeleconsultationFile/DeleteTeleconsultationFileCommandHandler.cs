@@ -51,7 +51,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.DeleteT
                         DeleteTeleconsultationFileCommandErrorCode.invalid_teleconsultation));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 if (!int.TryParse(request.FileId, out var convertedFileId))
                 {

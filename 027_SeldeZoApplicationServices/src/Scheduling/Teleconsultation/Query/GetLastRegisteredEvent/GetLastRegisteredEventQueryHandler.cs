@@ -53,7 +53,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetLast
 
             // Everything logged inside this block carries the teleconsultation key as a trace
             // scope.
-            using (logger.BeginTraceScope(M1TraceConstants.PkTeleconsultation, teleconsultation.Id))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
 

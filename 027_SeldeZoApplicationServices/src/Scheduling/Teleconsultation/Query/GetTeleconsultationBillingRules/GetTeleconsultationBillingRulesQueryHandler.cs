@@ -113,7 +113,7 @@ WHERE t.Pk = @teleconsultationId";
 
 
                 // Everything logged inside this scope carries the teleconsultation id.
-                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationIdKey, request.TeleconsultationId))
+                using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, request.TeleconsultationId))
                 {
                     // Lookup specialty related configuration and assign billing clinical procedure
                     var specialtyClinicalProcedures = await specialtyService.GetByTeleconsultationIdAsync(request.TeleconsultationId);

@@ -78,7 +78,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
                         GetTeleconsultationFileQueryErrorCode.invalid_teleconsultation));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id, false))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id, false))
             {
                 // File ids arrive as strings. Text such as "abc", or a value beyond the int range,
                 // is rejected as invalid_file before any lookup.

@@ -83,7 +83,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
             // have no case. Those types, and any other, succeed with every section null.
             switch (request.NotificationType)
             {
-                case NotificationType.Call:
+                case NotificationType.VideoCall:
                     notification.VideoCall = NotificationVideoCall.Create();
                     break;
                 case NotificationType.CancelTeleconsultation:
@@ -92,7 +92,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
                 case NotificationType.FinishTeleconsultation:
                     notification.FinishTeleconsultation = NotificationFinishTeleconsultation.Create();
                     break;
-                case NotificationType.ChangedPatientSummary:
+                case NotificationType.PatientSummaryChanged:
                     notification.PatientSummaryChanged = NotificationPatientSummaryChanged.Create();
                     break;
                 case NotificationType.PatientInWaitingRoom:

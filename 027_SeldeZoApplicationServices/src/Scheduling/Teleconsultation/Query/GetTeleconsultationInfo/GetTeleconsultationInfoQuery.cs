@@ -63,7 +63,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
                         request.TeleconsultationId.ToString()));
             }
 
-            using (logger.BeginTraceScope(M1TraceConstants.Teleconsultation, teleconsultation.Id, false))
+            using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id, false))
             {
                 // The ownership check runs only when an app user is supplied.
                 if (request.AppUserId.HasValue && teleconsultation.AppUserId != request.AppUserId.Value)
@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
                 // Clinical consultations prefer the specialty recorded on the first encounter of
                 // their appointment, when it has one. Otherwise the waiting room specialty set
                 // above stays.
-                if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.Clinical)
+                if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.SCHEDULED)
                 {
                     // With no clinical part the lookup uses appointment id 0, which is expected to
                     // match no encounter.

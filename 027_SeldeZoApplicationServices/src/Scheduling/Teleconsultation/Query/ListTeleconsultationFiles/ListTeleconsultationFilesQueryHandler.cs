@@ -47,7 +47,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.ListTel
                     ListTeleconsultationFilesQueryErrorCode.invalid_teleconsultation));
             }
             // Log entries inside this block carry the teleconsultation id as trace scope.
-            using (this.logger.BeginTraceScope(M1TraceConstants.TELECONSULTATION_ID, teleconsultation.Id))
+            using (this.logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
                 List<TeleconsultationUploadFile> teleconsultationUploadFiles =
                     await teleconsultationUploadFilesRepository.ListByTeleconsultationIdAsync(request.TeleconsultationId);

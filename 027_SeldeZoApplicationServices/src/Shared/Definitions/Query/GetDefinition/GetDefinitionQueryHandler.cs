@@ -33,7 +33,7 @@ namespace SeldeZo.Application.Services.Shared.Definitions.Query.GetDefinition
             }
             switch (definition.DefinitionValueType)
             {
-                case DefinitionValueType.Bool:
+                case DefinitionValueType.BOOL:
                     // Nullable types are used so a missing value comes back as null and becomes an
                     // error response instead of a default such as false or 0.
                     var boolValue = await definitionsService.GetDefinitionValue<bool?>(request.DefinitionId);
@@ -41,32 +41,32 @@ namespace SeldeZo.Application.Services.Shared.Definitions.Query.GetDefinition
                     return boolValue == null
                         ? ServiceResponse<string>.Error("Cannot get the definition value")
                         : ServiceResponse<string>.Success(boolValue.ToString());
-                case DefinitionValueType.Decimal:
+                case DefinitionValueType.NUMBER:
                     var decimalValue = await definitionsService.GetDefinitionValue<decimal?>(request.DefinitionId);
                     
                     return decimalValue == null
                         ? ServiceResponse<string>.Error("Cannot get the definition value")
                         : ServiceResponse<string>.Success(decimalValue.ToString());
-                case DefinitionValueType.Date:
+                case DefinitionValueType.DATE:
                     var dateValue = await definitionsService.GetDefinitionValue<DateTime?>(request.DefinitionId);
                     
                     return dateValue == null
                         ? ServiceResponse<string>.Error("Cannot get the definition value")
                         : ServiceResponse<string>.Success(dateValue.ToString());
-                case DefinitionValueType.Time:
+                case DefinitionValueType.HOUR:
                     var timeValue = await definitionsService.GetDefinitionValue<TimeSpan?>(request.DefinitionId);
                     
                     return timeValue == null
                         ? ServiceResponse<string>.Error("Cannot get the definition value")
                         : ServiceResponse<string>.Success(timeValue.ToString());
-                case DefinitionValueType.Numeric:
+                case DefinitionValueType.LIST:
                     var numericValue = await definitionsService.GetDefinitionValue<int?>(request.DefinitionId);
                     
                     return numericValue == null
                         ? ServiceResponse<string>.Error("Cannot get the definition value")
                         : ServiceResponse<string>.Success(numericValue.ToString());
-                // Code values are read as integers, like Numeric ones.
-                case DefinitionValueType.Code:
+                // Simple list values are read as integers, like list ones.
+                case DefinitionValueType.SIMPLE_LIST:
                     var codeValue = await definitionsService.GetDefinitionValue<int?>(request.DefinitionId);
                     
                     return codeValue == null

@@ -80,7 +80,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.GeneratePairingCode
                     new ServiceErrorDetail(GeneratePairingCodeCommandErrorCode.invalid_pairing, request.AppUserId.ToString(), request.PatientId.ToString(), request.DeviceId.ToString()));
             }
 
-            if (appUser.IdentifierType == Domain.Apps.Models.Enums.AppUserIdentifierType.NationalHealthServiceNumber &&
+            if (appUser.IdentifierType == Domain.Apps.Models.Enums.AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER &&
                 appUser.Identifier == this.testingSettings.NationalHealthServiceNumber)
             {
                 // The test identifier gets the fixed code unhashed, with no limit and no message.

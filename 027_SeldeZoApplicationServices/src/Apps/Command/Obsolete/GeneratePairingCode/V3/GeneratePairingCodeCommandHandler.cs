@@ -67,33 +67,33 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.GeneratePairingCode
             var sqlQueryBuilder = sqlQuery;
             switch (request.IdentifierType)
             {
-                case AppUserIdentifierType.GarvaTecPatientNumber:
+                case AppUserIdentifierType.PATIENT_ID:
                     sqlQueryBuilder += @"
                         WHERE
                             cu.M1SysClKey = @patientId;";
                     break;
-                case AppUserIdentifierType.ClinicProcessNumber:
+                case AppUserIdentifierType.PATIENT_PROCESS_NUMBER:
                     sqlQueryBuilder += @"
                         WHERE
                             cu.Np = @patientId;";
                     break;
-                case AppUserIdentifierType.HealthSubSystemPatientIdentifier:
+                case AppUserIdentifierType.PATIENT_BENEFICIARY_NUMBER:
                     sqlQueryBuilder += @"
                                 INNER JOIN dbo.ViewCLI_SISTEMAS_SAUDE_UTENTES cssu ON cu.Pk = cssu.Pk_utente
                         WHERE
                             cssu.Num_beneficiario = @patientId;";
                     break;
-                case AppUserIdentifierType.TaxPayerIdentificationNumber:
+                case AppUserIdentifierType.PATIENT_TAX_NUMBER:
                     sqlQueryBuilder += @"
                         WHERE
                             cu.Num_contribuinte = @patientId;";
                     break;
-                case AppUserIdentifierType.IdentificationNumber:
+                case AppUserIdentifierType.PATIENT_DOCUMENT_IDENTIFICATION_NUMBER:
                     sqlQueryBuilder += @"
                         WHERE
                             cu.Num_BI = @patientId;";
                     break;
-                case AppUserIdentifierType.NationalHealthServiceNumber:
+                case AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER:
                     sqlQueryBuilder += @"
                         WHERE
                             cu.Num_nacional = @patientId;";
@@ -166,7 +166,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.GeneratePairingCode
                 string pairingCode;
                 // the testing national health service number gets a fixed pairing code in every station
                 if (request.PatientIdentifier == this.testingSettings.NationalHealthServiceNumber && 
-                    request.IdentifierType == AppUserIdentifierType.NationalHealthServiceNumber)
+                    request.IdentifierType == AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER)
                 {
                     pairingCode = this.testingSettings.PairingCode;
                 }
@@ -212,7 +212,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.GeneratePairingCode
 
             // the testing national health service number gets a fixed pairing code in every station
             if (request.PatientIdentifier == this.testingSettings.NationalHealthServiceNumber && 
-                request.IdentifierType == AppUserIdentifierType.NationalHealthServiceNumber)
+                request.IdentifierType == AppUserIdentifierType.PATIENT_NATIONAL_HEALTH_SERVICE_NUMBER)
             {
                 // The fixed test code is matched against every stored salt, so it is hashed and
                 // stored only once and not on each request.

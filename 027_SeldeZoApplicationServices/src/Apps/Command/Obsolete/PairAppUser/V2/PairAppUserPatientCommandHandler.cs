@@ -104,7 +104,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                 var authenticatedAppUser =
                     await this.appUsersRepository.GetByIdAsync(request.AuthenticatedAppUserId.Value);
 
-                if (authenticatedAppUser.IdentifierType == AppUserIdentifierType.Patient)
+                if (authenticatedAppUser.IdentifierType == AppUserIdentifierType.PATIENT_CUSTOM)
                 {
                     var pseudoPhoneNumber = authenticatedAppUser.Identifier.Substring(0,
                         authenticatedAppUser.Identifier.Length - 2);
@@ -172,7 +172,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                 {
                     appUserDeviceLink.Activate();
 
-                    var teleconsultationType = TeleconsultationType.WaitingRoom;
+                    var teleconsultationType = TeleconsultationType.SCHEDULED;
                     var teleconsultationWaitingRoom =
                         await this.teleconsultationWaitingRoomsRepository.GetByIdAsync(this.constantEntitiesIdentifiers
                             .ScheduleWaitingRoomId);
@@ -180,7 +180,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                     {
                         var waitingRoomMotive = new List<Motive>();
 
-                        var motive = await this.motivesRepository.GetAsync(MotiveCategory.Specialty, null, "M1CREATION");
+                        var motive = await this.motivesRepository.GetAsync(MotiveCategory.M1CREATION, null, "M1CREATION");
 
                         if (motive != null)
                         {
@@ -265,7 +265,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                                         appUser.Id,
                                         teleconsultationWaitingRoom.Id,
                                         teleconsultation.Observations,
-                                        teleconsultationType: TeleconsultationType.WaitingRoom);
+                                        teleconsultationType: TeleconsultationType.SCHEDULED);
 
                                     if (!teleconsultation.TeleconsultationCreationMotives.Any())
                                         teleconsultation.SetTeleconsultationMotives(waitingRoomMotive);

@@ -47,7 +47,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.RegisterAppUser.V2
             {
                 var authAppUser = await appUsersRepository.GetByIdAsync(request.AuthenticatedAppUserId.Value);
                 
-                if (authAppUser.IdentifierType == AppUserIdentifierType.PhoneNumberVerified)
+                if (authAppUser.IdentifierType == AppUserIdentifierType.PATIENT_CUSTOM)
                 {
                     var authIdentifier = authAppUser.Identifier.Substring(0, authAppUser.Identifier.Length - 2);
 

@@ -57,7 +57,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.CancelTel
 			{
 				// A payment in Asset or Completed state blocks the cancel; any other state lets it
 				// go ahead.
-				if (teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.Asset || teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.Completed)
+				if (teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.PREAUTHORIZED || teleconsultationPayment.PaymentState == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationPaymentState.PAID)
 				{
 					return ServiceResponse.Error("Invalid data", new ServiceErrorDetail("invalid_payment_state"));
 				}
@@ -66,7 +66,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.CancelTel
 
 				// A payment with no teleconsultation linked passes; one that is linked passes only
 				// when that teleconsultation is Canceled.
-				if (teleconsultationWithPayment is not null && teleconsultationWithPayment.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.Canceled)
+				if (teleconsultationWithPayment is not null && teleconsultationWithPayment.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.CANCELLED)
 				{
 					return ServiceResponse.Error("Invalid data", new ServiceErrorDetail("invalid_teleconsultation_state"));
 				}

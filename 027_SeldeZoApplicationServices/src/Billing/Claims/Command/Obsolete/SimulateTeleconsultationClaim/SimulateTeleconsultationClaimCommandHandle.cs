@@ -1,6 +1,7 @@
 using API.Services.Responses;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 using SeldeZo.CrossCutting.Settings;
+using Settings = SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Scheduling.Models;
@@ -93,10 +94,10 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.SimulateT
       }
 
       // The particular financial entity is the default payer. It is replaced only when patients
-      // are identified by institutional id.
+      // are identified by beneficiary number.
       var particularFinancialEntity = await healthPlansService.GetParticularFinancialEntityAsync();
       int financialEntityId = particularFinancialEntity.Id;
-      if (rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.InstitutionalPatientId)
+      if (rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.BENEFICIARY_NUMBER)
       {
         // The paying plan is the one whose beneficiary number equals the app user's identifier.
         // First throws if no plan matches, and it also throws if the patient lookup above returned

@@ -3,6 +3,7 @@ using SeldeZo.Domain.Patients.Repositories;
 using FluentValidation;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 using SeldeZo.CrossCutting.Settings;
+using Settings = SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.Domain.Scheduling.Repositories;
 using SeldeZo.Domain.Shared.Common;
 using MediatR;
@@ -89,7 +90,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.SubmitTel
                 // With beneficiary-number identification, the payer is the plan whose beneficiary
                 // number equals the app user's identifier. First throws if no plan matches, so a
                 // missing plan fails the request instead of falling back to private pay.
-                if (this.rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.ONLY_BENEFICIARY_NUMBER)
+                if (this.rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.BENEFICIARY_NUMBER)
                     idFinancialEntity = patient.HealthPlans.First(x => x.BeneficiaryNumber == appUserPatient.AppUser.Identifier).FinancialEntityId;
             }
             else
@@ -102,7 +103,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.SubmitTel
                 // as when no teleconsultation id is given.
                 if(teleconsultation.ClinicalTeleconsultation == null || teleconsultation.ClinicalTeleconsultation.AppointmentId == null)
                 {
-                    if (this.rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.ONLY_BENEFICIARY_NUMBER)
+                    if (this.rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.BENEFICIARY_NUMBER)
                         idFinancialEntity = patient.HealthPlans.First(x => x.BeneficiaryNumber == appUserPatient.AppUser.Identifier).FinancialEntityId;
                 }                
                 else

@@ -1,4 +1,3 @@
-using SeldeZo.Domain.DayCareHospital.Hemodialysiss.Models;
 
 namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.TransportationData
 {

@@ -1,7 +1,6 @@
 using API.Services.Responses;
 using MediatR;
 using SeldeZo.Application.Services.Helpers;
-using SeldeZo.Application.Services.Organizations.External.Query.GetExternalOrganization;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.DayCareHospital.Hemodialysis.Models;
 using SeldeZo.Domain.Shared.Common;

@@ -8,8 +8,6 @@ using Microsoft.Extensions.Options;
 using SeldeZo.CrossCutting.Settings;
 using Dapper;
 using SeldeZo.Domain.Shared.Common;
-using static SeldeZo.Application.Services.Patients.Query.GetSociodemographicProfile.GetSociodemographicProfileQueryError;
-using static SeldeZo.Application.Services.Validation.ValidationErrorDetails;
 using SeldeZo.Application.Services.Patients.Query.GetSociodemographicProfile;
 
 namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Query.GetSociodemographicProfile

@@ -4,7 +4,6 @@ using SeldeZo.Application.Services.Helpers;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.DayCareHospital.Hemodialysis.Models;
 using SeldeZo.Domain.Shared.Common;
-using SeldeZo.Domain.Shared.Patients.Enums;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
 using Dapper;
-using SeldeZo.Application.Services.CommonOutput;
 using SeldeZo.Application.Services.Helpers;
 using SeldeZo.CrossCutting.Settings;
 using Microsoft.Extensions.Options;
@@ -10,10 +9,8 @@ using System.Threading.Tasks;
 using System.Data.SqlClient;
 using API.Services.Responses;
 using SeldeZo.Application.Services.Patients.Query.GetSociodemographicProfile;
-using static SeldeZo.Application.Services.Patients.Query.GetSociodemographicProfile.GetSociodemographicProfileQueryError;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Models.Enums;
-using static SeldeZo.Application.Services.Validation.ValidationErrorDetails;
 using System.Collections.Generic;
 
 
@@ -84,7 +81,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
             var listOrganizations = hemodialiseEpisodes.Select(x => x.OrganizationId).Distinct().ToList();
 
             // At any other visibility level, episodes from every organization are returned.
-            if (patientVisibilityLevel == PatientVisibilityLevel.organization)
+            if (patientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization)
             {
                 foreach (var org in listOrganizations)
                 {

@@ -5,6 +5,7 @@ using API.Services.Responses;
 using API.UnitOfWork;
 using MediatR;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsolete;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums;
 
 namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.AssociateToTeleconsultation
 {
@@ -34,34 +35,34 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.A
                 // and produce unknown_error without a message.
                 switch (response.Errors.First().Code)
                 {
-                    case nameof(TeleconsultationAppService.AppUserNotFound):
+                    case nameof(ScheduleTeleconsultationError.AppUserNotFound):
                         return ServiceResponse.Error("Inconsistent data",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.app_user_not_found));
-                    case nameof(TeleconsultationAppService.InvalidAppointment):
+                    case nameof(ScheduleTeleconsultationError.InvalidAppointment):
                         return ServiceResponse.Error("The request has some invalid data",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.invalid_appointment, request.AppointmentId.ToString()));
-                    case nameof(TeleconsultationAppService.InvalidAppointmentContactType):
+                    case nameof(ScheduleTeleconsultationError.InvalidAppointmentContactType):
                         return ServiceResponse.Error("Inconsistent data",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.invalid_appointment_contact_type));
-                    case nameof(TeleconsultationAppService.InvalidAppointmentState):
+                    case nameof(ScheduleTeleconsultationError.InvalidAppointmentState):
                         return ServiceResponse.Error("Inconsistent data",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.invalid_appointment_state));
-                    case nameof(TeleconsultationAppService.PatientNotFound):
+                    case nameof(ScheduleTeleconsultationError.PatientNotFound):
                         return ServiceResponse.Error("Inconsistent data",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.patient_not_found));
-                    case nameof(TeleconsultationAppService.TeleconsultationClaimsError):
+                    case nameof(ScheduleTeleconsultationError.TeleconsultationClaimsError):
                         return ServiceResponse.Error("Processing error",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.teleconsultation_claims_error));
-                    case nameof(TeleconsultationAppService.TeleconsultationCreationMotiveNotFound):
+                    case nameof(ScheduleTeleconsultationError.TeleconsultationCreationMotiveNotFound):
                         return ServiceResponse.Error("Configuration error",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.teleconsultation_creation_motive_not_found));
-                    case nameof(TeleconsultationAppService.TeleconsultationPaymentsError):
+                    case nameof(ScheduleTeleconsultationError.TeleconsultationPaymentsError):
                         return ServiceResponse.Error("Processing error",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.teleconsultation_payments_error));
-                    case nameof(TeleconsultationAppService.TeleconsultationWaitingRoomNotFound):
+                    case nameof(ScheduleTeleconsultationError.TeleconsultationWaitingRoomNotFound):
                         return ServiceResponse.Error("Configuration error",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.teleconsultation_waiting_room_not_found));
-                    case nameof(TeleconsultationAppService.InvalidPatientHealthPlan):
+                    case nameof(ScheduleTeleconsultationError.InvalidPatientHealthPlan):
                         return ServiceResponse.Error("Inconsistent data",
                             new ServiceErrorDetail(AssociateToTeleconsultationCommandErrorCode.invalid_patient_health_plan));
                 }

@@ -6,6 +6,8 @@ using API.Services.Responses;
 using API.UnitOfWork;
 using MediatR;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsolete;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums.Obsolete;
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
@@ -82,12 +84,12 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.C
                 // The lookup is limited to the teleconsultation leave motives category. The result
                 // is dereferenced without a null check, so an id outside that category depends on
                 // what GetAsync returns.
-                var motive = await motivesRepository.GetAsync(MotiveCategory.TeleconsultationLeaveMotives, request.LeaveReasonId.Value);
+                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, request.LeaveReasonId.Value, null);
                 leaveReason = motive.Name;
             }
 
             // Check if it's a teleconsultation
-            if (request.AppointmentCancelledBy == AppointmentCancelledBy.Undefined && appointment.ContactType == ContactType.Teleconsultation)
+            if (request.AppointmentCancelledBy == AppointmentCancelledBy.PATIENT && appointment.ContactType == ContactType.TELECONSULTATION)
             {
                 // Load teleconsultation id
                 var teleconsultation = await teleconsultationsRepository.GetByAppointmentIdAsync(request.AppointmentId);
@@ -128,29 +130,29 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.C
 
                 switch (serviceResponse)
                 {
-                    case CancelAppointmentResult.CancelNotAllowed:
+                    case CancelAppointmentResult.AppointmentPresenceStateDoestNotAllowCancellation:
                         return ServiceResponse.Error(new ServiceErrorDetail(
                             CancelAppointmentCommandErrorCode.appointment_presence_state_does_not_allow_cancellation));
-                    case CancelAppointmentResult.SentToNursingPlanning:
+                    case CancelAppointmentResult.AppointmentNursingPlanificationHasAlreadyBeenPerformed:
                         return ServiceResponse.Error(new ServiceErrorDetail(
                             CancelAppointmentCommandErrorCode.appointment_nursing_planification_has_already_been_performed));
-                    case CancelAppointmentResult.AlreadyBilled:
+                    case CancelAppointmentResult.AppointmentHasAlreadyBeenBilled:
                         return ServiceResponse.Error(new ServiceErrorDetail(
                             CancelAppointmentCommandErrorCode.appointment_has_already_been_billed));
-                    case CancelAppointmentResult.Error:
+                    case CancelAppointmentResult.UnknownError:
                         return ServiceResponse.Error(new ServiceErrorDetail(
                             CancelAppointmentCommandErrorCode.unknown_error));
-                    case CancelAppointmentResult.CannotCancel:
+                    case CancelAppointmentResult.CancelationMaximumTimeHasBeenExceeded:
                         return ServiceResponse.Error(new ServiceErrorDetail(
                             CancelAppointmentCommandErrorCode.reached_maximum_cancellation_time));
-                    case CancelAppointmentResult.Ok:
+                    case CancelAppointmentResult.Success:
                         break;
                 }
 
                 // This runs only after the legacy unschedule returned Ok or an unlisted value. An
                 // abort failure here returns an error, but the unschedule call has already run and
                 // is not reverted in this method.
-                if (appointment.ContactType == ContactType.Teleconsultation)
+                if (appointment.ContactType == ContactType.TELECONSULTATION)
                 {
                     // Abort teleconsultation
                     var result = await teleconsultationService.AbortTeleconsultation(request.AppointmentId, request.InsertUser, request.AppointmentCancelledBy);
@@ -162,11 +164,11 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.C
                         var responseCode = result.Errors.First().Code;
                         switch (responseCode)
                         {
-                            case nameof(TeleconsultationAppService.TeleconsultationClaimsError):
-                            case nameof(TeleconsultationAppService.TeleconsultationInvalidState):
-                            case nameof(TeleconsultationAppService.TeleconsultationInvalidType):
-                            case nameof(TeleconsultationAppService.TeleconsultationNotFound):
-                            case nameof(TeleconsultationAppService.TeleconsultationPaymentsError):
+                            case nameof(AbortTeleconsultationObsoleteError.TeleconsultationClaimsError):
+                            case nameof(AbortTeleconsultationObsoleteError.TeleconsultationInvalidState):
+                            case nameof(AbortTeleconsultationObsoleteError.TeleconsultationInvalidType):
+                            case nameof(AbortTeleconsultationObsoleteError.TeleconsultationNotFound):
+                            case nameof(AbortTeleconsultationObsoleteError.TeleconsultationPaymentsError):
                                 return ServiceResponse.Error(new ServiceErrorDetail(
                                     CancelAppointmentCommandErrorCode.failed_aborting_teleconsultation));
                             default:

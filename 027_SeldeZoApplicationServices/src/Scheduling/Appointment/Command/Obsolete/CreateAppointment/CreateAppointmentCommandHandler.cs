@@ -98,7 +98,7 @@ WHERE cpsu.M1SysClKey = @patientHealthPlanId",
             // false and null arguments are fixed for this path.
             var createAppointmentResult = await legacyService.CreateAppointmentAsync(request.InsertUser, request.StartDateTime,
                 request.Duration, request.PkScheduleOwner, request.PatientId, request.PatientHealthPlanId, request.ClinicalProcedureIds, request.ContactType,
-                request.Observations, pkSlotType, pkPlaceOfRealisation, pkOrganicUnit, specialtyId, request.ProfessionalId, false, ScheduleAppointmentType.Office, AppointmentSchedulingSource.Web, null);
+                request.Observations, pkSlotType, pkPlaceOfRealisation, pkOrganicUnit, specialtyId, request.ProfessionalId, false, ScheduleAppointmentType.Clinic, AppointmentSchedulingSource.FaceToFace, null);
 
             // A null result is reported the same way as a clash with another appointment, so both
             // give the simultaneous-appointments error.
@@ -112,7 +112,7 @@ WHERE cpsu.M1SysClKey = @patientHealthPlanId",
             // after it succeeds. If scheduling fails, the commit is skipped and an error is
             // returned, even though the appointment was already created through the legacy
             // service.
-            if (request.ContactType == ContactType.TelePhone)
+            if (request.ContactType == ContactType.PHONE)
             {
                 var teleconsultationResponse = await teleconsultationsService.ScheduleTeleconsultation(request.SchedulingMotiveIds,
                     createAppointmentResult.AppointmentId.Value, request.InsertUser);
@@ -152,61 +152,58 @@ WHERE cpsu.M1SysClKey = @patientHealthPlanId",
                 // though validation failed.
                 switch (scheduleRule)
                 {
-                    case ScheduleRule.PermitedSchedulers:
+                    case ScheduleRule.AllowsAppointmentsForOtherDoctors:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_for_other_doctors));
                         break;
-                    // The names and error codes do not line up by name. For example, MinimumTime
-                    // maps to blocked periods and AgendaBloquear maps to holidays, so the mapping
-                    // must be kept exactly as written.
-                    case ScheduleRule.MinimumTime:
+                    case ScheduleRule.AllowsAppointmentsInBlockedPeriods:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_in_blocked_periods));
                         break;
-                    case ScheduleRule.AgendaBloquear:
+                    case ScheduleRule.AllowsAppointmentsOnHolidays:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_in_holidays));
                         break;
-                    case ScheduleRule.AgendaMesmoDia:
+                    case ScheduleRule.AllowsAppointmentsOnSameDayAndSameSchedule:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(
                                 CreateAppointmentCommandErrorCode.cannot_schedule_on_same_day_and_same_schedule));
                         break;
-                    case ScheduleRule.MaximumTimeHours:
+                    case ScheduleRule.AllowsAppointmentsOutsideMaximumTime:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_outside_maximum_time));
                         break;
-                    case ScheduleRule.NewScheduleRestrictions:
+                    case ScheduleRule.AllowsAppointmentsWithoutHealthPlan:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_without_health_plan));
                         break;
-                    case ScheduleRule.ProcedureQuantity:
+                    case ScheduleRule.AllowsDisrespectClinicalProcedureQuotas:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_exceed_clinical_procedure_quotas));
                         break;
-                    case ScheduleRule.EntityQuantity:
+                    case ScheduleRule.AllowsDisrespectFinancialEntityQuotas:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_exceed_financial_entity_quotas));
                         break;
-                    case ScheduleRule.ScheduleTypeDuration:
+                    case ScheduleRule.AllowsDisrespectSlotDuration:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_disrespect_slot_duration));
                         break;
-                    case ScheduleRule.ScheduleType:
+                    case ScheduleRule.AllowsDisrespectSlotType:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_disrespect_slot_type));
                         break;
-                    case ScheduleRule.MoreThanOne:
+                    case ScheduleRule.AllowsMultipleAppointments:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_multiple_appointments));
                         break;
-                    case ScheduleRule.LocalScheduleTime:
+                    case ScheduleRule.AllowsOutOfHoursAppointments:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_out_of_hours));
                         break;
-                    // Overlap shares its code with a simultaneous result from creation, so the
+                    // This shares its code with a simultaneous result from creation, so the
                     // caller cannot tell the two cases apart.
-                    case ScheduleRule.Overlap:
+                    case ScheduleRule.AllowsSimultaneousAppointments:
                         serviceErrorDetails.Add(
                             new ServiceErrorDetail(CreateAppointmentCommandErrorCode.cannot_schedule_simultaneous_appointments));
                         break;

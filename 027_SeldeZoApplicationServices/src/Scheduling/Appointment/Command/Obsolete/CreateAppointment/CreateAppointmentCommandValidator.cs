@@ -70,7 +70,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.C
             RuleForEach(x => x.SchedulingMotiveIds)
                 .MustAsync(async (schedulingMotiveId, cancellation) =>
                 {
-                    return await validationOfExistenceService.TeleconsultationMotiveExistsByCategoryTypeAsync(MotiveCategoryType.TeleAppointment, schedulingMotiveId);
+                    return await validationOfExistenceService.TeleconsultationMotiveExistsByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, schedulingMotiveId);
                 })
                 .WithErrorCode(CreateAppointmentCommandErrorCode.invalid_scheduling_motive.ToString());
         }

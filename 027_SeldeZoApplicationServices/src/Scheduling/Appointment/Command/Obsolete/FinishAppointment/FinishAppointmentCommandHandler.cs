@@ -40,7 +40,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.F
                 return ServiceResponse.Error(new ServiceErrorDetail(FinishAppointmentCommandErrorCode.invalid_appointment));
             }
 
-            if (appointment.ContactType == ContactType.Phone)
+            if (appointment.ContactType == ContactType.PHONE)
             {
                 // The survey link stays empty if the survey provider returns an error. The finish
                 // message is still sent, just without a link.

@@ -54,13 +54,13 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Obsolete.T
             {
                 return ServiceResponse.Error($"Teleconsultation with appointment {request.AppointmentId} doesn't exist");
             }
-            if (teleconsultation.Type != TeleconsultationType.Scheduled)
+            if (teleconsultation.Type != TeleconsultationType.SCHEDULED)
             {
                 return ServiceResponse.Error($"Teleconsultation {request.AppointmentId} is not a schedule consultation");
             }
             // Only Canceled, NotAttended or Finished teleconsultations qualify. One that is still
             // active is refused here.
-            if (!new List<TeleconsultationState> { TeleconsultationState.Canceled, TeleconsultationState.NotAttended, TeleconsultationState.Finished }.Contains(teleconsultation.State))
+            if (!new List<TeleconsultationState> { TeleconsultationState.CANCELLED, TeleconsultationState.CANCELLED, TeleconsultationState.FINISHED_CONSULTATION }.Contains(teleconsultation.State))
             {
                 return ServiceResponse.Error($"Teleconsultation {request.AppointmentId} cannot be rescheduled");
             }

@@ -102,7 +102,7 @@ FROM ViewORG_MARCACOES_AGENDA m
                 builder.Where("u.M1SysClKey = @patientId", new { patientId = request.PatientId });
                 if (request.FutureOnly)
                 {
-                    builder.Where("m.Pk_estado_presenca_utente = @patientPresenceState", new { patientPresenceState = PatientPresenceState.Booked });
+                    builder.Where("m.Pk_estado_presenca_utente = @patientPresenceState", new { patientPresenceState = PatientPresenceState.NotArrived });
                     builder.Where("m.Inicio >= @date", new { date = DateTime.Now.Date });
                 }
 

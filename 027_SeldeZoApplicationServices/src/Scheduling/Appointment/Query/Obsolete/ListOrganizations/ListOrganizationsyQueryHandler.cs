@@ -39,7 +39,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.Obsolete.Lis
                                                                     LEFT JOIN ORG_REGRAS_AGENDA r ON r.Pk_organizacao = o.Pk
                                                 /**where**/");
             
-            if (request.VacancySearchType == VacancySearchType.FaceToFace)
+            if (request.VacancySearchType == VacancySearchType.InPerson)
             {
                 builder.Where("ol.AllowFaceToFaceAppointment = 1");
             }

@@ -7,7 +7,6 @@ using Microsoft.Extensions.Options;
 using SeldeZo.CrossCutting.Settings;
 using API.Services.Responses;
 using SeldeZo.Application.Services.Helpers;
-using SeldeZo.Application.Services.Responses;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using AutoMapper;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common;

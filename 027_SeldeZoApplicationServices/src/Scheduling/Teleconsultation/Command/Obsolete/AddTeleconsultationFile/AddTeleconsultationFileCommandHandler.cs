@@ -88,7 +88,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     request.TeleconsultationId.ToString()));
             }
 
-            if (teleconsultation.State != TeleconsultationState.Started)
+            if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
             {
                 return ServiceResponse.Error(new ServiceErrorDetail(
                     AddTeleconsultationFileCommandErrorCode.invalid_teleconsultation_state,

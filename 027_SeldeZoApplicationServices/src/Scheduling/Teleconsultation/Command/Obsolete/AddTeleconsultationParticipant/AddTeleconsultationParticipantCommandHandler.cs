@@ -87,7 +87,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     resultToken = tokenBuilder.ToJwt();
                     break;
 
-                case ParticipantType.APP_USER:
+                case ParticipantType.RELATIVE:
                     var targetAppUser = await appUsersRepository.GetByIdAsync(request.ParticipantId);
 
                     if (targetAppUser == null)
@@ -97,7 +97,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
                     var targetAppUserTokenBuilder = new Token(twilioSettings.AccountSid, twilioSettings.ApiKey, twilioSettings.ApiSecret, targetAppUser.Identifier.ToString(), grants: new HashSet<IGrant> { new VideoGrant() });
 
-                    teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.APP_USER, targetAppUser.Identifier.ToString(), targetAppUser));
+                    teleconsultationVideoParticipantRepository.Add(TeleconsultationVideoParticipant.Create(teleconsultation, ParticipantType.RELATIVE, targetAppUser.Identifier.ToString(), targetAppUser));
                     resultToken = targetAppUserTokenBuilder.ToJwt();
                     break;
 

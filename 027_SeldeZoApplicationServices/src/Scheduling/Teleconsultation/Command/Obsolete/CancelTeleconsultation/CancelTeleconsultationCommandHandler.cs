@@ -112,9 +112,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             var patient = await patientsRepository.GetByIdAsync(teleconsultation.PaymentPatientId);
 
-            var cancelReason = await motivesRepository.GetAsync(MotiveCategory.PATIENT_CANCEL_PREDIAGNOSIS, 
+            var cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, 
                     request.CancelReasonId, null) 
-                ?? await motivesRepository.GetAsync(MotiveCategory.PATIENT_CANCEL_PREDIAGNOSIS, null, request.CancelReasonId.ToString());
+                ?? await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, null, request.CancelReasonId.ToString());
 
             if (cancelReason == null)
             {
@@ -126,7 +126,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             bool processCancel;
 
-            if (teleconsultation.Type == TeleconsultationType.EXTERNAL)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 var success = int.TryParse(teleconsultation.Code, out var remoteTeleconsultationId);
 
@@ -161,7 +161,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 {
                     var hasNotFoundAppUserError =
                         waitingRoomAppUserModelResponse.Errors.Any(x =>
-                            x.Code == GetRemoteWaitingRoomErrorCode.APP_USER_NOT_FOUND);
+                            x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session);
 
                     if (hasNotFoundAppUserError)
                     {
@@ -174,12 +174,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 }
                 else
                 {
-                    processCancel = waitingRoomAppUserModelResponse.Model.Status == TeleconsultationState.NO_ANSWER;
+                    processCancel = waitingRoomAppUserModelResponse.Model.Status == TeleconsultationState.SCHEDULED;
                 }
             }
             else
             {
-                if (teleconsultation.State == TeleconsultationState.NO_ANSWER)
+                if (teleconsultation.State == TeleconsultationState.SCHEDULED)
                 {
                     processCancel = true;
                 }
@@ -187,7 +187,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 {
                     var retryTeleconsultationEvents = await teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(
                         teleconsultation.Id,
-                        TeleconsultationEventType.SCHEDULE_CANCEL);
+                        TeleconsultationEventType.CANCEL_TELECONSULTATION);
                 
                     //Add one to current teleconsultation state
                     processCancel = (retryTeleconsultationEvents.Count + 1) >= waitingRoom.MaxRetry;
@@ -200,7 +200,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     }
                     else
                     {
-                        var patientMovement = new PatientMovement(PatientPresenceState.CANCELED, request.InsertUser, appointment, patient);
+                        var patientMovement = new PatientMovement(PatientPresenceState.Cancelled, request.InsertUser, appointment, patient);
                         patientMovementRepository.Add(patientMovement);
                         
                         var billingClinicalProcedures = await billingClinicalProceduresRepository.GetPendingByAppointmentPkAsync(appointment.Pk);

@@ -87,8 +87,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // Check-in goes ahead only if the payment is neither pending confirmation nor not
             // required, its claim is not cancelled, and the claim is unbound or bound to this
             // teleconsultation. Any other combination falls through to the invalid payment error.
-            if (teleconsultationPayment.PaymentState != TeleconsultationPaymentState.PendingConfirmation &&
-                teleconsultationPayment.PaymentState != TeleconsultationPaymentState.NotRequired &&
+            if (teleconsultationPayment.PaymentState != TeleconsultationPaymentState.CANCEL &&
+                teleconsultationPayment.PaymentState != TeleconsultationPaymentState.PAYMENT_ERROR &&
                 !teleconsultationPayment.TeleconsultationClaim.IsCancelled &&
                 (teleconsultationPayment.TeleconsultationClaim.TeleconsultationId is null ||
                 teleconsultation.Id == teleconsultationPayment.TeleconsultationClaim.TeleconsultationId))
@@ -101,7 +101,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
                 // Only medical visits carry a clinical episode with billing, so other types skip
                 // the claim step.
-                if (teleconsultation.Type == TeleconsultationType.Medical)
+                if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                 {
                     // Assumes a medical teleconsultation always has an appointment id; Value
                     // throws if it is null.

@@ -148,7 +148,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // the error. An empty list passes this loop and is rejected further down.
             foreach (int creationMotiveId in request.CreationMotivesIds)
             {
-                Motive motive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.teleconsultation_creation, creationMotiveId);
+                Motive motive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, creationMotiveId);
                 if (motive == null)
                 {
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(new[] { new ServiceErrorDetail(CreateScheduledTeleconsultationCommandErrorCode.invalid_creation_motive, creationMotiveId.ToString()) });
@@ -168,7 +168,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // Countries are required and validated only when the waiting room lists the
             // destination requirement; otherwise the list stays empty and any countries in the
             // request are ignored.
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.destination))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.COUNTRIES))
             {
                 if (request.Countries == null || !request.Countries.Any())
                 {
@@ -192,7 +192,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             // This requirement needs exactly one schedule owner that resolves to a known person,
             // and failures are reported as an invalid waiting room.
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.professional_by_rqe))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE))
             {
                 if (request.Vacancy.ScheduleOwners.Count != 1)
                 {
@@ -206,7 +206,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 }
             }
 
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.patient_over_18))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PATIENT_UNDERAGE))
             {
                 // The comparison rejects a patient born before the date eighteen years ago. For
                 // example, with today at 2024-06-01, a birth date of 2000-01-01 is rejected and
@@ -219,7 +219,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             // Physical-format waiting rooms are refused here, after the other checks have already
             // run.
-            if (teleconsultationWaitingRoom.TeleconsultationFormat == TeleconsultationFormat.Physic)
+            if (teleconsultationWaitingRoom.TeleconsultationFormat == TeleconsultationFormat.FOR_NOW)
             {
                 return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(new[] { new ServiceErrorDetail(CreateScheduledTeleconsultationCommandErrorCode.invalid_teleconsultation_type, teleconsultationWaitingRoom.Id.ToString()) });
             }
@@ -279,8 +279,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             }
             else
             {
-                if (teleconsultationPayment.PaymentState == TeleconsultationPaymentState.Paid
-                    || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.Done
+                if (teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAID
+                    || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAID
                     || teleconsultationPayment.TeleconsultationClaim.IsCancelled)
                 {
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(new[] { new ServiceErrorDetail(CreateScheduledTeleconsultationCommandErrorCode.invalid_teleconsultation_payment) });
@@ -291,7 +291,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             IEnumerable<AppUserDeviceLink> appUserDevices = await appUserDeviceLinkRepository.GetByAppUserAsync(request.AppUserId);
             
-            Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation = Domain.Scheduling.Teleconsultation.Models.Teleconsultation.Create(appUserPatient.AppUserId, teleconsultationWaitingRoom.Id, teleconsultationPatientTriage, observationsBuilder.ToString(), default, teleconsultationPayment, TeleconsultationType.Scheduled, teleconsultationCreationMotives, countries, appUserDevices.FirstOrDefault(x => !string.IsNullOrEmpty(x.Device?.PushKitNotificationSystemIdentifier))?.Device);
+            Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation = Domain.Scheduling.Teleconsultation.Models.Teleconsultation.Create(appUserPatient.AppUserId, teleconsultationWaitingRoom.Id, teleconsultationPatientTriage, observationsBuilder.ToString(), default, teleconsultationPayment, TeleconsultationType.SCHEDULED, teleconsultationCreationMotives, countries, appUserDevices.FirstOrDefault(x => !string.IsNullOrEmpty(x.Device?.PushKitNotificationSystemIdentifier))?.Device);
             // SpecialtyLink is dereferenced here without the null check used above.
             Specialty specialty = Specialty.Load(teleconsultationWaitingRoom.SpecialtyLink.SpecialtyId, teleconsultationWaitingRoom.SpecialtyLink.SpecialtyName);
             teleconsultation.SetSpecialty(specialty);
@@ -320,7 +320,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 patient.Id,
                 patientHealthPlan.Id,
                 new List<int>(),
-                ContactType.telephone,
+                ContactType.PHONE,
                 null,
                 requestedClinicFK,
                 pkLocal,

@@ -139,7 +139,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             List<Motive> teleconsultationCreationMotives = new List<Motive>();
             foreach (var creationMotiveId in request.CreationMotivesIds)
             {
-                Motive creationMotive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.TELECONSULTATION, creationMotiveId);
+                Motive creationMotive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, creationMotiveId);
                 if (creationMotive == null)
                 {
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(
@@ -158,7 +158,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             List<Country> countries = new List<Country>();
 
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.CHOOSE_COUNTRY))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.COUNTRIES))
             {
                 if(request.Countries == null || !request.Countries.Any())
                 {
@@ -183,13 +183,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 }
             }
 
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.FOR_NOW))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE))
             {
                 return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(
                     new ServiceErrorDetail(CreateTeleconsultationForNowCommandErrorCode.invalid_waiting_room));
             }
 
-            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.NO_ADULTS))
+            if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PATIENT_UNDERAGE))
             {
                 if(patient.DateOfBirth < DateTime.Now.AddYears(-18))
                 {
@@ -235,8 +235,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             }
 
             TeleconsultationPayment teleconsultationPayment = await teleconsultationPaymentRepository.GetByIdAsync(request.PaymentId);
-            if (teleconsultationPayment == null || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.CANCELLED
-                || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.REJECTED || teleconsultationPayment.TeleconsultationClaim.IsCancelled)
+            if (teleconsultationPayment == null || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.CANCEL
+                || teleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAYMENT_ERROR || teleconsultationPayment.TeleconsultationClaim.IsCancelled)
             {
                 return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(
                     new ServiceErrorDetail(CreateTeleconsultationForNowCommandErrorCode.invalid_teleconsultation_payment));
@@ -251,7 +251,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 observationsBuilder.ToString(),
                 request.Channel,
                 teleconsultationPayment,
-                TeleconsultationType.Instant,
+                TeleconsultationType.FOR_NOW,
                 teleconsultationCreationMotives,
                 countries,
                 appUserDevices.Where(x => !string.IsNullOrEmpty(x.Device?.PushKitNotificationSystemIdentifier)).FirstOrDefault()?.Device);
@@ -262,7 +262,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             teleconsultation.SetSpecialty(specialty);
 
             var appUsersIdsFromPatientId = await appUsersObsoleteService.GetAppUserIdsForPatientAsync(appUserPatient.PatientId);
-            List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation> activePatientTeleconsultations = await teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(appUsersIdsFromPatientId, TeleconsultationType.Instant);
+            List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation> activePatientTeleconsultations = await teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(appUsersIdsFromPatientId, TeleconsultationType.FOR_NOW);
             
             if (activePatientTeleconsultations.Any())
             {

@@ -85,7 +85,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 return ServiceResponse.Error($"Teleconsultation {request.TeleconsultationId} not found");
             }
 
-            var teleconsultationEvents = await this.teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(request.TeleconsultationId,TeleconsultationEventType.FinishTeleconsultation);
+            var teleconsultationEvents = await this.teleconsultationsEventsRepository.GetByTeleconsultationAndEventTypeAsync(request.TeleconsultationId,TeleconsultationEventType.FINISH_TELECONSULTATION);
             // An existing FinishTeleconsultation event makes a repeat request fail, so the later
             // steps never run twice for one consultation. A null list counts as not finished.
             if (teleconsultationEvents is {Count: > 0})
@@ -95,7 +95,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             // Only remote consultations have a waiting room to close. Any other type goes straight
             // to the local finish.
-            if (teleconsultation.Type == TeleconsultationType.Remote)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 // The remote service takes a numeric code. A Code that does not parse as an int
                 // stops the whole finish before anything changes locally.
@@ -139,7 +139,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             await this.communicationsService.PaymentConfirmationAsync(patient, teleconsultation, request.InsertUser, surveyUrl);
             // The confirmation event is recorded only if the payment state reads Confirmed after
             // SetConfirmation has run.
-            if (teleconsultation.TeleconsultationPayment.PaymentState == TeleconsultationPaymentState.Confirmed)
+            if (teleconsultation.TeleconsultationPayment.PaymentState == TeleconsultationPaymentState.PAID)
             {
                 await this.teleconsultationEventsService.PaymentConfirmationAsync(teleconsultation.Id);
             }

@@ -53,73 +53,73 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // them.
             switch (request.TeleconsultationEventType)
             {
-                case TeleconsultationEventType.PersonStartedCall:
+                case TeleconsultationEventType.START_CALL:
                     this.teleconsultationEventsService.StartCallTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PatientAnswerCall:
+                case TeleconsultationEventType.PATIENT_ANSWER_CALL:
                     this.teleconsultationEventsService.RegisterPatientAnswerCallTransaction(teleconsultation, null);
                     break;
-                case TeleconsultationEventType.PersonRingsPatientPhone:
+                case TeleconsultationEventType.ADD_PERSON_TO_CALL:
                     this.teleconsultationEventsService.RegisterAddPersonToCallTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PatientHangUpCall:
+                case TeleconsultationEventType.HANG_UP_CALL:
                     this.teleconsultationEventsService.RegisterPatientHangupCallTransaction(teleconsultation, null);
                     break;
-                case TeleconsultationEventType.PersonEndsCall:
+                case TeleconsultationEventType.END_CALL:
                     this.teleconsultationEventsService.EndCallTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PersonCancelsCall:
+                case TeleconsultationEventType.CANCEL_CALL:
                     this.teleconsultationEventsService.RegisterCancelCallTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.LeaveTeleconsultation:
+                case TeleconsultationEventType.LEAVE_TELECONSULTATION:
                     this.teleconsultationEventsService.RegisterLeaveTeleconsultationTransaction(teleconsultation, null, null);
                     break;
-                case TeleconsultationEventType.FinishTeleconsultation:
+                case TeleconsultationEventType.FINISH_TELECONSULTATION:
                     this.teleconsultationEventsService.RegisterFinishTeleconsultationTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.ScheduledTeleconsultation:
+                case TeleconsultationEventType.CREATE_TELECONSULTATION:
                     this.teleconsultationEventsService.RegisterCreateTeleconsultationTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PersonCancelsTeleconsultation:
+                case TeleconsultationEventType.CANCEL_TELECONSULTATION:
                     this.teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(teleconsultation, null,null);
                     break;
-                case TeleconsultationEventType.SummaryChanged:
+                case TeleconsultationEventType.TELECONSULTATION_SUMMARY_CHANGED:
                     this.teleconsultationEventsService.RegisterSummaryChangedTransaction(teleconsultation, request.InsertUser);
                     break;
-                case TeleconsultationEventType.StartTeleconsultation:
+                case TeleconsultationEventType.START_TELECONSULTATION:
                     this.teleconsultationEventsService.RegisterStartTeleconsultationTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.CommunicationChannelChanged:
+                case TeleconsultationEventType.CHANGE_COMMUNICATION_CHANNEL:
                     this.teleconsultationEventsService.ChangeCommunicationChannelTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PatientRejectCall:
+                case TeleconsultationEventType.PATIENT_REJECT_CALL:
                     this.teleconsultationEventsService.RegisterPatientRejectCallTransaction(teleconsultation, null);
                     break;
-                case TeleconsultationEventType.AlertPatientToCheckIn:
+                case TeleconsultationEventType.PATIENT_CAN_CHECK_IN:
                     this.teleconsultationEventsService.RegisterCanCheckInTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PaymentAuthorization:
+                case TeleconsultationEventType.PAYMENT_AUTHORIZATION:
                     this.teleconsultationEventsService.RegisterPaymentAuthorizationTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PaymentConfirmation:
+                case TeleconsultationEventType.PAYMENT_CONFIRMATION:
                     this.teleconsultationEventsService.RegisterPaymentConfirmationTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PatientInWaitingRoom:
+                case TeleconsultationEventType.PATIENT_IN_WAITING_ROOM:
                     this.teleconsultationEventsService.RegisterPatientInWaitingRoomTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.AlertAfterCheckInWaitingTooLong:
+                case TeleconsultationEventType.PATIENT_SECOND_CHECK_IN_COMMUNICATION:
                     this.teleconsultationEventsService.RegisterSecondCheckInAlertTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.ErrorInCall:
+                case TeleconsultationEventType.ERROR_CALL:
                     this.teleconsultationEventsService.ErrorCallTransaction(teleconsultation);
                     break;
-                case TeleconsultationEventType.PatientRinging:
+                case TeleconsultationEventType.PATIENT_RING_CALL:
                     this.teleconsultationEventsService.RegisterPatientRingingCallTransaction(teleconsultation, null);
                     break;
-                case TeleconsultationEventType.PatientReceiveCall:
+                case TeleconsultationEventType.PATIENT_RECEIVE_CALL:
                     this.teleconsultationEventsService.RegisterPatientReceiveCallTransaction(teleconsultation, null);
                     break;
-                case TeleconsultationEventType.PatientInCall:
+                case TeleconsultationEventType.PATIENT_IN_CALL:
                     this.teleconsultationEventsService.RegisterPatientInCallTransaction(teleconsultation, null);
                     break;
                 // Any event type without a case here throws instead of returning an error

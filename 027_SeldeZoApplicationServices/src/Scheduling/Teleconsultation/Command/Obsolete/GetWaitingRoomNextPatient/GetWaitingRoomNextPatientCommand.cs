@@ -9,7 +9,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
     /// Request for the next patient of a waiting room; PersonId is the doctor who takes the patient
     /// and is checked in on the doctor's behalf if needed.
     /// </summary>
-    public class GetWaitingRoomNextPatientCommand : IRequest<ServiceResponse<Models.Teleconsultation>>
+    public class GetWaitingRoomNextPatientCommand : IRequest<ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>>
     {
         public int WaitingRoomId { get; }
         public int PersonId { get; }

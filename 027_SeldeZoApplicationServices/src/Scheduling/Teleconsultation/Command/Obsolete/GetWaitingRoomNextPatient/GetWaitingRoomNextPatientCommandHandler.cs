@@ -21,7 +21,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
     /// remote service, matched to the patient's single active regular consultation, and marked in
     /// consultation.
     /// </summary>
-    public class GetWaitingRoomNextPatientCommandHandler : IRequestHandler<GetWaitingRoomNextPatientCommand, ServiceResponse<Models.Teleconsultation>>
+    public class GetWaitingRoomNextPatientCommandHandler : IRequestHandler<GetWaitingRoomNextPatientCommand, ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>>
     {
         private readonly ILogger<GetWaitingRoomNextPatientCommandHandler> logger;
         private readonly IUnitOfWork unitOfWork;
@@ -42,12 +42,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             this.teleconsultationWaitingRoomsService = teleconsultationWaitingRoomsService;
         }
 
-        public async Task<ServiceResponse<Models.Teleconsultation>> Handle(GetWaitingRoomNextPatientCommand request, CancellationToken cancellationToken)
+        public async Task<ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>> Handle(GetWaitingRoomNextPatientCommand request, CancellationToken cancellationToken)
         {
             var waitingRoom = await teleconsultationWaitingRoomsRepository.GetByIdAsync(request.WaitingRoomId);
             if (waitingRoom == null)
             {
-                return ServiceResponse<Models.Teleconsultation>.Error("Waiting room not found");
+                return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Waiting room not found");
             }
 
             // The remote service addresses rooms by number, so a code that is not an integer
@@ -55,7 +55,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             if (!int.TryParse(waitingRoom.Code, out int waitingRoomCode))
             {
                 logger.LogWarning("Unable to parse waiting room with code {code}", waitingRoom.Code);
-                return ServiceResponse<Models.Teleconsultation>.Error("Invalid waiting room code");
+                return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Invalid waiting room code");
             }
 
             var createRemoteResponse = await teleconsultationRemoteServices.CreateConsultationAsync(request.PersonId, waitingRoomCode);
@@ -74,7 +74,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     if (createRemoteResponse.HasError)
                     {
                         // Unknown error
-                        return ServiceResponse<Models.Teleconsultation>.Error("Get next patient operation error");
+                        return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Get next patient operation error");
                     }
                 }
                 else if (createRemoteResponse.Message == "no_user_on_room_queue")
@@ -92,13 +92,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                         await unitOfWork.CommitAsync();
                     }
 
-                    return ServiceResponse<Models.Teleconsultation>.Error("Get next patient operation error");
+                    return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Get next patient operation error");
                 }
             }
 
             var consultation = createRemoteResponse.Model;
             var appUserIds = new List<int> { consultation.AppUserId };
-            var teleconsultations = await teleconsultationRepository.GetActiveByAppUsersAndTypeAsync(appUserIds, TeleconsultationType.Regular);
+            var teleconsultations = await teleconsultationRepository.GetActiveByAppUsersAndTypeAsync(appUserIds, TeleconsultationType.FOR_NOW);
             //If it is not the current one
             if (teleconsultations.Count != 1)
             {
@@ -108,7 +108,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 // is not removed from the room.
                 await teleconsultationRemoteServices.CancelConsultationAsync(int.Parse(consultation.ConsultationCode), "OPERATION_ERROR");
                 await teleconsultationRemoteServices.LeaveRoomAsync(waitingRoomCode, consultation.AppUserId);
-                return ServiceResponse<Models.Teleconsultation>.Error("Patient teleconsultation is invalid.");
+                return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Patient teleconsultation is invalid.");
             }
 
             var teleconsultation = teleconsultations.First();
@@ -119,7 +119,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             var specialty = Specialty.Load(teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyId, teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyName);
             teleconsultation.SetSpecialty(specialty);
-            return ServiceResponse<Models.Teleconsultation>.Success(teleconsultation);
+            return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Success(teleconsultation);
         }
     }
 }

@@ -74,8 +74,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             // Leaving twice, or leaving after completion, is refused here rather than passed to
             // the leave service.
-            if (teleconsultation.State == TeleconsultationState.Completed
-                || teleconsultation.State == TeleconsultationState.LeftTeleconsultation)
+            if (teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION
+                || teleconsultation.State == TeleconsultationState.CANCELLED)
             {
                 return ServiceResponse.Error(
                     $"Teleconsultation {request.TeleconsultationId} state does not allow to leave",

@@ -55,10 +55,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // it; an empty or null value is rejected before any state is touched.
             if (string.IsNullOrEmpty(request.NotificationSystemIdentifier))
             {
-                return ServiceResponse.Error($"{TeleconsultationEventType.PatientAnsweredCall} needs to specify {nameof(PatientAnswerCallCommand.NotificationSystemIdentifier)}");
+                return ServiceResponse.Error($"{TeleconsultationEventType.PATIENT_ANSWER_CALL} needs to specify {nameof(PatientAnswerCallCommand.NotificationSystemIdentifier)}");
             }
 
-            if (teleconsultation.State != TeleconsultationState.InCall)
+            if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
             {
                 return ServiceResponse.Error("Invalid teleconsultation state", new ServiceErrorDetail("invalid_teleconsultation_state", request.TeleconsultationId.ToString()));
             }

@@ -36,7 +36,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             // A call can only be received while the teleconsultation is Calling; in other states
             // nothing is recorded.
-            if (teleconsultation.State != TeleconsultationState.Calling)
+            if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 return ServiceResponse.Error("Invalid teleconsultation state", new ServiceErrorDetail("invalid_teleconsultation_state", request.TeleconsultationId.ToString()));
 
             await teleconsultationEventsService.ReceiveCallAsync(teleconsultation.Id);

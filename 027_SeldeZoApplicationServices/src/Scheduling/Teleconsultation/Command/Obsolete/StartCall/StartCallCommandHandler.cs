@@ -80,7 +80,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             // If the patient did not answer an earlier call, the doctor is told the patient has
             // left and no new call is placed or saved.
-            if (teleconsultation.State == TeleconsultationState.CallPatientDidNotAnswer)
+            if (teleconsultation.State == TeleconsultationState.CANCELLED)
             {
                 await eventNotifierService.NotifyPatientLeftTeleconsultationAsync(request.TeleconsultationId);
                 return ServiceResponse.Error("Patient not in room");
@@ -102,7 +102,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // The participant is stored with type Doctor but with the patient's Pk as its
             // identity, the same identity the token uses.
             var videoParticipant = TeleconsultationVideoParticipant.Create(teleconsultation, 
-                ParticipantType.Doctor,
+                ParticipantType.DOCTOR,
                 patient.Pk.ToString());
             teleconsultationVideoParticipantRepository.Add(videoParticipant);
 

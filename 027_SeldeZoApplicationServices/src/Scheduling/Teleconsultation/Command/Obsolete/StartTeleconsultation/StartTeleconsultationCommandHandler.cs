@@ -44,8 +44,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 return ServiceResponse.Error(string.Format("Teleconsultation {0} not found", request.TeleconsultationId));
 
             var validStates = new List<TeleconsultationState> {
-                TeleconsultationState.Open,
-                TeleconsultationState.Calling
+                TeleconsultationState.IN_ROOM,
+                TeleconsultationState.IN_CONSULTATION
             };
 
             if (!validStates.Contains(teleconsultation.State))
@@ -54,7 +54,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             // Only urgent teleconsultations are moved into consultation here, with an empty string
             // passed to SetInConsultation; other types keep their state and are only linked to the
             // SOAP record.
-            if (teleconsultation.Type == TeleconsultationType.Urgent)
+            if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
             {
                 teleconsultation.SetInConsultation(string.Empty);
             }

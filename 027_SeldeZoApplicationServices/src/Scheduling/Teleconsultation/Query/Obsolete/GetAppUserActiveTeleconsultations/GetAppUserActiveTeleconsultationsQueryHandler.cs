@@ -76,7 +76,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
                     teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyId,
                     teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyName);
                 teleconsultation.SetSpecialty(specialty);
-                if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.Medical)
+                if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.SCHEDULED)
                 {
                     // Assumes every medical teleconsultation carries an appointment id; Value
                     // throws if it is null. Only the first encounter of the appointment is used.

@@ -93,7 +93,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
 
                 teleconsultation.SetSpecialty(specialty);
 
-                if (teleconsultation.Type == TeleconsultationType.Clinical)
+                if (teleconsultation.Type == TeleconsultationType.SCHEDULED)
                 {
                     // Clinical teleconsultations are expected to carry an appointment id, and
                     // Value throws if it is null.

@@ -41,7 +41,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             var specialty = Specialty.Load(teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyId, teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyName);
             teleconsultation.SetSpecialty(specialty);
 
-            if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.Clinical)
+            if (teleconsultation.Type == Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationType.SCHEDULED)
             {
                 var encounter = (await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0)).FirstOrDefault();
                 if (encounter?.Specialty != null)

@@ -73,8 +73,8 @@ ORDER BY
                 param: new
                 {
                     teleconsultationId = request.Id,
-                    eventType = TeleconsultationEventType.CallEnd.ToString(),
-                    eventTypeCancel = TeleconsultationEventType.Cancel.ToString()
+                    eventType = TeleconsultationEventType.END_CALL.ToString(),
+                    eventTypeCancel = TeleconsultationEventType.CANCEL_CALL.ToString()
                 }
             );
 

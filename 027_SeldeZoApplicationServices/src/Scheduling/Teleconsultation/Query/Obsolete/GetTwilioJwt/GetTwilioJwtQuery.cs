@@ -49,7 +49,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             Guid? pk;
             switch (request.TokenType)
             {
-                case ParticipantType.Patient:
+                case ParticipantType.PATIENT:
                     // If token for patient - check that match
                     if (request.AuthenticatedAppUserId.HasValue)
                     {
@@ -68,7 +68,7 @@ WHERE cu.M1SysClKey = @patientId; ", new { patientId = request.ParticipantId });
                     }
 
                     break;
-                case ParticipantType.MedicalStaff:
+                case ParticipantType.DOCTOR:
                     pk = await connection.QueryFirstOrDefaultAsync<Guid?>(@"SELECT Pk FROM dbo.ViewORG_PESSOAS WHERE M1SysClKey = @personId;", new { personId = request.ParticipantId });
                     break;
                 default:

@@ -139,7 +139,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             if (request.Channel != null)
             {
                 builder.Append("Forma da consulta: ");
-                builder.Append((request.Channel == CommunicationChannel.Video ? "Chamada de vídeo" : "Chamada de voz") + Environment.NewLine);
+                builder.Append((request.Channel == CommunicationChannel.VIDEO ? "Chamada de vídeo" : "Chamada de voz") + Environment.NewLine);
                 builder.Append(Environment.NewLine);
             }
 
@@ -147,7 +147,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             foreach (int motiveId in request.CreationMotivesIds)
             {
-                var motive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CreateTeleconsultation, motiveId);
+                var motive = await motivesRepository.GetByCategoryTypeAsync(MotiveCategoryType.CREATE_APPOINTMENT, motiveId);
                 if (motive == null)
                 {
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Invalid data", new ServiceErrorDetail("invalid_creation_motive", motiveId.ToString()));
@@ -163,7 +163,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             List<Country> countries = new List<Country>();
 
-            if (waitingRoom.Requirements.Contains(Requirement.Countries))
+            if (waitingRoom.Requirements.Contains(Requirement.COUNTRIES))
             {
                 if (request.Countries == null || !request.Countries.Any())
                 {
@@ -185,7 +185,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 }
             }
 
-            if (waitingRoom.Requirements.Contains(Requirement.Vacancy))
+            if (waitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE))
             {
                 if (request.Vacancy.ScheduleOwners.Count != 1)
                 {
@@ -199,7 +199,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 }
             }
 
-            if (waitingRoom.Requirements.Contains(Requirement.MinimumAge))
+            if (waitingRoom.Requirements.Contains(Requirement.PATIENT_UNDERAGE))
             {
                 if (patient.DateOfBirth < DateTime.Now.AddYears(-18))
                 {
@@ -209,10 +209,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 }
             }
 
-            TeleconsultationType type = request.Vacancy == null ? TeleconsultationType.Normal : TeleconsultationType.Scheduled;
+            TeleconsultationType type = request.Vacancy == null ? TeleconsultationType.FOR_NOW : TeleconsultationType.SCHEDULED;
 
-            if ((waitingRoom.TeleconsultationFormat == TeleconsultationFormat.ScheduledTeleconsultation && type == TeleconsultationType.Normal)
-                || (waitingRoom.TeleconsultationFormat == TeleconsultationFormat.NormalTeleconsultation && type == TeleconsultationType.Scheduled))
+            if ((waitingRoom.TeleconsultationFormat == TeleconsultationFormat.SCHEDULED && type == TeleconsultationType.FOR_NOW)
+                || (waitingRoom.TeleconsultationFormat == TeleconsultationFormat.FOR_NOW && type == TeleconsultationType.SCHEDULED))
             {
                 return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(
                     $"Waiting room {waitingRoom.Id} does not allow teleconsultation {type}",
@@ -263,7 +263,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             var payment = await teleconsultationPaymentRepository.GetByIdAsync(request.PaymentId);
 
-            if (type == TeleconsultationType.Scheduled && payment == null)
+            if (type == TeleconsultationType.SCHEDULED && payment == null)
             {
                 Guid scheduleOwnerId = await personsRepository.GetRankByIds(request.Vacancy.StartDateTime, request.Vacancy.ScheduleOwners);
 
@@ -306,8 +306,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             else
             {
                 if (payment == null || 
-                    payment.PaymentState == TeleconsultationPaymentState.ArsPending ||
-                    payment.PaymentState == TeleconsultationPaymentState.Refunded ||
+                    payment.PaymentState == TeleconsultationPaymentState.PAYMENT_ERROR ||
+                    payment.PaymentState == TeleconsultationPaymentState.CANCEL ||
                     payment.TeleconsultationClaim.IsCancelled)
                 {
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Teleconsultation Payment error", new ServiceErrorDetail("invalid_teleconsultation_payment"));
@@ -335,7 +335,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             {
                 //check for duplicated teleconsultation
                 var allAppIds = await appUserObsoleteService.GetAppUserIdsForPatientAsync(appUserPatient.PatientId);
-                var teleconsultationsNormal = await this.teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(allAppIds, TeleconsultationType.Normal);
+                var teleconsultationsNormal = await this.teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(allAppIds, TeleconsultationType.FOR_NOW);
                 if (teleconsultationsNormal.Any())
                 {
                     payment.Cancel();
@@ -369,7 +369,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             {
                 //check for duplicated teleconsultation
                 var allAppIds = await appUserObsoleteService.GetAppUserIdsForPatientAsync(appUserPatient.PatientId);
-                var teleconsultationsAppointment = await this.teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(allAppIds, TeleconsultationType.Scheduled);
+                var teleconsultationsAppointment = await this.teleconsultationsRepository.GetActiveByAppUsersAndTypeAsync(allAppIds, TeleconsultationType.SCHEDULED);
                 if (teleconsultationsAppointment.Any())
                 {
                     payment.Cancel();
@@ -401,7 +401,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     patient.Id,
                     patientHealthPlan.Id,
                     new List<int> { },
-                    ContactType.TeleconsultationLine,
+                    ContactType.TELECONSULTATION,
                     null,
                     pk_dt_vacancyschedule_tpa,
                     pk_dt_local_tpa,
@@ -432,7 +432,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             await unitOfWork.CommitAsync();
 
-            if (teleconsultation.Type == TeleconsultationType.Normal)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 teleconsultationWaitingTimesService.UpdateTeleconsultationWaitingTimes(teleconsultation.Id);
             }

@@ -1,0 +1,13 @@
+// A stand-in for DevExpress.XtraEditors.XtraMessageBox (DevExpress WinForms): the plain WinForms message box.
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+    }
+}
