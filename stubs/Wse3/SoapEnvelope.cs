@@ -84,10 +84,15 @@ namespace Microsoft.Web.Services3
             {
                 return;
             }
-            using (XmlWriter writer = body.CreateNavigator().AppendChild())
+            // Serialized as a document of its own (XmlSerializer starts documents), then moved into the body.
+            var document = new XmlDocument();
+            using (var stream = new MemoryStream())
             {
-                new XmlSerializer(value.GetType()).Serialize(writer, value);
+                new XmlSerializer(value.GetType()).Serialize(stream, value);
+                stream.Position = 0;
+                document.Load(stream);
             }
+            body.AppendChild(ImportNode(document.DocumentElement, true));
         }
 
         /// <summary>The message as UTF-8 bytes, the form it travels in.</summary>

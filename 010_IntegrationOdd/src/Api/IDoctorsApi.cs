@@ -18,10 +18,10 @@ namespace Integration.Odd.Api
         /// Checks in Doctor for the rounds,
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>DoctorCheckInResponse</returns>
-        DoctorCheckInResponse DoctorsCheckin(int? id, DoctorCheckin data);
+        DoctorCheckInResponse DoctorsCheckin(int? doctorId, DoctorCheckin body);
 
         /// <summary>
         /// Checks in Doctor for the Rounds
@@ -30,10 +30,10 @@ namespace Integration.Odd.Api
         /// Checks in Doctor for the rounds,
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>ApiResponse of DoctorCheckInResponse</returns>
-        ApiResponse<DoctorCheckInResponse> DoctorsCheckinWithHttpInfo(int? id, DoctorCheckin data);
+        ApiResponse<DoctorCheckInResponse> DoctorsCheckinWithHttpInfo(int? doctorId, DoctorCheckin body);
         /// <summary>
         /// Check out doctor
         /// </summary>
@@ -41,10 +41,10 @@ namespace Integration.Odd.Api
         /// Recording doctor checkout. Use both skip_params and skip_full params to skip all rooms.
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>DoctorCheckOutResponse</returns>
-        DoctorCheckOutResponse DoctorsCheckout(int? id, DoctorCheckout data);
+        DoctorCheckOutResponse DoctorsCheckout(int? doctorId, DoctorCheckout body);
 
         /// <summary>
         /// Check out doctor
@@ -53,10 +53,10 @@ namespace Integration.Odd.Api
         /// Recording doctor checkout. Use both skip_params and skip_full params to skip all rooms.
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>ApiResponse of DoctorCheckOutResponse</returns>
-        ApiResponse<DoctorCheckOutResponse> DoctorsCheckoutWithHttpInfo(int? id, DoctorCheckout data);
+        ApiResponse<DoctorCheckOutResponse> DoctorsCheckoutWithHttpInfo(int? doctorId, DoctorCheckout body);
         #endregion Synchronous Operations
         #region Asynchronous Operations
         /// <summary>
@@ -66,10 +66,10 @@ namespace Integration.Odd.Api
         /// Checks in Doctor for the rounds,
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of DoctorCheckInResponse</returns>
-        System.Threading.Tasks.Task<DoctorCheckInResponse> DoctorsCheckinAsync(int? id, DoctorCheckin data);
+        System.Threading.Tasks.Task<DoctorCheckInResponse> DoctorsCheckinAsync(int? doctorId, DoctorCheckin body);
 
         /// <summary>
         /// Checks in Doctor for the Rounds
@@ -78,10 +78,10 @@ namespace Integration.Odd.Api
         /// Checks in Doctor for the rounds,
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of ApiResponse (DoctorCheckInResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<DoctorCheckInResponse>> DoctorsCheckinAsyncWithHttpInfo(int? id, DoctorCheckin data);
+        System.Threading.Tasks.Task<ApiResponse<DoctorCheckInResponse>> DoctorsCheckinAsyncWithHttpInfo(int? doctorId, DoctorCheckin body);
         /// <summary>
         /// Check out doctor
         /// </summary>
@@ -89,10 +89,10 @@ namespace Integration.Odd.Api
         /// Recording doctor checkout. Use both skip_params and skip_full params to skip all rooms.
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of DoctorCheckOutResponse</returns>
-        System.Threading.Tasks.Task<DoctorCheckOutResponse> DoctorsCheckoutAsync(int? id, DoctorCheckout data);
+        System.Threading.Tasks.Task<DoctorCheckOutResponse> DoctorsCheckoutAsync(int? doctorId, DoctorCheckout body);
 
         /// <summary>
         /// Check out doctor
@@ -101,10 +101,10 @@ namespace Integration.Odd.Api
         /// Recording doctor checkout. Use both skip_params and skip_full params to skip all rooms.
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Doctor Id</param>
-        /// <param name="data"></param>
+        /// <param name="doctorId">Doctor Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of ApiResponse (DoctorCheckOutResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<DoctorCheckOutResponse>> DoctorsCheckoutAsyncWithHttpInfo(int? id, DoctorCheckout data);
+        System.Threading.Tasks.Task<ApiResponse<DoctorCheckOutResponse>> DoctorsCheckoutAsyncWithHttpInfo(int? doctorId, DoctorCheckout body);
         #endregion Asynchronous Operations
     }
 }

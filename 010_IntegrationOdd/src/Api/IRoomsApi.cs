@@ -18,10 +18,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room joining event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>JoinRoomResponse</returns>
-        JoinRoomResponse RoomsJoin(int? id, JoinRoom data);
+        JoinRoomResponse RoomsJoin(int? roomId, JoinRoom body);
 
         /// <summary>
         /// Join Chat Room
@@ -30,10 +30,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room joining event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>ApiResponse of JoinRoomResponse</returns>
-        ApiResponse<JoinRoomResponse> RoomsJoinWithHttpInfo(int? id, JoinRoom data);
+        ApiResponse<JoinRoomResponse> RoomsJoinWithHttpInfo(int? roomId, JoinRoom body);
         /// <summary>
         /// Mark Leave Chat Room
         /// </summary>
@@ -41,10 +41,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room leaving event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>LeaveRoomResponse</returns>
-        LeaveRoomResponse RoomsLeave(int? id, LeaveRoom data);
+        LeaveRoomResponse RoomsLeave(int? roomId, LeaveRoom body);
 
         /// <summary>
         /// Mark Leave Chat Room
@@ -53,10 +53,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room leaving event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>ApiResponse of LeaveRoomResponse</returns>
-        ApiResponse<LeaveRoomResponse> RoomsLeaveWithHttpInfo(int? id, LeaveRoom data);
+        ApiResponse<LeaveRoomResponse> RoomsLeaveWithHttpInfo(int? roomId, LeaveRoom body);
         /// <summary>
         /// Rooms - Read
         /// </summary>
@@ -64,10 +64,10 @@ namespace Integration.Odd.Api
         /// Read Chat Room data, - Patient full name - Admited At - Discharge Date
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id"></param>
-        /// <param name="userId"> (optional)</param>
+        /// <param name="roomId"></param>
+        /// <param name="appUserId"> (optional)</param>
         /// <returns>GetRoomResponse</returns>
-        GetRoomResponse RoomsRead(int? id, int? userId = null);
+        GetRoomResponse RoomsRead(int? roomId, int? appUserId = null);
 
         /// <summary>
         /// Rooms - Read
@@ -76,10 +76,10 @@ namespace Integration.Odd.Api
         /// Read Chat Room data, - Patient full name - Admited At - Discharge Date
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id"></param>
-        /// <param name="userId"> (optional)</param>
+        /// <param name="roomId"></param>
+        /// <param name="appUserId"> (optional)</param>
         /// <returns>ApiResponse of GetRoomResponse</returns>
-        ApiResponse<GetRoomResponse> RoomsReadWithHttpInfo(int? id, int? userId = null);
+        ApiResponse<GetRoomResponse> RoomsReadWithHttpInfo(int? roomId, int? appUserId = null);
         #endregion Synchronous Operations
         #region Asynchronous Operations
         /// <summary>
@@ -89,10 +89,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room joining event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of JoinRoomResponse</returns>
-        System.Threading.Tasks.Task<JoinRoomResponse> RoomsJoinAsync(int? id, JoinRoom data);
+        System.Threading.Tasks.Task<JoinRoomResponse> RoomsJoinAsync(int? roomId, JoinRoom body);
 
         /// <summary>
         /// Join Chat Room
@@ -101,10 +101,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room joining event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of ApiResponse (JoinRoomResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<JoinRoomResponse>> RoomsJoinAsyncWithHttpInfo(int? id, JoinRoom data);
+        System.Threading.Tasks.Task<ApiResponse<JoinRoomResponse>> RoomsJoinAsyncWithHttpInfo(int? roomId, JoinRoom body);
         /// <summary>
         /// Mark Leave Chat Room
         /// </summary>
@@ -112,10 +112,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room leaving event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of LeaveRoomResponse</returns>
-        System.Threading.Tasks.Task<LeaveRoomResponse> RoomsLeaveAsync(int? id, LeaveRoom data);
+        System.Threading.Tasks.Task<LeaveRoomResponse> RoomsLeaveAsync(int? roomId, LeaveRoom body);
 
         /// <summary>
         /// Mark Leave Chat Room
@@ -124,10 +124,10 @@ namespace Integration.Odd.Api
         /// Recording the chat room leaving event
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id">Chat Room Id</param>
-        /// <param name="data"></param>
+        /// <param name="roomId">Chat Room Id</param>
+        /// <param name="body"></param>
         /// <returns>Task of ApiResponse (LeaveRoomResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LeaveRoomResponse>> RoomsLeaveAsyncWithHttpInfo(int? id, LeaveRoom data);
+        System.Threading.Tasks.Task<ApiResponse<LeaveRoomResponse>> RoomsLeaveAsyncWithHttpInfo(int? roomId, LeaveRoom body);
         /// <summary>
         /// Rooms - Read
         /// </summary>
@@ -135,10 +135,10 @@ namespace Integration.Odd.Api
         /// Read Chat Room data, - Patient full name - Admited At - Discharge Date
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id"></param>
-        /// <param name="userId"> (optional)</param>
+        /// <param name="roomId"></param>
+        /// <param name="appUserId"> (optional)</param>
         /// <returns>Task of GetRoomResponse</returns>
-        System.Threading.Tasks.Task<GetRoomResponse> RoomsReadAsync(int? id, int? userId = null);
+        System.Threading.Tasks.Task<GetRoomResponse> RoomsReadAsync(int? roomId, int? appUserId = null);
 
         /// <summary>
         /// Rooms - Read
@@ -147,10 +147,10 @@ namespace Integration.Odd.Api
         /// Read Chat Room data, - Patient full name - Admited At - Discharge Date
         /// </remarks>
         /// <exception cref="Integration.Odd.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="id"></param>
-        /// <param name="userId"> (optional)</param>
+        /// <param name="roomId"></param>
+        /// <param name="appUserId"> (optional)</param>
         /// <returns>Task of ApiResponse (GetRoomResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<GetRoomResponse>> RoomsReadAsyncWithHttpInfo(int? id, int? userId = null);
+        System.Threading.Tasks.Task<ApiResponse<GetRoomResponse>> RoomsReadAsyncWithHttpInfo(int? roomId, int? appUserId = null);
         #endregion Asynchronous Operations
     }
 }

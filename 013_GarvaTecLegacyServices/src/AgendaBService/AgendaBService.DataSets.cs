@@ -5,7 +5,6 @@ namespace GarvaTec.LegacyServices.AgendaBService
     public partial class DSCaracteristicasMarcacao : System.Data.DataSet { }
     public partial class DSGruposActividades : System.Data.DataSet { public partial class DT_ORG_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } public partial class DT_ORG_PARAMETROS_AVALIACAO_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } public partial class DT_CLI_UTENTES_GRUPOS_ACTIVIDADESDataTable : System.Data.DataTable { } }
     public partial class DSHistoricoSenhas : System.Data.DataSet { }
-    public partial class DSMarcacoesAgendaTipo1 : System.Data.DataSet { }
     public partial class DSPlanosSaudeUtente : System.Data.DataSet { }
     public partial class DSProfissionaisAtividadeDomiciliarias : System.Data.DataSet { }
     public partial class DSSenhasChamadas : System.Data.DataSet { }

@@ -53,9 +53,6 @@ namespace GarvaTec.LegacyServices.AgendaBService
     public enum RulePermission {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/agenda/")]
     [System.Serializable]
-    public partial class ScheduleAppointmentResult { }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/agenda/")]
-    [System.Serializable]
     public partial class SenhaUtente { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/agenda/")]
     [System.Serializable]

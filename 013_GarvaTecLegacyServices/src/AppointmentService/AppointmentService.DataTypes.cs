@@ -32,9 +32,6 @@ namespace GarvaTec.LegacyServices.AppointmentService
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
-    public partial class AppointmentClinicalProcedures { }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    [System.Serializable]
     public partial class AppointmentClinicalProceduresValidationResult {
         private RulePermission allowsDisrespectSlotTypeField;
         public RulePermission AllowsDisrespectSlotType { get { return this.allowsDisrespectSlotTypeField; } set { this.allowsDisrespectSlotTypeField = value; } }
@@ -99,9 +96,6 @@ namespace GarvaTec.LegacyServices.AppointmentService
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     public enum CreateAppointmentsResultCode { Success, Error }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    [System.Serializable]
-    public partial class CreateAppointmentsServerResponse { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
     public partial class InvalidScheduleRule {

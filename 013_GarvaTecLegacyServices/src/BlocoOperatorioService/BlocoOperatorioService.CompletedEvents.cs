@@ -304,6 +304,7 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
     public partial class GetSurgeryStatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         internal GetSurgeryStatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public EstadoEpisodioCirurgico[] Result { get { this.RaiseExceptionIfNecessary(); return ((EstadoEpisodioCirurgico[])(this.results[0])); } }
     }
     public partial class GuardaDiagnosticosEpisodioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;

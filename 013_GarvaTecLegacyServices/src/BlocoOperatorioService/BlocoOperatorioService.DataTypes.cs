@@ -6,9 +6,6 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
     public enum EntityState { Detached = 1, Unchanged = 2, Added = 4, Deleted = 8, Modified = 16 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
     [System.Serializable]
-    public partial class Equipa { }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    [System.Serializable]
     public partial class Lateralidade {
         private string nomeField;
         public string Nome { get { return this.nomeField; } set { this.nomeField = value; } }

@@ -92,6 +92,11 @@ namespace GarvaTec.LegacyServices.Helpers
             return Create<FacturacaoService.FacturacaoServiceWse>(Settings.Default.GarvaTec_LegacyServices_FacturacaoService_FacturacaoService);
         }
 
+        public M1InvoicingService.M1InvoicingServiceWse GetM1InvoicingServiceWse()
+        {
+            return Create<M1InvoicingService.M1InvoicingServiceWse>(Settings.Default.GarvaTec_LegacyServices_M1InvoicingService_M1InvoicingService);
+        }
+
         public MediaService.MediaServiceWse MediaServiceWse()
         {
             return Create<MediaService.MediaServiceWse>(Settings.Default.GarvaTec_LegacyServices_MediaService_MediaService);

@@ -2,6 +2,5 @@
 namespace GarvaTec.LegacyServices.MediaService
 {
     public partial class DSAnexos : System.Data.DataSet { }
-    public partial class DSMedia : System.Data.DataSet { }
     public partial class DSPosologyImage : System.Data.DataSet { }
 }

@@ -130,6 +130,16 @@ namespace GarvaTec.LegacyServices.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18091/LegacySystem/M1InvoicingService.asmx")]
+        public string GarvaTec_LegacyServices_M1InvoicingService_M1InvoicingService {
+            get {
+                return ((string)(this["GarvaTec_LegacyServices_M1InvoicingService_M1InvoicingService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18091/LegacySystem/MediaService.asmx")]
         public string GarvaTec_LegacyServices_MediaService_MediaService {
             get {

@@ -13,9 +13,6 @@ namespace GarvaTec.LegacyServices.SNSConectorService
     [System.Serializable]
     public partial class ElectronicExamRequestProcedure { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    [System.Serializable]
-    public partial class ElectronicExamResultStateAction { }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     public enum ElectronicExamResultSubmissionState {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     public enum EstadoIXROLIX {  }

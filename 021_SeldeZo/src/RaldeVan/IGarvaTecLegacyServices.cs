@@ -235,9 +235,9 @@ namespace RaldeVan {
             "tenteIgnoraDadosPropostaResponse")]
         System.Threading.Tasks.Task<bool> BlocoOperatorioService_CriarCirurgiaUtenteIgnoraDadosPropostaAsync(System.Guid pkEpisodio, int organizationId, long sqlUsername, DefinitionContextInfo definitionContextInfo);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IGarvaTecLegacyServices/AgendaBService_CalculaValoresActosCli" +
-            "nicos", ReplyAction="http://tempuri.org/IGarvaTecLegacyServices/AgendaBService_CalculaValoresActosCli" +
-            "nicosResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IGarvaTecLegacyServices/AgendaBService_CalculaValoresActovalraLi" +
+            "os", ReplyAction="http://tempuri.org/IGarvaTecLegacyServices/AgendaBService_CalculaValoresActovalraLi" +
+            "osResponse")]
         System.Threading.Tasks.Task<AgendaBService_CalculaValoresActovalraLiosResponse> AgendaBService_CalculaValoresActovalraLiosAsync(AgendaBService_CalculaValoresActovalraLiosRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IGarvaTecLegacyServices/BlocoOperatorioService_AddSurgeryCl" +

@@ -855,8 +855,8 @@ namespace RaldeVan
     /// </summary>
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [DataContractAttribute(Name="TeleconsultationClinicalProcedureBaseData", Namespace="http://schemas.datacontract.org/2004/07/GarvaTec.LegacyServices.Medi" +
-        "sBillingService")]
+    [DataContractAttribute(Name="TeleconsultationClinicalProcedureBaseData", Namespace="http://schemas.datacontract.org/2004/07/GarvaTec.LegacyServices.Dalteno" +
+        "BillingService")]
     public class TeleconsultationClinicalProcedureBaseData : object {
 
         private string clinicalProcedureCodeFieldField;

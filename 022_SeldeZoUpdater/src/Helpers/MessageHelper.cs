@@ -8,6 +8,9 @@ namespace SeldeZoUpdater.Helpers
         public static void ShowSuccess(string message) =>
             XtraMessageBox.Show(message, "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
+        public static void ShowErrorMessage(string message) =>
+            XtraMessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
         public static void ShowWarning(string message) =>
             XtraMessageBox.Show(message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 

@@ -6,6 +6,7 @@ using SeldeZoUpdater.Library.Models;
 using SeldeZoUpdater.ViewModels;
 using System;
 using System.Windows.Forms;
+using UpdateOptions = SeldeZoUpdater.ViewModels.UpdateOptions;
 
 namespace SeldeZoUpdater.Helpers
 {

@@ -1,6 +1,7 @@
 using AutoMapper;
 using SeldeZoUpdater.Library.Models;
 using SeldeZoUpdater.ViewModels;
+using UpdateOptions = SeldeZoUpdater.ViewModels.UpdateOptions;
 
 namespace SeldeZoUpdater.Mappings
 {

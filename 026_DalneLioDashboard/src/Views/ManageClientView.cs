@@ -1,7 +1,7 @@
 using AutoMapper;
 using ChangeTracking;
 using DevExpress.XtraGrid.Views.Base;
-using DalneLio.Dashboard.Helpers;
+using SeldeZoUpdater.Helpers;
 using DalneLio.Dashboard.Models;
 using DalneLio.Dashboard.Services;
 using DalneLio.Dashboard.ViewModels;
@@ -13,6 +13,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using ValidationContext = System.ComponentModel.DataAnnotations.ValidationContext;
 namespace DalneLio.Dashboard.Views;
 public class ManageClientView : Form
 {

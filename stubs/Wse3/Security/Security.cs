@@ -52,7 +52,10 @@ namespace Microsoft.Web.Services3.Security
             if (string.IsNullOrEmpty(id))
             {
                 id = "Id-" + Guid.NewGuid();
-                element.SetAttribute("Id", WsuNamespace, id);
+                // With its prefix given, the attribute reads the same in memory as after a trip on the wire.
+                XmlAttribute attribute = element.OwnerDocument.CreateAttribute("wsu", "Id", WsuNamespace);
+                attribute.Value = id;
+                element.Attributes.Append(attribute);
             }
             return id;
         }
@@ -73,8 +76,9 @@ namespace Microsoft.Web.Services3.Security
         /// <summary>The exclusive canonical form of an element, the bytes that are digested and signed.</summary>
         internal static byte[] Canonicalize(XmlElement element)
         {
+            // Read back from its text, so namespace declarations are nodes on both sides of the wire.
             var copy = new XmlDocument { PreserveWhitespace = true };
-            copy.AppendChild(copy.ImportNode(element, true));
+            copy.LoadXml(element.OuterXml);
             var transform = new XmlDsigExcC14NTransform();
             transform.LoadInput(copy);
             using (var output = (Stream)transform.GetOutput(typeof(Stream)))

@@ -84,7 +84,7 @@ namespace Microsoft.Web.Services3.Security.Tokens
         internal override XmlElement GetXml(XmlDocument document)
         {
             XmlElement token = WsSecurity.Element(document, WsSecurity.WsseNamespace, "UsernameToken");
-            token.SetAttribute("Id", WsSecurity.WsuNamespace, Id);
+            token.Attributes.Append(document.CreateAttribute("wsu", "Id", WsSecurity.WsuNamespace)).Value = Id;
             WsSecurity.Child(token, WsSecurity.WsseNamespace, "Username", Username);
             if (PasswordOption == PasswordOption.SendPlainText)
             {
@@ -165,7 +165,7 @@ namespace Microsoft.Web.Services3.Security.Tokens
         internal override XmlElement GetXml(XmlDocument document)
         {
             XmlElement token = WsSecurity.Element(document, WsSecurity.WsseNamespace, "BinarySecurityToken");
-            token.SetAttribute("Id", WsSecurity.WsuNamespace, Id);
+            token.Attributes.Append(document.CreateAttribute("wsu", "Id", WsSecurity.WsuNamespace)).Value = Id;
             token.InnerText = Convert.ToBase64String(Certificate.RawData);
             return token;
         }

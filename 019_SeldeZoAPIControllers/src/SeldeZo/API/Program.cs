@@ -6,6 +6,7 @@ using System.Linq;
 using Dapper;
 using Logging.Configuration;
 using SeldeZo.API.Settings;
+using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Shared.Infrastructure;
 using SeldeZo.Infrastructure.EventNotifications;

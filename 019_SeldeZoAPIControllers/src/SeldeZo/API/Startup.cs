@@ -27,6 +27,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using EvbeRen.Interfaces;
+using GarvaTec.Shared.API.Configuration.Helpers.ApplicationInfo;
 using Serilog;
 
 namespace SeldeZo.API
@@ -159,7 +160,7 @@ namespace SeldeZo.API
             services.AddSingleton(awsSettings);
             services.AddScoped<IAmazonClientSNS, AmazonClientSNS>();
 
-            services.AddSingleton<IApiInfo>(c => new ApiInfo("GarvaTec API"));
+            services.AddSingleton<IApiInfo>(c => new ApiInfo("GarvaTec API", System.Reflection.Assembly.GetExecutingAssembly().GetApplicationVersion()));
             SwaggerConfig.InjectSwaggerServices(services);
             // Only XML documentation files in the application base directory are fed to Swagger,
             // not subdirectories.

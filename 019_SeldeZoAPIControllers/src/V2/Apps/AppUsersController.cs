@@ -8,7 +8,6 @@ using API.Configuration.Helpers.Swagger;
 using API.Responses;
 using AutoMapper;
 using MediatR;
-using SeldeZo.API.Extensions;
 using SeldeZo.Application.Services.Apps.Command.Obsolete.GeneratePairingCode.V2;
 using SeldeZo.Application.Services.Apps.Command.Obsolete.LogoutAppUserDevice;
 using SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2;

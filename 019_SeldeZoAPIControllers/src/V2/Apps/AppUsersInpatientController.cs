@@ -14,7 +14,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
-using ErrorResponse = SeldeZo.Contracts.V2.Models.Apps.ErrorResponse;
 using PairFamilyMemberResult = SeldeZo.Contracts.V2.Models.Apps.PairFamilyMemberResult;
 using RegisterPatientResult = SeldeZo.Contracts.V2.Models.Apps.RegisterPatientResult;
 

@@ -82,9 +82,9 @@ namespace SeldeZo.API.Controllers.V2.Kiosk
         [ActionName("listSeries")]
         [ProducesResponseType(typeof(TicketSeriesListResponse), 200)]
         [ProducesResponseType(typeof(TicketSeriesListErrorResponse), 422)]
-        public async Task<IActionResult> ListTicketSeries([FromQuery][Required] int ticketSystemId, [FromQuery] TicketSerieType serieType = TicketSerieType.Priority)
+        public async Task<IActionResult> ListTicketSeries([FromQuery][Required] int ticketSystemId, [FromQuery] TicketSerieType serieType = TicketSerieType.ALL)
         {
-            // When serieType is omitted, the query lists Priority series. The contract enum is
+            // When serieType is omitted, the query lists all series. The contract enum is
             // converted to the application enum by the mapper before sending.
             var response = await mediator.Send(new SeldeZo.Application.Services.Kiosk.Query.Obsolete.ListTicketSeries.ListTicketSeriesQuery(
                 ticketSystemId,

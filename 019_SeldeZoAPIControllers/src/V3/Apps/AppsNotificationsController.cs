@@ -84,7 +84,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 // the request log. Nothing from response.Model is read on this path.
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -135,7 +135,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -177,7 +177,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -222,7 +222,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -270,7 +270,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -303,7 +303,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -397,7 +397,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 // handle failures on every GET endpoint alike.
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -430,7 +430,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -463,7 +463,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -494,7 +494,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -525,7 +525,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -555,7 +555,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -588,7 +588,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             {
                 return new GetAppNotificationErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails(defaultDetailType: "unknown_error"))
+                    response.Errors.ToErrorDetails<GetAppNotificationErrorCode>(defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 

@@ -116,7 +116,7 @@ namespace SeldeZo.API.Controllers.V3.Kiosk
         [ActionName("listSeries")]
         [ProducesResponseType(typeof(TicketSeriesListResponse), 200)]
         [ProducesResponseType(typeof(TicketSeriesListErrorResponse), 422)]
-        public async Task<IActionResult> ListTicketSeries([FromQuery][Required] int ticketSystemId, [FromQuery] TicketSerieType serieType = TicketSerieType.All)
+        public async Task<IActionResult> ListTicketSeries([FromQuery][Required] int ticketSystemId, [FromQuery] TicketSerieType serieType = TicketSerieType.ALL)
         {
             // serieType defaults to All when it is omitted from the query string. It is converted
             // from the contract enum to the application enum before the query is built.

@@ -211,7 +211,7 @@ namespace SeldeZo.Application.Services.Apps.Common
             var patients = new List<Patient>();
             // At user level one patient stands for the app user across all organizations, so an
             // ambiguous identifier is rejected rather than guessed.
-            if (visibilityLevel == PatientVisibilityLevel.User)
+            if (visibilityLevel == PatientVisibilityLevel.EntireDatabase)
             {
                 if (matchingPatients.Count > 1)
                     return ServiceResponseWithSuccessOrError<List<Patient>, ListPatientsMatchingAppUserAndMobileErrorCode>.
@@ -235,7 +235,7 @@ namespace SeldeZo.Application.Services.Apps.Common
 
                 patients.Add(patient);
             }
-            else if (visibilityLevel == PatientVisibilityLevel.Organization)
+            else if (visibilityLevel == PatientVisibilityLevel.FilteredByOrganization)
             {
                 var matchingPatientsWithMobilePhone = new List<Patient>();
                 // Patients without a mobile, or with a non-matching one, are skipped here rather
@@ -270,7 +270,7 @@ namespace SeldeZo.Application.Services.Apps.Common
         public async Task<AppUser?> GetAppUserAsync(Patient patient, string appointmentBeneficiaryNumber)
         {
             var identifier = string.Empty;
-            switch (rootApiSettings.ConstantIdentifiers.PatientIdType)
+            switch ((AppUserIdentifierType)rootApiSettings.ConstantIdentifiers.PatientIdType)
             {
                 case AppUserIdentifierType.PATIENT_ID:
                     identifier = patient.Id.ToString();
@@ -313,7 +313,7 @@ namespace SeldeZo.Application.Services.Apps.Common
                     break;
             }
 
-            return await appUsersRepository.GetByIdentifierAsync(identifier, rootApiSettings.ConstantIdentifiers.PatientIdType);
+            return await appUsersRepository.GetByIdentifierAsync(identifier, (AppUserIdentifierType)rootApiSettings.ConstantIdentifiers.PatientIdType);
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace SeldeZo.Application.Services.Apps.Common
 
             // At organization level an app user maps to at most one patient per organization. A
             // different patient in the same organization is rejected as invalid_patient.
-            if (installation.PatientVisibilityLevel == PatientVisibilityLevel.Organization)
+            if (installation.PatientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization)
             {
                 var appUserPatient = await appUserPatientsRepository.GetByAppUserIdAsync(appUser.Id, patient.OrganizationId);
                 if (appUserPatient == null)
@@ -589,7 +589,7 @@ namespace SeldeZo.Application.Services.Apps.Common
                 }
 
             }
-            else if (installation.PatientVisibilityLevel == PatientVisibilityLevel.User)
+            else if (installation.PatientVisibilityLevel == PatientVisibilityLevel.EntireDatabase)
             {
 
                 // At user level the same patient is linked under every organization that has no

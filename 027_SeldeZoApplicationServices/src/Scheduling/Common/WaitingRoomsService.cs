@@ -81,7 +81,7 @@ WHERE
             // For doctor schedules the incoming key is the doctor's person key. The room is stored
             // under their ORG_UTILIZADORES user key, and the notification is sent to that key. If
             // no user row matches, the person key is kept.
-            if (waitingRoomPatient.ScheduleType == ScheduleType.Doctor)
+            if (waitingRoomPatient.ScheduleType == ScheduleType.PERSON)
             {
                 var userPkResult = await connection.QueryFirstOrDefaultAsync<Guid?>(
                     @"SELECT Pk
@@ -113,7 +113,7 @@ WHERE
                 await waitingRoomsRepository.UpdateAsync(waitingRoom);
             }
             
-            if (waitingRoomPatient.ScheduleType == ScheduleType.Doctor)
+            if (waitingRoomPatient.ScheduleType == ScheduleType.PERSON)
             {
                 // Only doctor schedules get a notification, addressed to the user key resolved
                 // above.
@@ -137,7 +137,7 @@ WHERE
             string query;
             switch (scheduleType)
             {
-                case ScheduleType.Doctor:
+                case ScheduleType.PERSON:
                     query = @"SELECT
     Tem_sala_espera
 FROM
@@ -146,7 +146,7 @@ FROM
 WHERE
     op.M1SysClKey = @scheduleId;";
                     break;
-                case ScheduleType.OrganizationLocal:
+                case ScheduleType.LOCAL:
                     query = @"SELECT
     Tem_sala_espera
 FROM
@@ -154,7 +154,7 @@ FROM
 WHERE
     M1SysClKey = @scheduleId";
                     break;
-                case ScheduleType.Equipment:
+                case ScheduleType.EQUIPMENT:
                     query = @"SELECT
     Tem_sala_espera
 FROM

@@ -3,7 +3,6 @@ using API.Configuration.Helpers.Swagger;
 using API.Responses;
 using AutoMapper;
 using SeldeZo.API.Controllers.DS.V1.Organizations.Mappings;
-using SeldeZo.Application.Services.HealthProfessional.Command.CreatdraraTroProfessional;
 using SeldeZo.Application.Services.Organizations.Common.Models;
 using SeldeZo.Application.Services.Scheduling.Appointment.Query.ListSpecialties;
 using SeldeZo.Application.Services.Shared.SystemLists.Query.ListOrganizations;

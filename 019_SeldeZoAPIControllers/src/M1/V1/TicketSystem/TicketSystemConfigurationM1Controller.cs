@@ -60,13 +60,13 @@ namespace SeldeZo.API.Controllers.M1.V1.TicketSystem
         [ActionName("listTicketSeries")]
         [ProducesResponseType(typeof(ListTicketSeriesResponse), 200)]
         [ProducesResponseType(typeof(ListTicketSeriesErrorResponse), 422)]
-        public async Task<IActionResult> ListTicketSeries([FromQuery][Required] int ticketSystemId, [FromQuery] TicketSerieType serieType = TicketSerieType.Future)
+        public async Task<IActionResult> ListTicketSeries([FromQuery][Required] int ticketSystemId, [FromQuery] TicketSerieType serieType = TicketSerieType.all)
         {
             diagnosticContext.SetRequest(new {ticketSystemId, serieType});
 
             // The contract TicketSerieType is mapped onto the application's own TicketSerieType
             // enum through AutoMapper, so adding a value to one enum needs a matching value and
-            // mapping in the other. When the query omits serieType, Future is used.
+            // mapping in the other. When the query omits serieType, all series are listed.
             var response = await mediator.Send(new ListTicketSeriesQuery(userSession.GetUserId(), ticketSystemId, mapper.Map<SeldeZo.Application.Services.TicketSystem.Query.ListTicketSeries.TicketSerieType>(serieType)));
 
             if (response.HasError)

@@ -3,7 +3,6 @@ namespace SeldeZo.API.Controllers.Public.V1.Media
     using System.ComponentModel.DataAnnotations;
     using System;
     using System.Threading.Tasks;
-    using global::API.Configuration.Helpers.Logging;
     using global::API.Configuration.Helpers.Session;
     using global::API.Configuration.Helpers.Swagger;
     using global::API.Responses;

@@ -26,7 +26,6 @@ using UpPeoplePatientContact = SeldeZo.Application.Services.Patients.Command.Upd
 using UpPeooleTaxNumber = SeldeZo.Application.Services.Patients.Command.UpdatePatient.TaxNumber;
 using UpPeopleIdentityDocument = SeldeZo.Application.Services.Patients.Command.UpdatePatient.IdentityDocument;
 using UpPeopleFamilyMembership = SeldeZo.Application.Services.Patients.Command.UpdatePatient.FamilyMembership;
-using UpPeopleOccupationalHealthcare = SeldeZo.Application.Services.Patients.Command.UpdatePatient.PatientOccupationalHealthcare;
 using API.Configuration.Helpers.Swagger;
 
 namespace SeldeZo.API.Controllers.Public.V1.Patients

@@ -1,5 +1,4 @@
 using AutoMapper;
-using AutoMapper.Extensions.EnumMapping;
 using SeldeZo.Application.Services.Helpers;
 using SeldeZo.Database.Mappings;
 using SeldeZo.Infrastructure.LegacyServices.Mappings;

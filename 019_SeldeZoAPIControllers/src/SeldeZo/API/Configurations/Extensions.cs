@@ -4,9 +4,8 @@ using System.ComponentModel.Design;
 using System.IO;
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
-using Plugin.Extensions.Common;
-using Plugin.Extensions.Common.Loader;
-using Plugin.Extensions.Interfaces;
+using McMaster.NETCore.Plugins;
+using EvbeRen.Interfaces;
 using System.Linq;
 using Microsoft.Extensions.Logging;
 

@@ -74,7 +74,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
             {
                 return new AddUserActiveDirectoryErrorResponse(response.Message,
                     response.Errors.ToErrorDetails<AddUserActiveDirectoryErrorCode>(
-                        defaultErrorCode: "unknown_error"))
+                        defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -103,7 +103,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
             {
                 return new RemoveUserActiveDirectoryErrorResponse(response.Message,
                     response.Errors.ToErrorDetails<RemoveUserActiveDirectoryErrorCode>(
-                        defaultErrorCode: "unknown_error"))
+                        defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -142,7 +142,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
             {
                 return new UpdateUserActiveDirectoryErrorResponse(response.Message,
                     response.Errors.ToErrorDetails<UpdateUserActiveDirectoryErrorCode>(
-                        defaultErrorCode: "unknown_error"))
+                        defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 

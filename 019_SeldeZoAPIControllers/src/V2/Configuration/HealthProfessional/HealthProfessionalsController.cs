@@ -7,7 +7,6 @@ using API.Configuration.Helpers.Swagger;
 using API.Responses;
 using AutoMapper;
 using MediatR;
-using SeldeZo.API.Extensions;
 using SeldeZo.Application.Services.HealthProfessional.Command.CreatePerson;
 using SeldeZo.Application.Services.HealthProfessional.Command.CreateUser;
 using SeldeZo.Application.Services.HealthProfessional.Command.UpdatePerson;

@@ -117,7 +117,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.PartnerOrganizations
                 // not match the enum is reported as "unknown_error".
                 return new RemovePartnerOrganizationErrorResponse(response.Message,
                     response.Errors.ToErrorDetails<RemovePartnerOrganizationErrorCode>(
-                        defaultErrorCode: "unknown_error"))
+                        defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -153,7 +153,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.PartnerOrganizations
                 // Unmatched error codes fall back to "unknown_error", as in Remove.
                 return new UpdatePartnerOrganizationErrorResponse(response.Message,
                     response.Errors.ToErrorDetails<UpdatePartnerOrganizationErrorCode>(
-                        defaultErrorCode: "unknown_error"))
+                        defaultError: "unknown_error"))
                         .ToHttpResponse(diagnosticContext);
             }
 

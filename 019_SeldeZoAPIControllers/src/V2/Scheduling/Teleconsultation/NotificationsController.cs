@@ -6,7 +6,6 @@ using FluentValidation;
 using JetBrains.Annotations;
 using MediatR;
 using SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotification;
-using SeldeZo.Application.Validators.Scheduling.Requests.Commands;
 using SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
@@ -14,7 +13,6 @@ using Microsoft.Extensions.Logging;
 using Serilog;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
-using ApiResponse = API.Responses.ApiResponse;
 using ErrorResponse = API.Responses.ErrorResponse;
 
 namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation

@@ -8,12 +8,12 @@ using MediatR;
 using SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.CancelTeleconsultationClaim;
 using SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.SimulateTeleconsultationClaim;
 using SeldeZo.Application.Services.Billing.Claims.Command.Obsolete.SubmitTeleconsultationClaim;
-using SeldeZo.Application.Validators.Scheduling.V1.Requests.Queries;
 using SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
+using Serilog;
 using ErrorResponse = API.Responses.ErrorResponse;
 using TeleconsultationClaim = SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationClaim;
 

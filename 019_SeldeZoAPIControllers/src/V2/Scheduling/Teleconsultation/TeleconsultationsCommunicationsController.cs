@@ -7,17 +7,14 @@ using JetBrains.Annotations;
 using MediatR;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.CreateTeleconsultationCommunication;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.CreateTeleconsultationCommunicationEvent;
-using SeldeZo.Application.Validators.Scheduling.Requests.Commands;
 using SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation;
 using SeldeZo.Domain.Apps.Models.Enums;
-using SeldeZo.Domain.Identity.Models;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
-using ApiResponse = API.Responses.ApiResponse;
 using ErrorResponse = API.Responses.ErrorResponse;
 
 namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation

@@ -12,11 +12,7 @@ using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsolete.
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsolete.CheckOutPerson;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsolete.GetWaitingRoomNextPatient;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.UpdateWaitingRoomStatistics;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetPatientNextTeleconsultation.Obsolete;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetSpecialtiesWithTeleconsultationsWaitingRooms;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationById.Obsolete;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationById.PaymentPatient;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationById.Professional;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetWaitingRoomPatientDetails;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetPersonAvailableWaitingRooms;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetWaitingRoom;

@@ -6,9 +6,7 @@ using SeldeZo.Application.Services.HealthProfessional.Query.GetHealthProfessiona
 using SeldeZo.Application.Services.HealthProfessional.Query.SearchPerson;
 using SeldeZo.Contracts.V3.Models.HealthProfessionals;
 
-using API.Configuration.Mapping.Filters;
 
-using SeldeZo.API.Configuration.Mapping.Conditions;
 using CreateUserAccountRelation = SeldeZo.Application.Services.HealthProfessional.Command.CreateUser.CreateUserAccountRelation;
 using CreateActiveDirectoryConfiguration = SeldeZo.Application.Services.HealthProfessional.Command.CreateUser.CreateActiveDirectoryConfiguration;
 

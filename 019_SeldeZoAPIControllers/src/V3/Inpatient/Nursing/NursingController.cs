@@ -1,6 +1,5 @@
 using API.Configuration.Helpers;
 using AutoMapper;
-using SeldeZo.API.Extensions;
 using MediatR;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;

@@ -98,7 +98,7 @@ namespace SeldeZo.Infrastructure.Hangfire
             }
 
             // Paused or finished treatments keep their jobs but send no alert.
-            if (patientDrugPrescription.PatientManagedDrugPrescriptions.First().PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.InProgress)
+            if (patientDrugPrescription.PatientManagedDrugPrescriptions.First().PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.STARTED)
             {
                 return;
             }
@@ -117,7 +117,7 @@ namespace SeldeZo.Infrastructure.Hangfire
 
             var patientManagedDrugPrescription = patientDrugPrescription.PatientManagedDrugPrescriptions.First();
 
-            if (patientManagedDrugPrescription.PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.InProgress)
+            if (patientManagedDrugPrescription.PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.STARTED)
             {
                 return;
             }
@@ -127,7 +127,7 @@ namespace SeldeZo.Infrastructure.Hangfire
             if (patientManagedDrugPrescription.NonChronicCalculatedEndDate.HasValue &&
                 patientManagedDrugPrescription.NonChronicCalculatedEndDate < System.DateTime.Now)
             {
-                await mediator.Send(new ChangeMedicationStateCommand(patientDrugPrescriptionId, PatientManagedPrescriptionTreatmentState.Completed, constantIdentifiers.DefaultInsertUser));
+                await mediator.Send(new ChangeMedicationStateCommand(patientDrugPrescriptionId, PatientManagedPrescriptionTreatmentState.FINISHED, constantIdentifiers.DefaultInsertUser, null));
             }
         }
     }

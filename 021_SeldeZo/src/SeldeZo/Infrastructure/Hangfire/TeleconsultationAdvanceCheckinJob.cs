@@ -60,7 +60,7 @@ namespace SeldeZo.Infrastructure.Hangfire
 	                                                                                AND DATEADD(HOUR,-@advanceTime,t.Date) <= @currentDate",
                 new
                 {
-                    teleconsultationType = TeleconsultationType.Telephone, teleconsultationState = TeleconsultationState.Waiting, advanceTime,
+                    teleconsultationType = TeleconsultationType.SCHEDULED, teleconsultationState = TeleconsultationState.SCHEDULED, advanceTime,
                     currentDate = DateTime.Now
                 });
 

@@ -60,9 +60,9 @@ WHERE t.PkTeleconsultationType = @teleconsultationType
   AND te.Pk IS NULL",
                 new
                 {
-                    teleconsultationType = TeleconsultationType.Telephone, teleconsultationState = TeleconsultationState.SoftwareStarted, advanceTime,
+                    teleconsultationType = TeleconsultationType.SCHEDULED, teleconsultationState = TeleconsultationState.CHECKIN, advanceTime,
                     currentDate = DateTime.Now,
-                    teleconsultationEventType = Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType.CheckInWithAlert
+                    teleconsultationEventType = Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType.PATIENT_SECOND_CHECK_IN_COMMUNICATION
                 });
 
             // Commands are sent one at a time on this thread. A failure for one ID is logged and

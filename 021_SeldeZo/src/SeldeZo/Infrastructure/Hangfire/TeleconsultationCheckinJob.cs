@@ -57,10 +57,10 @@ namespace SeldeZo.Infrastructure.Hangfire
 	                                                                                AND DATEADD(minute,-@advanceTime,t.Date) <= @currentDate",
                 new
                 {
-                    teleconsultationType = TeleconsultationType.Telephone,
+                    teleconsultationType = TeleconsultationType.SCHEDULED,
                     teleconsultationStates = new List<TeleconsultationState> 
                     {
-                        TeleconsultationState.SoftwareCompleted,
+                        TeleconsultationState.CHECKIN_EARLY,
                     }, 
                     advanceTime,
                     currentDate = DateTime.Now

@@ -77,9 +77,9 @@ GROUP BY t.Pk, oma.M1SysClKey;");
 
             foreach (var teleconsultationFinishRecovery in teleconsultationsToFinish)
             {
-                // Every selected teleconsultation is finished with the Incomplete state, whatever
-                // state it was in before.
-                var response = await mediator.Send(new FinishTeleconsultationCommand(teleconsultationFinishRecovery.TeleconsultationId, (int) TeleconsultationState.Incomplete, constantIdentifiers.DefaultInsertUser, jobExecutionId));
+                // Every selected teleconsultation is finished, whatever state it was in before. The
+                // states have no "incomplete" one to give as the finish reason, so none is given.
+                var response = await mediator.Send(new FinishTeleconsultationCommand(teleconsultationFinishRecovery.TeleconsultationId, null, constantIdentifiers.DefaultInsertUser, jobExecutionId));
 
                 if (response.HasError)
                 {

@@ -59,8 +59,8 @@ namespace SeldeZo.Infrastructure.Hangfire
 	                                                                                AND DATEADD(minute,@limitTime,t.Date) <= @currentDate",
                 new
                 {
-                    teleconsultationType = TeleconsultationType.TELECONSULTATION,
-                    teleconsultationState = TeleconsultationState.WAITING_ADMISSION_LIST,
+                    teleconsultationType = TeleconsultationType.SCHEDULED,
+                    teleconsultationState = TeleconsultationState.CHECKIN,
                     limitTime,
                     currentDate = DateTime.Now
                 });

@@ -58,19 +58,18 @@ namespace SeldeZo.Infrastructure.Hangfire
                                                         AND te.PkEventType = @teleconsultationEventType",
                                                         new
                                                         {
-                                                            teleconsultationType = TeleconsultationType.TELECONSULTATION,
+                                                            teleconsultationType = TeleconsultationType.FOR_NOW,
                                                             teleconsultationStates = new List<TeleconsultationState> 
                                                             {
-                                                                TeleconsultationState.WAITING_ADMISSION_LIST,
-                                                                TeleconsultationState.WAITING_PATIENT_CONFIRMATION 
+                                                                TeleconsultationState.CHECKIN,
+                                                                TeleconsultationState.SCHEDULED 
                                                             },
                                                             paymentStates = new List<TeleconsultationPaymentState>
                                                             {
-                                                                TeleconsultationPaymentState.ACCEPTED_PAYMENT,
-                                                                TeleconsultationPaymentState.NOT_NEED_PAYMENT,
-                                                                TeleconsultationPaymentState.INSURANCE_NOT_ALLOWED_DIRECT_ACCESS
+                                                                TeleconsultationPaymentState.PREAUTHORIZED,
+                                                                TeleconsultationPaymentState.PAID
                                                             },
-                                                            teleconsultationEventType = TeleconsultationEventType.PATIENT_AVAILABLE
+                                                            teleconsultationEventType = TeleconsultationEventType.PATIENT_IN_WAITING_ROOM
                                                         });
 
 

@@ -1,14 +1,12 @@
 using System;
 using API.RecurringJobs;
 using Dapper;
-using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.CreateTeleconsultation;
 using SeldeZo.Application.Services.Scheduling.WaitingRoom.Command.InsertPatientInWaitingRoom;
 using SeldeZo.Application.Services.Shared.Definitions.Common;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
-using SeldeZo.Domain.Scheduling.TeleconsultationDetail.Enums;
 using SeldeZo.Domain.Shared.Definition.Enums;
 using MediatR;
 using Microsoft.Extensions.Options;
@@ -69,7 +67,7 @@ WHERE
       oma.Pk_estado_presenca_utente IN (1, 100, 101, 104)
   AND t.PkTeleconsultationState = @teleconsultationState
   AND t.PkTeleconsultationType = 1
-  AND oma.Inicio <= DATEADD(MINUTE, @advanceTime, GETDATE());", new {advanceTime, teleconsultationState = TeleconsultationState.CONFIRMED});
+  AND oma.Inicio <= DATEADD(MINUTE, @advanceTime, GETDATE());", new {advanceTime, teleconsultationState = TeleconsultationState.PATIENT_CONFIRMED});
 
             // The command result is not checked, so failures are silent here. A patient still
             // CONFIRMED after being inserted is selected again on the next run.

@@ -12,6 +12,8 @@ using API.UnitOfWork;
 
 namespace SeldeZo.Infrastructure.Hangfire
 {
+    using Teleconsultation = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Teleconsultation;
+
     public class TeleconsultationWaitingTimeService : ITeleconsultationWaitingTimeService
     {
         private readonly IEventNotifierService eventNotifierService;
@@ -68,7 +70,7 @@ namespace SeldeZo.Infrastructure.Hangfire
         {
             // Must match the id built in ScheduleUpdate, or RemoveIfExists will not find the job.
             var jobId = $"UpdateTeleconsultationWaitingTimes_{teleconsultation.Id}";
-            if (teleconsultation.Type == TeleconsultationType.Unscheduled)
+            if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 // The waiting room code is parsed as an integer, so a non-numeric code throws
                 // here.
@@ -80,7 +82,7 @@ namespace SeldeZo.Infrastructure.Hangfire
                     // A missing remote user is not fatal; the local priority and state stand in
                     // for the remote record. Any other remote error stops polling.
                     if (teleconsultationWaitingRoomResponse
-                        .Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.CouldNotFindUrgencyWaitingRoomAppUser))
+                        .Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session))
                     {
                         teleconsultationWaitingRoomAppUser = new TeleconsultationWaitingRoomAppUser(teleconsultation.AppUserId, 
                             teleconsultation.Priority, teleconsultation.State);
@@ -96,7 +98,7 @@ namespace SeldeZo.Infrastructure.Hangfire
                     teleconsultationWaitingRoomAppUser = teleconsultationWaitingRoomResponse.Model;
                 }
 
-                if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.ApprovedButWaiting)
+                if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.IN_ROOM)
                 {
                     // Without a remote estimate, the fallback is the current local time plus the
                     // room's minimum wait.
@@ -113,19 +115,19 @@ namespace SeldeZo.Infrastructure.Hangfire
                     teleconsultation.SetEstimatedWaitTime(time.TimeOfDay);
                     await eventNotifierService.NotifyTeleconsultationWaitingTimeUpdatedAsync(teleconsultation.Id, time);
                 }
-                else if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.Cancelled)
+                else if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.CANCELLED)
                 {
                     await eventNotifierService.NotifyTeleconsultationCancelled(teleconsultation.Id);
                     RecurringJob.RemoveIfExists(jobId);
                     return false;
                 }
-                else if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.Finished)
+                else if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.FINISHED_CONSULTATION)
                 {
                     await eventNotifierService.NotifyTeleconsultationFinishedAsync(teleconsultation.Id);
                     RecurringJob.RemoveIfExists(jobId);
                     return false;
                 }
-                else if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.Started)
+                else if (teleconsultationWaitingRoomAppUser.Status == TeleconsultationState.IN_CONSULTATION)
                 {
                     await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(teleconsultation.Id);
                 }
@@ -134,27 +136,27 @@ namespace SeldeZo.Infrastructure.Hangfire
             {
                 // Scheduled consultations go by their own stored state, not the remote waiting
                 // room. Both ApprovedButWaiting and Started send the about-to-begin event.
-                if (teleconsultation.State == TeleconsultationState.ApprovedButWaiting)
+                if (teleconsultation.State == TeleconsultationState.IN_ROOM)
                 {
                     await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(teleconsultation.Id);
                 }
-                else if (teleconsultation.State == TeleconsultationState.Cancelled)
+                else if (teleconsultation.State == TeleconsultationState.CANCELLED)
                 {
                     await eventNotifierService.NotifyTeleconsultationCancelled(teleconsultation.Id);
                     RecurringJob.RemoveIfExists(jobId);
                     return false;
                 }
-                else if (teleconsultation.State == TeleconsultationState.Finished)
+                else if (teleconsultation.State == TeleconsultationState.FINISHED_CONSULTATION)
                 {
                     await eventNotifierService.NotifyTeleconsultationFinishedAsync(teleconsultation.Id);
                     RecurringJob.RemoveIfExists(jobId);
                     return false;
                 }
-                else if (teleconsultation.State == TeleconsultationState.Started)
+                else if (teleconsultation.State == TeleconsultationState.IN_CONSULTATION)
                 {
                     await eventNotifierService.NotifyTeleconsultationAboutToBeginAsync(teleconsultation.Id);
                 }
-                else if (teleconsultation.State == TeleconsultationState.Approved)
+                else if (teleconsultation.State == TeleconsultationState.SCHEDULED)
                 {
                     // For Approved, both estimates are reset to the appointment's time of day on
                     // every poll.

@@ -9,9 +9,6 @@ using System;
 using System.ServiceModel;
 using SeldeZo.Domain.ClinicalEpisodes;
 using Newtonsoft.Json;
-using SDK.RaldeVan.Models;
-using Rule = SeldeZo.Domain.Shared.Legacy.Models.Rule;
-using RulePermission = SeldeZo.Domain.Shared.Legacy.Models.RulePermission;
 using RulePermission1 = RaldeVan.RulePermission1;
 using System.Data.SqlClient;
 
@@ -24,8 +21,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
         /// whose lists hold only the requested procedure ids the report rejected. An empty list in
         /// every category means all procedures passed.
         /// </summary>
-        public async Task<InvalidClinicalProcedures> AllAppointmentClinicalProceduresAreValidAsync(int patientId,
-            List<int> clinicalProcedureIds, int healthPlanId, Guid pkScheduleOwner, Guid pkSlotType, DateTime startDateTime, int financialEntityId, int? professionalId, long insertUser)
+        public async Task<InvalidClinicalProcedures> ValidateAppointmentClinicalProcedures(Guid pkScheduleOwner, int patientId,
+            Guid pkSlotType, DateTime startDateTime, List<int> clinicalProcedureIds, int financialEntityId, int healthPlanId, int? professionalId, long insertUser)
         {
             // Stays null if the call faults, so callers must tell "call failed" apart from
             // "nothing invalid".

@@ -14,6 +14,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using ScheduleOwner = SeldeZo.Domain.Shared.Legacy.Models.ScheduleOwner;
 
 namespace SeldeZo.Infrastructure.LegacyServices
 {
@@ -55,16 +56,16 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 using (GarvaTecLegacyServicesClient garvaTecLegacyServicesClient = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices, rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
                 {
                     // Cancel the appointment
-                    UnscheduleAppointmentResult unscheduleAppointmentResult = await garvaTecLegacyServicesClient.AppointmentService_UnscheduleAppointmentAPIAsync(appointmentPk, unscheduleAppointmentReason, appointmentNursingInterventionOptions, insertUser);
+                    UnscheduleAppointmentsResult unscheduleAppointmentResult = await garvaTecLegacyServicesClient.AppointmentService_UnscheduleAppointmentAPIAsync(appointmentPk, unscheduleAppointmentReason, appointmentNursingInterventionOptions, insertUser);
                     // Every legacy outcome that has no matching value here, including any added
                     // later on the legacy side, is reported as UnknownError.
                     return unscheduleAppointmentResult.unscheduleAppointmentResultField switch
                     {
                         UnscheduleAppointmentValidationResult.Success => CancelAppointmentResult.Success,
-                        UnscheduleAppointmentValidationResult.AppointmentHasInvalidPresenceState => CancelAppointmentResult.AppointmentHasInvalidPresenceState,
-                        UnscheduleAppointmentValidationResult.UnschedulingBilledAppointment => CancelAppointmentResult.UnschedulingBilledAppointment,
-                        UnscheduleAppointmentValidationResult.UnschedulingOutOfHoursNotAllowed => CancelAppointmentResult.UnschedulingOutOfHoursNotAllowed,
-                        UnscheduleAppointmentValidationResult.UschedulingAppointmentWithRealizedNursingPlanification => CancelAppointmentResult.UschedulingAppointmentWithRealizedNursingPlanification,
+                        UnscheduleAppointmentValidationResult.AppointmentHasInvalidPresenceState => CancelAppointmentResult.AppointmentPresenceStateDoestNotAllowCancellation,
+                        UnscheduleAppointmentValidationResult.UnschedulingBilledAppointment => CancelAppointmentResult.AppointmentHasAlreadyBeenBilled,
+                        UnscheduleAppointmentValidationResult.UnschedulingOutOfHoursNotAllowed => CancelAppointmentResult.CancelationMaximumTimeHasBeenExceeded,
+                        UnscheduleAppointmentValidationResult.UschedulingAppointmentWithRealizedNursingPlanification => CancelAppointmentResult.AppointmentNursingPlanificationHasAlreadyBeenPerformed,
                         _ => CancelAppointmentResult.UnknownError,
                     };
                 }
@@ -167,62 +168,6 @@ namespace SeldeZo.Infrastructure.LegacyServices
         }
 
         /// <summary>
-        /// Validates the appointment clinical procedures using Legacy services for the given clinical procedures (the list might contain one or more ids)
-        /// </summary>
-        /// <param name="pkScheduleOwner">The schedule owner unique identifier.</param>
-        /// <param name="patientId">The patient identifier.</param>
-        /// <param name="pkSlotType">Type of the slot unique identifier.</param>
-        /// <param name="startDateTime">The start date time.</param>
-        /// <param name="clinicalProcedureIds">A list of clinical procedure Ids.</param>
-        /// <param name="financialEntityId">The financial entity identifier.</param>
-        /// <param name="healthPlanId">The health plan identifier.</param>
-        /// <param name="professionalId">The professional identifier.</param>
-        /// <param name="insertUser">The insert user.</param>
-        /// <returns></returns>
-        public async Task<InvalidClinicalProcedures> ValidateAppointmentClinicalProcedures(Guid pkScheduleOwner, int patientId, Guid pkSlotType, DateTime startDateTime, List<int> clinicalProcedureIds, int financialEntityId, int healthPlanId, int? professionalId, long insertUser)
-        {
-            using GarvaTecLegacyServicesClient garvaTecLegacyServicesClient = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices, rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
-            await using SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
-
-            // The professional is optional; when no id is given, a null pk is passed and the
-            // legacy side validates without a professional.
-            Guid? pkProfessional = null;
-            if (professionalId != null)
-                pkProfessional = await connection.GetPracticePkByPersonId(professionalId.Value);
-
-            Guid pkPatient = await connection.GetPersonPkById(patientId);
-
-            // The legacy service expects procedure Guids, so the integer ids are translated here.
-            // Ids with no row in the view are silently left out of the validation.
-            IEnumerable<dynamic> pks = await connection.QueryAsync<dynamic>("SELECT Pk, ClinicalProcedureId, Designation, Code FROM dbo.ViewPRA_PROCEDIMMENTOS_CLINICOS WHERE M1SysClKey IN @clinicalProcedureIds", new { clinicalProcedureIds });
-
-            InvalidProcedureVacancyValidationResult[] invalidProcedure = await garvaTecLegacyServicesClient.AgendaService_ValidateAppointmentClinicalProceduresAsync(pkScheduleOwner, pkPatient, pkSlotType, startDateTime, pks.Select(x => (Guid)x.Pk).ToArray(), financialEntityId, healthPlanId, pkProfessional, insertUser);
-
-            List<InvalidProcedure> listOfInvalidProcedures = new List<InvalidProcedure>();
-            // Successful procedures are dropped, so an empty list means every procedure passed.
-            foreach (InvalidProcedureVacancyValidationResult invalidProcedureVacancyValidationResult in invalidProcedure.Where(invalidProcedureResult => invalidProcedureResult.validationResultField != ProcedureVacancyValidationResult.Success))
-            {
-                InvalidProcedure invalidProcedure1 = new InvalidProcedure();
-                // The legacy result identifies procedures only by Guid, so the id, designation and
-                // code are looked up again in the rows read from the procedures view. A Guid with
-                // no matching row leaves the id at 0 and the name and code null.
-                invalidProcedure1.ClinicalProcedureId = pks.Where(x => (Guid)x.Pk == invalidProcedureVacancyValidationResult.pkField).Select(x => (int)x.ClinicalProcedureId).FirstOrDefault();
-                invalidProcedure1.ClinicalProcedureName = pks.Where(x => (Guid)x.Pk == invalidProcedureVacancyValidationResult.pkField).Select(x => (string)x.Designation).FirstOrDefault();
-                invalidProcedure1.ClinicalProcedureCode = pks.Where(x => (Guid)x.Pk == invalidProcedureVacancyValidationResult.pkField).Select(x => (string)x.Code).FirstOrDefault();
-                invalidProcedure1.SlotId = invalidProcedureVacancyValidationResult.slotIdField;
-                // The legacy validation value is cast straight to the domain enum, so the numeric
-                // values of ProcedureVacancyValidationResult and ClinicalProcedureVacancyResult
-                // must stay aligned.
-                invalidProcedure1.ValidationResult = (ClinicalProcedureVacancyResult)invalidProcedureVacancyValidationResult.validationResultField;
-                listOfInvalidProcedures.Add(invalidProcedure1);
-            }
-
-            return new InvalidClinicalProcedures(listOfInvalidProcedures);
-        }
-
-
-
-        /// <summary>
         /// Validates the specified appointment using Legacy services
         /// </summary>
         /// <param name="userId">The user identifier.</param>
@@ -248,7 +193,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 Guid pkOrganization = await identifiersQuery.GetOrganizationPkByScheduleOwnerAsync(pkScheduleOwner);
 
                 var procedureIds = await identifiersQuery.GetClinicalProcedureIdentifiersAsync(clinicalProcedureIds);
-                IEnumerable<Guid> clinicalProcedurePks = procedureIds.Select(x => x.ClinicalProcedurePk);
+                IEnumerable<Guid> clinicalProcedurePks = procedureIds.Select(x => x.id);
 
                 Guid pkHealthPlan = await identifiersQuery.GetHealthPlanPkByIdAsync(healthPlanId);
 
@@ -267,55 +212,55 @@ namespace SeldeZo.Infrastructure.LegacyServices
                     switch (rule.scheduleRuleField)
                     {
                         case ScheduleRulesRequiringValidation.AdmiteDesrespeitarDuracaoSlots:
-                            aux.Add(ScheduleRule.RespectAppointmentDurationAndSchedule);
+                            aux.Add(ScheduleRule.AllowsDisrespectSlotDuration);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteDesrespeitarQuotasEntidadeFinanceira:
-                            aux.Add(ScheduleRule.RespectFinancialEntityQuotas);
+                            aux.Add(ScheduleRule.AllowsDisrespectFinancialEntityQuotas);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteDesrespeitarQuotasMarcacao:
-                            aux.Add(ScheduleRule.RespectAppointmentQuotas);
+                            aux.Add(ScheduleRule.AllowsDisrespectClinicalProcedureQuotas);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteDesrespeitarTiposSlots:
-                            aux.Add(ScheduleRule.RespectAppointmentScheduleTypes);
+                            aux.Add(ScheduleRule.AllowsDisrespectSlotType);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacaoMesmoDiaMesmaAgenda:
-                            aux.Add(ScheduleRule.AllowScheduleMultipleAppointmentsForSameDay);
+                            aux.Add(ScheduleRule.AllowsAppointmentsOnSameDayAndSameSchedule);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacaoSemPlanoSaude:
-                            aux.Add(ScheduleRule.RespectPlanLimitations);
+                            aux.Add(ScheduleRule.AllowsAppointmentsWithoutHealthPlan);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesFeriados:
-                            aux.Add(ScheduleRule.AllowScheduleInHolidays);
+                            aux.Add(ScheduleRule.AllowsAppointmentsOnHolidays);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesForaHorarioTrabalho:
-                            aux.Add(ScheduleRule.AllowScheduleOutOfPeriodsOfAvailability);
+                            aux.Add(ScheduleRule.AllowsOutOfHoursAppointments);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesForaTempoMaximo:
-                            aux.Add(ScheduleRule.AllowScheduleOutsideSearchDates);
+                            aux.Add(ScheduleRule.AllowsAppointmentsOutsideMaximumTime);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesMultiplas:
-                            aux.Add(ScheduleRule.AllowScheduleMultipleAppointments);
+                            aux.Add(ScheduleRule.AllowsMultipleAppointments);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesOutrosMedicos:
-                            aux.Add(ScheduleRule.AllowToMakeAppointmentsForOtherScheduleOwners);
+                            aux.Add(ScheduleRule.AllowsAppointmentsForOtherDoctors);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesSimultaneas:
-                            aux.Add(ScheduleRule.AllowScheduleNotBookedParticipants);
+                            aux.Add(ScheduleRule.AllowsSimultaneousAppointments);
                             break;
 
                         case ScheduleRulesRequiringValidation.AdmiteMarcacoesTempoBloqueado:
-                            aux.Add(ScheduleRule.AllowScheduleDuringPeriodsOfTimeBlocked);
+                            aux.Add(ScheduleRule.AllowsAppointmentsInBlockedPeriods);
                             break;
                     }
 #pragma warning restore IDE0066
@@ -351,7 +296,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 {
                     list.Add(new VacancySearchResult
                     {
-                        SearchResult = ClinicalProcedureSearchResult.InvalidHealthPlan,
+                        SearchResult = ClinicalProcedureSearchResult.IncompatibleWithHealthPlan,
                         ClinicalProcedureId = clinicalProcedure.id,
                         ClinicalProcedureCode = clinicalProcedure.code,
                         ClinicalProcedureName = clinicalProcedure.name
@@ -361,7 +306,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 {
                     list.Add(new VacancySearchResult
                     {
-                        SearchResult = ClinicalProcedureSearchResult.InvalidAgenda,
+                        SearchResult = ClinicalProcedureSearchResult.IncompatibleWithScheduleOwners,
                         ClinicalProcedureId = clinicalProcedure.id,
                         ClinicalProcedureCode = clinicalProcedure.code,
                         ClinicalProcedureName = clinicalProcedure.name
@@ -371,7 +316,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 {
                     list.Add(new VacancySearchResult
                     {
-                        SearchResult = ClinicalProcedureSearchResult.OutsideLimits,
+                        SearchResult = ClinicalProcedureSearchResult.ExceedsMaximumSearchPeriod,
                         ClinicalProcedureId = clinicalProcedure.id,
                         ClinicalProcedureCode = clinicalProcedure.code,
                         ClinicalProcedureName = clinicalProcedure.name

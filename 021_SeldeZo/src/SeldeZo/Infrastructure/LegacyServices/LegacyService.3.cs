@@ -6,17 +6,13 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using Dapper;
 using SeldeZo.CrossCutting.Settings;
-using SeldeZo.Domain.ClinicalProcess.Enums;
-using SeldeZo.Domain.ClinicalProcess.Models;
 using SeldeZo.Domain.OperatingRoom.Models;
-using SeldeZo.Domain.OperatingRoom.Requests;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Legacy.Models;
 using Microsoft.Extensions.Logging;
 using RaldeVan;
 using API.Services.Responses;
-using Integration.Odd.Integrations.Billing.EDI;
 using SurgeryClinicalProcedure = SeldeZo.Domain.Shared.Legacy.Models.SurgeryClinicalProcedure;
 
 namespace SeldeZo.Infrastructure.LegacyServices
@@ -141,81 +137,6 @@ namespace SeldeZo.Infrastructure.LegacyServices
             return result;
         }
         #endregion
-
-        public async Task<ServiceResponse<SurgeryEpisodeResult>> CreateSurgeryEpisodeAsync(
-            long insertUser,
-            int organizationId,
-            int patientId,
-            int patientHealthPlanId,
-            Guid? pkResponsibleOrganicUnit)
-        {
-            using var client = new GarvaTecLegacyServicesClient(
-                GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
-                rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
-
-            using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
-
-            // The server works with Guid Pks, so each numeric id from the caller is mapped to its
-            // Pk before the call.
-            var pkOrganization = await identifiersQuery.GetOrganizationPkByIdAsync(organizationId);
-            var pkPatient = await identifiersQuery.GetPatientPkByIdAsync(patientId);
-            var pkPatientHealthPlan = await identifiersQuery.GetPatientHealthPlanPkByIdAsync(patientHealthPlanId);
-            var responsibleOrganicUnitPk = pkResponsibleOrganicUnit;
-
-            // When no responsible organic unit is given, the organization's own Pk stands in for
-            // it. This makes responsibleOrganicUnitPk non-null before .Value is read below.
-            if (pkResponsibleOrganicUnit is null)
-            {
-                responsibleOrganicUnitPk = pkOrganization;
-            }
-
-            var result = await client.BlocoOperatorioService_CreateInternmentOrSurgeryEpisodeAsync(
-                pkPatient,
-                pkOrganization,
-                pkPatientHealthPlan,
-                responsibleOrganicUnitPk.Value,
-                insertUser);
-
-
-            // Any non-zero estadoField is treated as failure. Only 5 (validation) and 4
-            // (exception) carry detail lists; every other non-zero value returns the generic
-            // message with an empty error list.
-            if (result.estadoField != 0)
-            {
-                var errors = new List<ServiceErrorDetail>();
-                var errorMessage = "Unknown error Creating Surgery Episode";
-
-                if (result.estadoField == 5)
-                {
-                    errorMessage = "Validation Error Creating Surgery Episode";
-                    // Each validation message becomes an error detail with an empty field name, so
-                    // callers get the text but no field to attach it to.
-                    errors = result.errosValidacaoField.Select(message => new ServiceErrorDetail("", message)).ToList();
-                }
-                else if (result.estadoField == 4)
-                {
-                    errorMessage = "Exception Creating Surgery Episode";
-                    errors = result.errosExcecaoField.Select(message => new ServiceErrorDetail("", message)).ToList();
-                }
-
-                return ServiceResponse<SurgeryEpisodeResult>.Error(errorMessage, errors);
-            }
-
-            // Only reached when estadoField is 0. Reads the episode the server just created from
-            // the shared database by the Pk it returned. NumberEpisode takes the surgery key when
-            // it is set, otherwise the internment key, and stays NULL when both are NULL. The
-            // single result may be null if no row matches.
-            var surgeryQueryResult = await connection.QuerySingleOrDefaultAsync<SurgeryEpisodeResult>(
-                "SELECT E.Pk AS Id\n" +
-                        ", CASE WHEN E.M1SysOMKey IS NOT NULL THEN E.M1SysOMKey WHEN E.M1SysENKey IS NOT NULL THEN E.m1sysenkey END AS NumberEpisode\n" +
-                        ", E.M1SysENKey AS InternmentEpisodeId\n" +
-                        ", E.M1SysOMKey AS SurgeryEpisodeId\n" +
-                        "FROM BLO_EPISODIO_CIRURGICO E\n" +
-                        "WHERE E.Pk = @pkEpisode ",
-                new { pkEpisode = result.pkEpisodioProcessoField });
-
-            return ServiceResponse<SurgeryEpisodeResult>.Success(surgeryQueryResult, "");
-        }
 
         public async Task<bool> UpdateSurgeryAppointmentAsync(long insertUser, int episodeId, long appointmentId, DateTime appointmentStartDateTime, Guid pkScheduleOwner)
         {

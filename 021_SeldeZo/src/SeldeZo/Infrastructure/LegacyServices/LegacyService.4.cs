@@ -41,7 +41,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
 
                     var encounterContextInfo = new EncounterContextInfo
                     {
-                        clinicalEpisodeTypeField = ClinicalEpisodeType.Surgery,
+                        clinicalEpisodeTypeField = RaldeVan.ClinicalEpisodeType.Surgery,
                         encounterDateField = surgeryDate,
                         pkPatientField = new PatientIdentifier
                         {
@@ -323,9 +323,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
 
                     var teamMembers = await client.BlocoOperatorioService_GetSurgeryRequestTeamMembersBySurgicalEpisodeAsync(pkEpisode, insertUser);
 
-                    // An empty team list gives an empty result, while the specialty query still
-                    // runs with an empty id list.
-                    var members = await GetSurgeryTeamMembersAsync(connection, teamMembers);
+                    // An empty team list gives an empty result.
+                    var members = await GetSurgeryTeamMembers(teamMembers);
 
                     return ServiceResponse<List<SurgeryTeamMember>>.Success(members);
                 }
@@ -335,144 +334,6 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 logger.LogError(ex, "Error GetSurgeryRequestTeamMembersBySurgicalEpisodeAsync");
 
                 return ServiceResponse<List<SurgeryTeamMember>>.Error($"Error GetSurgeryRequestTeamMembersBySurgicalEpisodeAsync");
-            }
-        }
-
-        /// <summary>
-        /// Builds one output member per service member, in the same order.
-        /// </summary>
-        private async Task<List<SurgeryTeamMember>> GetSurgeryTeamMembersAsync(SqlConnection connection, IEnumerable<MembroEquipa> teamMembers)
-        {
-            var resultSurgeryTeamMembers = new List<SurgeryTeamMember>();
-
-            // Distinct keeps the IN list short when several members share one specialty, for
-            // example five members across two specialties send two Pks.
-            var ids = teamMembers.Select(x => x.pkEspecialidadesField).Distinct();
-            var specialties = await connection.QueryAsync<(int Id, Guid Pk, string Code, string Name)>(
-                "select M1SysClKey as Id, Pk, Codigo, Descritivo from dbo.STD_ESPECIALIDADES_CLINICAS where Pk in @ids", new { ids });
-
-            foreach (var member in teamMembers)
-            {
-                // FirstOrDefault on a value tuple yields a default tuple when no row matches, so a
-                // member with an unknown specialty gets SpecialtyId 0 and null name and code
-                // rather than an exception.
-                var specialty = specialties.FirstOrDefault(s => s.Pk == member.pkEspecialidadesField);
-
-                var newMember = new SurgeryTeamMember
-                {
-                    Pk = member.pkField,
-                    RoleId = member.pkFuncaoField,
-                    SpecialtyId = specialty.Id,
-                    SpecialtyName = specialty.Name,
-                    SpecialtyCode = specialty.Code
-                };
-
-                // The professional block is attached only when the service returned a professional
-                // Pk; otherwise Professional stays unset.
-                if (member.pkProfissionalSaudeField.HasValue)
-                {
-                    var professional = new SurgeryTeamMemberProfessional
-                    {
-                        Pk = member.pkProfissionalSaudeField.Value,
-                        Id = member.m1SysClKeyProfissionalSaudeField,
-                        Name = member.nomeProfissionalSaudeField,
-                        LicenseNumber = member.numeroCedulaField,
-                    };
-                    newMember.Professional = professional;
-                }
-                resultSurgeryTeamMembers.Add(newMember);
-            }
-
-            return resultSurgeryTeamMembers;
-        }
-
-        /// <summary>
-        /// Resolves specialty, role and professional Pks locally before adding the member; defaults
-        /// apply when specialty or role id is not positive.
-        /// </summary>
-        public async Task<ServiceResponse<bool>> AddSurgeryTeamMemberAsync(Guid pkPatientSurgery, int? specialtyId, int roleId, int healthProfessionalId, string healthProfessionalLicenseNumber, long insertUser)
-        {
-            try
-            {
-                using (var client = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices, rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
-                await using (var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
-                {
-                    Guid pkSpecialty;
-                    // A null specialtyId compares false here, so null, zero and negative ids all
-                    // take the fallback lookup by fixed code below.
-                    if (specialtyId > 0)
-                    {
-                        pkSpecialty = (await connection.QueryFirstAsync<(Guid Pk, int Id, string Description)>(
-                            "select pk, M1SysClKey as Id, Descritivo as Description from dbo.STD_ESPECIALIDADES_CLINICAS where id = @specialtyId and sys_Deleted = 0", new { specialtyId })).Pk;
-                    }
-                    else
-                    {
-                        // Fallback specialty is the first non-deleted row whose Codigo is '100';
-                        // QueryFirstAsync throws if no such row exists, and that exception is not
-                        // a FaultException, so it reaches the caller.
-                        pkSpecialty = (await connection.QueryFirstAsync<(Guid Pk, int Id, string Codigo, string Descritivo)>(
-                            "select pk, M1SysClKey as Id, Codigo, Descritivo from dbo.STD_ESPECIALIDADES_CLINICAS where Codigo = '100' and sys_Deleted = 0")).Pk;
-                    }
-
-                    Guid pkRole;
-                    // Zero or negative roleId falls back to the role row with Codigo 'DBO_M1'.
-                    if (roleId > 0)
-                    {
-                        pkRole = (await connection.QueryFirstAsync<(Guid Pk, int Id, string Codigo, string Descritivo)>(
-                            "select pk, M1SysClKey as Id, Codigo, Descritivo from dbo.SYSTEM_01_FUNCOES_EQUIPAS where M1SysClKey = @roleId", new { roleId })).Pk;
-                    }
-                    else
-                    {
-                        pkRole = (await connection.QueryFirstAsync<(Guid Pk, int Id, string Codigo, string Descritivo)>(
-                            "select pk, M1SysClKey as Id, Codigo, Descritivo from dbo.SYSTEM_01_FUNCOES_EQUIPAS where Codigo = 'DBO_M1'")).Pk;
-                    }
-
-                    // Only active, non-deleted professionals match; an unknown or inactive id
-                    // makes QueryFirstAsync throw before the service is called.
-                    var pkHealthProfessional = (await connection.QueryFirstAsync<(Guid Pk, int ID)>(
-                            "select Pk, M1SysClKey as ID from dbo.STD_PROFISSIONAIS_SAUDE where m1SysClKey = @healthProfessionalId and sys_Deleted = 0 and Ativo = 1", new { healthProfessionalId })).Pk;
-
-                    // Every access right is left null and both case counters zero; the service
-                    // receives this object as sent, with nothing taken from the calling user.
-                    var mockAccessRules = new FaceAccessRules
-                    {
-                        eDireitoAcessoConfidencialField = null,
-                        eDireitoAcessoParcialField = null,
-                        eDireitoAcessoProcessoNovoField = null,
-                        processoCasoNovoField = 0,
-                        eDireitoAcessoProcessoSelecaoField = null,
-                        processoCasoSelecaoField = 0,
-                        eDireitoAcessoProcessoTodosField = null,
-                        eDireitoInserirLegalField = null,
-                        eDireitoEditarLegalField = null,
-                        eDireitoApagarLegalField = null,
-                        eDireitoExportarLegalField = null
-                    };
-
-                    // Only the user key is set on the context; all other members keep their
-                    // defaults.
-                    var mockDefinitionContextInfo = new DefinitionContextInfo
-                    {
-                        m1SysClKeyField = insertUser
-                    };
-
-                    var added = await client.BlocoOperatorioService_AddSurgeryRequestTeamMemberAsync(
-                        pkPatientSurgery,
-                        pkSpecialty,
-                        pkRole,
-                        pkHealthProfessional,
-                        healthProfessionalLicenseNumber,
-                        insertUser,
-                        mockAccessRules,
-                        mockDefinitionContextInfo);
-
-                    return ServiceResponse<bool>.Success(added);
-                }
-            }
-            catch (FaultException ex)
-            {
-                logger.LogError(ex, "Error AddSurgeryRequestTeamMemberAsync");
-                return ServiceResponse<bool>.Error("Error AddSurgeryRequestTeamMemberAsync");
             }
         }
 

@@ -13,6 +13,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using IssueReceiptResult = SeldeZo.Domain.Shared.Legacy.Models.IssueReceiptResult;
+using PatientCustomForm = SeldeZo.Domain.Shared.Legacy.Models.PatientCustomForm;
+using PatientMedia = SeldeZo.Domain.Shared.Legacy.Models.PatientMedia;
+using PrescriptionToExtend = SeldeZo.Domain.Shared.Legacy.Models.PrescriptionToExtend;
 
 namespace SeldeZo.Infrastructure.LegacyServices
 {
@@ -104,8 +108,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
         }
 
         /// <summary>
-        /// This reads the prescriptions due for extension from the backend and copies only their
-        /// organization, Pk, episode and patient.
+        /// This reads the prescriptions due for extension from the backend and maps them with the
+        /// InternalPrescriptionsProfile.
         /// </summary>
         public async Task<List<PrescriptionToExtend>> GetPrescriptionsToExtendAsync(long insertUser, string traceIdentifier)
         {
@@ -117,18 +121,12 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
                 {
 
-                    var result = await garvaTecLegacyServices.ProcessoClinicoService_GetPrescriptionsToExtendAsync(insertUser);
+                    var result = await garvaTecLegacyServices.ProcessoClinicoBService_GetPrescriptionsToExtendAsync(insertUser);
 
 
                     foreach (var item in result)
                     {
-                        prescrictionList.Add(new PrescriptionToExtend
-                        {
-                            PkOrganization = item.pkOrganizationField,
-                            Pk = item.pkField,
-                            PkEpisode = item.pkEpisodioField,
-                            PkPatient = item.pkPacienteField,
-                        });
+                        prescrictionList.Add(mapper.Map<PrescriptionToExtend>(item));
                     }
 
                 }
@@ -153,11 +151,11 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
                 {
                     // An empty prescription list is still sent to the backend, as an empty array.
-                    var pkPrescriptions = prescriptions.Select(x => x.Pk).ToArray();
+                    var legacyPrescriptions = prescriptions.Select(x => mapper.Map<RaldeVan.PrescriptionToExtend>(x)).ToArray();
 
                     // The backend result is ignored. True means only that no fault was raised, not
                     // that every prescription was planned.
-                    var result = await garvaTecLegacyServices.ProcessoClinicoService_PlanContinuousPrescriptionsCarePlanAsync(pkPrescriptions, insertUser);
+                    var result = await garvaTecLegacyServices.ProcessoClinicoBService_PlanificarPrescricoesContinuasPlanoCuidadosAsync(legacyPrescriptions, insertUser);
                     return true;
                 }
             }
@@ -171,8 +169,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
         }
 
         /// <summary>
-        /// This lists episodes whose prescriptions changed, as organization, episode and patient
-        /// keys.
+        /// This lists episodes whose prescriptions changed, as episode and patient keys with their
+        /// episode type and nursing prescription domain.
         /// </summary>
         public async Task<List<ChangedEpisodePrescription>> GetChangedPrescriptionEpisodesAsync(long insertUser, string traceIdentifier)
         {
@@ -182,16 +180,11 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 using (var garvaTecLegacyServices = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
                 rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
                 {
-                    var result = await garvaTecLegacyServices.ProcessoClinicoService_GetEpisodesWithLastPrescriptionUpdateAsync(insertUser);
+                    var result = await garvaTecLegacyServices.ProcessoClinicoBService_GetEpisodesPrescriptionChangedAsync(insertUser);
 
                     foreach (var episodePrescription in result)
                     {
-                        episodesOrganization.Add(new ChangedEpisodePrescription
-                        {
-                            PkOrganization = episodePrescription.pkOrganizationField,
-                            PkEpisode = episodePrescription.pkEpisodioField,
-                            PkPatient = episodePrescription.pkUtenteField,
-                        });
+                        episodesOrganization.Add(mapper.Map<ChangedEpisodePrescription>(episodePrescription));
                     }
                 }
                 return episodesOrganization;
@@ -208,8 +201,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
         }
 
         /// <summary>
-        /// This asks whether medication and perfusion are suspended for the episode. On a fault it
-        /// answers false for both.
+        /// This asks whether the patient's therapeutic is suspended for the episode. The answer is
+        /// null when the backend returns no patient; on a fault it answers false.
         /// </summary>
         public async Task<SuspendedTherapeutic> HasPatientTherapeuticSuspendedAsync(ChangedEpisodePrescription episodePrescription, long insertUser, string traceIdentifier)
         {
@@ -219,9 +212,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 using (var garvaTecLegacyServices = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
                 rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
                 {
-                    var resultSuspendedTherapeutic = await garvaTecLegacyServices.ProcessoClinicoService_PatientTherapeuticSuspendedAsync(episodePrescription.PkEpisode, episodePrescription.PkOrganization, insertUser);
-                    suspendedTherapeutic.SuspendMedication = resultSuspendedTherapeutic.suspendMedication;
-                    suspendedTherapeutic.SuspendPerfusion = resultSuspendedTherapeutic.suspendPerfusion;
+                    var resultSuspendedTherapeutic = await garvaTecLegacyServices.ProcessoClinicoService_HasPatientsTherapeuticSuspendedAsync(new[] { mapper.Map<TherapeuticChanges>(episodePrescription) }, insertUser);
+                    suspendedTherapeutic = mapper.Map<SuspendedTherapeutic>(resultSuspendedTherapeutic.FirstOrDefault());
                 }
                 return suspendedTherapeutic;
             }
@@ -229,8 +221,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
             {
                 logger.LogError(ex, $"Error in function {nameof(HasPatientTherapeuticSuspendedAsync)}");
                 // The fallback reports nothing suspended, so a later prescription update proceeds
-                // with both flags false.
-                return new SuspendedTherapeutic { SuspendMedication = false, SuspendPerfusion = false };
+                // with the flag false.
+                return new SuspendedTherapeutic { PrescriptionChanged = false };
             }
         }
 
@@ -243,7 +235,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 {
                     // As with the planning call, the backend return value is discarded and success
                     // means only that no fault occurred.
-                    var resultInternalPrescription = await garvaTecLegacyServices.ProcessoClinicoService_PrescriptionUpdateAsync(episodePrescription.PkEpisode, suspendedTherapeutic.SuspendMedication, suspendedTherapeutic.SuspendPerfusion, episodePrescription.PkOrganization, insertUser);
+                    var resultInternalPrescription = await garvaTecLegacyServices.ProcessoClinicoService_EpisodeInternalPrescriptionUpdateAsync(episodePrescription.PkEpisode, suspendedTherapeutic.PrescriptionChanged, mapper.Map<NursingPrescriptionDomainEnum1>(episodePrescription.NursingPrescriptionDomain), insertUser);
                 }
                 return true;
             }
@@ -310,7 +302,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                     }, insertUser);
 
                     // Each backend validation code maps one-to-one onto CheckConsumptionsResult. A
-                    // code added on the backend without a case here falls to ConsumosInvalidos,
+                    // code added on the backend without a case here falls to UnknownError,
                     // the same value returned for a service fault.
                     switch (result.resultadoField)
                     {
@@ -318,43 +310,43 @@ namespace SeldeZo.Infrastructure.LegacyServices
                             return CheckConsumptionsResult.OK;
 
                         case ValidaConsumoResultadoEnum.PeriodoTempoBloqueado:
-                            return CheckConsumptionsResult.PeriodoTempoBloqueado;
+                            return CheckConsumptionsResult.PeriodBlockedTime;
 
                         case ValidaConsumoResultadoEnum.ConsumoFaturado:
-                            return CheckConsumptionsResult.ConsumoFaturado;
+                            return CheckConsumptionsResult.ConsumptionBilled;
 
                         case ValidaConsumoResultadoEnum.SemPreco:
-                            return CheckConsumptionsResult.SemPreco;
+                            return CheckConsumptionsResult.WithoutPrice;
 
                         case ValidaConsumoResultadoEnum.SemArmazem:
-                            return CheckConsumptionsResult.SemArmazem;
+                            return CheckConsumptionsResult.WithoutArmazem;
 
                         case ValidaConsumoResultadoEnum.SemSerieDocumento:
-                            return CheckConsumptionsResult.SemSerieDocumento;
+                            return CheckConsumptionsResult.NoSeriesDocument;
 
                         case ValidaConsumoResultadoEnum.SemStockNoArmazem:
-                            return CheckConsumptionsResult.SemStockNoArmazem;
+                            return CheckConsumptionsResult.NoStockInTheWarehouse;
 
                         case ValidaConsumoResultadoEnum.SemLote:
-                            return CheckConsumptionsResult.SemLote;
+                            return CheckConsumptionsResult.NoBatch;
 
                         case ValidaConsumoResultadoEnum.ArmazemInvalido:
-                            return CheckConsumptionsResult.ArmazemInvalido;
+                            return CheckConsumptionsResult.WarehouseInvalid;
 
                         case ValidaConsumoResultadoEnum.ProdutoInvalido:
-                            return CheckConsumptionsResult.ProdutoInvalido;
+                            return CheckConsumptionsResult.ProductInvalid;
 
                         case ValidaConsumoResultadoEnum.QuantidadeInvalidaLote:
-                            return CheckConsumptionsResult.QuantidadeInvalidaLote;
+                            return CheckConsumptionsResult.QuantityInvalidBatch;
 
                         case ValidaConsumoResultadoEnum.QuantidadeInvalidaArmazem:
-                            return CheckConsumptionsResult.QuantidadeInvalidaArmazem;
+                            return CheckConsumptionsResult.QuantityInvalidWarehouse;
 
                         case ValidaConsumoResultadoEnum.SemAcessoArmazem:
-                            return CheckConsumptionsResult.SemAcessoArmazem;
+                            return CheckConsumptionsResult.NoAccessWarehouse;
 
                         default:
-                            return CheckConsumptionsResult.ConsumosInvalidos;
+                            return CheckConsumptionsResult.UnknownError;
 
                     }
 
@@ -363,7 +355,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
             catch (FaultException faultException)
             {
                 logger.LogError(faultException, "Error ValidarStockConsumosAsync");
-                return CheckConsumptionsResult.ConsumosInvalidos;
+                return CheckConsumptionsResult.UnknownError;
             }
 
         }
@@ -448,9 +440,9 @@ namespace SeldeZo.Infrastructure.LegacyServices
             catch (Exception ex)
             {
                 logger.LogError(ex, "There was an error while attempting to get billing appointment moment for appointment", pkAppointment);
-                // On any failure the appointment is treated as billed at registration (ARegisto).
+                // On any failure the appointment is treated as billed at registration (OnAdmission).
                 // Callers cannot tell this fallback from a real backend answer.
-                return AppointmentBillingMoment.ARegisto;
+                return AppointmentBillingMoment.OnAdmission;
             }
         }
 
@@ -470,67 +462,6 @@ namespace SeldeZo.Infrastructure.LegacyServices
             catch (Exception ex)
             {
                 logger.LogError(ex, "There was an error while attempting to issue invoice for episode", pkEpisode);
-            }
-        }
-
-        /// <summary>
-        /// This fetches the detail lines of a billing document from the service that matches its
-        /// type.
-        /// </summary>
-        public async Task<List<BillingDocumentDetailResult>> GetBillingDocumentDetails(BillingDocumentType billingDocumentType, int billingDocumentId, long insertUser)
-        {
-            // The list is created before the try, so both the unsupported-type path and the
-            // failure path return an empty list, never null.
-            List<BillingDocumentDetailResult> result = new List<BillingDocumentDetailResult>();
-            try
-            {
-                using (var garvaTecLegacyServices = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
-                rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
-                {
-                    // Only invoice-receipts and sale proformas are looked up, each through a
-                    // different backend service. Any other document type returns the empty list
-                    // without calling the backend.
-                    switch (billingDocumentType)
-                    {
-                        case BillingDocumentType.FaturaRecibo:
-                            result = mapper.Map<List<BillingDocumentDetailResult>>(await garvaTecLegacyServices.FaturacaoService_GetBillingDocumentDetailsAsync(billingDocumentId, insertUser));
-                            break;
-
-                        case BillingDocumentType.Proformavenda:
-                            result = mapper.Map<List<BillingDocumentDetailResult>>(await garvaTecLegacyServices.OrcamentosService_GetBillingDocumentDetailsAsync(billingDocumentId, insertUser));
-                            break;
-                        default:
-                            break;
-                    }
-                }
-                return result;
-
-            }
-            catch (Exception ex)
-            {
-                logger.LogError(ex, "There was an error while attempting to get billing appointment moment for appointment");
-                return result;
-            }
-
-        }
-
-        public async Task<bool> AddElectronicExamResultStateActionsAsync(DateTime stateActionDate, ElectronicExamResultIntegrationState examResultIntegrationState, int electronicExamRequestImportDetailId, long insertUser)
-        {
-            try
-            {
-                // This using declaration disposes the client when the method exits, matching the
-                // using blocks elsewhere.
-                using var garvaTecLegacyServices = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices, rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
-                // The enum is sent as its underlying integer, so its values must stay aligned with
-                // the backend's state codes.
-                var examResultIntegrationStateValue = (int)examResultIntegrationState;
-                var result = await garvaTecLegacyServices.SNSConectorService_InsertElectronicExamResultStateActionsAsync(stateActionDate, examResultIntegrationStateValue, electronicExamRequestImportDetailId, insertUser);
-                return result;
-            }
-            catch (Exception ex)
-            {
-                logger.LogError(ex, "There was an error while attempting to get billing appointment moment for appointment");
-                return false;
             }
         }
 

@@ -28,7 +28,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
                     GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
                     rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
 
-                return await connection.SNSConectorService_AddElectronicExamResultStateActionsAsync(stateActionDate, examResultIntegrationState, electronicExamRequestImportDetailId, insertUser);
+                return await connection.SNSConectorService_AddElectronicExamResultStateActionsAsync(stateActionDate, (ResultIntegrationState)examResultIntegrationState, electronicExamRequestImportDetailId, insertUser);
             }
             catch (Exception e)
             {
@@ -43,7 +43,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
         /// Only FaultException is turned into an Error response; other failures, such as
         /// communication errors or exceptions from the identifier lookups, propagate to the caller.
         /// </summary>
-        public async Task<ServiceResponse<bool>> AddSurgeryTeamMemberAsync(int? specialtyId, int healthProfessionalId, int roleId, string healthProfessionalLicenseNumber, Guid pkPatientSurgery, long insertUser)
+        public async Task<ServiceResponse<bool>> AddSurgeryTeamMemberAsync(Guid pkPatientSurgery, int? specialtyId, int roleId, int healthProfessionalId, string healthProfessionalLicenseNumber, long insertUser)
         {
             try
             {
@@ -73,26 +73,6 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 logger.LogError(e, "Error AddSurgeryTeamMemberAsync");
                 return ServiceResponse<bool>.Error("Error AddSurgeryTeamMemberAsync");
             }
-        }
-
-        /// <summary>
-        /// Unlike the other methods, faults are not caught here; a service error propagates to the
-        /// caller.
-        /// </summary>
-        public async Task<IEnumerable<SurgeryEpisodeState>> GetClinicalEpisodeStatesByPkEpisodeAsync(Guid pkEpisode)
-        {
-            using var connection = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices, rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
-            await connection.OpenAsync();
-
-            // Select is deferred, but the service call has already completed here, so the
-            // projection runs over the returned array after the connection is disposed.
-            var result = (await connection.EpisodesService_GetClinicalStatesByPkAsync(pkEpisode)).Select(x => new SurgeryEpisodeState()
-            {
-                State = x.estadoField,
-                Type = (SurgeryEpisodeStateType)x.tipoField
-            });
-
-            return result;
         }
     }
 

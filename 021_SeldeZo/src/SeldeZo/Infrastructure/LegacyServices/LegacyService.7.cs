@@ -7,21 +7,10 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using API.Services.Responses;
 using Dapper;
-using SeldeZo.CrossCutting.Options;
 using SeldeZo.Domain.Billing.Documents;
-using SeldeZo.Domain.Protocols.Models.Entities;
-using SeldeZo.Domain.Protocols.Models.Enums;
-using SeldeZo.Domain.Protocols.Services;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
-using SeldeZo.Domain.Scheduling.Contracts;
-using SeldeZo.Domain.Shared.Clinical.GeneralClinics.Models;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Legacy.Models;
-using SeldeZo.Domain.Shared.Patients.Models.Entities;
-using SeldeZo.Infrastructure.Extensions;
-using SeldeZo.Infrastructure.LegacyServices.Criteria;
-using SeldeZo.Infrastructure.LegacyServices.Models;
-using SeldeZo.Infrastructure.LegacyServices.Queries;
 using RaldeVan;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
@@ -38,10 +27,10 @@ namespace SeldeZo.Infrastructure.LegacyServices
         /// When the failure is a simultaneous-appointment clash, it returns a result that carries
         /// only that flag.
         /// </summary>
-        public async Task<SchedulingResult> CreateAppointmentUsingLegacyServicesAsync(int patientId, Guid pkScheduleOwner, int patientHealthPlanId, List<int> clinicalProcedureIds,
-            Guid? pkResponsibleOrganicUnit, ContactType contactType, ScheduleAppointmentType scheduleAppointmentType, AppointmentSchedulingSource schedulingSource, DateTime startDateTime,
-            int duration, long insertUser, bool firstAppointment, Guid pkSlotType, string observations, Guid pkPlaceOfRealisation, int? professionalId, int? responsibleSpecialtyId,
-            Guid? pkEpisode)
+        public async Task<SchedulingResult> CreateAppointmentAsync(long insertUser, DateTime startDateTime, int duration,
+            Guid pkScheduleOwner, int patientId, int patientHealthPlanId, List<int> clinicalProcedureIds, ContactType contactType, string observations,
+            Guid pkSlotType, Guid pkPlaceOfRealisation, Guid? pkResponsibleOrganicUnit, int? responsibleSpecialtyId, int? professionalId,
+            bool firstAppointment, ScheduleAppointmentType scheduleAppointmentType, AppointmentSchedulingSource schedulingSource, Guid? pkEpisode)
         {
             // Only FaultException is caught here. Lookup, SQL and communication exceptions reach
             // the caller instead of turning into a null result.
@@ -73,22 +62,22 @@ namespace SeldeZo.Infrastructure.LegacyServices
 
                 switch (contactType)
                 {
-                    case ContactType.HomeVisit:
+                    case ContactType.HOME:
                         contactTypeLegacy = AppointmentContactType.Domicilio;
                         break;
-                    case ContactType.Office:
+                    case ContactType.OFFICE:
                         contactTypeLegacy = AppointmentContactType.Consultorio;
                         break;
-                    case ContactType.Other:
+                    case ContactType.OTHER:
                         contactTypeLegacy = AppointmentContactType.Outro;
                         break;
-                    case ContactType.PersonInterposition:
+                    case ContactType.OTHER_PERSON:
                         contactTypeLegacy = AppointmentContactType.InterpostaPessoa;
                         break;
-                    case ContactType.Telephone:
+                    case ContactType.PHONE:
                         contactTypeLegacy = AppointmentContactType.Telefone;
                         break;
-                    case ContactType.Teleconsultation:
+                    case ContactType.TELECONSULTATION:
                         contactTypeLegacy = AppointmentContactType.Teleconsulta;
                         break;
                 }
@@ -117,13 +106,13 @@ namespace SeldeZo.Infrastructure.LegacyServices
                     case ScheduleAppointmentType.DiverseActivity:
                         scheduleTypeLegacy = TipoMarcacaoAgenda.AtividadeDiversa;
                         break;
-                    case ScheduleAppointmentType.ExamMt:
+                    case ScheduleAppointmentType.OccupationalMedicineExam:
                         scheduleTypeLegacy = TipoMarcacaoAgenda.ExameMT;
                         break;
-                    case ScheduleAppointmentType.Group:
+                    case ScheduleAppointmentType.GroupBooking:
                         scheduleTypeLegacy = TipoMarcacaoAgenda.Grupo;
                         break;
-                    case ScheduleAppointmentType.EventReport:
+                    case ScheduleAppointmentType.Accident:
                         scheduleTypeLegacy = TipoMarcacaoAgenda.Sinistro;
                         break;
                     case ScheduleAppointmentType.Physiotherapy:
@@ -200,7 +189,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
         /// the database by the returned Guid. The service receives the organization both as
         /// organizationId and as the Guid resolved from it.
         /// </summary>
-        public async Task<ServiceResponse<SurgeryEpisodeResult>> CreateSurgeryAsync(int patientId, int patientHealthPlanId, int organizationId, Guid? pkResponsibleOrganicUnit, long insertUser)
+        public async Task<ServiceResponse<SurgeryEpisodeResult>> CreateSurgeryEpisodeAsync(long insertUser, int organizationId, int patientId, int patientHealthPlanId, Guid? pkResponsibleOrganicUnit)
         {
             try
             {
@@ -248,165 +237,5 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 return ServiceResponse<SurgeryEpisodeResult>.Error("CreateSurgeryAsync: " + e.Message);
             }
         }
-        /// <summary>
-        /// Forwards the prescription change unchanged and returns the service's own result. There
-        /// is no catch, so faults and communication errors reach the caller.
-        /// </summary>
-        public async Task<bool> ChangeEpisodePrescriptionAsync(string traceIdentifier, ChangedEpisodePrescription episodePrescription, SuspendedTherapeutic suspendedTherapeutic,
-            long insertUser)
-        {
-            var client = new GarvaTecLegacyServicesClient(RaldeVan.GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
-                rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
-            return await client.PrescriptionService_ChangeEpisodePrescriptionAsync(traceIdentifier, episodePrescription, suspendedTherapeutic, insertUser);
-        }
-        /// <summary>
-        /// Returns the lines of a billing document as API results. The method returns null when the
-        /// document type has no legacy context, when no internal key is found for the id, when the
-        /// service returns no array, or when any exception occurs. An empty array gives an empty
-        /// list, not null.
-        /// </summary>
-        public async Task<List<BillingDocumentDetailResult>> GetBillingDocumentDetailsAsync(BillingDocumentType billingDocumentType, int billingDocumentId, long insertUser)
-        {
-            logger.LogTrace("Getting billing document details");
-
-            var client = new GarvaTecLegacyServicesClient(RaldeVan.GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
-                rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
-
-            // The API document type must first be turned into its legacy context. The key lookup
-            // below is keyed by that context, not by the type the caller passed.
-            var documentContext = GetBillingDocumentContext(billingDocumentType);
-
-            // Unmapped document types stop here, before any lookup or service call.
-            if (documentContext == null) return null;
-
-            var billingDocumentPkValue = await identifiersQuery.GetBillingDocumentPkByIdAsync(billingDocumentId, (BillingDocumentType) documentContext);
-            // A missing key ends the call without contacting the service.
-            if (!billingDocumentPkValue.HasValue) return null;
-
-            try
-            {
-                var documentDetails = await client.BillingService_GetBillingDocumentLinesAsync(billingDocumentPkValue.Value);
-
-                // The mapping is one-to-one per returned line, and line order is kept. Several
-                // target names do not match their source fields, for example PlanOwnerLegalNumber
-                // and MunicipalityCode. Keep these pairs as they are unless the service contract
-                // changes.
-                return documentDetails?.Select(ch => new BillingDocumentDetailResult
-                {
-                    AdditionalInfo = ch.additionalInfoField,
-                    AppointmentDate = ch.DatMarcacaoField,
-                    AppointmentId = ch.IdMarcacaoField,
-                    BillingDocumentLineId = ch.IdeLinhaDoDocumentoField,
-                    BillingDocumentLineType = ch.UtilizationChargeType,
-                    BillingDocumentLineValue = ch._mntLinhaDocumentoField,
-                    BillingDocumentPartialValue = ch._mntLinhaDocumentoParcialField,
-                    BillingDocumentTotalValue = ch._mntTotalLinhaDocumentoField,
-                    ChargedValue = ch._mntLinhaDocumentoPagoField,
-                    CheckedItem = ch.indicadorSwitchField,
-                    ClinicalService = ch.CodAuxilarField,
-                    ClinicalServiceDescription = ch.TexAuxiliarField,
-                    ConsultId = ch.pkMarcacaoAgendaIntField,
-                    CreditedValue = ch._mntLinhaDocumentoCreditadoField,
-                    CustomCode = ch.CodigoCustomizadoField,
-                    DocumentIsReimbursed = ch.bitDocumentoReembolsadoField,
-                    DocumentReimbursableCode = ch.CodConvercaoReembolsoDocField,
-                    DocumentReimbursableType = ch.CodTipoConvercaoReembolsoDocField,
-                    DrugCode = ch.cod_medicamentoIntField,
-                    DrugExternalCode = ch.codigoMedicamentoField,
-                    ElementCode = ch.codigoElementoIntField,
-                    EpisodeId = ch.pkEpisodioIntField,
-                    ExamId = ch.pkExameIntField,
-                    HealthProfessionalExtensionCode = ch.CodExtensaoProfissionalSaudeField,
-                    HealthcareProfessionalCode = ch.CodigoPrestadorCuidadoSaudeField,
-                    HealthcareProfessionalOrderNumber = ch.NumOrdemPrestadorCuidadoSaudeField,
-                    InterveningHealthProfessionalCode = ch.CodigoPrestadorCuidadoSaudeIntervenienteField,
-                    InterveningHealthProfessionalOrderNumber = ch.NumOrdemPrestadorCuidadoSaudeIntervenienteField,
-                    InterveningSpecialtyCategoryCode = ch.CodCategoriaEspecialidadeIntervenienteField,
-                    ItemOrder = ch.numOrdemItemField,
-                    LegalNotice = ch.indicadorAvisoInibidorField,
-                    MarginValue = ch._markupValueField,
-                    IXROLIXRequestNumber = ch.NumPedidoIXROLIXField,
-                    NumberOfEpisodes = ch.NumEpisodiosField,
-                    PCISKeyEpisodeNumber = ch.NumChaveEpisodiosPCISField,
-                    PaymentIndicator = ch.indicadorPagamentoTextualField,
-                    PCISUserIdIdentification = ch.IdentificacaoUtenteIdPCISField,
-                    PlanFullCodeAppliedToUseRule = ch.planConvCodeFullAppliedField,
-                    PlanId = ch.IdePlanoField,
-                    PlanTypeAppliedUsageRule = ch.PlanTypeAppliedField,
-                    PrescriptionId = ch.pkPrescricaoIntField,
-                    ProcedureCode = ch.CodProcedimentoField,
-                    ProcedureExternalCode = ch.CodigoExternoProcedimentoField,
-                    ProcedureTotal = ch._mntTotalProcedimentoField,
-                    ProcedureType = ch.pkTipoProcedimento_Field,
-                    ProductTypeCode = ch.CodTipoProdutoSaudeField,
-                    QuantityOfEpisodesExceedingReimbursementCeiling = ch.QuantidadeEpisodiosExcedemPlafondComparticipacaoField,
-                    RelatedHealthProfessional = ch.pkPrestadorCuidadosSaudeIntField,
-                    RelationshipBetweenValidityAndFaceOfTheLine = ch.indicadorRelacaoVersoField,
-                    RequestNumber = ch.NumPedidoField,
-                    ResponsiblePlanType = ch.PlanTypeResponsibleField,
-                    ResponsibleSpecialty = ch.CodigoEspecialidadeResponsavelField,
-                    ResponsibleSpecialtyExtensionCode = ch.CodExtensaoEspecialidadeResponsavelField,
-                    ResponsibleSpecialtyOrderNumber = ch.NumOrdemEspecialidadeResponsavelField,
-                    ReimbursementVatRate = ch.taxaSivaReembolsoField,
-                    ReimbursementForecastValue = ch._mntPrevisaoReembolsoField,
-                    SegmentOfGoods = ch.SegmentoMedicamentoField,
-                    ServicesOfGoodsAndServices = ch.ServicosBensServicosField,
-                    Sifap1ApiCode = ch.codigoSifap1Field,
-                    SideOfLine = ch.lateralidadeField,
-                    SipaLineCode = ch.CodigoLinhaSIPAField,
-                    SipaMarkingCode = ch.CodMarcacaoSIPAField,
-                    VatDischarge = ch.validaPagamentoIvaField,
-                    VatExemptionReason = ch.MotivoIsencaoIvaField,
-                    VatRate = ch._taxaIvaLinhaField,
-                    AddedDoctor = ch.docAcrescentadoField,
-                    UnitaryPVP = ch._mntPVPUnitarioField,
-                    DrugPurchaseValue = ch._mntComparPVPField,
-                    UnitPrice = ch._mntUnitarioField,
-                    UnitCostForPatient = ch._rawUnitCostForPatientField,
-                    PurchasePrice = ch._mntPrecoCompraField,
-                    ProfitAndLossPercentage = ch._prcLucroPrejuField,
-                    ChargeOwner = ch.HealthPlanIdField,
-                    PlanOwnerLegalNumber = ch.plafondUtilizacaoPlafondField,
-                    EventId = ch.asscDecisionField,
-                    MunicipalityCode = ch.proceduresUsedProceduresField,
-                    LOICode = ch.meanOfPrincipleInvoiceField,
-                    UnitOfMeasure = ch.denominationField,
-                    GMTIntegrationStatus = null
-                }).ToList();
-            }
-            catch (Exception e)
-            {
-                logger.LogError(e, "An error occurred retrieving billing document details", e);
-                return null;
-
-            }
-        }
-        #region private methods
-        /// <summary>
-        /// Translates an API billing document type into the legacy document context used for key
-        /// lookups. Each of the six listed types maps to exactly one context. Every other value,
-        /// including values that are already contexts, gives null.
-        /// </summary>
-        private BillingDocumentType? GetBillingDocumentContext(BillingDocumentType documentType)
-        {
-            switch (documentType)
-            {
-                case BillingDocumentType.Hospitable:
-                    return BillingDocumentType.NotaAcompanhamentoHotelaria;
-                case BillingDocumentType.MedicalProcedureActs:
-                    return BillingDocumentType.AutoPrestacoesClinicas;
-                case BillingDocumentType.PatientClinicalNote:
-                    return BillingDocumentType.NotaDebitoClinica;
-                case BillingDocumentType.HospitalDebitNote:
-                    return BillingDocumentType.NotaDebitoHospitalar;
-                case BillingDocumentType.HospitalGuideHospitalsUnderHealthOperator:
-                    return BillingDocumentType.GuiasHospitalAdminDosHospOperadoraSaude;
-                case BillingDocumentType.MedicalProcedureActs2:
-                    return BillingDocumentType.AutosPrestacoes;
-                default:
-                    return null;
-            }
-        }
-        #endregion
     }
 }

@@ -18,7 +18,7 @@ public partial class LegacyService : ILegacyService, IDisposable
     /// service reports an error and when any step throws, so callers cannot tell a failed search
     /// from one that was never answered; an empty list means success with no slots.
     /// </summary>
-    public async Task<List<VacancySearchResult>?> SearchVacanciesAsync(List<int> clinicalProcedureIds, List<Guid> scheduleOwnerPks, int? healthPlanId, int? patientId, int financialEntityId, int numberOfVacancies, long insertUser)
+    public async Task<List<VacancySearchResult>?> SearchVacanciesByNumberAsync(int financialEntityId, int? patientId, int? healthPlanId, List<int> clinicalProcedureIds, List<Guid> scheduleOwnerPks, int numberOfVacancies, long insertUser)
     {
         try
         {
@@ -84,7 +84,7 @@ public partial class LegacyService : ILegacyService, IDisposable
     /// Same flow as the count search, but the legacy service pages by week from searchDate, and
     /// searchBackwards picks the direction. No slot count is set on the filter here.
     /// </summary>
-    public async Task<List<VacancySearchResult>?> SearchVacanciesWeeklyAsync(List<int> clinicalProcedureIds, List<Guid> scheduleOwnerPks, int? healthPlanId, int? patientId, int financialEntityId, DateTime searchDate, bool searchBackwards, long insertUser)
+    public async Task<List<VacancySearchResult>?> SearchVacanciesWeeklyAsync(int financialEntityId, int? patientId, int? healthPlanId, List<int> clinicalProcedureIds, List<Guid> scheduleOwnerPks, DateTime searchDate, bool searchBackwards, long insertUser)
     {
         try
         {

@@ -17,7 +17,7 @@ using SeldeZo.Domain.Shared.Legacy.Models.Enums;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using SeldeZo.Domain.Scheduling.Models;
 using SeldeZo.Domain.Scheduling.Models.Enums;
-using SeldeZo.Infrastructure.LegacyServices.RaldeVan;
+using RaldeVan;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using EmailAttachment = SeldeZo.Domain.Shared.Legacy.Models.EmailAttachment;
@@ -89,7 +89,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
             {
                 logger.LogError(ex, "An error occurred while attempting to cancel dalteno teleconsultation claim {ClaimId} using legacy services", claimId);
 
-                return DaltenoClaimResult.Error;
+                return DaltenoClaimResult.OtherErrors;
             }
         }
 
@@ -134,14 +134,14 @@ namespace SeldeZo.Infrastructure.LegacyServices
             // Only the Error result code short-circuits. First() assumes the server sends at least
             // one message with an Error result and throws if none is present. Because this method
             // has no try/catch, FaultException and SQL errors reach the caller.
-            if (result.ResultCode == GetAvailableScheduleOwnersByClinicalProceduresAndAgreementResultCode.Error)
+            if (result.resultCodeField == GetAvailableScheduleOwnersByClinicalProceduresAndAgreementResultCode.Error)
             {
-                return ServiceResponse<List<ScheduleOwner>>.Error(result.Messages.First().Description);
+                return ServiceResponse<List<ScheduleOwner>>.Error(result.messagesField.First().descriptionField);
             }
 
             // Only the Pk values are taken from the legacy result. Full owner details come from
             // the local service.
-            var scheduleOwnerPks = result.OutputData.Select(x => x.Pk);
+            var scheduleOwnerPks = result.outputDataField.Select(x => x.pkField);
 
             var scheduleOwners = await scheduleOwnersService.ListScheduleOwnersByPkAsync(scheduleOwnerPks.ToList());
 
@@ -199,10 +199,10 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 // is the earliest usable slot from searchDate on.
                 var filter = new VacanciesFilterDetailed
                 {
-                    SearchDate = searchDate,
-                    PkLocal = pkLocation,
-                    NumberOfVacancies = 1,
-                    IgnoredPastVacancies = true
+                    searchDateField = searchDate,
+                    pkLocalField = pkLocation,
+                    numberOfVacanciesField = 1,
+                    ignoredPastVacanciesField = true
                 };
 
                 using var client = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices, rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri);
@@ -213,7 +213,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
 
                 return freeSlot == null
                     ? ServiceResponse<FirstVacancy>.Error("Vacancy not found.")
-                    : ServiceResponse<FirstVacancy>.Success(new FirstVacancy(freeSlot.PkScheduleOwner, freeSlot.DateTime, freeSlot.Duration));
+                    : ServiceResponse<FirstVacancy>.Success(new FirstVacancy(freeSlot.pkScheduleOwnerField, freeSlot.dateTimeField, freeSlot.durationField));
             }
             catch (FaultException ex)
             {
@@ -251,10 +251,10 @@ namespace SeldeZo.Infrastructure.LegacyServices
                     // type with no mapping throws, and the catch below turns that into false.
                     legacyAttachments = attachments.Select(x => new Anexo
                     {
-                        Nome = x.FileName,
-                        TipoDados = mapper.Map<AttachmentContentTypeEnum>(x.FileType),
-                        Dados = x.FileData,
-                        IdDocumentoEmitido = x.IssuedDocumentId
+                        nomeField = x.FileName,
+                        tipoDadosField = mapper.Map<AttachmentContentTypeEnum>(x.FileType),
+                        dadosField = x.FileData,
+                        idDocumentoEmitidoField = x.IssuedDocumentId
                     }).ToArray();
                 }
 
@@ -334,8 +334,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
                     new TeleconsultationClinicalProcedureBaseData
                     {
                         // Each claim carries exactly one procedure with a quantity of 1.
-                        Quantity = decimal.One,
-                        ClinicalProcedureCode = clinicalProcedure.Code
+                        quantityField = decimal.One,
+                        clinicalProcedureCodeField = clinicalProcedure.Code
                     }
                 };
 
@@ -369,8 +369,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 {
                     new TeleconsultationClinicalProcedureBaseData
                     {
-                        Quantity = decimal.One,
-                        ClinicalProcedureCode = clinicalProcedure.Code
+                        quantityField = decimal.One,
+                        clinicalProcedureCodeField = clinicalProcedure.Code
                     }
                 };
 

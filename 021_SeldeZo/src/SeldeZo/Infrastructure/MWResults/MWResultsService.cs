@@ -244,7 +244,7 @@ namespace SeldeZo.Infrastructure.MWResults
                 // Built only from a 200 response, and uses the sync state, details, sync id and
                 // cancelled flag as returned.
                 if (medicalRequisitionLineDto != null) return PNBMedicalRequisitionLineStatus.Load(medicalRequisitionId, medicalRequisitionLineId,
-                    medicalRequisitionLineDto.PnbSyncState.Value, medicalRequisitionLineDto.PnbSyncDetails, medicalRequisitionLineDto.PnbSyncId, medicalRequisitionLineDto.Cancelled);
+                    (PNBSubmissionState)medicalRequisitionLineDto.PnbSyncState.Value, medicalRequisitionLineDto.PnbSyncDetails, medicalRequisitionLineDto.PnbSyncId, medicalRequisitionLineDto.Cancelled);
 
                 return PNBMedicalRequisitionLineStatus.LoadError(medicalRequisitionId, medicalRequisitionLineId, notProcessedReason);
 

@@ -32,7 +32,7 @@ namespace SeldeZo.Infrastructure.NLU
 
         public async Task<PatientRequestAnalyzer> RequestAnalysis(string textRequest)
         {
-            var result = await patientRequestsTextAnalyzer.GetPatientRequests(textRequest, nluSettings.ConfidenceThreshold);
+            var result = await patientRequestsTextAnalyzer.GetPatientRequests(textRequest, (double?)nluSettings.ConfidenceThreshold);
 
             // Only the first returned request is used. It is cast through short, so both enums
             // must keep matching numeric values.
@@ -40,11 +40,11 @@ namespace SeldeZo.Infrastructure.NLU
                 return (PatientRequestAnalyzer)(short)result.PatientRequests.First();
 
             // A successful call with no requests is not logged. Both that case and a failure
-            // return NothingInteresting.
+            // return NotFound.
             if (!result.Success)
                 logger.LogWarning("RequestAnalysis failed with {code} and {message}", result.ResultEnum, result.ResultMessage);
 
-            return PatientRequestAnalyzer.NothingInteresting;
+            return PatientRequestAnalyzer.NotFound;
         }
 
     }

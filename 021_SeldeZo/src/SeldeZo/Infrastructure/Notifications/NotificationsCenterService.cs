@@ -246,7 +246,7 @@ namespace SeldeZo.Infrastructure.Notifications
             {
                 switch (app.DeviceType)
                 {
-                    case DeviceType.Android:
+                    case DeviceType.ANDROID:
                         fcmBrokers.Add(new FcmBroker<T>()
                         {
                             ApplicationId = app.Id,
@@ -254,7 +254,7 @@ namespace SeldeZo.Infrastructure.Notifications
                         });
                         break;
 
-                    case DeviceType.Apple:
+                    case DeviceType.APPLE:
 
 
                         using (X509Store certStore = new X509Store(StoreName.My, StoreLocation.LocalMachine))
@@ -339,7 +339,7 @@ namespace SeldeZo.Infrastructure.Notifications
 
             switch (notificationModel.Device.DeviceType)
             {
-                case DeviceType.Apple:
+                case DeviceType.APPLE:
                     // Only the alert broker is chosen here; this method never selects the VoIP
                     // broker.
                     var apnsBroker = apnsBrokers.FirstOrDefault(x => x.ApplicationId == notificationModel.Device.ApplicationId && x.ApnsNotificationType == Infrastructure.Notifications.Models.Apns.ApnsNotificationType.alert);
@@ -358,7 +358,7 @@ namespace SeldeZo.Infrastructure.Notifications
                         result = await apnsBroker.PushBroker.Send(notification);
                     }
                     break;
-                case DeviceType.Android:
+                case DeviceType.ANDROID:
                     // Each Android app has a single broker, so the first match by application id
                     // is the one.
                     var fcmBroker = fcmBrokers.FirstOrDefault(x => x.ApplicationId == notificationModel.Device.ApplicationId);

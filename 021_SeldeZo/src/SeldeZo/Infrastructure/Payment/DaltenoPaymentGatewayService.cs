@@ -114,21 +114,21 @@ namespace SeldeZo.Infrastructure.Payment
                     // The response field holds the re-serialized parsed object rather than the raw
                     // text, so any fields not mapped on AuthorizationResponse are lost here.
                     return RemotePaymentResponse.Success(
-                         request: JsonConvert.SerializeObject(request),
-                         response: JsonConvert.SerializeObject(responseObject),
-                         error: null,
+                         requestJson: JsonConvert.SerializeObject(request),
+                         responseJson: JsonConvert.SerializeObject(responseObject),
+                         merchantTransactionId: null,
                          paymentUrl: responseObject.PaymentUrl,
-                         message: responseObject.outputMessage,
-                         status: responseObject.status
+                         errorMessage: responseObject.outputMessage,
+                         errorCode: responseObject.status
                      );
                 }
                 catch (Exception ex)
                 {
                     logger.LogError(ex, "An error occurred while attempting to deserialize Dalteno payment API pre-authorization response for payment {PaymentId}", paymentId);
                     return RemotePaymentResponse.Error(
-                        request: JsonConvert.SerializeObject(request),
-                        error: ex.Message,
-                        message: ex.Message
+                        requestJson: JsonConvert.SerializeObject(request),
+                        errorMessage: ex.Message,
+                        errorCode: ex.Message
                      );
                 }
             }
@@ -141,9 +141,9 @@ namespace SeldeZo.Infrastructure.Payment
                 );
 
                 return RemotePaymentResponse.Error(
-                        request: JsonConvert.SerializeObject(request),
-                        error: ex.Message,
-                        message: ex.Message
+                        requestJson: JsonConvert.SerializeObject(request),
+                        errorMessage: ex.Message,
+                        errorCode: ex.Message
                      );
             }
         }
@@ -215,21 +215,21 @@ namespace SeldeZo.Infrastructure.Payment
                     // Unlike pre-authorization, the raw response body is returned here, prefix
                     // included.
                     return RemotePaymentResponse.Success(
-                        request: JsonConvert.SerializeObject(request),
-                        response: response.Content,
-                        error: null,
+                        requestJson: JsonConvert.SerializeObject(request),
+                        responseJson: response.Content,
+                        merchantTransactionId: null,
                         paymentUrl: null,
-                        message: responseObject.outputMessage,
-                        status: responseObject.status
+                        errorMessage: responseObject.outputMessage,
+                        errorCode: responseObject.status
                      );
                 }
                 catch (Exception ex)
                 {
                     logger.LogError(ex, "An error occurred while attempting to deserialize dalteno payment API authorization confirmation response for payment {PaymentId}", paymentId);
                     return RemotePaymentResponse.Error(
-                        request: JsonConvert.SerializeObject(request),
-                        error: ex.Message,
-                        message: ex.Message
+                        requestJson: JsonConvert.SerializeObject(request),
+                        errorMessage: ex.Message,
+                        errorCode: ex.Message
                      );
                 }
             }
@@ -238,9 +238,9 @@ namespace SeldeZo.Infrastructure.Payment
                 logger.LogError(ex, "An error occurred while sending authorization confirmation to dalteno payment API for payment {PaymentId}", paymentId);
 
                 return RemotePaymentResponse.Error(
-                    request: JsonConvert.SerializeObject(request),
-                    error: ex.Message,
-                    message: ex.Message
+                    requestJson: JsonConvert.SerializeObject(request),
+                    errorMessage: ex.Message,
+                    errorCode: ex.Message
                 );
             }
         }

@@ -112,7 +112,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation
                 if (!result.Success.GetValueOrDefault() && result.Message == "user_sesion_not_found")
                 {
                     return ServiceResponseWithSuccessOrError<TeleconsultationWaitingRoomAppUser, GetRemoteWaitingRoomErrorCode>
-                        .Error(new ServiceErrorDetail<GetRemoteWaitingRoomErrorCode>(GetRemoteWaitingRoomErrorCode.WaitingRoomNotExists));
+                        .Error(new ServiceErrorDetail<GetRemoteWaitingRoomErrorCode>(GetRemoteWaitingRoomErrorCode.invalid_user_session));
                 }
 
                 var domainObject = mapper.Map<TeleconsultationWaitingRoomAppUser>(result.Data.UserSession);
@@ -126,7 +126,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation
             {
                 logger.LogError(ex, "An error occurred while attempting to get room {RoomId} using remote waiting room services", roomId);
                 return ServiceResponseWithSuccessOrError<TeleconsultationWaitingRoomAppUser, GetRemoteWaitingRoomErrorCode>
-                     .Error(new ServiceErrorDetail<GetRemoteWaitingRoomErrorCode>(GetRemoteWaitingRoomErrorCode.GetInvalidResponse));
+                     .Error(new ServiceErrorDetail<GetRemoteWaitingRoomErrorCode>(GetRemoteWaitingRoomErrorCode.other_error));
             }
         }
 
@@ -143,7 +143,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation
             {
                 // The remote queue takes a numeric priority where Urgent maps to 1. Every other
                 // TeleconsultationPriority value, including any added later, maps to 2.
-                int priorityRemote = priority == TeleconsultationPriority.Urgent ? 1 : 2;
+                int priorityRemote = priority == TeleconsultationPriority.HIGH ? 1 : 2;
                 var result = await new RoomsApi(configuration)
                     .RoomsJoinAsync(
                         roomId: roomId,
@@ -336,7 +336,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation
             {
                 logger.LogWarning("Remote waiting room services are not configured");
                 return ServiceResponseWithSuccessOrError<TeleconsultationRemote, CreateRemoteConsultationErrorCode>
-                     .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.NotConfigured));
+                     .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.invalid_configuration));
             }
 
             try
@@ -356,7 +356,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation
                 // reported as NonSpecific.
                 logger.LogWarning("Creating telconsultation for doctor {DoctorId} and room {RoomId} using remote waiting room services failed with result {ErrorMessage}", doctorId, roomId, result.Message);
                 return ServiceResponseWithSuccessOrError<TeleconsultationRemote, CreateRemoteConsultationErrorCode>
-                    .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.NonSpecific));
+                    .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.other_errors));
             }
             catch (ApiException ex)
             {
@@ -366,20 +366,20 @@ namespace SeldeZo.Infrastructure.Teleconsultation
                 if (ex.Message.Contains("didnt_check"))
                 {
                     return ServiceResponseWithSuccessOrError<TeleconsultationRemote, CreateRemoteConsultationErrorCode>
-                        .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.DoctorNotCheckedIn));
+                        .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.user_with_out_check_in));
                 }
 
                 if (ex.Message.Contains("no_user_on_room_queue"))
                 {
                     return ServiceResponseWithSuccessOrError<TeleconsultationRemote, CreateRemoteConsultationErrorCode>
-                        .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.WaitingRoomIsEmpty));
+                        .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.no_user_in_room));
                 }
 
                 // Only exceptions that match neither known message are logged, and they are
                 // returned as NonSpecific.
                 logger.LogError(ex, "An error occurred while attempting to create telconsultation for doctor {DoctorId} and room {RoomId} using remote waiting room services", doctorId, roomId);
                 return ServiceResponseWithSuccessOrError<TeleconsultationRemote, CreateRemoteConsultationErrorCode>
-                    .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.NonSpecific));
+                    .Error(new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.other_errors));
             }
         }
     }

@@ -149,7 +149,7 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
             // The identifier is built from the configured PatientIdType, not from the patient
             // record, so it must match the type used when the app user registered or no app user
             // is found.
-            switch (rootApiSettings.ConstantIdentifiers.PatientIdType)
+            switch ((AppUserIdentifierType)rootApiSettings.ConstantIdentifiers.PatientIdType)
             {
                 case AppUserIdentifierType.PATIENT_ID:
                     identifier = patient.Id.ToString();
@@ -200,7 +200,7 @@ namespace SeldeZo.Application.Services.Apps.Common.Obsolete
             }
 
             #pragma warning disable 8603
-            return await appUsersRepository.GetByIdentifierAsync(identifier, rootApiSettings.ConstantIdentifiers.PatientIdType);
+            return await appUsersRepository.GetByIdentifierAsync(identifier, (AppUserIdentifierType)rootApiSettings.ConstantIdentifiers.PatientIdType);
             #pragma warning restore 8603
         }
 

@@ -198,24 +198,24 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                 {
                     case NotificationType.AcceptPatientRequest:
                         return AppNotification.CreateNotificationAcceptPatientRequest(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationAcceptPatientRequest
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationAcceptPatientRequest: new NotificationAcceptPatientRequest
                             {
                                 RequestId = 0
                             }
                         );
                     case NotificationType.CreatePatientReport:
                         return AppNotification.CreateNotificationCreatePatientReport(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationCreatePatientReport
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationCreatePatientReport: new NotificationCreatePatientReport
                             {
                                 PairingCode = string.Empty,
                                 ReportDate = DateTime.Now,
@@ -228,12 +228,12 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                     // between the calls.
                     case NotificationType.NewPatientRequest:
                         return AppNotification.CreateNotificationNewPatientRequest(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationNewPatientRequest
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationNewPatientRequest: new NotificationNewPatientRequest
                             {
                                 PatientRequest = new NewPatientRequest
                                 {
@@ -254,24 +254,24 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                         );
                     case NotificationType.SendPatientRequestMessage:
                         return AppNotification.CreateNotificationSendPatientRequestMessage(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationSendPatientRequestMessage
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationSendPatientRequestMessage: new NotificationSendPatientRequestMessage
                             {
                                 RequestId = 0
                             }
                         );
                     case NotificationType.CancelPatientRequest:
                         return AppNotification.CreateNotificationCancelPatientRequest(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationCancelPatientRequest
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationCancelPatientRequest: new NotificationCancelPatientRequest
                             {
                                 RequestId = 0
                             }
@@ -281,12 +281,12 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                         // The medication id list always holds a single entry of 0, so consumers
                         // that iterate the list still see one item.
                         return AppNotification.CreateNotificationAddPatientMedication(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationAddPatientMedication
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationAddPatientMedication: new NotificationAddPatientMedication
                             {
                                 PatientMedicationIds = new List<long>{
                                     0
@@ -299,12 +299,12 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                     case NotificationType.TakePatientMedicationAlert:
 
                         return AppNotification.CreateNotificationTakePatientMedicationAlert(
-                            pushNotificationIdentifier: device.PushKitNotificationSystemIdentifier,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
                             notificationId: 0,
-                            subject: notificationTypeObject.Subject,
-                            notificationBody: notificationTypeObject.Body,
-                            notificationType: notificationType,
-                            notificationData: new NotificationTakePatientMedicationAlert
+                            title: notificationTypeObject.Subject,
+                            body: notificationTypeObject.Body,
+                            category: notificationType,
+                            notificationTakePatientMedicationAlert: new NotificationTakePatientMedicationAlert
                             {
                                 PatientIdentifier = string.Empty,
                                 PatientMedication = new PatientMedication()

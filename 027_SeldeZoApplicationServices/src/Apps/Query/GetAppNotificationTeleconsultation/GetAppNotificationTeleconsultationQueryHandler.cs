@@ -242,27 +242,27 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                         // notification identifier used by every other type. That identifier is
                         // also repeated inside the payload as deviceToken.
                         return AppNotificationTeleconsultation.CreateNotification(
-                            deviceIdentifier: device.PushKitNotificationSystemIdentifier,
-                            os: 0,
-                            subject: notificationTypeData.Subject,
+                            deviceToken: device.PushKitNotificationSystemIdentifier,
+                            notificationId: 0,
+                            title: notificationTypeData.Subject,
                             body: notificationTypeData.Body,
-                            type: notificationType,
-                            data: JsonConvert.SerializeObject(new NotificationVideoCall(
-                                    personId: waitingRoomId,
-                                    specifySpecialty: specifySpecialty,
-                                    organization: organization,
-                                    videocallRoom: teleconsultation.VideoCallRoomId,
-                                    asyncCommunication: teleconsultation.Channel == CommunicationChannel.AUDIO,
-                                    jwtTwilio: tokenString,
+                            category: notificationType,
+                            notificationData: JsonConvert.SerializeObject(new NotificationVideoCall(
+                                    doctorId: waitingRoomId,
+                                    doctorName: specifySpecialty,
+                                    organizationName: organization,
+                                    videoCallRoomId: teleconsultation.VideoCallRoomId,
+                                    isVideoCall: teleconsultation.Channel == CommunicationChannel.VIDEO,
+                                    token: tokenString,
                                     teleconsultationId: teleconsultation.Id,
-                                    deviceToken: device.PushKitNotificationSystemIdentifier,
-                                    ringingTime: twilioSettings.MaxRingingTime,
-                                    maxFileSizeKb: attachmentSettings.MaxFileSizeKb,
-                                    maxResolutionImage: attachmentSettings.MaxImageResolution,
-                                    fixImageOrientation: attachmentSettings.FixImageOrientation,
-                                    notificationSourceIdentifier: appUser.Identifier,
+                                    notificationSystemIdentifier: device.PushKitNotificationSystemIdentifier,
+                                    maxRingingTime: twilioSettings.MaxRingingTime,
+                                    attachmentMaxFileSizeKb: attachmentSettings.MaxFileSizeKb,
+                                    attachmentMaxImageResolution: attachmentSettings.MaxImageResolution,
+                                    attachmentFixImageOrientation: attachmentSettings.FixImageOrientation,
+                                    patientIdentifier: appUser.Identifier,
                                     participantType: ParticipantType.PATIENT,
-                                    customFieldQuery: customFieldQuery,
+                                    customField: customFieldQuery,
                                     deviceId: device.Id,
                                     connectionServiceEnabled: twilioSettings.ConnectionServiceEnabled,
                                     appointmentId: teleconsultation.ClinicalTeleconsultation?.AppointmentId
@@ -274,15 +274,15 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
                     case NotificationType.PatientSummaryChanged:
 
                         return AppNotificationTeleconsultation.CreateNotification(
-                            deviceIdentifier: device.NotificationSystemIdentifier,
-                            os: 0,
-                            subject: notificationTypeData.Subject,
+                            deviceToken: device.NotificationSystemIdentifier,
+                            notificationId: 0,
+                            title: notificationTypeData.Subject,
                             body: notificationTypeData.Body,
-                            type: notificationType,
-                            data: JsonConvert.SerializeObject(new NotificationPatientSummaryChanged(
+                            category: notificationType,
+                            notificationData: JsonConvert.SerializeObject(new NotificationPatientSummaryChanged(
                                     teleconsultationId: teleconsultation.Id,
-                                    notificationSourceIdentifier: appUser.Identifier,
-                                    customFieldQuery: customFieldQuery,
+                                    patientIdentifier: appUser.Identifier,
+                                    customField: customFieldQuery,
                                     appointmentId: teleconsultation.ClinicalTeleconsultation?.AppointmentId),
                                 jsonSerializerSettings));
 
@@ -348,20 +348,20 @@ WHERE
                         
                         
                         return AppNotificationTeleconsultation.CreateNotification(
-                            deviceIdentifier: device.NotificationSystemIdentifier,
-                            os: 0,
-                            subject: notificationTypeData.Subject,
+                            deviceToken: device.NotificationSystemIdentifier,
+                            notificationId: 0,
+                            title: notificationTypeData.Subject,
                             body: notificationTypeData.Body,
-                            type: notificationType,
-                            data: JsonConvert.SerializeObject(new NotificationFinishTeleconsultation(
+                            category: notificationType,
+                            notificationData: JsonConvert.SerializeObject(new NotificationFinishTeleconsultation(
                                     teleconsultationId: teleconsultation.Id,
                                     teleconsultationDate: teleconsultation.Date,
-                                    personName: personFinishName,
-                                    organization: orgFinishName,
-                                    specifySpecialty: specialtyFinish.Name,
-                                    surveyMessage: surveyMessage,
-                                    notificationSourceIdentifier: appUser.Identifier,
-                                    customFieldQuery: customFieldQuery,
+                                    doctorName: personFinishName,
+                                    patientName: orgFinishName,
+                                    specialtyName: specialtyFinish.Name,
+                                    surveyUrl: surveyMessage,
+                                    patientIdentifier: appUser.Identifier,
+                                    customField: customFieldQuery,
                                     appointmentId: teleconsultation.ClinicalTeleconsultation?.AppointmentId),
                                 jsonSerializerSettings)
                         );
@@ -401,28 +401,28 @@ WHERE
                         }
 
                         return AppNotificationTeleconsultation.CreateNotification(
-                            deviceIdentifier: device.NotificationSystemIdentifier,
-                            os: 0,
-                            subject: notificationTypeData.Subject,
+                            deviceToken: device.NotificationSystemIdentifier,
+                            notificationId: 0,
+                            title: notificationTypeData.Subject,
                             body: notificationTypeData.Body,
-                            type: notificationType,
-                            data: JsonConvert.SerializeObject(new NotificationPatientInWaitingRoom(
+                            category: notificationType,
+                            notificationData: JsonConvert.SerializeObject(new NotificationPatientInWaitingRoom(
                                     teleconsultationId: teleconsultation.Id,
                                     appUserId: teleconsultation.AppUserId,
-                                    notificationSourceIdentifier: appUser.Identifier,
-                                    paymentPatientId: patient.Id,
-                                    paymentPatientName: patient.Name,
+                                    cardNumber: appUser.Identifier,
+                                    patientId: patient.Id,
+                                    patientName: patient.Name,
                                     specialtyId: specialtyCheckIn.Id,
                                     specialtyName: specialtyCheckIn.Name,
                                     waitingRoomId: teleconsultation.WaitingRoomId,
-                                    waitingRoomDurationSlot: (int)waitingRoomCheckIn.DurationSlot,
-                                    motiveIds: teleconsultation.TeleconsultationCreationMotives.Select(x => x.MotiveId).ToList(),
-                                    typeTeleconsultation: teleconsultation.Type,
+                                    slotDuration: (int)waitingRoomCheckIn.DurationSlot,
+                                    creationMotivesIds: teleconsultation.TeleconsultationCreationMotives.Select(x => x.MotiveId).ToList(),
+                                    type: teleconsultation.Type,
                                     teleconsultationDate: teleconsultation.Date,
-                                    teleconsultationTravelCountries: teleconsultation.TeleconsultationTravelCountries?.Select(x => x.Country.CodeISO3166).ToList(),
+                                    countries: teleconsultation.TeleconsultationTravelCountries?.Select(x => x.Country.CodeISO3166).ToList(),
                                     requirements: waitingRoomCheckIn.Requirements,
-                                    profileIdentifier: appUser.Identifier,
-                                    customFieldQuery: customFieldQuery,
+                                    patientIdentifier: appUser.Identifier,
+                                    customField: customFieldQuery,
                                     appointmentId: teleconsultation.ClinicalTeleconsultation?.AppointmentId),
                                 jsonSerializerSettings));
 
@@ -460,28 +460,28 @@ WHERE
                         }
 
                         return AppNotificationTeleconsultation.CreateNotification(
-                            deviceIdentifier: device.NotificationSystemIdentifier,
-                            os: 0,
-                            subject: notificationTypeData.Subject,
+                            deviceToken: device.NotificationSystemIdentifier,
+                            notificationId: 0,
+                            title: notificationTypeData.Subject,
                             body: notificationTypeData.Body,
-                            type: notificationType,
-                            data: JsonConvert.SerializeObject(new NotificationPatientCanCheckIn(
+                            category: notificationType,
+                            notificationData: JsonConvert.SerializeObject(new NotificationPatientCanCheckIn(
                                         teleconsultationId: teleconsultation.Id,
                                         appUserId: teleconsultation.AppUserId,
-                                        paymentPatientId: patient.Id,
-                                        paymentPatientName: patient.Name,
+                                        patientId: patient.Id,
+                                        patientName: patient.Name,
                                         specialtyId: specialtyCheckInPreFilling1.Id,
                                         specialtyName: specialtyCheckInPreFilling1.Name,
                                         waitingRoomId: teleconsultation.WaitingRoomId,
-                                        notificationSourceIdentifier: appUser.Identifier,
-                                        waitingRoomDurationSlot: (int)waitingRoomCheckInPreFilling1.DurationSlot,
-                                        motiveIds: teleconsultation.TeleconsultationCreationMotives.Select(x => x.MotiveId).ToList(),
+                                        cardNumber: appUser.Identifier,
+                                        slotDuration: (int)waitingRoomCheckInPreFilling1.DurationSlot,
+                                        creationMotivesIds: teleconsultation.TeleconsultationCreationMotives.Select(x => x.MotiveId).ToList(),
                                         teleconsultationDate: teleconsultation.Date,
-                                        teleconsultationTravelCountries: teleconsultation.TeleconsultationTravelCountries?.Select(x => x.Country.CodeISO3166).ToList(),
-                                        paymentValue: teleconsultation.TeleconsultationPayment.PaymentAmount,
+                                        countries: teleconsultation.TeleconsultationTravelCountries?.Select(x => x.Country.CodeISO3166).ToList(),
+                                        teleconsultationValue: teleconsultation.TeleconsultationPayment.PaymentAmount,
                                         requirements: waitingRoomCheckInPreFilling1.Requirements,
-                                        profileIdentifier: appUser.Identifier,
-                                        customFieldQuery: customFieldQuery,
+                                        patientIdentifier: appUser.Identifier,
+                                        customField: customFieldQuery,
                                         appointmentId: teleconsultation.ClinicalTeleconsultation?.AppointmentId
                                         ),
                                 jsonSerializerSettings)
@@ -520,28 +520,28 @@ WHERE
 
 
                         return AppNotificationTeleconsultation.CreateNotification(
-                            deviceIdentifier: device.NotificationSystemIdentifier,
-                            os: 0,
-                            subject: notificationTypeData.Subject,
+                            deviceToken: device.NotificationSystemIdentifier,
+                            notificationId: 0,
+                            title: notificationTypeData.Subject,
                             body: notificationTypeData.Body,
-                            type: notificationType,
-                            data: JsonConvert.SerializeObject(new NotificationCancelTeleconsultation(
+                            category: notificationType,
+                            notificationData: JsonConvert.SerializeObject(new NotificationCancelTeleconsultation(
                                         teleconsultationId: teleconsultation.Id, 
                                         appUserId: teleconsultation.AppUserId, 
-                                        paymentPatientId: teleconsultation.PaymentPatientId, 
-                                        paymentPatientName: patient.Name, 
+                                        patientId: teleconsultation.PaymentPatientId, 
+                                        patientName: patient.Name, 
                                         specialtyName: specialtyCheckInCancel.Name, 
                                         specialtyId: specialtyCheckInCancel.Id, 
                                         waitingRoomId: teleconsultation.WaitingRoomId, 
-                                        profileIdentifier: appUser.Identifier, 
-                                        waitingRoomRoomDurationSlot: (int)waitingRoomCancel.DurationSlot, 
-                                        motiveIds: teleconsultation.TeleconsultationCreationMotives.Select(x => x.MotiveId).ToList(), 
-                                        typeTeleconsultation: teleconsultation.Type, 
+                                        cardNumber: appUser.Identifier, 
+                                        slotDuration: (int)waitingRoomCancel.DurationSlot, 
+                                        creationMotivesIds: teleconsultation.TeleconsultationCreationMotives.Select(x => x.MotiveId).ToList(), 
+                                        type: teleconsultation.Type, 
                                         teleconsultationDate: teleconsultation.Date, 
-                                        teleconsultationTravelCountries: teleconsultation.TeleconsultationTravelCountries?.Select(x => x.Country.CodeISO3166).ToList(), 
+                                        countries: teleconsultation.TeleconsultationTravelCountries?.Select(x => x.Country.CodeISO3166).ToList(), 
                                         requirements: waitingRoomCancel.Requirements, 
-                                        notificationSourceIdentifier: appUser.Identifier, 
-                                        customFieldQuery: customFieldQuery,
+                                        patientIdentifier: appUser.Identifier, 
+                                        customField: customFieldQuery,
                                         appointmentId: teleconsultation.ClinicalTeleconsultation?.AppointmentId),
                                 jsonSerializerSettings));
                     

@@ -32,7 +32,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppUserIdentifierType
         {
             // Always reports success and wraps whatever the repository returns, including null if
             // the configured type is not found.
-            return ServiceResponseWithSuccess<Domain.Apps.Models.IdentifierType>.Success(await this.appUserIdentifierTypesRepository.GetByAppUserIdentifierType(rootApiSettings.ConstantIdentifiers.PatientIdType));
+            return ServiceResponseWithSuccess<Domain.Apps.Models.IdentifierType>.Success(await this.appUserIdentifierTypesRepository.GetByAppUserIdentifierType((Domain.Apps.Models.Enums.AppUserIdentifierType)rootApiSettings.ConstantIdentifiers.PatientIdType));
         }
     }
 }

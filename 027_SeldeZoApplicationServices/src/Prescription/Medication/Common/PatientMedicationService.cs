@@ -96,7 +96,7 @@ FROM dbo.ViewCLI_RECEITAS_UTENTES cru
 
             sqlBuilder.Where("cu.M1SysClKey = @patientId", new {patientId});
 
-            var medicationState = new List<PatientManagedPrescriptionTreatmentState>{PatientManagedPrescriptionTreatmentState.Canceled, PatientManagedPrescriptionTreatmentState.Ended};
+            var medicationState = new List<PatientManagedPrescriptionTreatmentState>{PatientManagedPrescriptionTreatmentState.CANCELLED, PatientManagedPrescriptionTreatmentState.FINISHED};
             
             if (activeOnly.HasValue)
             {
@@ -165,14 +165,14 @@ WHERE pmdp.PkDrugPrescription = @pkDrugPrescription";
 
                 // Only Ended treatments are checked for resuming; every other state leaves
                 // CanResumeMedication at its default.
-                if (medication.MedicationState != PatientManagedPrescriptionTreatmentState.Ended)
+                if (medication.MedicationState != PatientManagedPrescriptionTreatmentState.FINISHED)
                 {
                     continue;
                 }
 
                 // Chronic medications, or treatments missing a start or end date, can always be
                 // resumed.
-                if (medication.MedicationType == MedicationType.Chronic || medication.TreatmentStartDateTime is null || medication.TreatmentEndDateTime is null)
+                if (medication.MedicationType == MedicationType.CHRONIC || medication.TreatmentStartDateTime is null || medication.TreatmentEndDateTime is null)
                 {
                     medication.CanResumeMedication = true;
                     continue;

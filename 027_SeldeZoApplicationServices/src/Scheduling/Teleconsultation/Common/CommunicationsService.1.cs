@@ -365,9 +365,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         }
 
         private Task<List<Notification>> CreateVideoCallNotificationsAsync(int genericId, Domain.Apps.Models.NotificationType notificationTypeDb, IEnumerable<Device> devices,
-            Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, string token, string appUserIdentifier, ParticipantType participantType, Patient patient)
+            Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation, string token, string appUserIdentifier, ParticipantType participantType)
         {
-            return GetNotificationsAsync(devices, token, appUserIdentifier, genericId, teleconsultation, participantType, patient, notificationTypeDb);
+            return GetNotificationsAsync(devices, token, appUserIdentifier, genericId, teleconsultation, participantType, null, notificationTypeDb);
         }
 
         private Task<List<Notification>> CreateFinishTeleconsultationNotificationsAsync(int genericId, Domain.Apps.Models.NotificationType notificationTypeDb, IEnumerable<Device> devices,

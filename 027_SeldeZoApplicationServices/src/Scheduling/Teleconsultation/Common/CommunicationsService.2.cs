@@ -69,7 +69,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     genericId: genericId,
                     notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.PatientSummaryChanged,
                     device: device,
-                    content: payload);
+                    notificationData: payload);
 
                 // Each notification is handed to the repository and also returned, so the caller
                 // holds the same instances that were added.
@@ -179,7 +179,7 @@ WHERE
                     genericId: genericId,
                     notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.CancelTeleconsultation,
                     device: device,
-                    content: payload);
+                    notificationData: payload);
 
                 notificationsRepository.Add(notification);
 
@@ -281,7 +281,7 @@ WHERE
                     genericId: genericId,
                     notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.PatientCanCheckIn,
                     device: device,
-                    content: payload);
+                    notificationData: payload);
 
                 notificationsRepository.Add(notification);
 
@@ -355,7 +355,7 @@ WHERE
                     genericId: genericId,
                     notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.LateCheckIn,
                     device: device,
-                    content: payload);
+                    notificationData: payload);
 
                 notificationsRepository.Add(notification);
 
@@ -418,7 +418,7 @@ WHERE
                     genericId: genericId,
                     notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.MissCheckIn,
                     device: device,
-                    content: payload);
+                    notificationData: payload);
 
                 notificationsRepository.Add(notification);
 
@@ -479,7 +479,7 @@ WHERE
                     genericId: genericId,
                     notificationType: SeldeZo.Domain.Apps.Models.Enums.NotificationType.CancelledTeleconsultation,
                     device: device,
-                    content: payload);
+                    notificationData: payload);
 
                 notificationsRepository.Add(notification);
 

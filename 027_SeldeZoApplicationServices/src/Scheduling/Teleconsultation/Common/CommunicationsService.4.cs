@@ -119,7 +119,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         // the setting above is read for the appointment's organisation; both match
                         // only in the appointment case.
                         var response = await SendTextMessageAsync(rule.CommunicationServiceMessageTemplateId.Value,
-                            organizationDefinitionValue, patient, insertUser, null, text, date: teleconsultation?.Date);
+                            organizationDefinitionValue, patient, insertUser, null, text, appointmentDate: teleconsultation?.Date);
                         if (response.HasError)
                             logger.LogWarning("Failed sending sms due to {errorMessage}", response.Message);
 
@@ -218,7 +218,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         // The text argument is the motive description, which is null when no
                         // motive is given.
                         var response = await SendTextMessageAsync(rule.CommunicationServiceMessageTemplateId.Value,
-                            organizationDefinitionValue, patient, insertUser, null, teleconsultationStateMotive?.Description, date: teleconsultation?.Date);
+                            organizationDefinitionValue, patient, insertUser, teleconsultationStateMotive?.Name, appointmentDate: teleconsultation?.Date);
                         if (response.HasError)
                             logger.LogWarning("Failed sending sms due to {errorMessage}", response.Message);
 

@@ -94,7 +94,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                     // The cast throws if the rule has no template id. A failed send is only
                     // logged, so the remaining rules still run.
-                    ServiceResponseWithVoidOrError<SendCommunicationErrorCode> messageResponse = await SendTextMessageAsync((long)communicationRule.CommunicationServiceMessageTemplateId, organizationId, patient, insertUser, idCancelledTeleconsultationNotification:idCancelledTeleconsultationNotification, appointmentDate: teleconsultation?.Date);
+                    ServiceResponseWithVoidOrError<SendCommunicationErrorCode> messageResponse = await SendTextMessageAsync((long)communicationRule.CommunicationServiceMessageTemplateId, organizationId, patient, insertUser, communicationServiceId: idCancelledTeleconsultationNotification, appointmentDate: teleconsultation?.Date);
                     if (messageResponse.HasError)
                     {
                         logger.LogWarning("Failed sending sms due to {errorMessage}", messageResponse.Message);

@@ -110,7 +110,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         }
                         // The template id must be set on an SMS rule, since .Value throws on null.
                         var textMessageResult =
-                        await SendTextMessageAsync(communicationRule.CommunicationServiceMessageTemplateId!.Value, organizationId, patient, insertUser, speciality: specialityId, appointmentDate: teleconsultation?.Date);
+                        await SendTextMessageAsync(communicationRule.CommunicationServiceMessageTemplateId!.Value, organizationId, patient, insertUser, communicationServiceId: specialityId, appointmentDate: teleconsultation?.Date);
 
                         // A failed SMS is logged and the loop goes on with the remaining rules.
                         if (textMessageResult.HasError)

@@ -1,6 +1,7 @@
 using Dapper;
 using SeldeZo.CrossCutting.Helpers;
 using SeldeZo.CrossCutting.Settings;
+using Settings = SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.CrossCutting.Settings.Settings;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Scheduling.Models;
@@ -54,13 +55,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             switch (rootTeleconsultationSettings.BillingWorkflowSettings.ClaimsProvider)
             {
-                case Settings.ClaimsProvider.FixValue:
+                case Settings.ClaimsProvider.FIXED_VALUE:
                     return CreateClaimWithFixValue(appUser, clinicalProcedure, teleconsultationWaitingRoom, teleconsultation, organizationId, financialEntityId, patientId);
-                case Settings.ClaimsProvider.Free:
+                case Settings.ClaimsProvider.FREE:
                     return CreateClaimFree(appUser, clinicalProcedure, teleconsultationWaitingRoom, teleconsultation, organizationId, financialEntityId, patientId);
-                case Settings.ClaimsProvider.Dalteno:
+                case Settings.ClaimsProvider.DALTENO:
                     return await CreateDaltenoClaimAsync(appUser, organizationId, patientId, financialEntityId, clinicalProcedure, teleconsultationWaitingRoom, insertUser, teleconsultation);
-                case Settings.ClaimsProvider.Billing:
+                case Settings.ClaimsProvider.BILLING:
                     return await CreateBillingClaimAsync(appUser, teleconsultationWaitingRoom, teleconsultation, patientId);
                 default:
                     return CreateClaimWithOutProvider(appUser, clinicalProcedure, teleconsultationWaitingRoom, teleconsultation, organizationId, financialEntityId, patientId);
@@ -84,7 +85,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // An error that still carries a claim id is kept as a claim rather than dropped. Its
             // amounts come from the per-item results, and the last constructor argument
             // (ConditionedValues) is set to true.
-            if (daltenoClaimSubmitResult.DaltenoSubmitResult == DaltenoClaimResult.Error)
+            if (daltenoClaimSubmitResult.DaltenoSubmitResult == DaltenoClaimResult.OtherErrors)
             {
                 // Without a claim id there is nothing to save or cancel later, so only a warning
                 // is logged. The beneficiary number is masked before it goes into the log context.
@@ -321,12 +322,12 @@ WHERE t.Pk = @teleconsultationId;", new
         {
             switch (rootTeleconsultationSettings.BillingWorkflowSettings.ClaimsProvider)
             {
-                case Settings.ClaimsProvider.None:
-                case Settings.ClaimsProvider.FixValue:
-                case Settings.ClaimsProvider.Billing:
-                case Settings.ClaimsProvider.Free:
+                case Settings.ClaimsProvider.NO_PROVIDER:
+                case Settings.ClaimsProvider.FIXED_VALUE:
+                case Settings.ClaimsProvider.BILLING:
+                case Settings.ClaimsProvider.FREE:
                     return CancelClaimWithOutProvider(teleconsultationClaim);
-                case Settings.ClaimsProvider.Dalteno:
+                case Settings.ClaimsProvider.DALTENO:
                     return await CancelDaltenoClaim(teleconsultationClaim, insertUser);
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -351,7 +352,7 @@ WHERE t.Pk = @teleconsultationId;", new
             {
                 var daltenoClaimsSubmitResult = await legacyService.CancelDaltenoTeleconsultationClaimAsync(teleconsultationClaim.OrganizationId, teleconsultationClaim.FinancialEntityId, teleconsultationClaim.ClaimIdentifier, insertUser);
 
-                if (daltenoClaimsSubmitResult == DaltenoClaimResult.Error)
+                if (daltenoClaimsSubmitResult == DaltenoClaimResult.OtherErrors)
                 {
                     return false;
                 }
@@ -373,10 +374,10 @@ WHERE t.Pk = @teleconsultationId;", new
 
             switch (rootTeleconsultationSettings.BillingWorkflowSettings.ClaimsProvider)
             {
-                case Settings.ClaimsProvider.FixValue:
+                case Settings.ClaimsProvider.FIXED_VALUE:
                     task = Task.FromResult(SimulateClaimWithFixValue(appUser, teleconsultationWaitingRoom, organizationId, financialEntityId, patientId));
                     break;
-                case Settings.ClaimsProvider.Dalteno:
+                case Settings.ClaimsProvider.DALTENO:
                     task = SimulateDaltenoClaim(appUser, organizationId, patientId, financialEntityId, clinicalProcedures, teleconsultationWaitingRoom, insertUser);
                     break;
                 default:
@@ -403,7 +404,7 @@ WHERE t.Pk = @teleconsultationId;", new
                 // The rest are still simulated.
                 if (daltenoSimulateResult != null)
                 {
-                    if (daltenoSimulateResult.DaltenoSubmitResult == DaltenoClaimResult.Error)
+                    if (daltenoSimulateResult.DaltenoSubmitResult == DaltenoClaimResult.OtherErrors)
                     {
                         if (string.IsNullOrEmpty(daltenoSimulateResult.ClaimId))
                         {

@@ -72,10 +72,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // that call.
             switch (rootTeleconsultationSettings.BillingWorkflowSettings.PaymentsProvider)
             {
-                case PaymentsProvider.Dalteno:
+                case PaymentsProvider.DALTENO:
                     return CreateDaltenoPayment(teleconsultationClaim, patient);
 
-                case PaymentsProvider.Sibs:
+                case PaymentsProvider.SIBS:
                     return CreateSibsPayment(teleconsultationClaim, patient);
 
                 default:
@@ -87,9 +87,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             switch (rootTeleconsultationSettings.BillingWorkflowSettings.PaymentsProvider)
             {
-                case PaymentsProvider.Dalteno:
+                case PaymentsProvider.DALTENO:
                     return await SendDaltenoPayment(teleconsultationPayment, patient);
-                case PaymentsProvider.Sibs:
+                case PaymentsProvider.SIBS:
                     return await SendSibsPayment(teleconsultationPayment, patient);
                 // Without a gateway nothing can fail, so sending always returns true.
                 default:
@@ -102,10 +102,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
         {
             switch (rootTeleconsultationSettings.BillingWorkflowSettings.PaymentsProvider)
             {
-                case PaymentsProvider.Dalteno:
+                case PaymentsProvider.DALTENO:
                     return await SetConfirmationDaltenoPayment(teleconsultationPayment);
 
-                case PaymentsProvider.Sibs:
+                case PaymentsProvider.SIBS:
                     return await SetConfirmationSibsPayment(teleconsultationPayment);
 
                 default:

@@ -32,6 +32,8 @@ using SeldeZo.Domain.Shared.Models;
 using SeldeZo.Domain.Shared.Repositories;
 using Microsoft.Extensions.Logging;
 using Logging.Common;
+using ContactType = SeldeZo.Domain.Scheduling.Appointment.Models.Enums.ContactType;
+using ScheduleOwnerType = SeldeZo.Domain.Scheduling.Appointment.Models.Enums.ScheduleOwnerType;
 
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 {
@@ -149,7 +151,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 request.Vacancy.StartDateTime,
                 (int) (request.Vacancy.EndDateTime - request.Vacancy.StartDateTime).TotalMinutes,
                 waitingRoomId,
-                TransferAppointmentMotive.WEB,
+                TransferAppointmentMotive.USER_REQUEST,
                 request.InsertUser);
             if (!userCanTransferAppointment)
             {
@@ -369,7 +371,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // This waiting-room requirement only accepts appointments whose schedule owner is a
             // professional. No warning is logged on this path.
             if (teleconsultationWaitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE) &&
-                appointment.ScheduleOwner.ScheduleOwnerType != ScheduleOwnerType.PROFESSIONAL)
+                appointment.ScheduleOwner.ScheduleOwnerType != ScheduleOwnerType.PERSON)
             {
                 return ServiceResponseWithSuccessOrError<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, CreateAppointmentTeleconsultationErrorCode>.Error(
                     new ServiceErrorDetail<CreateAppointmentTeleconsultationErrorCode>(CreateAppointmentTeleconsultationErrorCode.invalid_schedule_owner));

@@ -115,7 +115,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             // scheduled path counts against MaxRetry on the next call.
             teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(
                 teleconsultation,
-                reasonId: null,
+                deviceId: null,
                 motiveId: cancelReason.Id);
 
             // Entity changes, the patient movement and the cancel event are all committed together

@@ -67,7 +67,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                 return ServiceResponseWithSuccessOrError<TeleconsultationWaitingRoom, GetTeleconsultationWaitingRoomErrorCode>.Error(
                     new ServiceErrorDetail<GetTeleconsultationWaitingRoomErrorCode>(
-                        GetTeleconsultationWaitingRoomErrorCode.unknown_waiting_room, waitingRoomId?.ToString() ?? waitingRoomCode));
+                        GetTeleconsultationWaitingRoomErrorCode.invalid_waiting_room, waitingRoomId?.ToString() ?? waitingRoomCode));
             }
 
             // The current time is read once, so the schedule, hour-window and holiday checks all
@@ -99,7 +99,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     Local local = await localsRepository.GetByPkAsync(room.ScheduleLocalId.Value);
                     OrganizationScheduleRule organizationScheduleRule =
                         await scheduleRulesRepository.GetOrganizationScheduleRule(
-                            ScheduleRule.IsPeriodicCheckInNecessaryBeforeTeleconsultations, local.Pk, local.OrganizationPk);
+                            ScheduleRule.AllowHolidaySchedule, local.Pk, local.OrganizationPk);
                     
                     // Holidays close the room only when the organisation rule is explicitly Yes. A
                     // missing rule, or one with no value, leaves the room open.
@@ -154,7 +154,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         Local local = await localsRepository.GetByPkAsync(teleconsultationWaitingRoom.ScheduleLocalId.Value);
                         OrganizationScheduleRule organizationScheduleRule =
                             await scheduleRulesRepository.GetOrganizationScheduleRule(
-                                ScheduleRule.IsPeriodicCheckInNecessaryBeforeTeleconsultations, local.Pk, local.OrganizationPk);
+                                ScheduleRule.AllowHolidaySchedule, local.Pk, local.OrganizationPk);
                         
                         if (organizationScheduleRule == null ||
                             !organizationScheduleRule.Value.HasValue ||
@@ -196,10 +196,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             {
                 if (teleconsultationWaitingRoom.ScheduleLocalId.HasValue)
                 {
-                    ScheduleDefinition scheduleDefinition = await legacyService.SearchFirstVacancyAsync(
+                    FirstVacancy scheduleDefinition = (await legacyService.SearchFirstVacancyAsync(
                         currentDate,
                         teleconsultationWaitingRoom.ScheduleLocalId.Value,
-                        insertUser);
+                        insertUser)).Model;
             
                     // A room counts only if it has a vacancy at the current time and its Code
                     // parses as an integer. The remote service identifies rooms by that number,

@@ -1,7 +1,4 @@
 using AutoMapper;
-using SeldeZo.Application.Services.HealthProfessional.Command.CreatdraraTroProfessional;
-using SeldeZo.Application.Services.HealthProfessional.Query.GetPersonById;
-using SeldeZo.Application.Services.HealthProfessional.Query.GetPersonList;
 using SeldeZo.Application.Services.HealthProfessional.Query.SearchPerson;
 using V1Models = SeldeZo.Contracts.DS.V1.Models;
 

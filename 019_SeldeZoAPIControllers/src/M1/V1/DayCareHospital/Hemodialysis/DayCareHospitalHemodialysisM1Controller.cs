@@ -8,7 +8,6 @@ using API.Configuration.Helpers.Swagger;
 using API.Pagination;
 using API.Responses;
 using Microsoft.AspNetCore.Authorization;
-using SeldeZo.API.Controllers.M1.V1.Common;
 using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.AddPatientMovement;
 using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.GetHemodialysisPatientInformation;
 using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.CancelHemodialysisEpisode;
@@ -26,7 +25,6 @@ using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListCurren
 using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListMovementType;
 using SeldeZo.Contracts;
 using SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis;
-using SeldeZo.Contracts.Models.Common;
 using SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeContactsPerson;
 using SeldeZo.Domain.Shared.Common;
 using AutoMapper;

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using ControllersM1V1Mappings = SeldeZo.API.Controllers.M1.V1.Mappings;
 using AutoMapper;
 using API.Responses;
 using API.Services.Responses;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using API.Configuration.Mappings;
 
 namespace SeldeZo.API.Controllers.M1.V1.Wall.Mappings
 {

@@ -6,7 +6,6 @@ using API.Responses;
 using API.Services.Responses;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTeleconsultationFile;
 using SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations;
-using SeldeZo.Contracts.Mobile.V1.Requests.Scheduling.Teleconsultations;
 using MediatR;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;

@@ -8,7 +8,6 @@ using SeldeZo.Application.Services.Shared.SystemLists.Query.ListCountries;
 using SeldeZo.Contracts.Mobile.V1.Models.Shared.SystemLists;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using BaseErrorResponse = SeldeZo.Contracts.Mobile.V1.Models.Shared.SystemLists.ErrorResponse;
 using Country = SeldeZo.Contracts.Mobile.V1.Models.Shared.SystemLists.Country;
 
 namespace SeldeZo.API.Controllers.Mobile.V1.Shared.SystemLists

@@ -1,4 +1,3 @@
-using SeldeZo.Contracts.Public.V1.Models.DigitalAvailability;
 using SeldeZo.Domain.OrganicUnits.Models;
 using AutoMapper;
 

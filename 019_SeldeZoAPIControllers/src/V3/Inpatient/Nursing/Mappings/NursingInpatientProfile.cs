@@ -1,5 +1,4 @@
 using AutoMapper;
-using API.Configuration.Helpers.Mapper;
 using SeldeZo.Application.Services.Inpatient.Nursing.Query.GetInpatientAreasByOrganization;
 using SeldeZo.Application.Services.Inpatient.Nursing.Query.GetPatientsListByInpatientArea;
 using SeldeZo.Application.Services.Inpatient.Nursing.Query.GetPatientsDetail;

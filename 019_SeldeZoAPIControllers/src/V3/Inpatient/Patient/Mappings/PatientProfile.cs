@@ -1,4 +1,3 @@
-using API.Configuration.Helpers.Mapper;
 using AutoMapper;
 using SeldeZo.Application.Services.Inpatient.Nursing.Query.ListUnreadReportsCount;
 using SeldeZo.Application.Services.Inpatient.Nursing.Query.ListReportDates;

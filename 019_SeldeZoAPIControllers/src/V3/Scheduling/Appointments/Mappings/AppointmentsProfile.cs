@@ -1,5 +1,4 @@
 using AutoMapper;
-using AutoMapper.Extensions.EnumMapping;
 using SeldeZo.Application.Services.Patients.Query.GetPatientHealthPlans;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common;
 using SeldeZo.Application.Services.Scheduling.Appointment.Query.GetFrequentHealthProfessionals;
@@ -35,16 +34,16 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments.Mappings
             // each with its own enum types, so a new domain enum member needs both maps updated.
             CreateMap<Appointment, AppointmentListFutureByPatient>();
             // Enum values are matched by member name, not numeric value, so a domain member needs
-            // a contract member with the same name or configuration validation fails.
-            CreateMap<CheckInStatus, AppointmentListFutureByPatientCheckInStatus>().ConvertUsingEnumMapping(opt => opt.MapByName());
-            CreateMap<Domain.Scheduling.Appointment.Models.Enums.ContactType, AppointmentListFutureByPatientContactType>().ConvertUsingEnumMapping(opt => opt.MapByName());
-            CreateMap<Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState, AppointmentListFutureByPatientPresenceStatus>().ConvertUsingEnumMapping(opt => opt.MapByName());
+            // a contract member with the same name or the mapping throws.
+            CreateMap<CheckInStatus, AppointmentListFutureByPatientCheckInStatus>().ConvertUsing(src => System.Enum.Parse<AppointmentListFutureByPatientCheckInStatus>(src.ToString()));
+            CreateMap<Domain.Scheduling.Appointment.Models.Enums.ContactType, AppointmentListFutureByPatientContactType>().ConvertUsing(src => System.Enum.Parse<AppointmentListFutureByPatientContactType>(src.ToString()));
+            CreateMap<Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState, AppointmentListFutureByPatientPresenceStatus>().ConvertUsing(src => System.Enum.Parse<AppointmentListFutureByPatientPresenceStatus>(src.ToString()));
             // Keep in step with the future-by-patient maps above, since both lists expose the same
             // appointment fields.
             CreateMap<Appointment, AppointmentListAllByPatient>();
-            CreateMap<CheckInStatus, AppointmentListAllByPatientCheckInStatus>().ConvertUsingEnumMapping(opt => opt.MapByName());
-            CreateMap<Domain.Scheduling.Appointment.Models.Enums.ContactType, AppointmentListAllByPatientContactType>().ConvertUsingEnumMapping(opt => opt.MapByName());
-            CreateMap<Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState, AppointmentListAllByPatientPresenceStatus>().ConvertUsingEnumMapping(opt => opt.MapByName());
+            CreateMap<CheckInStatus, AppointmentListAllByPatientCheckInStatus>().ConvertUsing(src => System.Enum.Parse<AppointmentListAllByPatientCheckInStatus>(src.ToString()));
+            CreateMap<Domain.Scheduling.Appointment.Models.Enums.ContactType, AppointmentListAllByPatientContactType>().ConvertUsing(src => System.Enum.Parse<AppointmentListAllByPatientContactType>(src.ToString()));
+            CreateMap<Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState, AppointmentListAllByPatientPresenceStatus>().ConvertUsing(src => System.Enum.Parse<AppointmentListAllByPatientPresenceStatus>(src.ToString()));
         }
     }
 }

@@ -90,8 +90,8 @@ namespace SeldeZo.Infrastructure.AnatomicPathology.Models
             }
 
             oml.PATIENT.PID.DateTimeOfBirth.Time.SetLongDateWithSecond(anatomicPathologyRequisition.Patient.BirthDate);
-            // Only Gender.Male maps to "M"; every other value is sent as "F".
-            oml.PATIENT.PID.AdministrativeSex.Value = anatomicPathologyRequisition.Patient.Gender == Domain.Shared.Models.Enums.Gender.Male ? "M" : "F";
+            // Only Gender.MALE maps to "M"; every other value is sent as "F".
+            oml.PATIENT.PID.AdministrativeSex.Value = anatomicPathologyRequisition.Patient.Gender == Domain.Shared.Models.Enums.Gender.MALE ? "M" : "F";
 
             oml.PATIENT.PID.GetPatientAddress(0).StreetAddress.StreetOrMailingAddress.Value = encoding.Encode(anatomicPathologyRequisition.Patient.Street);
             oml.PATIENT.PID.GetPatientAddress(0).City.Value = encoding.Encode(anatomicPathologyRequisition.Patient.City);

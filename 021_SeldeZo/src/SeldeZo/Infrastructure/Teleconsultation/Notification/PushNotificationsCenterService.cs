@@ -193,10 +193,10 @@ namespace SeldeZo.Infrastructure.Teleconsultation.Notification
 
             switch (notificationModel.Device.DeviceType)
             {
-                case DeviceType.Iphone:
+                case DeviceType.APPLE:
                     // Ringtone notifications go over the VoIP broker. All other types go through
                     // the alert broker.
-                    if (notificationModel.NotificationType == Domain.Apps.Models.Enums.NotificationType.Ringtone)
+                    if (notificationModel.NotificationType == Domain.Apps.Models.Enums.NotificationType.VideoCall)
                     {
                         // The broker is null when the platform is disabled in settings. That is
                         // reported as an error, not an exception.
@@ -230,7 +230,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation.Notification
                         }
                     }
                     break;
-                case DeviceType.Android:
+                case DeviceType.ANDROID:
                     if (_fcmPushBroker == null)
                     {
                         notificationResult = new NotificationResult(message)
@@ -305,7 +305,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation.Notification
         {
             var type = await _notificationTypesRepository.GetByIdAsync(notificationModel.NotificationType);
 
-            if (notificationModel.NotificationType == Domain.Apps.Models.Enums.NotificationType.Ringtone)
+            if (notificationModel.NotificationType == Domain.Apps.Models.Enums.NotificationType.VideoCall)
             {
                 return AppNotificationTeleconsultation.CreateNotification(notificationModel.Device.PushKitNotificationSystemIdentifier, notificationModel.Id, type.Subject, type.Body, notificationModel.NotificationType, notificationModel.NotificationData);
             }

@@ -313,7 +313,7 @@ namespace SeldeZo.Infrastructure.Teleconsultation.Obsolete
 
             try
             {
-                GetRoomResponse roomSessionResponse = await new RoomsApi(configuration).RoomsReadAsync(roomId, patientId: patientId);
+                GetRoomResponse roomSessionResponse = await new RoomsApi(configuration).RoomsReadAsync(roomId, appUserId: patientId);
 
                 this.logger.LogDebug("GetRoomPatientAsync: {@response}", roomSessionResponse);
 

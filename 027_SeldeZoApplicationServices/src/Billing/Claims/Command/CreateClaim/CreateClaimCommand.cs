@@ -36,7 +36,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaim
 			int? patientHealthPlanId,
 			int? clinicalProcedureId,
 			int? billingOrganizationId,
-			int? financialEntityId)
+			int? financialEntityId = null)
 		{
 			this.AppUserId = appUserId;
 			this.WaitingRoomId = waitingRoomId;

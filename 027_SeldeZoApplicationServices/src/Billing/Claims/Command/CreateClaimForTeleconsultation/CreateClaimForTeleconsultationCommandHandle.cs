@@ -112,7 +112,7 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTele
                             : await identifiersService.GetFinancialEntityIdByPatientHealthPlanIdByPkAsync(appointment.PkPatientHealthPlan.Value);
 
                     // The claim is linked to the teleconsultation and its waiting room, and the
-                    // appointment id is passed as null. The appointment here only supplies the
+                    // billing organization id is passed as null. The appointment here only supplies the
                     // organization, the payer and the procedure set-up.
                     var createdClaim = await claimsService.CreateClaimTransactionAsync(new CreateClaim(
                         appUserId: request.AppUserId,
@@ -120,8 +120,8 @@ namespace SeldeZo.Application.Services.Billing.Claims.Command.CreateClaimForTele
                         teleconsultationId: teleconsultation.Id,
                         insertUser: request.InsertUser,
                         organizationId: appointment.Organization.Id,
-                        teleconsultationClinicalProcedureId: appointmentAssociatedSpecialtyConfiguration.TeleconsultationClinicalProcedureId.Value,
-                        appointmentId: null,
+                        clinicalProcedureId: appointmentAssociatedSpecialtyConfiguration.TeleconsultationClinicalProcedureId.Value,
+                        billingOrganizationId: null,
                         financialEntityId));
 
                     // On failure the method returns before CommitAsync, so no pending changes from

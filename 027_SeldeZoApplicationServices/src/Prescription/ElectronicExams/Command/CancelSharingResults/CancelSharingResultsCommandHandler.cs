@@ -70,7 +70,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Canc
             }
             // systemPlugin is dereferenced right away, so an organization without this plugin
             // configured throws here instead of returning an error code.
-            var systemPlugin = await systemPluginSettingsService.GetSystemPluginByOrganization(SystemPlugin.WebApiMWResultsSharing, request.OrganizationId);
+            var systemPlugin = await systemPluginSettingsService.GetSystemPluginByOrganization(SystemPlugin.ESP_MCDTS, request.OrganizationId);
             var userName = systemPlugin.Settings.FirstOrDefault(x => x.Name == SystemPluginSettingName.MWResultsUsername.ToString()) != null
                     ? systemPlugin.Settings.FirstOrDefault(x => x.Name == SystemPluginSettingName.MWResultsUsername.ToString()).Value
                     : string.Empty;
@@ -85,7 +85,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Canc
             var canGetToken = await mwResultsService.CanGetTokenAsync(userName, password, tenant);
             if(!canGetToken)
             {
-                logger.LogWarning("Error getting token from external service. Please review the external service and system plugin '{PluginId}' configuration for the organization '{OrganizationId}'", (int)SystemPlugin.WebApiMWResultsSharing, request.OrganizationId);
+                logger.LogWarning("Error getting token from external service. Please review the external service and system plugin '{PluginId}' configuration for the organization '{OrganizationId}'", (int)SystemPlugin.ESP_MCDTS, request.OrganizationId);
                 return ServiceResponseWithVoidOrError<CancelSharingResultsCommandErrorCode>.Error(new ServiceErrorDetail<CancelSharingResultsCommandErrorCode>(CancelSharingResultsCommandErrorCode.external_error_token));
             }
             var electronicExamResult = await electronicExamRequestImportRepository.GetByRequisitionIdAsync(request.ElectronicRequisitionId);
@@ -107,12 +107,12 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Canc
                 }
             });
             // One call covers all selected details, so a single error marks every one of them with
-            // CancelResultShareError.
+            // CancelError.
             var cancelResultsResponse = await mwResultsService.CancelSharingResultsAsync(listToCancel);
             // List.ForEach with an async lambda does not await, so these state writes may still be
             // running when the method returns. The state is written with the requesting user, not
             // a default insert user.
-            listToCancel.ForEach(async e => await legacyService.AddElectronicExamResultStateActionsAsync(System.DateTime.Now, cancelResultsResponse.HasError ? ElectronicExamResultIntegrationState.CancelResultShareError : ElectronicExamResultIntegrationState.ResultShareCanceled, e.Id, request.UserId));
+            listToCancel.ForEach(async e => await legacyService.AddElectronicExamResultStateActionsAsync(System.DateTime.Now, cancelResultsResponse.HasError ? ElectronicExamResultIntegrationState.CancelError : ElectronicExamResultIntegrationState.Canceled, e.Id, request.UserId));
             if (cancelResultsResponse.HasError)
             {
                 logger.LogWarning("Error cancelling medical requisition results sharing");

@@ -60,7 +60,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
         {
             // Each organization carries its own credentials in its plugin settings, so the token
             // check and sending run per organization, not once for the batch.
-            var systemPluginOrganizations = await systemPluginSettingsService.GetSystemPluginAllOrganizations(SystemPlugin.WebApiMWResultsSharing);
+            var systemPluginOrganizations = await systemPluginSettingsService.GetSystemPluginAllOrganizations(SystemPlugin.ESP_MCDTS);
             foreach(var pluginOrganization in systemPluginOrganizations)
             {
                 // BatchSize limits requisitions per organization, not in total, so one run can
@@ -109,15 +109,15 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
                             if (electronicRequestDetail != null)
                             {
                                 // Only the most recent state entry, by insert date, counts. This
-                                // stops repeat runs from writing a duplicate Downloaded entry.
+                                // stops repeat runs from writing a duplicate AwaitSync entry.
                                 var resultIntegrationStateHistoric = (await electronicExamRequestImportRepository.GetRequestImportDetailIntegrationStateByDetailIdAsync(electronicRequestDetail.Id)).OrderByDescending(x => x.M1SysInsertDate).FirstOrDefault();
-                                if (resultIntegrationStateHistoric == null || resultIntegrationStateHistoric.ExamResultIntegrationState != ElectronicExamResultIntegrationState.Downloaded)
+                                if (resultIntegrationStateHistoric == null || resultIntegrationStateHistoric.ExamResultIntegrationState != ElectronicExamResultIntegrationState.AwaitSync)
                                 {
-                                    await legacyService.AddElectronicExamResultStateActionsAsync(DateTime.Now, ElectronicExamResultIntegrationState.Downloaded, electronicRequestDetail.Id, rootApiSettings.ConstantIdentifiers.DefaultInsertUser);
+                                    await legacyService.AddElectronicExamResultStateActionsAsync(DateTime.Now, ElectronicExamResultIntegrationState.AwaitSync, electronicRequestDetail.Id, rootApiSettings.ConstantIdentifiers.DefaultInsertUser);
                                 }
                                 // Clearing the sync state after a successful send is what takes
                                 // the requisition out of the pending list.
-                                electronicRequestDetail.SetPNBSyncState(PNBSubmissionState.None, null);
+                                electronicRequestDetail.SetPNBSyncState(null, null);
                                 await electronicExamRequestImportRepository.UpdateAsync(electronicRequestDetail);
                                 // Commits per requisition, so an error on a later requisition does
                                 // not undo the ones already saved.

@@ -62,7 +62,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
             if (patient == null)
             {
                 logger.LogWarning("Patient id {PatientId} doesn't exist", request.PatientId);
-                return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.patient_doesnt_exist, request.PatientId.ToString()));
+                return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.invalid_patient, request.PatientId.ToString()));
             }
 
             // The national health number is required; a patient without one is reported with the
@@ -72,11 +72,11 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
             if (!nationalHealthNumber.HasValue)
             {
                 logger.LogWarning("Patient with the id {PatientId}, must have the national health number filled in", request.PatientId);
-                return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.patient_doesnt_exist, request.PatientId.ToString()));
+                return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.invalid_patient, request.PatientId.ToString()));
             }
 
             // Get all settings
-            var pluginOrganization = await systemPluginSettingsService.GetSystemPluginByOrganization(SystemPlugin.PNB_EXAMES, request.OrganizationId);
+            var pluginOrganization = await systemPluginSettingsService.GetSystemPluginByOrganization(SystemPlugin.ESP_MCDTS, request.OrganizationId);
             // Absent settings become empty strings, which makes the token check fail and return
             // external_error_token.
             var mwResultsUsername = pluginOrganization.Settings.FirstOrDefault(x => x.Name == "MWResultsUsername") != null ? pluginOrganization.Settings.FirstOrDefault(x => x.Name == "MWResultsUsername").Value : String.Empty;
@@ -87,7 +87,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
             // without touching the exam data.
             if (!await mwResultsService.CanGetTokenAsync(mwResultsUsername, mwResultsPassword, mwResultsTenant))
             {
-                logger.LogWarning("Error getting token from external service. Please review the external service and system plugin '{PluginId}' configuration for the organization '{OrganizationId}'", (int) SystemPlugin.PNB_EXAMES, request.OrganizationId);
+                logger.LogWarning("Error getting token from external service. Please review the external service and system plugin '{PluginId}' configuration for the organization '{OrganizationId}'", (int) SystemPlugin.ESP_MCDTS, request.OrganizationId);
                 return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.external_error_token));
             }
 
@@ -96,7 +96,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
             if (electronicExamResult == null)
             {
                 logger.LogWarning("Patient clinical procedure with the id {PatientClinicalProcedureId}, does not exist", request.PatientClinicalProcedureId);
-                return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.clinical_procedure_doesnt_exist, request.PatientClinicalProcedureId.ToString()));
+                return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Error(new ServiceErrorDetail<SendResultsCommandErrorCode>(SendResultsCommandErrorCode.invalid_patient_clinical_procedure, request.PatientClinicalProcedureId.ToString()));
             }
 
             // Send mdical requisition results to external system
@@ -114,7 +114,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
             var electronicExamRequestImport = await electronicExamRequestImportRepository.GetByIdAsync(electronicExamResult.ElectronicRequest.Id);
             if (electronicExamRequestImport != null)
             {
-                electronicExamRequestImport.SetPNBSyncState(PNBSubmissionState.PASS, null);
+                electronicExamRequestImport.SetPNBSyncState(PNBSubmissionState.Submited, null);
             }
             
             // Runs even when no import row was found, in which case null is passed to the update.

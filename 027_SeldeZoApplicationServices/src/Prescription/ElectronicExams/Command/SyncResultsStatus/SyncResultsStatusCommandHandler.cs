@@ -57,7 +57,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Sync
         {
             // Each organisation is handled on its own: a bad token or empty batch for one moves on
             // to the next without stopping the run.
-            foreach (var pluginOrganization in await systemPluginSettingsService.GetSystemPluginAllOrganizations(SystemPlugin.PNB_EXAMES))
+            foreach (var pluginOrganization in await systemPluginSettingsService.GetSystemPluginAllOrganizations(SystemPlugin.ESP_MCDTS))
             {
                 var electronicExamRequestImportDetails = await electronicExamRequestImportRepository.GetPendingSynced(pluginOrganization.OrganizationId, request.BatchSize);
                 if (electronicExamRequestImportDetails.Any())
@@ -114,7 +114,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Sync
                                         // A cancellation removes the result media file and never
                                         // updates the stored sync state, so the line stays
                                         // pending.
-                                        if (electronicExamResultIntegrationState == ElectronicExamResultIntegrationState.CancelResultService)
+                                        if (electronicExamResultIntegrationState == ElectronicExamResultIntegrationState.Canceled)
                                         {
                                             var removeMediaFileResult = await legacyService.RemoverFicheiroMediaResultadoExameESPAsync(electronicRequestDetail.Id, rootApiSettings.ConstantIdentifiers.DefaultInsertUser);
                                             logger.LogDebug("Medical requisition line with id '{MedicalRequisitionLineId}' has the following cancellation result: {RemoveMediaFileResult}", electronicRequestDetail.Id, removeMediaFileResult);
@@ -132,7 +132,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Sync
                                             
                                             // On success the sync state is not written back here,
                                             // so the stored state is left unchanged.
-                                            if (electronicExamResultIntegrationState == ElectronicExamResultIntegrationState.SuccessResultService)
+                                            if (electronicExamResultIntegrationState == ElectronicExamResultIntegrationState.Synced)
                                                 continue;
 
                                             // Reloaded after the legacy call, which may have

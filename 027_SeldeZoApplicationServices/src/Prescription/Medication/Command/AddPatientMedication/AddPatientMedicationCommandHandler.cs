@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 using MediatR;
 using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Apps.Models;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 using SeldeZo.Domain.Prescription.Medication.Models;
 
 namespace SeldeZo.Application.Services.Prescription.Medication.Command.AddPatientMedication

@@ -88,7 +88,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMed
                 var patientManagedDrugPrescription = prescription.PatientManagedDrugPrescriptions.FirstOrDefault();
                 // Cancelled is the one state allowed without an existing managed record, because
                 // that case creates one below.
-                if (patientManagedDrugPrescription == null && request.MedicationState != PatientManagedPrescriptionTreatmentState.Cancelled)
+                if (patientManagedDrugPrescription == null && request.MedicationState != PatientManagedPrescriptionTreatmentState.CANCELLED)
                 {
                     logger.LogWarning("Couldn't change medication state because patient managed prescription {PrescriptionId} don't exist",
                         request.Id);
@@ -102,10 +102,10 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMed
                 var previousState = patientManagedDrugPrescription?.PatientManagedPrescriptionTreatmentState ?? default(PatientManagedPrescriptionTreatmentState);
                 switch (request.MedicationState)
                 {
-                    case PatientManagedPrescriptionTreatmentState.Active:
+                    case PatientManagedPrescriptionTreatmentState.STARTED:
                         // Resuming is allowed only from Paused or Finished; any other current
                         // state is rejected.
-                        if (!new List<PatientManagedPrescriptionTreatmentState> { PatientManagedPrescriptionTreatmentState.Paused, PatientManagedPrescriptionTreatmentState.Finished }.Contains(previousState))
+                        if (!new List<PatientManagedPrescriptionTreatmentState> { PatientManagedPrescriptionTreatmentState.PAUSED, PatientManagedPrescriptionTreatmentState.FINISHED }.Contains(previousState))
                         {
                             logger.LogWarning("Couldn't change medication state to {MedicationState} because prescription state is {PrescriptionState}", request.MedicationState, patientManagedDrugPrescription.PatientManagedPrescriptionTreatmentState);
                             return ServiceResponseWithSuccessOrError<PatientMedication, ChangeMedicationStateCommandErrorCode>.Error(
@@ -117,7 +117,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMed
                         // committed only because the method returns before CommitAsync.
                         patientManagedDrugPrescription.Resume(prescription.MedicationType);
 
-                        if (previousState == PatientManagedPrescriptionTreatmentState.Finished)
+                        if (previousState == PatientManagedPrescriptionTreatmentState.FINISHED)
                         {
                             // A finished treatment whose end date has passed can't be resumed,
                             // since there would be no remaining period for reminders.
@@ -133,10 +133,10 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMed
                         // request leaves no reminders behind.
                         patientManagedDrugPrescriptionsService.ScheduleJobs(prescription);
                         break;
-                    case PatientManagedPrescriptionTreatmentState.Paused:
+                    case PatientManagedPrescriptionTreatmentState.PAUSED:
                         // Pausing is only allowed from Active. Existing jobs aren't removed here,
                         // unlike Finished and Cancelled.
-                        if (patientManagedDrugPrescription.PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.Active)
+                        if (patientManagedDrugPrescription.PatientManagedPrescriptionTreatmentState != PatientManagedPrescriptionTreatmentState.STARTED)
                         {
                             logger.LogWarning("Couldn't change medication state to {MedicationState} because prescription state is {PrescriptionState}", request.MedicationState, patientManagedDrugPrescription.PatientManagedPrescriptionTreatmentState);
                             return ServiceResponseWithSuccessOrError<PatientMedication, ChangeMedicationStateCommandErrorCode>.Error(
@@ -144,13 +144,13 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMed
                         }
                         patientManagedDrugPrescription.Pause();
                         break;
-                    case PatientManagedPrescriptionTreatmentState.Finished:
+                    case PatientManagedPrescriptionTreatmentState.FINISHED:
                         // Finishing has no check on the previous state, so an already finished or
                         // cancelled prescription can be finished again.
                         patientManagedDrugPrescription.Finish();
                         patientManagedDrugPrescriptionsService.RemoveJobs(prescription);
                         break;
-                    case PatientManagedPrescriptionTreatmentState.Cancelled:
+                    case PatientManagedPrescriptionTreatmentState.CANCELLED:
                         // A prescription that was never added to the managed list gets a record
                         // first, so it can be stored as cancelled and isn't picked up later.
                         if (patientManagedDrugPrescription == null)
@@ -177,7 +177,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMed
                 await unitOfWork.CommitAsync();
 
                 // Fetch updated prescription
-                var medications = await patientMedicationService.GetPatientMedicationAsync(prescriptionId: request.Id, patientId: patient.Id);
+                var medications = await patientMedicationService.GetPatientMedicationAsync(drugPrescriptionId: request.Id, patientId: patient.Id, activeOnly: null);
 
                 // An empty result after a successful commit is still reported as an error, even
                 // though the state change has been saved.

@@ -67,7 +67,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.PatientAl
             var patientManagedDrugPrescription = prescription.PatientManagedDrugPrescriptions.First();
             
             // Read before the loop so every linked user receives the same medication snapshot.
-            var medication = await patientMedicationService.GetPatientMedicationAsync(patientManagedDrugPrescription.PatientDrugPrescriptionId, patientManagedDrugPrescription.PatientId);
+            var medication = await patientMedicationService.GetPatientMedicationAsync(patientManagedDrugPrescription.PatientDrugPrescriptionId, patientManagedDrugPrescription.PatientId, null);
 
             using var _ = logger.BeginTraceScope(M1TraceConstants.PatientId, patientManagedDrugPrescription.PatientId);
             using var __ = logger.BeginLoggingScope("PrescriptionId", patientManagedDrugPrescription.Id);
@@ -82,7 +82,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.PatientAl
                     await notificationsCenterService.SendNotificationAsync(
                         new AppNotification<NotificationTakePatientMedicationAlert>(
                             appUser.AppUserId,
-                            Domain.Apps.Models.Enums.NotificationType.TakeMedicationAlert,
+                            Domain.Apps.Models.Enums.NotificationType.TakePatientMedicationAlert,
                             new NotificationTakePatientMedicationAlert
                             {
                                 PatientMedication = medication.First(),

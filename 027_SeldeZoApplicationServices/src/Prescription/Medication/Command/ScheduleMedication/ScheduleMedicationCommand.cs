@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ScheduleM
             if (! (await appUserPatientRepository.ListByAppUserIdAsync(request.AppUserId)).Any(x => x.PatientId == patientId))
             {
                 logger.LogWarning("Couldn't schedule medication because app user {AppUserId} isn't paired with prescription patient {PrescriptionPatientId}",request.AppUserId, patientId);
-                return ServiceResponseWithSuccessOrError<Domain.Prescription.Medication.Models.PatientMedication, ScheduleMedicationCommandErrorCode>.Error(new ServiceErrorDetail<ScheduleMedicationCommandErrorCode>(ScheduleMedicationCommandErrorCode.invalid_user, request.AppUserId.ToString()));
+                return ServiceResponseWithSuccessOrError<Domain.Prescription.Medication.Models.PatientMedication, ScheduleMedicationCommandErrorCode>.Error(new ServiceErrorDetail<ScheduleMedicationCommandErrorCode>(ScheduleMedicationCommandErrorCode.invalid_app_user, request.AppUserId.ToString()));
             }
 
             // Only the first managed record is used; a new one is created when none exists.
@@ -116,7 +116,7 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Command.ScheduleM
 
             // Rereads through the Dapper query so the response has the same shape as the listing,
             // including taking hours and resume flag.
-            var medications = await patientMedicationService.GetPatientMedicationAsync(request.Id, patientId);
+            var medications = await patientMedicationService.GetPatientMedicationAsync(request.Id, patientId, null);
             if (!medications.Any())
             {
                 logger.LogWarning("Couldn't get medication after scheduling");

@@ -22,10 +22,10 @@ namespace SeldeZo.Application.Services.Prescription.Medication.Query.GetMedicati
             switch (request.NotificationType)
             { 
                 // Each case fills only the payload for its own type; the other payload stays null.
-                case NotificationType.ADD_PATIENT_MEDICATION:
+                case NotificationType.AddPatientMedication:
                     result.AddPatientMedication = SeldeZo.Domain.Prescription.Medication.Models.NotificationAddPatientMedication.Create();
                     break;
-                case NotificationType.TAKE_MEDICATION_ALERT:
+                case NotificationType.TakePatientMedicationAlert:
                     result.TakePatientMedicationAlert = SeldeZo.Domain.Prescription.Medication.Models.NotificationTakePatientMedicationAlert.Create();
                     break;
                 // Types with no template are not an error; they succeed with no payload.

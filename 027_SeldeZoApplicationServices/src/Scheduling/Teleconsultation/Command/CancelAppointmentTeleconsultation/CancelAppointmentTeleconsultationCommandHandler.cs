@@ -96,12 +96,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Cance
                     // the reason stays null and the request fails below.
                     if (request.CancelledBy == AppointmentCancelledBy.PATIENT)
                     {
-                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId.Value);
+                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId.Value, null);
                     }
                     else if (request.CancelledBy == AppointmentCancelledBy.OTHER)
 
                     {
-                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId.Value);
+                        cancelReason = await motivesRepository.GetAsync(MotiveCategory.CANCEL_TELECONSULTATION, request.CancelReasonId.Value, null);
                     }
 
                     if (cancelReason == null)

@@ -220,7 +220,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Check
                         // pending procedures, nothing changes. This step uses healthPlan without a
                         // null check, so it throws if the plan was not found above.
                         if (pendingProcedures.Count == 1 &&
-                            _rootTeleconsultationSettings.BillingWorkflowSettings.ClaimsProvider == ClaimsProvider.CuraLogic)
+                            _rootTeleconsultationSettings.BillingWorkflowSettings.ClaimsProvider == ClaimsProvider.DALTENO)
                              {
                             pendingProcedures.First()
                                 .UpdatePrices(teleconsultationPayment.TeleconsultationClaim.EntityAmount,

@@ -126,11 +126,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Creat
         var result = await teleconsultationSchedulingService.CreateAppointmentTeleconsultationTransactionAsync(appointmentId: request.AppointmentId, 
                                                                                                                patient: patient, 
                                                                                                                appUser: appUser, 
-                                                                                                               maximumCheckInInterval: null, 
+                                                                                                               creationMotivesIds: null, 
                                                                                                                insertUser: request.InsertUser, 
-                                                                                                               provenanceId: rootTeleconsultationSettings.ConstantEntitiesIdentifiers.ScheduleWaitingRoomId, 
+                                                                                                               teleconsultationWaitingRoomId: rootTeleconsultationSettings.ConstantEntitiesIdentifiers.ScheduleWaitingRoomId, 
                                                                                                                appUserDeviceLink, 
-                                                                                                               appUserAppSettingsUpdateDto: null, 
+                                                                                                               countryCodes: null, 
                                                                                                                billingOrganizationId: request.BillingOrganizationId);
 
         // Errors from the scheduling service are mapped into this command's error codes. The

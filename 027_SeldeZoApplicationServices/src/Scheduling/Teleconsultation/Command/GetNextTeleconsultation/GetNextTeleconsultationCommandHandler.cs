@@ -98,7 +98,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.GetNe
             {
                 // The patient dropped out of the remote room: check them in again and retry once.
                 // A second failure is reported as a generic error.
-                if (remoteConsultationResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.person_not_in_room))
+                if (remoteConsultationResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.user_with_out_check_in))
                 {
                     await teleconsultationWaitingRoomsService.CheckInAsync(person, request.InsertUser);
                     
@@ -108,14 +108,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.GetNe
                         return ServiceResponseWithSuccessOrError<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, GetNextTeleconsultationCommandErrorCode>.Error(new ServiceErrorDetail<GetNextTeleconsultationCommandErrorCode>(GetNextTeleconsultationCommandErrorCode.error_getting_next_teleconsultation));
                     }
                 }
-                else if (remoteConsultationResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.empty_waiting_rooms))
+                else if (remoteConsultationResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.no_user_in_room))
                 {
                     Domain.Shared.Legacy.Models.NationalWaitingRoom legacyNationalWaitingRoom = await teleconsultationRemoteServices.GetRoomAsync(waitingRoomCode);
                     if (legacyNationalWaitingRoom != null)
                     {
                         waitingRoom.UpdateStatistics(patientsCount: legacyNationalWaitingRoom.PatientsCount);
-                        waitingRoom.UpdateStatistics(personsCount: legacyNationalWaitingRoom.PersonsCount);
-                        waitingRoom.UpdateStatistics(expectedDateTime: legacyNationalWaitingRoom.ExpectedDateTime);
+                        waitingRoom.UpdateStatistics(null, personsCount: legacyNationalWaitingRoom.PersonsCount);
+                        waitingRoom.UpdateStatistics(null, expectedDatetime: legacyNationalWaitingRoom.ExpectedDateTime);
                         // Commits only the statistics; nothing else has been changed at this
                         // point.
                         await unitOfWork.CommitAsync();   
@@ -154,7 +154,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.GetNe
 
                         // The leave event is only registered here; it is saved by the commit
                         // further down, together with the selected visit's state.
-                        teleconsultationEventsService.RegisterLeaveTeleconsultationTransaction(invalidTeleConsultation);
+                        teleconsultationEventsService.RegisterLeaveTeleconsultationTransaction(invalidTeleConsultation, null, null);
                         
                     }
 

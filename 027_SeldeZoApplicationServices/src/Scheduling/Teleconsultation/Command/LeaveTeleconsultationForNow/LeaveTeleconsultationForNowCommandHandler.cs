@@ -79,9 +79,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
             // LeaveReasonId may be null. The lookup then returns no motive, and that is accepted,
             // because a leave reason is optional.
             var motive = await motivesRepository.GetAsync(
-                reason: MotiveCategory.LEAVE_TELECONSULTATION,
-                id: request.LeaveReasonId,
-                code: null);
+                category: MotiveCategory.LEAVE_TELECONSULTATION,
+                motiveId: request.LeaveReasonId,
+                motiveCode: null);
 
             // It is an error only when an id was given and no LeaveTeleconsultation motive matches
             // it.

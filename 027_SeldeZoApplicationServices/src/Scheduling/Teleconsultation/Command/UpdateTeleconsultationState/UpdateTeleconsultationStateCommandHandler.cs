@@ -165,7 +165,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
             if (teleconsultation.Type == TeleconsultationType.FOR_NOW)
             {
                 await teleconsultationRemoteServices.CancelConsultationAsync(int.Parse(teleconsultation.Code), "USER_DID_NOT_ANSWER");
-                teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(teleconsultation);
+                teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(teleconsultation, null, null);
 
             }
             else
@@ -178,11 +178,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                 // MaxRetry 3, counts 0 and 3 mean leave, 1 and 2 mean cancel.
                 if (events.Count == 0 || events.Count == waitingRoom.MaxRetry)
                 {
-                    teleconsultationEventsService.RegisterLeaveTeleconsultationTransaction(teleconsultation);
+                    teleconsultationEventsService.RegisterLeaveTeleconsultationTransaction(teleconsultation, null, null);
                 }
                 else
                 {
-                    teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(teleconsultation);
+                    teleconsultationEventsService.RegisterCancelTeleconsultationTransaction(teleconsultation, null, null);
                 }
             }
 

@@ -395,10 +395,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
 
             var patient = await patientsRepository.GetByIdAsync(appUserPatient.PatientId);
 
-            await teleconsultationEventsService.CancelTeleconsultationAsync(teleconsultation.Id);
+            await teleconsultationEventsService.CancelTeleconsultationAsync(teleconsultation.Id, null);
 
             //Don't need to unschedule Teleconsultation if TeleMedicine asks for it
-            if (appointmentCancelledBy != AppointmentCancelledBy.TeleMedicine)
+            if (appointmentCancelledBy != AppointmentCancelledBy.PATIENT)
             {
                 await communicationsService.UnscheduleAsync(patient, teleconsultation, insertUser);
             }
@@ -428,7 +428,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                         new ServiceErrorDetail(LeaveTeleconsultationObsoleteError.EmptyLeaveReason));
                 }
 
-                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value);
+                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value, null);
 
                 if (motive == null)
                 {
@@ -615,7 +615,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                             // utente" when no reason is given.
                             if (leaveReasonId.HasValue)
                             {
-                                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value);
+                                var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value, null);
                                 motiveName = motive.Name;
                             }
                             else

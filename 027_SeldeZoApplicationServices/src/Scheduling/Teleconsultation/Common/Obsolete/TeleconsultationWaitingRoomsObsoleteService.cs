@@ -224,10 +224,10 @@ group by w.Code;";
             // The holiday check applies only when the organization rule is set and equals
             // NotAllowed; a missing rule or value leaves the room open.
             var organizationScheduleRule =
-                await scheduleRulesRepository.GetOrganizationScheduleRule(ScheduleRule.AgendaMedicaWorkOutsideHolidays,
+                await scheduleRulesRepository.GetOrganizationScheduleRule(ScheduleRule.AllowHolidaySchedule,
                     local.Pk, local.OrganizationPk);
             
-            if (organizationScheduleRule == null ||  !organizationScheduleRule.Value.HasValue || organizationScheduleRule.Value.Value != ScheduleRuleValue.NotAllowed)
+            if (organizationScheduleRule == null ||  !organizationScheduleRule.Value.HasValue || organizationScheduleRule.Value.Value != ScheduleRuleValue.No)
             {
                 teleconsultationWaitingRoom.SetAllowTeleconsultationsNow(true);
                 return ServiceResponse<TeleconsultationWaitingRoom>.Success(teleconsultationWaitingRoom);

@@ -9,6 +9,7 @@ using Microsoft.Extensions.Options;
 using SeldeZo.Application.Services.Helpers;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 using SeldeZo.CrossCutting.Settings;
+using Settings = SeldeZo.CrossCutting.Settings.Settings;
 using API.Services.Responses;
 using Logging.Common;
 
@@ -45,7 +46,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
             // With PrimaryCareEntityNumber identifiers, the health plan is reached through the
             // patient's health system record. That record is matched on the app user's identifier
             // as beneficiary number, and EntityId comes from the plan row itself.
-            if (rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.PrimaryCareEntityNumber)
+            if (rootApiSettings.ConstantIdentifiers.PatientIdType == Settings.IdentifierType.BENEFICIARY_NUMBER)
             {
                 sql = @"SELECT t.Pk                         AS TeleconsultationId,
        tc.ClaimId                   AS ClaimIdentifier,

@@ -1,5 +1,4 @@
 using AutoMapper;
-using AutoMapper.Extensions.EnumMapping;
 
 namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments.Mappings
 {
@@ -24,26 +23,26 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments.Mappings
             // member on either side, or adding a source member with no same-named target, breaks
             // the mapping.
             CreateMap<SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointmentsByAppUser.CheckInStatus, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentCheckInStatus>()
-                .ConvertUsingEnumMapping(opt => opt.MapByName(false));
+                .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentCheckInStatus>(src.ToString()));
 
             CreateMap<SeldeZo.Domain.Scheduling.Appointment.Models.Enums.ContactType, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentContactType>()
-                .ConvertUsingEnumMapping(opt => opt.MapByName(false));
+                .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentContactType>(src.ToString()));
 
             CreateMap<SeldeZo.Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentPresenceStatus>()
-                .ConvertUsingEnumMapping(opt => opt.MapByName(false));
+                .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentPresenceStatus>(src.ToString()));
 
             // The list item's check-in, contact and presence enums go through the name-based maps
             // declared below.
             CreateMap<SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointmentsByAppUser.Appointment, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointment>();
 
             CreateMap<SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointmentsByAppUser.CheckInStatus, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointmentCheckInStatus>()
-                .ConvertUsingEnumMapping(opt => opt.MapByName(false));
+                .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointmentCheckInStatus>(src.ToString()));
 
             CreateMap<SeldeZo.Domain.Scheduling.Appointment.Models.Enums.ContactType, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointmentContactType>()
-                .ConvertUsingEnumMapping(opt => opt.MapByName(false));
+                .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointmentContactType>(src.ToString()));
 
             CreateMap<SeldeZo.Domain.Scheduling.Appointment.Models.Enums.PatientPresenceState, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointmentPresenceStatus>()
-                .ConvertUsingEnumMapping(opt => opt.MapByName(false));
+                .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListAppointmentPresenceStatus>(src.ToString()));
 
             CreateMap<SeldeZo.Application.Services.Scheduling.Appointment.Query.GetScheduleOwnersByAppUser.ScheduleOwner, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.VacancySearchScheduleOwner>();
         }

@@ -1,6 +1,5 @@
 using AutoMapper;
 using SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations;
-using SeldeZo.Contracts.Shared.General;
 using SeldeZo.Domain.Apps.Models.Enums;
 
 namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mappings

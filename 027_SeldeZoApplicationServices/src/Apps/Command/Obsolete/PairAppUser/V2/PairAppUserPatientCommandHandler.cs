@@ -233,7 +233,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                                         appointment.Organization.Id,
                                         patient.Id,
                                         idPlanoSaude,
-                                        procedures: new List<ClinicalProcedure> { clinicalProcedure },
+                                        clinicalProcedure: new List<ClinicalProcedure> { clinicalProcedure },
                                         teleconsultationWaitingRoom,
                                         request.InsertUser);
 
@@ -244,12 +244,12 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                                         teleconsultation = Teleconsultation.Create(
                                             appUser.Id,
                                             waitingRoomId: teleconsultationWaitingRoom.Id,
-                                            triage: null,
+                                            teleconsultationPatientTriage: null,
                                             observations: sb.ToString(),
-                                            communicationChannel: null,
+                                            channel: null,
                                             teleconsultationPayment: payment,
                                             teleconsultationType,
-                                            teleconsultationMotives: waitingRoomMotive,
+                                            teleconsultationCreationMotives: waitingRoomMotive,
                                             countries: new List<Country>(),
                                             device);
 

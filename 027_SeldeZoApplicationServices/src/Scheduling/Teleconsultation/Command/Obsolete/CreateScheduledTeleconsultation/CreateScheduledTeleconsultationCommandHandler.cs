@@ -325,7 +325,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 requestedClinicFK,
                 pkLocal,
                 organicUnitPk,
-                legacySpecialtyId);
+                legacySpecialtyId,
+                null,
+                true,
+                ScheduleAppointmentType.Clinic,
+                AppointmentSchedulingSource.FaceToFace,
+                null);
 
             // A failed or overlapping booking cancels the payment and claim and commits that
             // cancellation before returning. The teleconsultation itself is never added in this

@@ -86,8 +86,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     if (room != null)
                     {
                         waitingRoom.UpdateStatistics(patientsCount: room.PatientsCount);
-                        waitingRoom.UpdateStatistics(personsCount: room.PersonsCount);
-                        waitingRoom.UpdateStatistics(expectedDateTime: room.ExpectedDateTime);
+                        waitingRoom.UpdateStatistics(null, personsCount: room.PersonsCount);
+                        waitingRoom.UpdateStatistics(null, expectedDatetime: room.ExpectedDateTime);
 
                         await unitOfWork.CommitAsync();
                     }

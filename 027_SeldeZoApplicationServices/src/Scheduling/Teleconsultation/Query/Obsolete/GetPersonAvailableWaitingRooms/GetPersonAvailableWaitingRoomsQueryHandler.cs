@@ -105,8 +105,8 @@ WHERE
                     DateTime currentDate = DateTime.Now;
                     ScheduleDefinition legacyScheduleDefinition = await legacyServices.GetScheduleDefinitionOnDateTimeAsync
                     (
-                        scheduleId: teleconsultationWaitingRoom.ScheduleLocalId.Value,
-                        onDate: currentDate,
+                        pkScheduleOwner: teleconsultationWaitingRoom.ScheduleLocalId.Value,
+                        dateTime: currentDate,
                         request.InsertUser
                     );
                     if (legacyScheduleDefinition != null && legacyScheduleDefinition != null)

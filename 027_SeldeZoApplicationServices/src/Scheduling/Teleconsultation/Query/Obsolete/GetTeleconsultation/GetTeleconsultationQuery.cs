@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Linq;
 using SeldeZo.Domain.Scheduling.Repositories;
+using SeldeZo.Domain.Scheduling.Models;
 
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetTeleconsultation
 {

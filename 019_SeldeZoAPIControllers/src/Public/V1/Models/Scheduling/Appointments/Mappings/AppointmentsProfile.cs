@@ -1,5 +1,4 @@
 using AutoMapper;
-using AutoMapper.Extensions.EnumMapping;
 using SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppointment;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common.ListAppointments.Enum;
@@ -47,9 +46,9 @@ namespace SeldeZo.API.Controllers.Public.V1.Models.Scheduling.Appointments.Mappi
             CreateMap<AppointmentPatientHealthPlan, AppointmentListPatientHealthPlan>();
             // Enums map by member name, not number, so a value missing by name on the public side
             // can't be converted.
-            CreateMap<CheckInStatus, AppointmentListCheckInStatus>().ConvertUsingEnumMapping(opt => opt.MapByName());
-            CreateMap<ContactType, AppointmentListContactType>().ConvertUsingEnumMapping(opt => opt.MapByName());
-            CreateMap<PatientPresenceState, AppointmentListPresenceStatus>().ConvertUsingEnumMapping(opt => opt.MapByName());
+            CreateMap<CheckInStatus, AppointmentListCheckInStatus>().ConvertUsing(src => System.Enum.Parse<AppointmentListCheckInStatus>(src.ToString()));
+            CreateMap<ContactType, AppointmentListContactType>().ConvertUsing(src => System.Enum.Parse<AppointmentListContactType>(src.ToString()));
+            CreateMap<PatientPresenceState, AppointmentListPresenceStatus>().ConvertUsing(src => System.Enum.Parse<AppointmentListPresenceStatus>(src.ToString()));
 
             // Get/Details
             CreateMap<DetailModels.AppointmentDetails, PublicAppointments.AppointmentDetails>();

@@ -12,7 +12,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using API.UnitOfWork;
 
-namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.PatientEpisodes.ContactPerson.CreateContactPerson
+namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.ContactPerson.CreateContactPerson
 {
     public class AddContactPersonCommand : IRequest<ServiceResponseWithSuccessOrError<int, AddContactPersonCommandErrorCode>>
     {

@@ -1,5 +1,5 @@
 
-namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.PatientEpisodes.ContactPerson.CreateContactPerson
+namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.ContactPerson.CreateContactPerson
 {
     /// <summary>
     /// unknown_error is 0 and the default value. Append new members to keep existing numbers.

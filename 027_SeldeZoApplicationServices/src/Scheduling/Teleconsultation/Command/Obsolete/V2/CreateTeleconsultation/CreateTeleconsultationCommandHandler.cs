@@ -14,6 +14,8 @@ using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Repositories;
+using SeldeZo.Domain.Shared.Models;
+using SeldeZo.Domain.Scheduling.Models;
 using SeldeZo.Domain.Shared.Infrastructure;
 using System.Collections.Generic;
 using API.UnitOfWork;
@@ -409,8 +411,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                     pk_specialty_tpa,
                     null,
                     true,
-                    ScheduleAppointmentType.FindAppointment,
-                    AppointmentSchedulingSource.Ecare,
+                    ScheduleAppointmentType.Clinic,
+                    AppointmentSchedulingSource.FaceToFace,
                     null
                 );
                 

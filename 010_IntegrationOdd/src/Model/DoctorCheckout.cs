@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Integration.Odd.Model
+{
+    /// <summary>
+    /// Rooms a doctor checks out of.
+    /// </summary>
+    public class DoctorCheckout
+    {
+        public DoctorCheckout(List<int?> roomIds = default)
+        {
+            RoomIds = roomIds;
+        }
+
+        /// <summary>
+        /// Room ids
+        /// </summary>
+        [JsonProperty("room_ids")]
+        public List<int?> RoomIds { get; set; }
+    }
+}

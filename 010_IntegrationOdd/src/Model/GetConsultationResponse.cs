@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Integration.Odd.Model
+{
+    /// <summary>
+    /// Result of a consultation read.
+    /// </summary>
+    public class GetConsultationResponse
+    {
+        /// <summary>
+        /// Whether the call succeeded
+        /// </summary>
+        [JsonProperty("success")]
+        public bool? Success { get; set; }
+
+        /// <summary>
+        /// Result or error message
+        /// </summary>
+        [JsonProperty("message")]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Result data
+        /// </summary>
+        [JsonProperty("data")]
+        public ResponseConsultation Data { get; set; }
+    }
+}

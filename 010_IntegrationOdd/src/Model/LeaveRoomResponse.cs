@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace Integration.Odd.Model
+{
+    /// <summary>
+    /// Result of a room leaving: the user session left.
+    /// </summary>
+    public class LeaveRoomResponse
+    {
+        /// <summary>
+        /// Whether the call succeeded
+        /// </summary>
+        [JsonProperty("success")]
+        public bool? Success { get; set; }
+
+        /// <summary>
+        /// Result or error message
+        /// </summary>
+        [JsonProperty("message")]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Result data
+        /// </summary>
+        [JsonProperty("data")]
+        public UserSession Data { get; set; }
+    }
+}
