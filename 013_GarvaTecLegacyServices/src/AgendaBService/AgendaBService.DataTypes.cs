@@ -50,7 +50,7 @@ namespace GarvaTec.LegacyServices.AgendaBService
     [System.Serializable]
     public partial class ResultadoValidacaoQuotas { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/agenda/")]
-    public enum RulePermission {  }
+    public enum RulePermission { Yes, No, YesWithWarning }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/agenda/")]
     [System.Serializable]
     public partial class SenhaUtente { }

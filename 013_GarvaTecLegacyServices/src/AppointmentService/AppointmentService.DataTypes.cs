@@ -65,14 +65,14 @@ namespace GarvaTec.LegacyServices.AppointmentService
         public bool UnscheduleFollowingAppointmentsAssociatedToNurseIntervention { get { return this.unscheduleFollowingAppointmentsAssociatedToNurseInterventionField; } set { this.unscheduleFollowingAppointmentsAssociatedToNurseInterventionField = value; } }
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    public enum AppointmentPresenceState {  }
+    public enum AppointmentPresenceState { AindaNaoChegou }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
     public partial class AppointmentQuota { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    public enum AppointmentScheduledBy {  }
+    public enum AppointmentScheduledBy { Patient }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    public enum AppointmentSchedulingSource {  }
+    public enum AppointmentSchedulingSource { FaceToFace = 1, Telephone, Email, Sms, Fax }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
     public partial class AppointmentViolatingScheduleRules {
@@ -129,11 +129,11 @@ namespace GarvaTec.LegacyServices.AppointmentService
     [System.Serializable]
     public partial class Provider { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    public enum RulePermission {  }
+    public enum RulePermission { Yes, No, YesWithWarning }
     public enum ScheduleRulesRequiringValidation { AdmiteMarcacaoSemPlanoSaude=0, AdmiteMarcacoesForaTempoMaximo=1, AdmiteMarcacoesMultiplas=2, AdmiteMarcacoesTempoBloqueado=3, AdmiteMarcacoesOutrosMedicos=4, AdmiteMarcacoesSimultaneas=5, AdmiteMarcacaoMesmoDiaMesmaAgenda=6, AdmiteMarcacoesFeriados=7, AdmiteDesrespeitarTiposSlots=8, AdmiteMarcacoesForaHorarioTrabalho=9, AdmiteDesrespeitarDuracaoSlots=10, AdmiteDesrespeitarQuotasMarcacao=11, AdmiteDesrespeitarQuotasEntidadeFinanceira=12 }
     public enum TipoMarcacaoAgenda { Clinica=0, Pessoal=1, Bloqueio=2, AtividadeDomiciliaria=3, Cirurgia=4, AtividadeDiversa=5, ExameMT=6, Grupo=7, Sinistro=8, Fisioterapia=9 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    public enum TipoMarcacaoProgramadaAgenda {  }
+    public enum TipoMarcacaoProgramadaAgenda { Programada }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     public enum TransferAppointmentToWaitingListReason {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]

@@ -97,5 +97,5 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
     public enum SurgeryEpisodeGlobalStateEnum {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeStateTypeEnum {  }
+    public enum SurgeryEpisodeStateTypeEnum { Surgery, Authorization, Consent }
 }

@@ -47,7 +47,7 @@ namespace GarvaTec.LegacyServices.DaltenoBillingService
         public decimal TotalPayable { get { return this.totalPayableField; } set { this.totalPayableField = value; } }
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
-    public enum DaltenoClaimResults {  }
+    public enum DaltenoClaimResults { Success, OtherErrors }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     public enum OtherDisallowedAmountResponsibilities {  }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]

@@ -5,7 +5,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     public enum BillingRuleTypes { Private = 0, HealthSystem = 1, HealthPlan = 2 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum ClinicalEpisodeType {  }
+    public enum ClinicalEpisodeType { Surgery, Emergency, Ambulatory, Inpatient, HealthProblem, Accident, PhysicalTherapy, DayCare }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Serializable]
     public partial class ClinicalFileActivity { }
@@ -32,7 +32,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Serializable]
     public partial class InterventionOperation { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum NursingPrescriptionDomainEnum {  }
+    public enum NursingPrescriptionDomainEnum { Inpatient, Pharmacy, Urgency }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Serializable]
     public partial class NursingPrescriptionWithoutCarePlan { }

@@ -55,7 +55,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
         public System.Guid PkEpisode { get { return this.pkEpisodeField; } set { this.pkEpisodeField = value; } }
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
-    public enum ClinicalEpisodeType {  }
+    public enum ClinicalEpisodeType { Surgery, Emergency, Ambulatory, Inpatient, HealthProblem, Accident, PhysicalTherapy, DayCare }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class ClinicalParameterResult { }
@@ -83,7 +83,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
-    public partial class EncounterIdentifier { }
+    public partial class EncounterIdentifier : M1IntIdentifier { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class EncounterLocation {
@@ -148,7 +148,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
     [System.Serializable]
     public partial class NursingInterventionsPresentation { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
-    public enum NursingPrescriptionDomainEnum {  }
+    public enum NursingPrescriptionDomainEnum { Inpatient, Pharmacy, Urgency }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class NursingScheduleOperation { }
@@ -166,10 +166,10 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
     public partial class ObterDSSaudeMaternaAnalisesResponse { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
-    public partial class OrganicUnitIdentifier { }
+    public partial class OrganicUnitIdentifier : M1IntIdentifier { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
-    public partial class OrganizationIdentifier { }
+    public partial class OrganizationIdentifier : M1IntIdentifier { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class PatientAllergy { }
@@ -178,14 +178,14 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
     public partial class PatientBiometry { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
-    public partial class PatientIdentifier { }
+    public partial class PatientIdentifier : M1IntIdentifier { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
-    public partial class PersonIdentifier { }
+    public partial class PersonIdentifier : M1IntIdentifier { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class ShowInvalidRecordsDetail { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
-    public partial class SpecialtyIdentifier { }
+    public partial class SpecialtyIdentifier : M1IntIdentifier { }
 }

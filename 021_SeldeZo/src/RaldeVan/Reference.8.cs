@@ -1,7 +1,8 @@
 // Data contracts of the GarvaTecLegacyServices reference that its KnownType lists and operations name, written to
 // match the service side (013 GarvaTec.LegacyServices): contract names and namespaces are those of the 013 types,
-// members are the 013 types' serialized fields (wsdl.exe types) or properties (DTOs). The "1" names are the
-// reference's renames of a second type with the same contract name in another namespace.
+// members are the 013 types' serialized fields (wsdl.exe types) or properties (DTOs). Where 013 declares an enum
+// without members, the members are the ones the API sends or maps (LegacyService, Mappings, the domain enums they
+// map to). The "1" names are the reference's renames of a second type with the same contract name in another namespace.
 namespace RaldeVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using API.UnitOfWork;
 using SeldeZo.Application.Services.Billing.Claims.Command.CreateClaim;
-using SeldeZo.Application.Services.Billing.Claims.Common;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
@@ -10,6 +9,7 @@ using SeldeZo.Domain.Scheduling.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Domain.Shared.Common;
+using SeldeZo.Application.Services.Tests.Part1.Support;
 using Xunit;
 
 namespace SeldeZo.Application.Services.Tests.Part2
@@ -22,84 +22,68 @@ namespace SeldeZo.Application.Services.Tests.Part2
     {
         private const int AppUserId = 11, OrganizationId = 2, PatientId = 40;
 
-        private readonly Fake<IAppUserPatientsRepository> appUserPatients = Fake<IAppUserPatientsRepository>.Create();
-        private readonly Fake<IValidationOfExistenceService> existence = Fake<IValidationOfExistenceService>.Create();
-        private readonly Fake<IUserPermissionService> permissions = Fake<IUserPermissionService>.Create();
-        private readonly Fake<IIdentifiersService> identifiers = Fake<IIdentifiersService>.Create();
-        private readonly Fake<ITeleconsultationClaimsService> provider = Fake<ITeleconsultationClaimsService>.Create();
-        private readonly Fake<IUnitOfWork> unitOfWork = Fake<IUnitOfWork>.Create();
+        private readonly ProgramServices program = new ProgramServices();
 
         public CreateClaimTests()
         {
             var appUser = AppUser.Create(AppUserIdentifierType.PATIENT_BENEFICIARY_NUMBER, "123456789");
-            appUserPatients.On(nameof(IAppUserPatientsRepository.GetByAppUserIdAsync),
+            program.Fake<IAppUserPatientsRepository>().On(nameof(IAppUserPatientsRepository.GetByAppUserIdAsync),
                 args => (int)args[0] == AppUserId && (int)args[1] == OrganizationId ? AppUserPatient.Create(appUser, PatientId, OrganizationId) : null);
             foreach (var check in new[] { "OrganizationExistsAsync", "FinancialEntityExistsAsync", "ClinicalProcedureExistsAsync", "TeleconsultationWaitingRoomExistsAsync", "TeleconsultationExistsAsync" })
             {
-                existence.On(check, _ => true);
+                program.Fake<IValidationOfExistenceService>().On(check, _ => true);
             }
             // organization, patient and payer of the claim as the provider got them
-            provider.On(nameof(ITeleconsultationClaimsService.CreateClaimAsync), args => new TeleconsultationClaim(
+            program.Fake<ITeleconsultationClaimsService>().On(nameof(ITeleconsultationClaimsService.CreateClaimAsync), args => new TeleconsultationClaim(
                 (AppUser)args[0], null, "C-1", 10m, 5m, null, "Provider", null, (int)args[1], (int)args[3], (int)args[2]));
-        }
-
-        private Task<API.Services.Responses.ServiceResponseWithSuccessOrError<TeleconsultationClaim, CreateClaimCommandErrorCode>> SendAsync(CreateClaimCommand command)
-        {
-            var mediator = new Wiring()
-                .Use<IClaimsService, ClaimsService>()
-                .Use(appUserPatients)
-                .Use(existence)
-                .Use(permissions)
-                .Use(identifiers)
-                .Use(provider)
-                .Use(unitOfWork)
-                .Use(Fake<IHealthPlansService>.Create())
-                .Use(Fake<ITeleconsultationWaitingRoomsRepository>.Create())
-                .Use(Fake<ITeleconsultationsRepository>.Create())
-                .Use(Fake<IClinicalProceduresRepository>.Create())
-                .Mediator();
-            return mediator.Send(command);
+            program.Fake<IUserPermissionService>();
+            program.Fake<IIdentifiersService>();
+            program.Fake<IHealthPlansService>();
+            program.Fake<IUnitOfWork>();
+            program.Fake<ITeleconsultationWaitingRoomsRepository>();
+            program.Fake<ITeleconsultationsRepository>();
+            program.Fake<IClinicalProceduresRepository>();
         }
 
         [Fact]
         public async Task Claim_is_billed_to_the_financial_entity_of_the_patient_health_plan_and_committed()
         {
-            identifiers.On(nameof(IIdentifiersService.GetFinancialEntityIdByPatientHealthPlanIdByIdAsync), args => (int)args[0] == 77 ? 905 : 0);
+            program.Fake<IIdentifiersService>().On(nameof(IIdentifiersService.GetFinancialEntityIdByPatientHealthPlanIdByIdAsync), args => (int)args[0] == 77 ? 905 : 0);
 
-            var response = await SendAsync(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, 77, null, null));
+            var response = await program.Send(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, 77, null, null));
 
             Assert.False(response.HasError);
             Assert.Equal(905, response.Model.FinancialEntityId);
             Assert.Equal(PatientId, response.Model.PatientId);
             Assert.Equal(OrganizationId, response.Model.OrganizationId);
-            Assert.Equal(1, unitOfWork.Calls(nameof(IUnitOfWork.CommitAsync)));
+            Assert.Single(program.Fake<IUnitOfWork>().CallsTo(nameof(IUnitOfWork.CommitAsync)));
         }
 
         [Fact]
         public async Task Unknown_patient_health_plan_is_invalid_health_plan()
         {
-            var response = await SendAsync(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, 78, null, null));
+            var response = await program.Send(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, 78, null, null));
 
             Assert.Equal(CreateClaimCommandErrorCode.invalid_health_plan, Assert.Single(response.Errors).Code);
-            Assert.Equal(0, provider.Calls(nameof(ITeleconsultationClaimsService.CreateClaimAsync)));
+            Assert.Empty(program.Fake<ITeleconsultationClaimsService>().CallsTo(nameof(ITeleconsultationClaimsService.CreateClaimAsync)));
         }
 
         [Fact]
         public async Task Billing_organization_without_permission_is_refused_and_nothing_is_committed()
         {
-            var response = await SendAsync(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, null, null, 8, 905));
+            var response = await program.Send(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, null, null, 8, 905));
 
             // the service's code reaches the command by name, though the two enums number it differently
             Assert.Equal(CreateClaimCommandErrorCode.invalid_billing_organization, Assert.Single(response.Errors).Code);
-            Assert.Equal(0, unitOfWork.Calls(nameof(IUnitOfWork.CommitAsync)));
+            Assert.Empty(program.Fake<IUnitOfWork>().CallsTo(nameof(IUnitOfWork.CommitAsync)));
         }
 
         [Fact]
         public async Task Billing_organization_is_used_when_the_user_has_billing_access()
         {
-            permissions.On(nameof(IUserPermissionService.UserHasAccessToOrganizationBillingAsync), args => (int)args[1] == 8);
+            program.Fake<IUserPermissionService>().On(nameof(IUserPermissionService.UserHasAccessToOrganizationBillingAsync), args => (int)args[1] == 8);
 
-            var response = await SendAsync(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, null, null, 8, 905));
+            var response = await program.Send(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId, null, null, 8, 905));
 
             Assert.Equal(8, response.Model.OrganizationId);
         }
@@ -107,7 +91,7 @@ namespace SeldeZo.Application.Services.Tests.Part2
         [Fact]
         public async Task App_user_not_paired_with_a_patient_of_the_organization_is_invalid_app_user()
         {
-            var response = await SendAsync(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId + 1, null, null, null, 905));
+            var response = await program.Send(new CreateClaimCommand(AppUserId, null, null, 3, OrganizationId + 1, null, null, null, 905));
 
             Assert.Equal(CreateClaimCommandErrorCode.invalid_app_user, Assert.Single(response.Errors).Code);
         }

@@ -1,32 +1,27 @@
 using System;
-using System.Data.SqlClient;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Dapper;
+using SeldeZo.Application.Services.Tests.Part1.Support;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common;
-using SeldeZo.Application.Services.Scheduling.Appointment.Query.GetFrequentHealthProfessionals;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using Xunit;
 
 namespace SeldeZo.Application.Services.Tests.Part2
 {
     /// <summary>
-    /// GetFrequentHealthProfessionalsQuery through its handler and the vacancy search service, on
-    /// the stand-in: patient 31 had two appointments with Dr. Silva (organization 1, which offers
+    /// The vacancy search service as the program binds it (what GetFrequentHealthProfessionalsQuery
+    /// and ListFrequentHealthProfessionalsByAppUserQuery read), on the stand-in: patient 31 had two appointments with Dr. Silva (organization 1, which offers
     /// specialty 100 in person and by teleconsultation), one with Dr. Costa (organization 2, in
     /// person only) and one with a piece of equipment; patient 32 had one with Dr. Costa.
     /// </summary>
     public class FrequentHealthProfessionalsTests
     {
-        private static async Task<Wiring> WiringAsync()
-        {
-            var wiring = new Wiring("app2_vacancies").Use<IVacancySearchService, VacancySearchService>();
-            await using var connection = new SqlConnection(wiring.ConnectionString);
-            foreach (var schema in new[] { "M1SYSTEM", "M1LIST", "M1ORGANIZATION" })
-            {
-                await connection.ExecuteAsync($"IF SCHEMA_ID('{schema}') IS NULL EXEC('CREATE SCHEMA {schema}')");
-            }
-            await connection.ExecuteAsync(@"
+        private static Task<ProgramServices> ProgramAsync() =>
+            StandInFactAttribute.ProgramOnAsync("app2_vacancies", @"
+IF SCHEMA_ID('M1SYSTEM') IS NULL EXEC('CREATE SCHEMA M1SYSTEM');
+IF SCHEMA_ID('M1LIST') IS NULL EXEC('CREATE SCHEMA M1LIST');
+IF SCHEMA_ID('M1ORGANIZATION') IS NULL EXEC('CREATE SCHEMA M1ORGANIZATION');
 IF OBJECT_ID('CLI_UTENTES') IS NULL CREATE TABLE CLI_UTENTES (Pk int, M1SysClKey int);
 IF OBJECT_ID('ORG_MARCACOES_AGENDA') IS NULL CREATE TABLE ORG_MARCACOES_AGENDA (Pk int, Pk_utente int, Pk_agenda uniqueidentifier);
 IF OBJECT_ID('CLI_CONTACTOS_UTENTES') IS NULL CREATE TABLE CLI_CONTACTOS_UTENTES (Pk int, Pk_marcacao int, Pk_especialidade int);
@@ -49,29 +44,27 @@ INSERT INTO M1ORGANIZATION.ViewSchedulingSpecialtyClinicalProcedureOrganizationL
 INSERT INTO ORG_MARCACOES_AGENDA VALUES (4001, 1031, @Costa), (4002, 1031, @Silva), (4003, 1031, @Silva), (4004, 1031, @Equipment), (4005, 1032, @Costa);
 INSERT INTO CLI_CONTACTOS_UTENTES VALUES (5001, 4001, 100), (5002, 4002, 100), (5003, 4003, 100), (5004, 4004, 100), (5005, 4005, 100);",
                 new { Silva = Guid.NewGuid(), Costa = Guid.NewGuid(), Equipment = Guid.NewGuid() });
-            return wiring;
-        }
 
         [StandInFact]
         public async Task In_person_search_lists_the_patients_professionals_most_frequent_first()
         {
-            var mediator = (await WiringAsync()).Mediator();
+            var program = await ProgramAsync();
 
-            var response = await mediator.Send(new GetFrequentHealthProfessionalsQuery(31, VacancySearchType.InPerson));
+            var professionals = await program.Resolve<IVacancySearchService>().ListFrequentHealthProfessionalsAsync(new List<int> { 31 }, VacancySearchType.InPerson);
 
-            Assert.Equal(new[] { 501, 502 }, response.Model.Select(x => x.ScheduleOwnerId));
-            Assert.All(response.Model, x => Assert.Equal(9001, x.ClinicalProcedureId));
-            Assert.Equal("Clinica Norte", response.Model[0].OrganizationName);
+            Assert.Equal(new[] { 501, 502 }, professionals.Select(x => x.ScheduleOwnerId));
+            Assert.All(professionals, x => Assert.Equal(9001, x.ClinicalProcedureId));
+            Assert.Equal("Clinica Norte", professionals[0].OrganizationName);
         }
 
         [StandInFact]
         public async Task Teleconsultation_search_keeps_only_organizations_that_offer_it()
         {
-            var mediator = (await WiringAsync()).Mediator();
+            var program = await ProgramAsync();
 
-            var response = await mediator.Send(new GetFrequentHealthProfessionalsQuery(31, VacancySearchType.Teleconsultation));
+            var professionals = await program.Resolve<IVacancySearchService>().ListFrequentHealthProfessionalsAsync(new List<int> { 31 }, VacancySearchType.Teleconsultation);
 
-            var professional = Assert.Single(response.Model);
+            var professional = Assert.Single(professionals);
             Assert.Equal(501, professional.ScheduleOwnerId);
             Assert.Equal(9002, professional.ClinicalProcedureId);
         }

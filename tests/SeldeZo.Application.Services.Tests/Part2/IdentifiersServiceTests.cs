@@ -1,10 +1,6 @@
 using System;
-using System.Data.SqlClient;
 using System.Threading.Tasks;
-using Dapper;
-using Microsoft.Extensions.Options;
-using SeldeZo.Application.Services.Shared.Common;
-using SeldeZo.CrossCutting.Settings;
+using SeldeZo.Domain.Shared.Common;
 using Xunit;
 
 namespace SeldeZo.Application.Services.Tests.Part2
@@ -18,11 +14,9 @@ namespace SeldeZo.Application.Services.Tests.Part2
         private static readonly Guid PatientPk = Guid.Parse("6f1f3c55-3a52-4d5c-9d8e-0c2b1f0a7a01");
         private static readonly Guid PersonPk = Guid.Parse("0b7d7c1e-5a3f-4e0e-8a61-2d4a9c1b2e02");
 
-        private static async Task<IdentifiersService> ServiceAsync()
+        private static async Task<IIdentifiersService> ServiceAsync()
         {
-            var connectionString = new Wiring("app2_identifiers").ConnectionString;
-            await using var connection = new SqlConnection(connectionString);
-            await connection.ExecuteAsync(@"
+            var program = await StandInFactAttribute.ProgramOnAsync("app2_identifiers", @"
 IF OBJECT_ID('ViewCLI_UTENTES') IS NULL CREATE TABLE ViewCLI_UTENTES (Pk uniqueidentifier, M1SysClKey int, Np bigint);
 IF OBJECT_ID('ViewORG_UTILIZADORES') IS NULL CREATE TABLE ViewORG_UTILIZADORES (Pk uniqueidentifier, Pk_pessoa uniqueidentifier, Username nvarchar(50), SQL_username bigint);
 IF OBJECT_ID('ViewORG_MARCACOES_AGENDA') IS NULL CREATE TABLE ViewORG_MARCACOES_AGENDA (Pk uniqueidentifier, M1SysClKey bigint);
@@ -31,7 +25,7 @@ DELETE FROM ViewORG_UTILIZADORES;
 INSERT INTO ViewCLI_UTENTES (Pk, M1SysClKey, Np) VALUES (@PatientPk, 31, 9001);
 INSERT INTO ViewORG_UTILIZADORES (Pk, Pk_pessoa, Username, SQL_username) VALUES (NEWID(), @PersonPk, 'm1agent', 5000000001);",
                 new { PatientPk, PersonPk });
-            return new IdentifiersService(Options.Create(new ConnectionStrings { GarvaTecConnectionString = connectionString }));
+            return program.Resolve<IIdentifiersService>();
         }
 
         [StandInFact]

@@ -9,6 +9,7 @@ using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Models.Enums;
+using SeldeZo.Application.Services.Tests.Part1.Support;
 using Xunit;
 using PatientContactChange = SeldeZo.Application.Services.Patients.Command.UpdatePatient.PatientContact;
 
@@ -20,35 +21,20 @@ namespace SeldeZo.Application.Services.Tests.Part2
     /// </summary>
     public class UpdatePatientTests
     {
-        private readonly Fake<IPatientsRepository> patients = Fake<IPatientsRepository>.Create();
-        private readonly Fake<IUnitOfWork> unitOfWork = Fake<IUnitOfWork>.Create();
-        private readonly Fake<IUserPermissionService> permissions = Fake<IUserPermissionService>.Create();
-        private readonly Fake<IInstallationSettingsService> installationSettings = Fake<IInstallationSettingsService>.Create();
+        private readonly ProgramServices program = new ProgramServices();
 
         public UpdatePatientTests()
         {
-            patients.On(nameof(IPatientsRepository.GetByIdAsync), _ => new Patient("Ana", new DateTime(1980, 5, 1), Gender.FEMALE, 1));
-            permissions.On(nameof(IUserPermissionService.UserHasAccessToPatientAsync), _ => true);
-            installationSettings.On(nameof(IInstallationSettingsService.GetMobilePhoneMaskAsync), _ => @"9\d{8}");
-        }
-
-        private Task<API.Services.Responses.ServiceResponseWithVoidOrError<UpdatePatientCommandErrorCode>> SendAsync(UpdatePatientCommand command)
-        {
-            var mediator = new Wiring()
-                .Use<IPatientValidatorService, PatientValidatorService>()
-                .Use(installationSettings)
-                .Use(patients)
-                .Use(unitOfWork)
-                .Use(permissions)
-                .Use(Fake<IValidationOfExistenceService>.Create())
-                .Use(Fake<IFutureMessagesRepository>.Create())
-                .Use(Fake<IPatientInfoService>.Create())
-                .Use(Fake<IIdentifiersService>.Create())
-                .Use(Fake<IOrganizationsRepository>.Create())
-                .Use(Fake<IInstallationsRepository>.Create())
-                .Use(Fake<IUsersRepository>.Create())
-                .Mediator();
-            return mediator.Send(command);
+            program.Fake<IPatientsRepository>().On(nameof(IPatientsRepository.GetByIdAsync), _ => new Patient("Ana", new DateTime(1980, 5, 1), Gender.FEMALE, 1));
+            program.Fake<IUserPermissionService>().On(nameof(IUserPermissionService.UserHasAccessToPatientAsync), _ => true);
+            program.Fake<IInstallationSettingsService>().On(nameof(IInstallationSettingsService.GetMobilePhoneMaskAsync), _ => @"9\d{8}");
+            program.Fake<IUnitOfWork>();
+            program.Fake<IValidationOfExistenceService>();
+            program.Fake<IFutureMessagesRepository>();
+            program.Fake<IPatientInfoService>();
+            program.Fake<IOrganizationsRepository>();
+            program.Fake<IInstallationsRepository>();
+            program.Fake<IUsersRepository>();
         }
 
         private static UpdatePatientCommand Command() =>
@@ -64,20 +50,20 @@ namespace SeldeZo.Application.Services.Tests.Part2
         [Fact]
         public async Task Mobile_phone_matching_the_installation_mask_is_saved()
         {
-            var response = await SendAsync(WithMobilePhone("912345678"));
+            var response = await program.Send(WithMobilePhone("912345678"));
 
             Assert.False(response.HasError);
-            Assert.Equal(1, patients.Calls(nameof(IPatientsRepository.UpdateAsync)));
-            Assert.Equal(1, unitOfWork.Calls(nameof(IUnitOfWork.CommitAsync)));
+            Assert.Single(program.Fake<IPatientsRepository>().CallsTo(nameof(IPatientsRepository.UpdateAsync)));
+            Assert.Single(program.Fake<IUnitOfWork>().CallsTo(nameof(IUnitOfWork.CommitAsync)));
         }
 
         [Fact]
         public async Task Mobile_phone_outside_the_mask_is_rejected_before_saving()
         {
-            var response = await SendAsync(WithMobilePhone("12345"));
+            var response = await program.Send(WithMobilePhone("12345"));
 
             Assert.Equal(UpdatePatientCommandErrorCode.invalid_mobile_phone, Assert.Single(response.Errors).Code);
-            Assert.Equal(0, unitOfWork.Calls(nameof(IUnitOfWork.CommitAsync)));
+            Assert.Empty(program.Fake<IUnitOfWork>().CallsTo(nameof(IUnitOfWork.CommitAsync)));
         }
 
         [Fact]
@@ -86,7 +72,7 @@ namespace SeldeZo.Application.Services.Tests.Part2
             var command = Command();
             command.DateOfBirth = DomainPartialUpdate.WithData(DateTime.Today.AddDays(1));
 
-            var response = await SendAsync(command);
+            var response = await program.Send(command);
 
             Assert.Equal(UpdatePatientCommandErrorCode.invalid_date_of_birth, Assert.Single(response.Errors).Code);
         }
@@ -94,12 +80,12 @@ namespace SeldeZo.Application.Services.Tests.Part2
         [Fact]
         public async Task User_without_access_to_the_patient_gets_invalid_patient()
         {
-            permissions.On(nameof(IUserPermissionService.UserHasAccessToPatientAsync), _ => false);
+            program.Fake<IUserPermissionService>().On(nameof(IUserPermissionService.UserHasAccessToPatientAsync), _ => false);
 
-            var response = await SendAsync(Command());
+            var response = await program.Send(Command());
 
             Assert.Equal(UpdatePatientCommandErrorCode.invalid_patient, response.Errors.Single().Code);
-            Assert.Equal(0, patients.Calls(nameof(IPatientsRepository.UpdateAsync)));
+            Assert.Empty(program.Fake<IPatientsRepository>().CallsTo(nameof(IPatientsRepository.UpdateAsync)));
         }
     }
 }

@@ -66,7 +66,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
 
             // Patient identifiers are mapped to the application's Identifier list. The remaining
             // device fields pass through unchanged along with the session app user id.
-            var response = await mediator.Send(new RegisterAppUserCommand(mapper.Map<List<Identifier>>(request.PatientIdentifiers), request.DeviceType,
+            var response = await mediator.Send(new RegisterAppUserCommand(mapper.Map<List<Identifier>>(request.PatientIdentifiers), (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType,
                 request.DeviceName, request.NotificationSystemIdentifier, request.PushKitNotificationSystemIdentifier, request.DeviceInfo, userId));
 
             // The diagnostic context is passed only on the error path, so failures can enrich the
@@ -79,10 +79,10 @@ namespace SeldeZo.API.Controllers.V2.Apps
             // identifier and type rather than echoed from the request.
             return new RegisterResponse(response.Model.AppUsers.Select(x => new AppUser
             {
-                Id = x.AppUser.Id,
+                Id = x.appUser.Id,
                 DeviceId = response.Model.Device.Id,
-                PatientId = x.PatientId,
-                PatientIdentifier = new () { Id = x.AppUser.Identifier, IdType = x.AppUser.IdentifierType }
+                PatientId = x.patientId,
+                PatientIdentifier = new () { Id = x.appUser.Identifier, IdType = (SeldeZo.Contracts.V2.Models.PatientAdministration.IdentifierType)x.appUser.IdentifierType }
             }).ToList(), response.Message)
                 .ToHttpResponse();
         }
@@ -130,7 +130,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
             // Pairing errors use their own response type. "unknown_error" is handed to
             // ToErrorDetails, which the register and logout error paths do not do.
             if (response.HasError)
-                return new PairPatientErrorResponse(response.Message, response.Errors.ToErrorDetails("unknown_error")).ToHttpResponse(diagnosticContext);
+                return new PairPatientErrorResponse(response.Message, response.Errors.ToErrorDetails<PairAppUserPatientErrorCode>("unknown_error")).ToHttpResponse(diagnosticContext);
 
             return new SuccessResponse(response.Message).ToHttpResponse();
         }
@@ -154,7 +154,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
             // This mirrors the pairing error path, with a dedicated response type and
             // "unknown_error" passed to ToErrorDetails.
             if (response.HasError)
-                return new GeneratePairingCodeErrorResponse(response.Message, response.Errors.ToErrorDetails("unknown_error")).ToHttpResponse(diagnosticContext);
+                return new GeneratePairingCodeErrorResponse(response.Message, response.Errors.ToErrorDetails<GeneratePairingCodeErrorCode>("unknown_error")).ToHttpResponse(diagnosticContext);
 
             return new SuccessResponse(response.Message).ToHttpResponse();
         }

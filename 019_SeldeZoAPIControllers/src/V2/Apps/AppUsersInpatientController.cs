@@ -60,7 +60,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
             // Two command arguments are passed as empty strings and the user id comes from the
             // session, never from the request body, so a caller cannot pair on behalf of another
             // user.
-            var result = await mediator.Send(new PairFamilyMemberCommand(request.PairingCode, request.DeviceType, string.Empty, request.NotificationSystemIdentifier, userSession.GetUserId(), string.Empty));
+            var result = await mediator.Send(new PairFamilyMemberCommand(request.PairingCode, (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType, string.Empty, request.NotificationSystemIdentifier, userSession.GetUserId(), string.Empty));
 
             // A failed command becomes a 422 error body whose error codes are parsed as
             // PairFamilyMemberErrorCode, falling back to "unknown_error" for any value that does
@@ -81,7 +81,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
             // The result is dereferenced with .Value without a check, so a caller with no app user
             // id in the session makes this throw instead of returning a 422.
             var appUserId = await appUserSession.TryGetAppUserIdAsync();
-            var result = await mediator.Send(new RegisterPatientCommand(appUserId.Value, userSession.GetUserId(), request.ExternalContactId, request.DeviceType, request.NotificationSystemIdentifier));
+            var result = await mediator.Send(new RegisterPatientCommand(appUserId.Value, userSession.GetUserId(), request.ExternalContactId, (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType, request.NotificationSystemIdentifier));
             
             // Same error shape as pairing: service errors map to RegisterPatientErrorCode with
             // "unknown_error" as the fallback.

@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
 
 namespace SeldeZo.API.Controllers.V2.Apps
 {
@@ -113,10 +114,10 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 (TeleconsultationType) (int) (short) result.Model.NotificationCancelTeleconsultation.Type,
                 result.Model.NotificationCancelTeleconsultation.TeleconsultationDate,
                 result.Model.NotificationCancelTeleconsultation.Countries,
-                result.Model.NotificationCancelTeleconsultation.Requirements,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.Requirement)result.Model.NotificationCancelTeleconsultation.Requirements,
                 result.Model.NotificationCancelTeleconsultation.PatientIdentifier,
                 result.Model.NotificationCancelTeleconsultation.AppointmentId
-            )).ToHttpResponse(result.Message);
+            ), result.Message).ToHttpResponse();
         }
 
         /// <summary>
@@ -159,7 +160,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 result.Model.NotificationFinishTeleconsultation.SurveyUrl,
                 result.Model.NotificationFinishTeleconsultation.PatientIdentifier,
                 result.Model.NotificationFinishTeleconsultation.AppointmentId
-            )).ToHttpResponse(result.Message);
+            ), result.Message).ToHttpResponse();
         }
 
         /// <summary>
@@ -205,10 +206,10 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 result.Model.NotificationPatientCanCheckIn.TeleconsultationDate,
                 result.Model.NotificationPatientCanCheckIn.Countries,
                 result.Model.NotificationPatientCanCheckIn.TeleconsultationValue,
-                result.Model.NotificationPatientCanCheckIn.Requirements,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.Requirement)result.Model.NotificationPatientCanCheckIn.Requirements,
                 result.Model.NotificationPatientCanCheckIn.PatientIdentifier,
                 result.Model.NotificationPatientCanCheckIn.AppointmentId
-            )).ToHttpResponse(result.Message);
+            ), result.Message).ToHttpResponse();
         }
 
         /// <summary>
@@ -253,10 +254,10 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 result.Model.NotificationPatientInWaitingRoom.CreationMotivesIds,
                 result.Model.NotificationPatientInWaitingRoom.TeleconsultationDate,
                 result.Model.NotificationPatientInWaitingRoom.Countries,
-                result.Model.NotificationCancelTeleconsultation.Requirements,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.Requirement)result.Model.NotificationCancelTeleconsultation.Requirements,
                 result.Model.NotificationPatientInWaitingRoom.PatientIdentifier,
                 result.Model.NotificationPatientInWaitingRoom.AppointmentId
-            )).ToHttpResponse(result.Message);
+            ), result.Message).ToHttpResponse();
         }
 
         /// <summary>
@@ -289,7 +290,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 result.Model.NotificationPatientSummaryChanged.TeleconsultationId,
                 result.Model.NotificationPatientSummaryChanged.PatientIdentifier,
                 result.Model.NotificationPatientSummaryChanged.AppointmentId
-            )).ToHttpResponse(result.Message);
+            ), result.Message).ToHttpResponse();
         }
 
         /// <summary>
@@ -335,7 +336,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 result.Model.NotificationVideoCall.PatientIdentifier,
                 mapper.Map<ParticipantType>(result.Model.NotificationVideoCall.ParticipantType)!,
                 result.Model.NotificationVideoCall.AppointmentId
-            )).ToHttpResponse(result.Message);
+            ), result.Message).ToHttpResponse();
         }
     }
 }

@@ -20,6 +20,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
 using PatientErrorCode = SeldeZo.Application.Services.Patients.Query.SearchPatients.SearchPatientsQueryErrorCode;
+using GetPhotoErrorCode = SeldeZo.Contracts.V2.Models.PatientAdministration.GetPhotoErrorCode;
 
 namespace SeldeZo.API.Controllers.V2.PatientAdministration
 {
@@ -74,7 +75,7 @@ namespace SeldeZo.API.Controllers.V2.PatientAdministration
             var response = await mediator.Send(new CreatePatientCommand(request.ProcessNumber,
                                                                         request.Name,
                                                                         request.DateOfBirth,
-                                                                        request.Gender,
+                                                                        (SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender,
                                                                         request.MaritalStatusId,
                                                                         request.EducationLevelId,
                                                                         request.OrganizationId,
@@ -130,7 +131,7 @@ namespace SeldeZo.API.Controllers.V2.PatientAdministration
                                                    request.PatientId,
                                                    request.ModifiedFields.Contains(nameof(request.Name)) ? DomainPartialUpdate.WithData(request.Name) : null,
                                                    request.ModifiedFields.Contains(nameof(request.DateOfBirth)) ? DomainPartialUpdate.WithData(request.DateOfBirth) : null,
-                                                   request.ModifiedFields.Contains(nameof(request.Gender)) ? DomainPartialUpdate.WithData(request.Gender) : null,
+                                                   request.ModifiedFields.Contains(nameof(request.Gender)) ? DomainPartialUpdate.WithData((SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender) : null,
                                                    request.ModifiedFields.Contains(nameof(request.MaritalStatusId)) ? DomainPartialUpdate.WithData(request.MaritalStatusId) : null,
                                                    request.ModifiedFields.Contains(nameof(request.EducationLevelId)) ? DomainPartialUpdate.WithData(request.EducationLevelId) : null,
                                                    request.ModifiedFields.Contains(nameof(request.NationalityCode)) ? DomainPartialUpdate.WithData(request.NationalityCode) : null,

@@ -65,7 +65,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
         [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(ErrorResponse), 422)]
         [Obsolete]
         public async Task<IActionResult> RegisterAppUserDevice(
-            [FromBody][Required] RegisterAppUser request)
+            [FromBody][Required] Register request)
         {
             // The session lookup is a "try", so appUserId may be absent; it is handed to the
             // command as is and the handler decides what that means.
@@ -73,7 +73,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             var registerResponse = await mediator.Send(
                 new Application.Services.Apps.Command.Obsolete.RegisterAppUser.RegisterAppUserCommand(
                     request.AppUserIdentifier,
-                    request.AppUserIdentifierType,
+                    (SeldeZo.Domain.Apps.Models.Enums.AppUserIdentifierType)request.AppUserIdentifierType,
                     null,
                     request.DeviceName,
                     request.NotificationSystemIdentifier,
@@ -98,7 +98,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             patient.Id = registerResponse.Model.AppUser.Id;
             patient.DeviceId = registerResponse.Model.Device.Id;
             patient.Identifier = registerResponse.Model.AppUser.Identifier;
-            patient.IdentifierType = registerResponse.Model.AppUser.IdentifierType;
+            patient.IdentifierType = (SeldeZo.Contracts.V3.Models.Apps.AppUserIdentifierType)registerResponse.Model.AppUser.IdentifierType;
             // PairedEntityId is passed through as text, so a null pairing yields a null EntityId
             // rather than an empty string.
             patient.EntityId = registerResponse.Model.PairedEntityId?.ToString();
@@ -115,7 +115,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
         [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(RegisterAppUserResponse), 200)]
         [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(RegisterErrorResponse), 422)]
         public async Task<IActionResult> Register(
-            [FromBody][Required] Register request)
+            [FromBody][Required] RegisterAppUser request)
         {
             // Same shared register command as the obsolete route, but the identifier comes from
             // the nested PatientIdentifier object and the device type is passed through.
@@ -124,8 +124,8 @@ namespace SeldeZo.API.Controllers.V3.Apps
             var registerResponse = await mediator.Send(
                 new Application.Services.Apps.Command.Obsolete.RegisterAppUser.RegisterAppUserCommand(
                     request.PatientIdentifier.Id,
-                    request.PatientIdentifier.IdType,
-                    request.DeviceType,
+                    (SeldeZo.Domain.Apps.Models.Enums.AppUserIdentifierType)request.PatientIdentifier.IdType,
+                    (SeldeZo.Domain.Apps.Models.Enums.DeviceType?)request.DeviceType,
                     request.DeviceName,
                     request.NotificationSystemIdentifier,
                     request.PushKitNotificationSystemIdentifier,
@@ -154,10 +154,10 @@ namespace SeldeZo.API.Controllers.V3.Apps
                     PatientIdentifier = new Identifier
                     {
                         Id = registerResponse.Model.AppUser.Identifier,
-                        IdType = registerResponse.Model.AppUser.IdentifierType
+                        IdType = (SeldeZo.Contracts.V3.Models.Patients.IdentifierType)registerResponse.Model.AppUser.IdentifierType
                     },
                     Identifier = registerResponse.Model.AppUser.Identifier,
-                    IdentifierType = registerResponse.Model.AppUser.IdentifierType,
+                    IdentifierType = (SeldeZo.Contracts.V3.Models.Apps.AppUserIdentifierType)registerResponse.Model.AppUser.IdentifierType,
                     EntityId = registerResponse.Model.PairedEntityId?.ToString()
                 },
                 registerResponse.Message)
@@ -196,7 +196,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 return ((ErrorResponse<PairAppUserPatientErrorCode>)
                     new PairPatientErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails("unknown_error")))
+                        response.Errors.ToErrorDetails<PairAppUserPatientErrorCode>("unknown_error")))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -231,7 +231,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 return ((ErrorResponse<PairErrorCode>)
                     new PairErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails("unknown_error")))
+                        response.Errors.ToErrorDetails<PairErrorCode>("unknown_error")))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -264,7 +264,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 return ((ErrorResponse<FindAssociatedPatientErrorCode>)
                     new FindAssociatedPatientErrorResponse(
                         byAppUserIdAssociatedPatientResponse.Message,
-                        byAppUserIdAssociatedPatientResponse.Errors.ToErrorDetails("unknown_error")))
+                        byAppUserIdAssociatedPatientResponse.Errors.ToErrorDetails<FindAssociatedPatientErrorCode>("unknown_error")))
                         .ToHttpResponse(diagnosticContext);
             }
 
@@ -293,8 +293,8 @@ namespace SeldeZo.API.Controllers.V3.Apps
             var response = await mediator.Send(
                 new GeneratePairingCodeCommand(
                     request.PatientIdentifier,
-                    request.IdentifierType,
-                    request.DeviceType,
+                    (SeldeZo.Domain.Apps.Models.Enums.AppUserIdentifierType)request.IdentifierType,
+                    (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType,
                     request.DeviceName,
                     request.NotificationSystemIdentifier,
                     request.PushKitNotificationSystemIdentifier,
@@ -307,7 +307,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 return ((ErrorResponse<GeneratePairingCodeErrorCode>)
                     new GeneratePairingCodeErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails("unknown_error")))
+                        response.Errors.ToErrorDetails<GeneratePairingCodeErrorCode>("unknown_error")))
                         .ToHttpResponse(diagnosticContext);
             }
 

@@ -52,7 +52,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             var result = await mediator.Send(
                 new PairFamilyMemberCommand(
                     request.PairingCode,
-                    request.DeviceType,
+                    (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType,
                     request.ApplicationBundleId,
                     request.NotificationSystemIdentifier,
                     userSession.GetUserId(),
@@ -88,7 +88,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                     appUserId!.Value,
                     userSession.GetUserId(),
                     request.ExternalContactId,
-                    request.DeviceType,
+                    (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType,
                     request.NotificationSystemIdentifier
                 ));
             

@@ -17,6 +17,13 @@ using Serilog;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
 using ApiSwagger = API.Configuration.Helpers.Swagger;
+using NotificationType = SeldeZo.Domain.Apps.Models.Enums.NotificationType;
+using NotificationCancelTeleconsultation = SeldeZo.Contracts.V3.Models.Apps.NotificationCancelTeleconsultation;
+using NotificationFinishTeleconsultation = SeldeZo.Contracts.V3.Models.Apps.NotificationFinishTeleconsultation;
+using NotificationPatientCanCheckIn = SeldeZo.Contracts.V3.Models.Apps.NotificationPatientCanCheckIn;
+using NotificationPatientInWaitingRoom = SeldeZo.Contracts.V3.Models.Apps.NotificationPatientInWaitingRoom;
+using NotificationPatientSummaryChanged = SeldeZo.Contracts.V3.Models.Apps.NotificationPatientSummaryChanged;
+using NotificationVideoCall = SeldeZo.Contracts.V3.Models.Apps.NotificationVideoCall;
 
 namespace SeldeZo.API.Controllers.V3.Apps
 {
@@ -107,7 +114,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                     (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)(short)response.Model.NotificationCancelTeleconsultation.Type,
                     response.Model.NotificationCancelTeleconsultation.TeleconsultationDate,
                     response.Model.NotificationCancelTeleconsultation.Countries,
-                    response.Model.NotificationCancelTeleconsultation.Requirements,
+                    (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.Requirement)response.Model.NotificationCancelTeleconsultation.Requirements,
                     response.Model.NotificationCancelTeleconsultation.PatientIdentifier,
                     response.Model.NotificationCancelTeleconsultation.CustomField,
                     response.Model.NotificationCancelTeleconsultation.AppointmentId),
@@ -196,7 +203,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                     response.Model.NotificationPatientCanCheckIn.TeleconsultationDate,
                     response.Model.NotificationPatientCanCheckIn.Countries,
                     response.Model.NotificationPatientCanCheckIn.TeleconsultationValue,
-                    response.Model.NotificationCancelTeleconsultation.Requirements,
+                    (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.Requirement)response.Model.NotificationCancelTeleconsultation.Requirements,
                     response.Model.NotificationPatientCanCheckIn.PatientIdentifier,
                     response.Model.NotificationPatientCanCheckIn.CustomField,
                     response.Model.NotificationPatientCanCheckIn.AppointmentId),
@@ -244,7 +251,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                     response.Model.NotificationPatientInWaitingRoom.CreationMotivesIds,
                     response.Model.NotificationPatientInWaitingRoom.TeleconsultationDate,
                     response.Model.NotificationPatientInWaitingRoom.Countries,
-                    response.Model.NotificationCancelTeleconsultation.Requirements,
+                    (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.Requirement)response.Model.NotificationCancelTeleconsultation.Requirements,
                     response.Model.NotificationPatientInWaitingRoom.PatientIdentifier,
                     response.Model.NotificationPatientInWaitingRoom.CustomField,
                     response.Model.NotificationPatientInWaitingRoom.AppointmentId),
@@ -352,7 +359,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             // yields the 422 ErrorResponse below.
             ServiceResponse response = await mediator
                 .Send(new CreateGenericNotificationCommand(
-                    request.NotificationType,
+                    mapper.Map<SeldeZo.Domain.Apps.Models.Enums.NotificationType>(request.NotificationType),
                     request.AppUserId,
                     request.NotificationData,
                     int.Parse(request.GenericId)));
@@ -390,7 +397,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             // notification is looked up by its type and the device id alone, so the device id
             // decides which record is returned.
             ServiceResponse<AppNotification> response = await mediator
-                .Send(new GetAppNotificationQuery(NotificationType.PatientRequestAccepted, deviceId));
+                .Send(new GetAppNotificationQuery(NotificationType.AcceptPatientRequest, deviceId));
             if (response.HasError)
             {
                 // The error path has the same shape as the teleconsultation endpoints, so apps

@@ -75,7 +75,7 @@ namespace SeldeZo.API.Controllers.V3.Billing
             // count.
             ServiceResponse<List<Guid>> serviceResponse =
                 await mediator.Send(
-                    new ListEdiDocumentsQuery(organizationId, documentStatus, documentType, userSession.GetUserId(), numberOfDocuments));
+                    new ListEdiDocumentsQuery(organizationId, documentStatus, (SeldeZo.Domain.Billing.Documents.BillingDocumentType)documentType, userSession.GetUserId(), numberOfDocuments));
             
             // On error the success body is never built, so a failed query's Model is not read
             // here.
@@ -115,7 +115,7 @@ namespace SeldeZo.API.Controllers.V3.Billing
             // must be carried inside that string by the service.
             ServiceResponse<string> serviceResponse =
                 await mediator.Send(
-                    new GetEdiDocumentInfoQuery(documentId, documentType, includePDF, userSession.GetUserId()));
+                    new GetEdiDocumentInfoQuery(documentId, (SeldeZo.Domain.Billing.Documents.BillingDocumentType)documentType, includePDF, userSession.GetUserId()));
             
             // Same error shape as listDocuments, but codes are converted into
             // GetEdiDocumentInfoErrorCode with unknown_error as the fallback.

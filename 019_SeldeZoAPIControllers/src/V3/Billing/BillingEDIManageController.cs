@@ -62,7 +62,7 @@ namespace SeldeZo.API.Controllers.V3.Billing
         {
             // Every field of the body is passed through unchanged; only the user id is taken from
             // the session rather than from the client.
-            var serviceResponse = await mediator.Send(new ChangeEdiDocumentStatusCommand(request.DocumentId, request.DocumentType, request.DocumentStatus, request.DocumentStatusMessage, userSession.GetUserId()));
+            var serviceResponse = await mediator.Send(new ChangeEdiDocumentStatusCommand(request.DocumentId, (SeldeZo.Domain.Billing.Documents.BillingDocumentType)request.DocumentType, request.DocumentStatus, request.DocumentStatusMessage, userSession.GetUserId()));
 
             // On error the reply is the 422 error shape, with codes converted into
             // ChangeBillingEdiDocumentStatusErrorCode and unknown_error as the fallback.

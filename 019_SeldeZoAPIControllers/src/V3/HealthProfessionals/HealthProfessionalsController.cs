@@ -113,17 +113,17 @@ namespace SeldeZo.API.Controllers.V3.HealthProfessionals
             [FromQuery][StringLength(20)] string employeeNumber, 
             [FromQuery]PaginationParameters pagination)
         {
-            // Email is never taken from the request and is always passed as its default value, so
-            // this endpoint cannot search by email.
+            // The license number is never taken from the request and is always passed as its
+            // default value, so this endpoint cannot search by license number.
             var query = new SearchPersonQuery(
                 organizationId: organizationId,
                 name: name,
                 taxPayerNationalId: taxPayerNationalId,
                 nationalIDCard: nationalIDCard,
                 employeeNumber: employeeNumber,
-                email: default,
-                pagination: new global::API.Pagination.PaginationParameters(pagination.PageNumber, pagination.PageSize),
-                userId: userSession.GetUserId());
+                licenseNumber: default,
+                paginationParameters: new global::API.Pagination.PaginationParameters(pagination.PageNumber, pagination.PageSize),
+                insertUser: userSession.GetUserId());
 
             var response = await mediator.Send(query);
 

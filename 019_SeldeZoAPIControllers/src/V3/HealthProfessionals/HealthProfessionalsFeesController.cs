@@ -60,7 +60,7 @@ namespace SeldeZo.API.Controllers.V3.HealthProfessionals
             // out.
             var query = new SearchPaymentSlipHeadersQuery(
                 startDate: startDate, endDate: endDate, organizationId: organizationId, personId: personId,
-                pagination: new global::API.Pagination.PaginationParameters(pagination.PageNumber, pagination.PageSize)
+                paginationParameters: new global::API.Pagination.PaginationParameters(pagination.PageNumber, pagination.PageSize)
                 );
 
             var response = await mediator.Send(query);

@@ -26,6 +26,11 @@ using Serilog;
 using Add = SeldeZo.Application.Services.HealthProfessional.Command.CreatePerson.CreatePersonSpecialty;
 using Update = SeldeZo.Application.Services.HealthProfessional.Command.UpdatePerson.UpdatePersonSpecialty;
 using CreateUserResponse = SeldeZo.Contracts.V3.Models.HealthProfessionals.CreateUserResponse;
+using AddActiveDirectoryConfiguration = SeldeZo.Application.Services.HealthProfessional.Command.AddUserActiveDirectory.AddActiveDirectoryConfiguration;
+using CreateUserAccountRelation = SeldeZo.Application.Services.HealthProfessional.Command.CreateUser.CreateUserAccountRelation;
+using CreateActiveDirectoryConfiguration = SeldeZo.Application.Services.HealthProfessional.Command.CreateUser.CreateActiveDirectoryConfiguration;
+using UpdateActiveDirectoryConfiguration = SeldeZo.Application.Services.HealthProfessional.Command.UpdateUserActiveDirectory.UpdateActiveDirectoryConfiguration;
+using UpdateUserAccountRelation = SeldeZo.Application.Services.HealthProfessional.Command.UpdateUser.UpdateUserAccountRelation;
 
 namespace SeldeZo.API.Controllers.V3.HealthProfessionals
 {
@@ -153,7 +158,7 @@ namespace SeldeZo.API.Controllers.V3.HealthProfessionals
                 new CreatePersonCommand(request.Name, 
                     request.ShortName, 
                     request.DateOfBirth, 
-                    request.Gender,
+                    (SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender,
                     request.OrganizationId,
                     request.PersonTypeId, 
                     request.OrganicUnitIds, 
@@ -361,7 +366,7 @@ namespace SeldeZo.API.Controllers.V3.HealthProfessionals
                     request.ModifiedFields.Contains(nameof(request.Name)) ? DomainPartialUpdate.WithData(request.Name) : null,
                     request.ModifiedFields.Contains(nameof(request.ShortName)) ? DomainPartialUpdate.WithData(request.ShortName) : null,
                     request.ModifiedFields.Contains(nameof(request.DateOfBirth)) ? DomainPartialUpdate.WithData(request.DateOfBirth) : null,
-                    request.ModifiedFields.Contains(nameof(request.Gender)) ? DomainPartialUpdate.WithData(request.Gender) : null,
+                    request.ModifiedFields.Contains(nameof(request.Gender)) ? DomainPartialUpdate.WithData((SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender) : null,
                     request.ModifiedFields.Contains(nameof(request.PersonTypeId)) ? DomainPartialUpdate.WithData(request.PersonTypeId) : null,
                     request.ModifiedFields.Contains(nameof(request.OrganicUnitIds)) ? DomainPartialUpdate.WithData(request.OrganicUnitIds) : null,
                     request.ModifiedFields.Contains(nameof(request.Title)) ? DomainPartialUpdate.WithData(request.Title) : null,

@@ -19,6 +19,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Serilog;
+using GetLogoErrorCode = SeldeZo.Contracts.V3.Models.Organizations.GetLogoErrorCode;
 
 namespace SeldeZo.API.Controllers.V3.Organizations
 {

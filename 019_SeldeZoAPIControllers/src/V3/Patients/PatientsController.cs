@@ -17,6 +17,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
 using AutoMapper;
 using Microsoft.Extensions.Logging;
+using GetPhotoErrorCode = SeldeZo.Contracts.V3.Models.Patients.GetPhotoErrorCode;
 
 namespace SeldeZo.API.Controllers.V3.Patients
 {

@@ -80,7 +80,7 @@ namespace SeldeZo.Application.Services.Tests.Part1.Support
                 ["ConstantIdentifiers.ScheduleWaitingRoomId"] = "1",
                 ["TwilioSettings.AccountSid"] = "AC00000000000000000000000000000000",
                 ["TwilioSettings.ApiKey"] = "SK00000000000000000000000000000000",
-                ["TwilioSettings.ApiSecret"] = "secret",
+                ["TwilioSettings.ApiSecret"] = "0123456789abcdef0123456789abcdef",
                 ["TwilioSettings.ConnectionServiceEnabled"] = "false",
                 ["TwilioSettings.MaxRingingTime"] = "30",
                 ["BillingWorkflowSettings.ClaimsProvider"] = "NO_PROVIDER",

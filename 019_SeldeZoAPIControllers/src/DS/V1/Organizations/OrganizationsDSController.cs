@@ -71,7 +71,7 @@ namespace SeldeZo.API.Controllers.DS.V1.Organizations
             // The in-person and telemedicine queries are sent one after the other and awaited in
             // turn, so the two lists are gathered by two separate calls.
             var resultInPerson = await this.mediator.Send(new ListSpecialtiesQuery(VacancySearchType.InPerson, organizationId));
-            var resultTelemedicina = await this.mediator.Send(new ListSpecialtiesQuery(VacancySearchType.Telemedicine, organizationId));
+            var resultTelemedicina = await this.mediator.Send(new ListSpecialtiesQuery(VacancySearchType.Teleconsultation, organizationId));
 
             // Union drops duplicates by the specialty type's equality; unless that type overrides
             // it, a specialty present in both lists compares by reference and appears twice.

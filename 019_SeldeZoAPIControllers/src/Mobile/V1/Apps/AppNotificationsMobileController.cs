@@ -209,7 +209,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
             // The requested type is forwarded as is. Building the notification for that type
             // happens in the GetAppGenericNotificationQuery handler, not in this controller.
             var result =
-                await mediator.Send(new GetAppGenericNotificationQuery(teleconsultationNotificationType));
+                await mediator.Send(new GetAppGenericNotificationQuery(mapper.Map<SeldeZo.Domain.Apps.Models.Enums.NotificationType>(teleconsultationNotificationType)));
 
             // The handler's model is mapped to the mobile contract type AppNotificationGeneric
             // before wrapping, so the response shape stays the contract type whatever the handler

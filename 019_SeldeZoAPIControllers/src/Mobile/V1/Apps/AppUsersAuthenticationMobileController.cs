@@ -48,7 +48,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
             // constructor, and several of them are plain strings that would still compile if
             // swapped.
             var response = await mediator.Send(new GeneratePairingCodeCommand(request.PatientIdentifier,
-                request.IdentifierType, request.DeviceType, request.DeviceName,
+                (SeldeZo.Domain.Apps.Models.Enums.AppUserIdentifierType)request.IdentifierType, (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType, request.DeviceName,
                 request.NotificationSystemIdentifier, request.PushKitNotificationSystemIdentifier, request.DeviceInfo, userSession.GetUserId(), 
                 request.ApplicationBundleId, request.PatientMobileCountryCallingCode, 
                 request.PatientMobileNumber));

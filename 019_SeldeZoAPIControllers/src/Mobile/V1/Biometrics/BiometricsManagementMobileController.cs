@@ -76,7 +76,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Biometrics
                             {
                                 MinNumericValue = 0,
                                 MaxNumericValue = maximumHeight,
-                                ValueType = ListAvailableBiometricResultValueType.Numeric
+                                ValueType = ListAvailableBiometricResultValueType.NUMERIC
                             }
                         },
                         new ListAvailableBiometricResult()
@@ -88,7 +88,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Biometrics
                             {
                                 MinNumericValue = 0,
                                 MaxNumericValue = maximumHeight,
-                                ValueType = ListAvailableBiometricResultValueType.Numeric
+                                ValueType = ListAvailableBiometricResultValueType.NUMERIC
                             }
                         },
                         new ListAvailableBiometricResult()
@@ -101,7 +101,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Biometrics
                             {
                                 MinNumericValue = 0,
                                 MaxNumericValue = maximumWeight,
-                                ValueType = ListAvailableBiometricResultValueType.Numeric
+                                ValueType = ListAvailableBiometricResultValueType.NUMERIC
                             }
                         }
                     }

@@ -72,7 +72,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Billing
             var GetDocumentDetailsResponse = await mediator.Send(
                 new GetDocumentDetailsQuery(
                     billingDocumentId,
-                    billingDocumentType,
+                    (SeldeZo.Domain.Billing.Documents.BillingDocumentType)billingDocumentType,
                     userSession.GetUserId()));
 
             // On error, Model is not mapped; only the message and translated errors are returned.
@@ -120,7 +120,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Billing
             var listDocumentResponse = await mediator.Send(
                 new ListDocumentQuery(
                     patientId,
-                    billingDocumentType,
+                    (SeldeZo.Domain.Billing.Documents.BillingPatientDocumentType)billingDocumentType,
                     startDate,
                     endDate,
                     userSession.GetUserId()));

@@ -130,7 +130,7 @@ namespace SeldeZo.API.Controllers.Public.V1.HealthProfessionals
             var response =
                 await mediator.Send(
                     new HealthProfessionalCommand.CreatePerson.CreatePersonCommand(request.Name,
-                        request.ShortName, request.DateOfBirth, request.Gender,
+                        request.ShortName, request.DateOfBirth, (SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender,
                         request.OrganizationId, request.PersonTypeId,
                         request.OrganicUnitIds, request.Title, request.Photo, request.Email,
                         request.TaxPayerNationalId,
@@ -325,7 +325,7 @@ namespace SeldeZo.API.Controllers.Public.V1.HealthProfessionals
                             ? DomainPartialUpdate.WithData(request.DateOfBirth)
                             : default,
                         request.ModifiedFields.Contains("Gender")
-                            ? DomainPartialUpdate.WithData(request.Gender)
+                            ? DomainPartialUpdate.WithData((SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender)
                             : default,
                         request.ModifiedFields.Contains("PersonTypeId")
                             ? DomainPartialUpdate.WithData(request.PersonTypeId)

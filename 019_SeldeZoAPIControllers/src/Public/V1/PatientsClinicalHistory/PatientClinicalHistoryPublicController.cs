@@ -16,6 +16,7 @@ using SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListPrescriptio
 using SeldeZo.Contracts.Public.V1.Models.PatientsClinicalHistory;
 using ListLaboratoryResultsErrorResponse = SeldeZo.Contracts.Public.V1.Models.PatientsClinicalHistory.ListLaboratoryResultsErrorResponse;
 using ListLaboratoryResultsResponse = SeldeZo.Contracts.Public.V1.Models.PatientsClinicalHistory.ListLaboratoryResultsResponse;
+using ListMCDTs = SeldeZo.Contracts.Public.V1.Models.PatientsClinicalHistory.ListMCDTs;
 
 namespace SeldeZo.API.Controllers.Public.V1.PatientsClinicalHistory
 {

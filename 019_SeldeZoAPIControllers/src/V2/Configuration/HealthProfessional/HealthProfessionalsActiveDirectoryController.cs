@@ -61,13 +61,13 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
             [FromBody][Required] AddUserActiveDirectory request)
         {
             // The contract configuration list is mapped into the command's own configuration type,
-            // and the acting user id from the session is passed as requestedBy, so the caller
+            // and the acting user id from the session is passed as insertUser, so the caller
             // cannot choose who is recorded as making the change.
             var response = await mediator.Send(
                 new AddUserActiveDirectoryCommand(request.UserId,
                     mapper.Map<System.Collections.Generic.List<SeldeZo.Application.Services.HealthProfessional.Command.AddUserActiveDirectory.AddActiveDirectoryConfiguration>>
                     (source:request.ActiveDirectoryConfiguration),
-                    requestedBy: userSession.GetUserId()));
+                    insertUser: userSession.GetUserId()));
             // A failure is converted to the typed add error codes, and any code outside that enum
             // becomes "unknown_error".
             if (response.HasError)
@@ -98,7 +98,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
             // list, always for the single UserId given.
             var response = await mediator.Send(
                 new RemoveUserActiveDirectoryCommand(request.UserId, request.ActiveDirectoryIds,
-                    requestedBy: userSession.GetUserId()));
+                    insertUser: userSession.GetUserId()));
             if (response.HasError)
             {
                 return new RemoveUserActiveDirectoryErrorResponse(response.Message,
@@ -136,7 +136,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
                         SID = x.ModifiedFields.Contains(nameof(x.SID)) ? DomainPartialUpdate.WithData(x.SID) : null,
                         Username = x.ModifiedFields.Contains(nameof(x.Username)) ? DomainPartialUpdate.WithData(x.Username) : null
                     }).ToList(),
-                    requestedBy: userSession.GetUserId()));
+                    insertUser: userSession.GetUserId()));
             // Errors map to the typed update codes, with "unknown_error" as the fallback.
             if (response.HasError)
             {

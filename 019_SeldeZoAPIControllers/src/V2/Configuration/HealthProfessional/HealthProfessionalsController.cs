@@ -23,6 +23,11 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
+using CreatePersonSpecialty = SeldeZo.Application.Services.HealthProfessional.Command.CreatePerson.CreatePersonSpecialty;
+using CreateUserAccountRelation = SeldeZo.Application.Services.HealthProfessional.Command.CreateUser.CreateUserAccountRelation;
+using CreateActiveDirectoryConfiguration = SeldeZo.Application.Services.HealthProfessional.Command.CreateUser.CreateActiveDirectoryConfiguration;
+using UpdatePersonSpecialty = SeldeZo.Application.Services.HealthProfessional.Command.UpdatePerson.UpdatePersonSpecialty;
+using UpdateUserAccountRelation = SeldeZo.Application.Services.HealthProfessional.Command.UpdateUser.UpdateUserAccountRelation;
 
 namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
 {
@@ -72,7 +77,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
                                 request.Name,
                                 request.ShortName,
                                 request.DateOfBirth,
-                                request.Gender,
+                                (SeldeZo.Domain.Shared.Models.Enums.Gender)request.Gender,
                                 request.OrganizationId,
                                 request.PersonTypeId,
                                 request.OrganicUnitIds,

@@ -24,6 +24,8 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
+using RateSharedInternmentErrorCode = SeldeZo.Contracts.V2.Models.Inpatient.Patient.RateSharedInternmentErrorCode;
+using SetPredefinedRequestErrorCode = SeldeZo.Contracts.V2.Models.Inpatient.Patient.SetPredefinedRequestErrorCode;
 
 namespace SeldeZo.API.Controllers.V2.Inpatient.Patient
 {

@@ -1,6 +1,6 @@
 using AutoMapper;
 using CreatePatientCommand = SeldeZo.Application.Services.Patients.Command.CreatePatient;
-using Contracts = SeldeZo.Contracts.V2.Models.PatientAdministration;
+using PatientAdministrationContracts = SeldeZo.Contracts.V2.Models.PatientAdministration;
 using UpdatePatientCommand = SeldeZo.Application.Services.Patients.Command.UpdatePatient;
 using GetPatientQuery = SeldeZo.Application.Services.Patients.Query.GetPatient;
 using SearchPatientsQuery = SeldeZo.Application.Services.Patients.Query.SearchPatients;
@@ -16,42 +16,42 @@ namespace SeldeZo.API.Controllers.V2.PatientAdministration.Mappings
     {
         public PatientsProfile()
         {
-            CreateMap<Contracts.CreatePatientResidence, CreatePatientCommand.Residence>();
+            CreateMap<PatientAdministrationContracts.CreatePatientResidence, CreatePatientCommand.Residence>();
 
-            CreateMap<Contracts.CreatePatientIdentityDocument, CreatePatientCommand.IdentityDocument>();
+            CreateMap<PatientAdministrationContracts.CreatePatientIdentityDocument, CreatePatientCommand.IdentityDocument>();
 
-            CreateMap<Contracts.CreatePatientContact, CreatePatientCommand.PatientContact>();
+            CreateMap<PatientAdministrationContracts.CreatePatientContact, CreatePatientCommand.PatientContact>();
 
             // IsMainFinancialEntity is ignored, so a request can never set it. It keeps the
             // command's default value.
-            CreateMap<Contracts.CreatePatientHealthPlan, CreatePatientCommand.PatientHealthPlan>()
+            CreateMap<PatientAdministrationContracts.CreatePatientHealthPlan, CreatePatientCommand.PatientHealthPlan>()
                 .ForMember(dest => dest.IsMainFinancialEntity, opt => opt.Ignore());
 
-            CreateMap<Contracts.CreatePatientTaxNumber, CreatePatientCommand.TaxNumber>();
+            CreateMap<PatientAdministrationContracts.CreatePatientTaxNumber, CreatePatientCommand.TaxNumber>();
 
-            CreateMap<Contracts.CreatePatientFamilyMembership, CreatePatientCommand.FamilyMembership>();
+            CreateMap<PatientAdministrationContracts.CreatePatientFamilyMembership, CreatePatientCommand.FamilyMembership>();
 
             // Identity documents are the only update type mapped here, so update requests for
             // other parts need their own map.
-            CreateMap<Contracts.UpdatePatientIdentityDocument, UpdatePatientCommand.IdentityDocument>();
+            CreateMap<PatientAdministrationContracts.UpdatePatientIdentityDocument, UpdatePatientCommand.IdentityDocument>();
 
-            CreateMap<GetPatientQuery.Patient, Contracts.Patient>();
+            CreateMap<GetPatientQuery.Patient, PatientAdministrationContracts.Patient>();
 
-            CreateMap<GetPatientQuery.PatientResidence, Contracts.PatientResidence>();
+            CreateMap<GetPatientQuery.PatientResidence, PatientAdministrationContracts.PatientResidence>();
 
-            CreateMap<GetPatientQuery.PatientIdentityDocument, Contracts.PatientIdentityDocument>();
+            CreateMap<GetPatientQuery.PatientIdentityDocument, PatientAdministrationContracts.PatientIdentityDocument>();
 
-            CreateMap<GetPatientQuery.PatientContact, Contracts.PatientContact>();
+            CreateMap<GetPatientQuery.PatientContact, PatientAdministrationContracts.PatientContact>();
 
-            CreateMap<GetPatientQuery.PatientHealthPlan, Contracts.PatientHealthPlan>();
+            CreateMap<GetPatientQuery.PatientHealthPlan, PatientAdministrationContracts.PatientHealthPlan>();
 
-            CreateMap<GetPatientQuery.PatientTaxNumber, Contracts.PatientTaxNumber>();
+            CreateMap<GetPatientQuery.PatientTaxNumber, PatientAdministrationContracts.PatientTaxNumber>();
 
-            // The destination is Contracts.FamilyMembership, not a Patient-prefixed name like the
+            // The destination is PatientAdministrationContracts.FamilyMembership, not a Patient-prefixed name like the
             // other result types.
-            CreateMap<GetPatientQuery.PatientFamilyMembership, Contracts.FamilyMembership>();
+            CreateMap<GetPatientQuery.PatientFamilyMembership, PatientAdministrationContracts.FamilyMembership>();
             
-            CreateMap<SearchPatientsQuery.SearchPatientResult, Contracts.SearchPatientResult>();
+            CreateMap<SearchPatientsQuery.SearchPatientResult, PatientAdministrationContracts.SearchPatientResult>();
         }
     }
 }

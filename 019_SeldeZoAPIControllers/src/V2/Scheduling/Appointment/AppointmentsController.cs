@@ -64,10 +64,10 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Appointment
                 request.PkScheduleOwner,
                 request.ContactType switch
                 {
-                    CreateContactType.Presential => Domain.Scheduling.Appointment.Models.Enums.ContactType.Presential,
-                    CreateContactType.Chat => Domain.Scheduling.Appointment.Models.Enums.ContactType.ChatMessageV2,
-                    CreateContactType.Videoconference => Domain.Scheduling.Appointment.Models.Enums.ContactType.Videoconference,
-                    CreateContactType.ChatMessage => Domain.Scheduling.Appointment.Models.Enums.ContactType.ChatMessage
+                    CreateContactType.Office => Domain.Scheduling.Appointment.Models.Enums.ContactType.OFFICE,
+                    CreateContactType.Teleconsultation => Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION,
+                    CreateContactType.Home => Domain.Scheduling.Appointment.Models.Enums.ContactType.HOME,
+                    CreateContactType.Phone => Domain.Scheduling.Appointment.Models.Enums.ContactType.PHONE
                 },
                 request.PatientHealthPlanId, 
                 request.ClinicalProcedureIds, 
@@ -98,7 +98,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Appointment
             var response = await mediator.Send(new CancelAppointmentCommand(
                 request.AppointmentId,
                 request.LeaveReasonId,
-                AppointmentCancelledBy.Professional,
+                AppointmentCancelledBy.OTHER,
                 userSession.GetUserId()
             ));
 
@@ -135,13 +135,13 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Appointment
                     Id = appointment.Id,
                     ContactType = appointment.ContactType switch
                     {
-                        Domain.Scheduling.Appointment.Models.Enums.ContactType.Presential => ContactType.Presential,
-                        Domain.Scheduling.Appointment.Models.Enums.ContactType.Videoconference => ContactType.Videoconference,
-                        Domain.Scheduling.Appointment.Models.Enums.ContactType.Phone => ContactType.Phone,
-                        Domain.Scheduling.Appointment.Models.Enums.ContactType.ChatMessage => ContactType.ChatMessage,
-                        Domain.Scheduling.Appointment.Models.Enums.ContactType.ChatSession => ContactType.ChatSession,
-                        Domain.Scheduling.Appointment.Models.Enums.ContactType.ChatMessageV2 => ContactType.ChatMessageV2,
-                        _ => ContactType.Videoconference
+                        Domain.Scheduling.Appointment.Models.Enums.ContactType.OFFICE => ContactType.Office,
+                        Domain.Scheduling.Appointment.Models.Enums.ContactType.HOME => ContactType.Home,
+                        Domain.Scheduling.Appointment.Models.Enums.ContactType.OTHER_PERSON => ContactType.OtherPerson,
+                        Domain.Scheduling.Appointment.Models.Enums.ContactType.PHONE => ContactType.Phone,
+                        Domain.Scheduling.Appointment.Models.Enums.ContactType.OTHER => ContactType.Other,
+                        Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION => ContactType.Teleconsultation,
+                        _ => ContactType.Teleconsultation
                     },
                     StartDateTime = appointment.StartDateTime,
                     EndDateTime = appointment.EndDateTime,

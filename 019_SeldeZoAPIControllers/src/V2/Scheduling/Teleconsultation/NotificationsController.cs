@@ -57,7 +57,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
             // by the handler. No session user is passed, so the device registration is tied only
             // to the ids in the body.
             var response = await mediator.Send(new CreateTeleconsultationNotificationCommand(
-                request.TeleconsultationId, request.NotificationType,
+                request.TeleconsultationId, (SeldeZo.Domain.Apps.Models.Enums.NotificationType)request.NotificationType,
                 request.AppUserDeviceId,
                 request.NotificationSystemIdentifier,
                 request.PushKitNotificationSystemIdentifier));

@@ -91,7 +91,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> ListByPatient([FromQuery][Required] string id, [FromQuery][Required] IdentifierType idType)
         {
-            var teleconsultationTriagesServiceResponse = await mediator.Send(new GetTeleconsultationTriagesByPatientQuery(id, idType));
+            var teleconsultationTriagesServiceResponse = await mediator.Send(new GetTeleconsultationTriagesByPatientQuery(id, (SeldeZo.Contracts.V3.Models.Patients.IdentifierType)idType));
 
             // Service errors are returned before Model is read, so the projection below runs only
             // on a successful response.

@@ -69,8 +69,8 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                 (
                     appUserId: request.AppUserId,
                     waitingRoomId: request.WaitingRoomId,
-                    userId: userSession.GetUserId(),
-                    requestFromAppUId: await appUserSession.TryGetAppUserIdAsync()
+                    insertUser: userSession.GetUserId(),
+                    authenticatedAppUserId: await appUserSession.TryGetAppUserIdAsync()
                 ));
 
             if (response.HasError)
@@ -109,8 +109,8 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                     appUserId: request.AppUserId,
                     waitingRoomId: request.WaitingRoomId,
                     teleconsultationId: request.TeleconsultationId,
-                    userId: userSession.GetUserId(),
-                    requestFromAppUsertId: await appUserSession.TryGetAppUserIdAsync()
+                    insertUser: userSession.GetUserId(),
+                    authenticatedAppUserId: await appUserSession.TryGetAppUserIdAsync()
                 ));
 
             if (response.HasError)

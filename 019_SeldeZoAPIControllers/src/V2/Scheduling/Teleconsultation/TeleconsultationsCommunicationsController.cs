@@ -92,7 +92,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
             // unmapped. Any caller under the teleconsultation policy can record an event for any
             // teleconsultation id.
             var response = await mediator.Send(new CreateTeleconsultationCommunicationEventCommand(
-                request.TeleconsultationId, request.TeleconsultationState));
+                request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState)request.TeleconsultationState));
 
             if (response.HasError)
             {

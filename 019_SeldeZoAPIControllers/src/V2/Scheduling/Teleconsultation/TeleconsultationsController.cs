@@ -106,9 +106,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                         teleconsultation.AppUserId,
                         teleconsultation.WaitingRoomId,
                         teleconsultation.ClinicalTeleconsultation?.AppointmentId,
-                        teleconsultation.Type,
-                        teleconsultation.Priority,
-                        teleconsultation.GetScheduleState(),
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationType)teleconsultation.Type,
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationPriority)teleconsultation.Priority,
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationState)teleconsultation.GetScheduleState(),
                         teleconsultation.Date,
                         teleconsultation.Observations,
                         teleconsultation.PatientTriage is null ? null : new(
@@ -117,7 +117,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                                        teleconsultation.PatientTriage.Date),
                         teleconsultation.CanCheckIn,
                         teleconsultation.VideoCallRoomId,
-                        teleconsultation.Channel,
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CommunicationChannel)teleconsultation.Channel,
                         teleconsultation.IsConfirmed,
                         teleconsultation.TeleconsultationCreationMotives.Select(x => mapper.Map<Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationEventMotive>(x.Motive)).ToList(),
                         teleconsultation.TeleconsultationTravelCountries?.Select(x => mapper.Map<Contracts.V2.Models.Shared.SystemLists.Country>(x.Country)).ToList(),
@@ -126,7 +126,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                         teleconsultation.TeleconsultationPaymentId,
                         mapper.Map<Specialty>(teleconsultation.Specialty),
                         mapper.Map<TeleconsultationWaitingRoom>(teleconsultation.TeleconsultationWaitingRoom),
-                        teleconsultation.CurrentState),
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)teleconsultation.CurrentState),
                     result.Message)
                 .ToHttpResponse();
         }
@@ -180,9 +180,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                     teleconsultation.AppUserId,
                     teleconsultation.WaitingRoomId,
                     teleconsultation.ClinicalTeleconsultation?.AppointmentId,
-                    teleconsultation.Type,
-                    teleconsultation.Priority,
-                    teleconsultation.GetScheduleState(),
+                    (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationType)teleconsultation.Type,
+                    (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationPriority)teleconsultation.Priority,
+                    (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationState)teleconsultation.GetScheduleState(),
                     teleconsultation.Date,
                     teleconsultation.Observations,
                     teleconsultation.PatientTriage is null ? null : new(
@@ -191,7 +191,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                                    teleconsultation.PatientTriage.Date),
                     teleconsultation.CanCheckIn,
                     teleconsultation.VideoCallRoomId,
-                    teleconsultation.Channel,
+                    (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CommunicationChannel)teleconsultation.Channel,
                     teleconsultation.IsConfirmed,
                     teleconsultation.TeleconsultationCreationMotives.Select(x => mapper.Map<Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationEventMotive>(x.Motive)).ToList(),
                     teleconsultation.TeleconsultationTravelCountries?.Select(x => mapper.Map<Contracts.V2.Models.Shared.SystemLists.Country>(x.Country)).ToList(),
@@ -200,7 +200,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                     teleconsultation.TeleconsultationPaymentId,
                     mapper.Map<Specialty>(teleconsultation.Specialty),
                     mapper.Map<TeleconsultationWaitingRoom>(teleconsultation.TeleconsultationWaitingRoom),
-                    teleconsultation.CurrentState),
+                    (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)teleconsultation.CurrentState),
                 result.Message).ToHttpResponse();
         }
 
@@ -251,7 +251,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> SetCommunicationChannel([FromBody][Required] SetTeleconsultationCommunicationChannel request)
         {
-            var result = await mediator.Send(new SetTeleconsultationCommunicationChannelCommand(request.TeleconsultationId, request.Channel, userSession.GetUserId()));
+            var result = await mediator.Send(new SetTeleconsultationCommunicationChannelCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, userSession.GetUserId()));
 
             return result.HasError
                 ? new ErrorResponse(result.Message, result.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -444,7 +444,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var result = await mediator.Send(new GenerateEventsCommand(
                 request.TeleconsultationId,
-                request.TeleconsultationEventType,
+                (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)request.TeleconsultationEventType,
                 mapper.Map<Application.Services.Scheduling.Teleconsultation.Command.Obsolete.GenerateEvents.Identifier>(request.PersonIdentifier),
                 request.NotificationSystemIdentifier,
                 request.PersonName,
@@ -466,7 +466,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> GetEvent([FromQuery][Required] int teleconsultationId, [FromQuery][Required] TeleconsultationEventType eventType)
         {
-            var result = await mediator.Send(new GetEventQuery(teleconsultationId, eventType));
+            var result = await mediator.Send(new GetEventQuery(teleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)eventType));
             return result.HasError
                 ? new ErrorResponse(result.Message, result.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
                 : new GetTeleconsultationEventResponse(mapper.Map<Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationEvent>(result.Model), result.Message).ToHttpResponse();
@@ -492,9 +492,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                         result.Model.AppUserId,
                         result.Model.WaitingRoomId,
                         result.Model.ClinicalTeleconsultation?.AppointmentId,
-                        result.Model.Type,
-                        result.Model.Priority,
-                        result.Model.GetScheduleState(),
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationType)result.Model.Type,
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationPriority)result.Model.Priority,
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationState)result.Model.GetScheduleState(),
                         result.Model.Date,
                         result.Model.Observations,
                         result.Model.PatientTriage is null ? null : new(
@@ -503,7 +503,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                                        result.Model.PatientTriage.Date),
                         result.Model.CanCheckIn,
                         result.Model.VideoCallRoomId,
-                        result.Model.Channel,
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CommunicationChannel)result.Model.Channel,
                         result.Model.IsConfirmed,
                         result.Model.TeleconsultationCreationMotives.Select(x => mapper.Map<Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationEventMotive>(x.Motive)).ToList(),
                         result.Model.TeleconsultationTravelCountries?.Select(x => mapper.Map<Contracts.V2.Models.Shared.SystemLists.Country>(x.Country)).ToList(),
@@ -512,7 +512,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                         result.Model.TeleconsultationPaymentId,
                         mapper.Map<Specialty>(result.Model.Specialty),
                         mapper.Map<TeleconsultationWaitingRoom>(result.Model.TeleconsultationWaitingRoom),
-                        result.Model.CurrentState), result.Message)
+                        (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)result.Model.CurrentState), result.Message)
                 .ToHttpResponse();
         }
 
@@ -542,9 +542,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                             x.AppUserId,
                             x.WaitingRoomId,
                             x.ClinicalTeleconsultation?.AppointmentId,
-                            x.Type,
-                            x.Priority,
-                            x.GetScheduleState(),
+                            (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationType)x.Type,
+                            (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationPriority)x.Priority,
+                            (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationState)x.GetScheduleState(),
                             x.Date,
                             x.Observations,
                             x.PatientTriage is null ? null : new(
@@ -553,7 +553,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                                            x.PatientTriage.Date),
                             x.CanCheckIn,
                             x.VideoCallRoomId,
-                            x.Channel,
+                            (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CommunicationChannel)x.Channel,
                             x.IsConfirmed,
                             x.TeleconsultationCreationMotives.Select(x => mapper.Map<Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationEventMotive>(x.Motive)).ToList(),
                             x.TeleconsultationTravelCountries?.Select(x => mapper.Map<Contracts.V2.Models.Shared.SystemLists.Country>(x.Country)).ToList(),
@@ -562,7 +562,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                             x.TeleconsultationPaymentId,
                             mapper.Map<Specialty>(x.Specialty),
                             mapper.Map<TeleconsultationWaitingRoom>(x.TeleconsultationWaitingRoom),
-                            x.CurrentState)).ToList(),
+                            (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)x.CurrentState)).ToList(),
                     result.Message).ToHttpResponse();
         }
 
@@ -576,7 +576,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> GetScheduleEventMotives([FromQuery][Required] MotivesCategory category)
         {
-            var result = await mediator.Send(new GetEventMotivesQuery(category));
+            var result = await mediator.Send(new GetEventMotivesQuery((SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.MotiveCategory)category));
 
             return result.HasError
                 ? new ErrorResponse(result.Message, result.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -637,7 +637,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> CheckIn([FromBody][Required] TeleconsultationCheckIn request)
         {
-            var result = await mediator.Send(new CheckInTeleconsultationCommand(request.TeleconsultationId, request.Channel, request.PaymentId, await appUserSession.TryGetAppUserIdAsync()));
+            var result = await mediator.Send(new CheckInTeleconsultationCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, request.PaymentId, await appUserSession.TryGetAppUserIdAsync()));
             return result.HasError
                 ? new ErrorResponse(result.Message, result.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
                 : new SuccessResponse(result.Message).ToHttpResponse();

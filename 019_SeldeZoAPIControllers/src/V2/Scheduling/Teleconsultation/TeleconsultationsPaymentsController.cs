@@ -29,6 +29,9 @@ using TeleconsultationPaymentModel = SeldeZo.Domain.Scheduling.Teleconsultation.
 using TeleconsultationPaymentInfoResult = SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.CheckTeleconsultationPayment.TeleconsultationPaymentInfo;
 using EpisodePaymentStateResult = SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetEpisodePaymentState.EpisodePaymentState;
 using AppointmentPaymentStateResult = SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetAppointmentPaymentState.AppointmentPaymentState;
+using TeleconsultationPaymentState = SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationPaymentState;
+using PaymentBrand = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.PaymentBrand;
+using PaymentStatus = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.PaymentStatus;
 
 namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
 {

@@ -62,7 +62,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> Get([FromQuery] [Required] int id)
         {
-            var serviceResponse = await mediator.Send(new GetWaitingRoomQuery(id: id, userId: this.userSession.GetUserId()));
+            var serviceResponse = await mediator.Send(new GetWaitingRoomQuery(waitingRoomId: id, waitingRoomCode: null, insertUser: this.userSession.GetUserId()));
 
             if (serviceResponse.HasError)
                 return new ErrorResponse(serviceResponse.Message, serviceResponse.Errors.ToErrorDetails())
@@ -84,7 +84,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(SearchWaitingRoomDetailsResponse), 200)]
         public async Task<IActionResult> Search([FromQuery] [Required] List<int> waitingRoomIds)
         {
-            var serviceResponse = await mediator.Send(new SearchWaitingRoomsQuery(ids: waitingRoomIds, userId: this.userSession.GetUserId()));
+            var serviceResponse = await mediator.Send(new SearchWaitingRoomsQuery(waitingRoomIds: waitingRoomIds, insertUser: this.userSession.GetUserId()));
 
             return new SearchWaitingRoomDetailsResponse(mapper.Map<List<TeleconsultationWaitingRoom>>(serviceResponse.Model),
                 serviceResponse.Message)
@@ -104,7 +104,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> GetByCode([FromQuery] [Required] string code)
         {
-            var serviceResponse = await mediator.Send(new GetWaitingRoomQuery(code: code, userId: this.userSession.GetUserId()));
+            var serviceResponse = await mediator.Send(new GetWaitingRoomQuery(waitingRoomId: null, waitingRoomCode: code, insertUser: this.userSession.GetUserId()));
 
             if (serviceResponse.HasError)
                 return new ErrorResponse(serviceResponse.Message, serviceResponse.Errors.ToErrorDetails())
@@ -130,7 +130,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse = await mediator.Send(new UpdateWaitingRoomStatisticsCommand(
                 teleconsultationWaitingRoomId: request.TeleconsultationWaitingRoomId,
-                personsCount: request.PersonsCount
+                personsCount: request.PersonsCount,
+                patientsCount: null,
+                expectedConsultationTime: null
                 ));
 
             if(serviceResponse.HasError)
@@ -155,7 +157,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse = await mediator.Send(new UpdateWaitingRoomStatisticsCommand(
                 teleconsultationWaitingRoomId: request.TeleconsultationWaitingRoomId,
-                patientsCount: request.PatientsCount
+                personsCount: null,
+                patientsCount: request.PatientsCount,
+                expectedConsultationTime: null
             ));
 
             if(serviceResponse.HasError)
@@ -181,6 +185,8 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse = await mediator.Send(new UpdateWaitingRoomStatisticsCommand(
                 teleconsultationWaitingRoomId: request.TeleconsultationWaitingRoomId,
+                personsCount: null,
+                patientsCount: null,
                 expectedConsultationTime: request.ExpectedConsultationTime
             ));
 
@@ -208,7 +214,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse =
                 await mediator.Send(new GetWaitingRoomNextPatientCommand(waitingRoomId: waitingRoomId,
-                    personId: personId, userId: this.userSession.GetUserId()));
+                    personId: personId, insertUser: this.userSession.GetUserId()));
 
             if (serviceResponse.HasError)
                 return new ErrorResponse(serviceResponse.Message, serviceResponse.Errors.ToErrorDetails())
@@ -222,9 +228,9 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                 teleconsultation.AppUserId,
                 teleconsultation.WaitingRoomId,
                 teleconsultation.ClinicalTeleconsultation?.AppointmentId,
-                teleconsultation.Type,
-                teleconsultation.Priority,
-                teleconsultation.GetScheduleState(),
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationType)teleconsultation.Type,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationPriority)teleconsultation.Priority,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationState)teleconsultation.GetScheduleState(),
                 teleconsultation.Date,
                 teleconsultation.Observations,
                 teleconsultation.PatientTriage != null
@@ -235,7 +241,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                     : null,
                 teleconsultation.CanCheckIn,
                 teleconsultation.VideoCallRoomId,
-                teleconsultation.Channel,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CommunicationChannel)teleconsultation.Channel,
                 teleconsultation.IsConfirmed,
                 teleconsultation.TeleconsultationCreationMotives.Select(ProcessAtendimentoEventosMotivos).ToList(),
                 teleconsultation.TeleconsultationTravelCountries?.Select(ProcessTeleconsultationTravelCountry).ToList(),
@@ -244,7 +250,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
                 teleconsultation.TeleconsultationPaymentId,
                 mapper.Map<Contracts.V2.Models.Scheduling.Teleconsultation.Specialty>(teleconsultation.Specialty),
                 mapper.Map<TeleconsultationWaitingRoom>(teleconsultation.TeleconsultationWaitingRoom),
-                teleconsultation.CurrentState);
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)teleconsultation.CurrentState);
 
             return new GetWaitingRoomNextPatientResponse(teleconsultation: teleconsultationResponse, message: serviceResponse.Message)
                 .ToHttpResponse();
@@ -291,7 +297,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse = await mediator.Send(new CheckInPersonCommand(
                 personId: request.PersonId,
-                userId: this.userSession.GetUserId()));
+                insertUser: this.userSession.GetUserId()));
 
             if (serviceResponse.HasError)
                 return new ErrorResponse(serviceResponse.Message, serviceResponse.Errors.ToErrorDetails())
@@ -314,7 +320,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse = await mediator.Send(new CheckOutPersonCommand(
                 personId: request.PersonId,
-                userId: this.userSession.GetUserId())
+                insertUser: this.userSession.GetUserId())
             );
 
             if (serviceResponse.HasError)
@@ -339,7 +345,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         {
             var serviceResponse = await mediator.Send(new GetPersonAvailableWaitingRoomsQuery(
                 personId: personId,
-                userId: this.userSession.GetUserId())
+                insertUser: this.userSession.GetUserId())
             );
 
             if (serviceResponse.HasError)

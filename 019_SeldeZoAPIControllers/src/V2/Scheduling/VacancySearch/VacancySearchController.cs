@@ -66,7 +66,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.VacancySearch
         public async Task<IActionResult> ListFrequentHealthProfessionals([FromQuery][Required] int patientId, [FromQuery][Required] VacancySearchType searchType)
         {
             var response = await mediator.Send(new GetFrequentHealthProfessionalsQuery(
-                   patientId, searchType));
+                   patientId, (SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType));
             // This endpoint and the next two never check HasError and always pass a null message,
             // so any failure reported by the query is not surfaced as a 422 here.
             return new VacancySearchListFrequentHealthProfessionalsResponse(mapper.Map<List<VacancySearchFrequentHealthProfessional>>(response.Model), null).ToHttpResponse();
@@ -77,7 +77,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.VacancySearch
         [ProducesResponseType(typeof(VacancySearchListSpecialtiesResponse), 200)]
         public async Task<IActionResult> ListSpecialties([FromQuery][Required] VacancySearchType searchType)
         {
-            var response = await mediator.Send(new ListSpecialtiesQuery(searchType));
+            var response = await mediator.Send(new ListSpecialtiesQuery((SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType));
 
             return new VacancySearchListSpecialtiesResponse(mapper.Map<List<VacancySearchSpecialty>>(response.Model), null).ToHttpResponse();
         }
@@ -89,7 +89,7 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.VacancySearch
         {
             // Organization listing is scoped to the calling user, unlike ListSpecialties and
             // ListFrequentHealthProfessionals, which send no user id.
-            var response = await mediator.Send(new ListOrganizationsQuery(searchType, specialtyId, userSession.GetUserId()));
+            var response = await mediator.Send(new ListOrganizationsQuery((SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType, specialtyId, userSession.GetUserId()));
 
             return new VacancySearchListOrganizationsResponse(mapper.Map<List<VacancySearchOrganization>>(response.Model), null).ToHttpResponse();
         }

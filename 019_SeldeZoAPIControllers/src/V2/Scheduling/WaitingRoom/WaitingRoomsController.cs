@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Serilog;
+using ScheduleType = SeldeZo.Domain.Scheduling.WaitingRoom.Models.Enums.ScheduleType;
 
 namespace SeldeZo.API.Controllers.V2.Scheduling.WaitingRoom
 {

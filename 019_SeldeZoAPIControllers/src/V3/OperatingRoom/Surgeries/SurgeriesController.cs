@@ -78,10 +78,10 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
                 userSession.GetUserId()));
 
             // Failures turn into a typed error response, and an error code that is not recognised
-            // becomes UnknownError. Only error paths pass diagnosticContext to ToHttpResponse.
+            // becomes unknown_error. Only error paths pass diagnosticContext to ToHttpResponse.
             if (response.HasError)
                 return new CreateSurgeryAppointmentErrorResponse(response.Message,
-                        response.Errors.ToErrorDetails<CreateSurgeryAppointmentErrorCode>(CreateSurgeryAppointmentErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<CreateSurgeryAppointmentErrorCode>(CreateSurgeryAppointmentErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             // On success, Model holds the new appointment id, which is wrapped so the client can
@@ -106,7 +106,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new CancelSurgeryAppointmentErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails<CancelSurgeryAppointmentErrorCode>(CancelSurgeryAppointmentErrorCode.UnknownError)
+                    response.Errors.ToErrorDetails<CancelSurgeryAppointmentErrorCode>(CancelSurgeryAppointmentErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
 
@@ -126,7 +126,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             
             if (response.HasError)
                 return new GetSurgeryEpisodeStateErrorResponse(response.Message,
-                        response.Errors.ToErrorDetails<GetSurgeryEpisodeStateErrorCode>(GetSurgeryEpisodeStateErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<GetSurgeryEpisodeStateErrorCode>(GetSurgeryEpisodeStateErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             // The domain state is mapped to the contract SurgeryEpisodeState named by the alias in
@@ -150,7 +150,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new RegisterPatientSurgeryErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails<RegisterPatientSurgeryErrorCode>(RegisterPatientSurgeryErrorCode.UnknownError)
+                    response.Errors.ToErrorDetails<RegisterPatientSurgeryErrorCode>(RegisterPatientSurgeryErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
             
@@ -182,7 +182,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new UpdateSurgeryPropertiesErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails<UpdateSurgeryPropertiesErrorCode>(UpdateSurgeryPropertiesErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<UpdateSurgeryPropertiesErrorCode>(UpdateSurgeryPropertiesErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -206,7 +206,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new UpdateSurgeryTimesErrorResponse(
                     response.Message,
-                    response.Errors.ToErrorDetails<UpdateSurgeryTimesErrorCode>(UpdateSurgeryTimesErrorCode.UnknownError)
+                    response.Errors.ToErrorDetails<UpdateSurgeryTimesErrorCode>(UpdateSurgeryTimesErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
             
@@ -224,7 +224,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             
             if (response.HasError)
                 return new ListSurgeryClinicalProceduresErrorResponse(response.Message,
-                        response.Errors.ToErrorDetails<ListSurgeryClinicalProceduresErrorCode>(ListSurgeryClinicalProceduresErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<ListSurgeryClinicalProceduresErrorCode>(ListSurgeryClinicalProceduresErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             // The list response returns whatever mapped collection Model gives; the handler
@@ -250,7 +250,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new AddSurgeryClinicalProcedureErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails<AddSurgeryClinicalProcedureErrorCode>(AddSurgeryClinicalProcedureErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<AddSurgeryClinicalProcedureErrorCode>(AddSurgeryClinicalProcedureErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -274,7 +274,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new RemoveSurgeryClinicalProcedureErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails<RemoveSurgeryClinicalProcedureErrorCode>(RemoveSurgeryClinicalProcedureErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<RemoveSurgeryClinicalProcedureErrorCode>(RemoveSurgeryClinicalProcedureErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -309,11 +309,11 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 // This uses the two-type overload of ToErrorDetails, which translates the
                 // command's own error codes into the contract's AddSurgeryConsumptionErrorCode. A
-                // code with no match falls back to UnknownError.
+                // code with no match falls back to unknown_error.
                 return new AddSurgeryConsumptionErrorResponse(
                         response.Message,
                         response.Errors.ToErrorDetails<AddSurgeryConsumptionCommandErrorCode, 
-                            AddSurgeryConsumptionErrorCode>(AddSurgeryConsumptionErrorCode.UnknownError))
+                            AddSurgeryConsumptionErrorCode>(AddSurgeryConsumptionErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -331,7 +331,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             
             if (response.HasError)
                 return new ListSurgeryConsumptionsErrorResponse(response.Message,
-                        response.Errors.ToErrorDetails<ListSurgeryConsumptionsErrorCode>(ListSurgeryConsumptionsErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<ListSurgeryConsumptionsErrorCode>(ListSurgeryConsumptionsErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             return new ListSurgeryConsumptionsResponse(mapper.Map<List<ListSurgeryConsumption>>(response.Model),response.Message).ToHttpResponse();
@@ -348,7 +348,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             
             if (response.HasError)
                 return new ListSurgeryDiagnosisErrorResponse(response.Message,
-                        response.Errors.ToErrorDetails<ListSurgeryDiagnosisErrorCode>(ListSurgeryDiagnosisErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<ListSurgeryDiagnosisErrorCode>(ListSurgeryDiagnosisErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             return new ListSurgeryDiagnosisResponse(mapper.Map<List<ListSurgeryDiagnosis>>(response.Model),response.Message).ToHttpResponse();
@@ -371,7 +371,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new AddSurgeryDiagnosisErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails<AddSurgeryDiagnosisErrorCode>(AddSurgeryDiagnosisErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<AddSurgeryDiagnosisErrorCode>(AddSurgeryDiagnosisErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -389,7 +389,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             
             if (response.HasError)
                 return new ListSurgeryTeamMembersErrorResponse(response.Message,
-                        response.Errors.ToErrorDetails<ListSurgeryTeamMembersErrorCode>(ListSurgeryTeamMembersErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<ListSurgeryTeamMembersErrorCode>(ListSurgeryTeamMembersErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             // The mapping is written out here instead of going through AutoMapper.
@@ -421,7 +421,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new AddSurgeryTeamMemberErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails<AddSurgeryTeamMemberErrorCode>(AddSurgeryTeamMemberErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<AddSurgeryTeamMemberErrorCode>(AddSurgeryTeamMemberErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -443,7 +443,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             {
                 return new DeleteSurgeryTeamMemberErrorResponse(
                         response.Message,
-                        response.Errors.ToErrorDetails<DeleteSurgeryTeamMemberErrorCode>(DeleteSurgeryTeamMemberErrorCode.UnknownError))
+                        response.Errors.ToErrorDetails<DeleteSurgeryTeamMemberErrorCode>(DeleteSurgeryTeamMemberErrorCode.unknown_error))
                     .ToHttpResponse(diagnosticContext);
             }
             
@@ -468,7 +468,7 @@ namespace SeldeZo.API.Controllers.V3.OperatingRoom.Surgeries
             if (response.HasError)
                 return new RescheduleSurgeryAppointmentErrorResponse(response.Message,
                         response.Errors.ToErrorDetails<RescheduleSurgeryAppointmentCommandErrorCode, RescheduleSurgeryAppointmentErrorCode>(RescheduleSurgeryAppointmentErrorCode
-                            .UnknownError))
+                            .unknown_error))
                     .ToHttpResponse(diagnosticContext);
 
             return new SuccessResponse(response.Message).ToHttpResponse();

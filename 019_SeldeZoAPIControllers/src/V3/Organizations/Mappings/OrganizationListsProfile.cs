@@ -24,7 +24,7 @@ namespace SeldeZo.API.Controllers.V3.Organizations.Mappings
             CreateMap<Specialty, SeldeZo.Contracts.V3.Models.Organizations.ListOrganicUnitSpecialty>();
             // This map relies on the Specialty map above for its nested specialty collection.
             CreateMap<OrganicUnitSpecialties, SeldeZo.Contracts.V3.Models.Organizations.ListOrganicUnitSpecialties>();
-            CreateMap<OperatingRoom, SeldeZo.Contracts.V3.Models.Organizations.ListOperatingRoom>();
+            CreateMap<SeldeZo.Application.Services.Shared.OrganizationLists.Query.ListOperatingRooms.OperatingRoom, SeldeZo.Contracts.V3.Models.Organizations.ListOperatingRoom>();
             CreateMap<HealthProfessional, SeldeZo.Contracts.V3.Models.Organizations.ListHealthProfessional>();
             
             // The maps from here down cover the object graph nested under HealthProfessional;

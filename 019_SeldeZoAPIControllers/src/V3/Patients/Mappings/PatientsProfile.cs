@@ -1,6 +1,10 @@
 using AutoMapper;
 using SeldeZo.Application.Services.Patients.Command.CreatePatient;
 using SeldeZo.Application.Services.Patients.Command.UpdatePatient;
+using Residence = SeldeZo.Application.Services.Patients.Command.CreatePatient.Residence;
+using PatientContact = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientContact;
+using TaxNumber = SeldeZo.Application.Services.Patients.Command.CreatePatient.TaxNumber;
+using FamilyMembership = SeldeZo.Application.Services.Patients.Command.CreatePatient.FamilyMembership;
 
 namespace SeldeZo.API.Controllers.V3.Patients.Mappings
 {

@@ -66,7 +66,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments
             // recorded against whoever holds the token. CancelledBy is a separate field that the
             // caller supplies.
             var response = await mediator.Send(new CancelAppointmentCommand(request.AppointmentId,
-                request.LeaveReasonId, request.CancelledBy, userSession.GetUserId()));
+                request.LeaveReasonId, (SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums.AppointmentCancelledBy)request.CancelledBy, userSession.GetUserId()));
 
 
             if (response.HasError)
@@ -91,14 +91,13 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments
         {
             // This switch expression has no discard arm, so a CreateContactType value not listed
             // here throws SwitchExpressionException at runtime instead of becoming a 422. Any
-            // member added to CreateContactType needs an arm here. HealthProgram maps to Unknown,
-            // not to HealthPromotionProgram.
+            // member added to CreateContactType needs an arm here.
             var contactType = request.ContactType switch
             {
-                CreateContactType.Face2Face => SchedulingAppointment.Models.Enums.ContactType.ClinicI,
-                CreateContactType.Teleconsultation => SchedulingAppointment.Models.Enums.ContactType.Teleconsultation,
-                CreateContactType.EmergencyService => SchedulingAppointment.Models.Enums.ContactType.EmergencyService,
-                CreateContactType.HealthProgram => SchedulingAppointment.Models.Enums.ContactType.Unknown
+                CreateContactType.Office => SchedulingAppointment.Models.Enums.ContactType.OFFICE,
+                CreateContactType.Teleconsultation => SchedulingAppointment.Models.Enums.ContactType.TELECONSULTATION,
+                CreateContactType.Home => SchedulingAppointment.Models.Enums.ContactType.HOME,
+                CreateContactType.Phone => SchedulingAppointment.Models.Enums.ContactType.PHONE
             };
 
             var result = await mediator.Send(new CreateAppointmentCommand(
@@ -160,27 +159,27 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments
 
             foreach (var appointment in response.Model)
             {
-                // The value starts as ClinicI, so a domain contact type that no case below handles
-                // is listed as ClinicI rather than failing.
-                var contactType = ContactType.ClinicI;
+                // The value starts as Office, so a domain contact type that no case below handles
+                // is listed as Office rather than failing.
+                var contactType = ContactType.Office;
                 switch (appointment.ContactType)
                 {
-                    case SchedulingAppointment.Models.Enums.ContactType.ClinicI:
-                        contactType = ContactType.ClinicI;
+                    case SchedulingAppointment.Models.Enums.ContactType.OFFICE:
+                        contactType = ContactType.Office;
                         break;
-                    case SchedulingAppointment.Models.Enums.ContactType.Unknown:
-                        contactType = ContactType.Unknown;
+                    case SchedulingAppointment.Models.Enums.ContactType.HOME:
+                        contactType = ContactType.Home;
                         break;
-                    case SchedulingAppointment.Models.Enums.ContactType.HealthPromotionProgram:
-                        contactType = ContactType.HealthPromotionProgram;
+                    case SchedulingAppointment.Models.Enums.ContactType.OTHER_PERSON:
+                        contactType = ContactType.OtherPerson;
                         break;
-                    case SchedulingAppointment.Models.Enums.ContactType.AppointmentDoctor:
-                        contactType = ContactType.AppointmentDoctor;
+                    case SchedulingAppointment.Models.Enums.ContactType.PHONE:
+                        contactType = ContactType.Phone;
                         break;
-                    case SchedulingAppointment.Models.Enums.ContactType.EmergencyService:
-                        contactType = ContactType.EmergencyService;
+                    case SchedulingAppointment.Models.Enums.ContactType.OTHER:
+                        contactType = ContactType.Other;
                         break;
-                    case SchedulingAppointment.Models.Enums.ContactType.Teleconsultation:
+                    case SchedulingAppointment.Models.Enums.ContactType.TELECONSULTATION:
                         contactType = ContactType.Teleconsultation;
                         break;
                 }

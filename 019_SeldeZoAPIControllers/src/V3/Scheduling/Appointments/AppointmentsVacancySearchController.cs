@@ -67,7 +67,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments
         {
             // This endpoint and the other two without an error branch never check HasError. They
             // always map result.Model and send a null message with a 200 response.
-            var result = await this.mediator.Send(new GetFrequentHealthProfessionalsQuery(patientId, searchType));
+            var result = await this.mediator.Send(new GetFrequentHealthProfessionalsQuery(patientId, (SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType));
 
             return new VacancySearchListFrequentHealthProfessionalsResponse(this.mapper.Map<List<VacancySearchFrequentHealthProfessional>>(result.Model), null).ToHttpResponse();
         }
@@ -79,7 +79,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments
         {
             // The session user id is sent along with the search type and specialty. Every query
             // except ListSpecialties and the frequent professionals lookup carries it.
-            var result = await this.mediator.Send(new ListOrganizationsQuery(searchType, specialtyId, this.userSession.GetUserId()));
+            var result = await this.mediator.Send(new ListOrganizationsQuery((SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType, specialtyId, this.userSession.GetUserId()));
 
             return new VacancySearchListOrganizationsResponse(this.mapper.Map<List<VacancySearchOrganization>>(result.Model), null).ToHttpResponse();
         }
@@ -128,7 +128,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Appointments
         public async Task<IActionResult> ListSpecialties([FromQuery, Required] VacancySearchType searchType)
         {
             // Unlike the other queries, this one is sent with null instead of the session user id.
-            var result = await this.mediator.Send(new ListSpecialtiesQuery(searchType, null));
+            var result = await this.mediator.Send(new ListSpecialtiesQuery((SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType, null));
 
             return new VacancySearchListSpecialtiesResponse(this.mapper.Map<List<VacancySearchSpecialty>>(result.Model), null).ToHttpResponse();
         }

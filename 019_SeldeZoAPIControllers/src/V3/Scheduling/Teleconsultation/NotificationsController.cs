@@ -59,8 +59,8 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
             // on the class.
             var response = await this.mediator.Send(new CreateTeleconsultationNotificationCommand(
                 teleconsultationId: request.TeleconsultationId,
-                notificationType: request.NotificationType,
-                appUserDeviceId: request.AppUserDeviceId,
+                notificationType: mapper.Map<SeldeZo.Domain.Apps.Models.Enums.NotificationType>(request.NotificationType),
+                deviceId: request.AppUserDeviceId,
                 notificationSystemIdentifier: request.NotificationSystemIdentifier,
                 pushKitNotificationSystemIdentifier: request.PushKitNotificationSystemIdentifier));
             // The handler reports failure through HasError rather than an exception, so this check

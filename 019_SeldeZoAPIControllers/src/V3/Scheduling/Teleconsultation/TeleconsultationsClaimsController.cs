@@ -74,8 +74,8 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
             var response = await this.mediator.Send(new SimulateTeleconsultationClaimCommand(
                 appUserId: request.AppUserId,
                 waitingRoomId: request.WaitingRoomId,
-                onBehalfOfUserId: userSession.GetUserId(),
-                appUserOfBehalfOf: appUserId));
+                insertUser: userSession.GetUserId(),
+                authenticatedAppUserId: appUserId));
 
             if (response.HasError)
             {
@@ -103,8 +103,8 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                 appUserId: request.AppUserId,
                 waitingRoomId: request.WaitingRoomId,
                 teleconsultationId: request.TeleconsultationId,
-                onBehalfOfUserId: userSession.GetUserId(),
-                appUserOfBehalfOf: appUserId));
+                insertUser: userSession.GetUserId(),
+                authenticatedAppUserId: appUserId));
 
             if (response.HasError)
             {
@@ -131,8 +131,8 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
             // Unlike the other commands, this one passes no app user id from the request body.
             var response = await this.mediator.Send(new CancelTeleconsultationClaimCommand(
                 teleconsultationClaimId: request.TeleconsultationClaimId,
-                appUserRequestingTheAction: appUserId,
-                onBehalfOfUserId: userSession.GetUserId()));
+                authenticatedAppUserId: appUserId,
+                insertUser: userSession.GetUserId()));
 
             if (response.HasError)
             {
@@ -162,7 +162,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                 patientValue: request.PatientValue,
                 clinicalProcedureCode: request.ClinicalProcedureCode,
                 hasConditionatedValues: request.HasConditionatedValues,
-                appUserOfBehalfOf: appUserId));
+                authenticatedAppUserId: appUserId));
 
             // Only this action returns a typed error code enum in its error response.
             if (response.HasError)

@@ -102,7 +102,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
             var response = await mediator.Send(
                 new CreateTeleconsultationCommunicationEventCommand(
                     request.TeleconsultationId,
-                    request.TeleconsultationState
+                    (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState)request.TeleconsultationState
                 )
             );
 

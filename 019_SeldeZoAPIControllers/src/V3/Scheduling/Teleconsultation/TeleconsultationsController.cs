@@ -104,7 +104,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
             [FromBody, Required] CreateTeleconsultationForNow request)
         {
             var appUserId = await appUserSession.TryGetAppUserIdAsync();
-            var response = await mediator.Send(new CreateTeleconsultationForNowCommand(request.AppUserId, request.WaitingRoomId, request.Observations, request.Channel,
+            var response = await mediator.Send(new CreateTeleconsultationForNowCommand(request.AppUserId, request.WaitingRoomId, request.Observations, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel,
                 request.PaymentId, request.CreationMotivesIds, request.Countries, userSession.GetUserId(), appUserId));
 
             return response.HasError
@@ -116,16 +116,16 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.AppUserId,
                         response.Model.WaitingRoomId,
                         response.Model.ClinicalTeleconsultation?.AppointmentId,
-                        response.Model.Type,
-                        response.Model.Priority,
-                        response.Model.State,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)response.Model.Type,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)response.Model.Priority,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)response.Model.State,
                         response.Model.Date,
                         response.Model.Observations,
                         response.Model.PatientTriage is not null
                             ? new TeleconsultationPatientTriage(response.Model.PatientTriage.Id, response.Model.PatientTriage.Observations, response.Model.PatientTriage.Date)
                             : null,
                         response.Model.VideoCallRoomId,
-                        response.Model.Channel,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)response.Model.Channel,
                         response.Model.TeleconsultationCreationMotives.Select(x => mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                         response.Model.TeleconsultationTravelCountries?.Select(tc => mapper.Map<Country>(tc.Country)).ToList(),
                         response.Model.TeleconsultationPayment.PaymentAmount,
@@ -133,7 +133,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.TeleconsultationPaymentId,
                         mapper.Map<Specialty>(response.Model.Specialty),
                         mapper.Map<TeleconsultationWaitingRoom>(response.Model.TeleconsultationWaitingRoom),
-                        response.Model.CurrentState),
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)response.Model.CurrentState),
                     response.Message).ToHttpResponse();
         }
 
@@ -159,16 +159,16 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.AppUserId,
                         response.Model.WaitingRoomId,
                         response.Model.ClinicalTeleconsultation?.AppointmentId,
-                        response.Model.Type,
-                        response.Model.Priority,
-                        response.Model.State,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)response.Model.Type,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)response.Model.Priority,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)response.Model.State,
                         response.Model.Date,
                         response.Model.Observations,
                         response.Model.PatientTriage is not null
                             ? new TeleconsultationPatientTriage(response.Model.PatientTriage.Id, response.Model.PatientTriage.Observations, response.Model.PatientTriage.Date)
                             : null,
                         response.Model.VideoCallRoomId,
-                        response.Model.Channel,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)response.Model.Channel,
                         response.Model.TeleconsultationCreationMotives.Select(x => mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                         response.Model.TeleconsultationTravelCountries?.Select(tc => mapper.Map<Country>(tc.Country)).ToList(),
                         response.Model.TeleconsultationPayment.PaymentAmount,
@@ -176,7 +176,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.TeleconsultationPaymentId,
                         mapper.Map<Specialty>(response.Model.Specialty),
                         mapper.Map<TeleconsultationWaitingRoom>(response.Model.TeleconsultationWaitingRoom),
-                        response.Model.CurrentState),
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)response.Model.CurrentState),
                     response.Message).ToHttpResponse();
         }
 
@@ -201,16 +201,16 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.AppUserId,
                         response.Model.WaitingRoomId,
                         response.Model.ClinicalTeleconsultation?.AppointmentId,
-                        response.Model.Type,
-                        response.Model.Priority,
-                        response.Model.State,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)response.Model.Type,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)response.Model.Priority,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)response.Model.State,
                         response.Model.Date,
                         response.Model.Observations,
                         response.Model.PatientTriage is not null
                             ? new TeleconsultationPatientTriage(response.Model.PatientTriage.Id, response.Model.PatientTriage.Observations, response.Model.PatientTriage.Date)
                             : null,
                         response.Model.VideoCallRoomId,
-                        response.Model.Channel,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)response.Model.Channel,
                         response.Model.TeleconsultationCreationMotives.Select(x => mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                         response.Model.TeleconsultationTravelCountries?.Select(x => mapper.Map<Country>(x.Country)).ToList(),
                         response.Model.TeleconsultationPayment.PaymentAmount,
@@ -218,7 +218,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.TeleconsultationPaymentId,
                         mapper.Map<Specialty>(response.Model.Specialty),
                         mapper.Map<TeleconsultationWaitingRoom>(response.Model.TeleconsultationWaitingRoom),
-                        response.Model.CurrentState),
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)response.Model.CurrentState),
                     response.Message).ToHttpResponse();
         }
 
@@ -242,7 +242,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         public async Task<IActionResult> SetCommunicationChannel(
             [FromBody, Required] SetTeleconsultationCommunicationChannel request)
         {
-            var response = await mediator.Send(new SetTeleconsultationCommunicationChannelCommand(request.TeleconsultationId, request.Channel, userSession.GetUserId()));
+            var response = await mediator.Send(new SetTeleconsultationCommunicationChannelCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, userSession.GetUserId()));
 
             return response.HasError
                 ? new ErrorResponse(response.Message, response.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -256,7 +256,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         public async Task<IActionResult> ChangeCommunicationChannel(
             [FromBody, Required] ChangeTeleconsultationCommunicationChannel request)
         {
-            var response = await mediator.Send(new ChangeCommunicationChannelCommand(request.TeleconsultationId, request.Channel, userSession.GetUserId()));
+            var response = await mediator.Send(new ChangeCommunicationChannelCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, userSession.GetUserId()));
 
             return response.HasError
                 ? new ErrorResponse(response.Message, response.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -423,7 +423,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         {
             var appUserId = await appUserSession.TryGetAppUserIdAsync();
             var response = await mediator
-                .Send(new GenerateEventsCommand(request.TeleconsultationId, request.TeleconsultationEventType,
+                .Send(new GenerateEventsCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)request.TeleconsultationEventType,
                     mapper.Map<Application.Services.Scheduling.Teleconsultation.Command.Obsolete.GenerateEvents.Identifier>(request.PersonIdentifier), request.NotificationSystemIdentifier,
                     request.PersonName, userSession.GetUserId(), appUserId));
 
@@ -438,7 +438,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> GetEvent([FromQuery, Required] int teleconsultationId, [FromQuery, Required] TeleconsultationEventType eventType)
         {
-            var response = await mediator.Send(new GetEvent(teleconsultationId, eventType));
+            var response = await mediator.Send(new GetEvent(teleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)eventType));
 
             return response.HasError
                 ? new ErrorResponse(response.Message, response.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -463,16 +463,16 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.AppUserId,
                         response.Model.WaitingRoomId,
                         response.Model.ClinicalTeleconsultation?.AppointmentId,
-                        response.Model.Type,
-                        response.Model.Priority,
-                        response.Model.State,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)response.Model.Type,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)response.Model.Priority,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)response.Model.State,
                         response.Model.Date,
                         response.Model.Observations,
                         response.Model.PatientTriage is not null
                             ? new TeleconsultationPatientTriage(response.Model.PatientTriage.Id, response.Model.PatientTriage.Observations, response.Model.PatientTriage.Date)
                             : null,
                         response.Model.VideoCallRoomId,
-                        response.Model.Channel,
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)response.Model.Channel,
                         response.Model.TeleconsultationCreationMotives.Select(x => mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                         response.Model.TeleconsultationTravelCountries?.Select(x => mapper.Map<Country>(x.Country)).ToList(),
                         response.Model.TeleconsultationPayment.PaymentAmount,
@@ -480,7 +480,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                         response.Model.TeleconsultationPaymentId,
                         mapper.Map<Specialty>(response.Model.Specialty),
                         mapper.Map<TeleconsultationWaitingRoom>(response.Model.TeleconsultationWaitingRoom),
-                        response.Model.CurrentState),
+                        (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)response.Model.CurrentState),
                     response.Message).ToHttpResponse();
         }
 
@@ -498,17 +498,17 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                 : new TeleconsultationsListByPatientResponse(
                         response.Model.Select(x =>
                                 new Contracts.V3.Models.Scheduling.Teleconsultation.Teleconsultation(x.Id, patientId, x.AppUserId, x.WaitingRoomId,
-                                    x.ClinicalTeleconsultation?.AppointmentId, x.Type, x.Priority, x.State,
+                                    x.ClinicalTeleconsultation?.AppointmentId, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)x.Type, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)x.Priority, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)x.State,
                                     x.Date, x.Observations,
                                     x.PatientTriage is not null
                                         ? new TeleconsultationPatientTriage(x.PatientTriage.Id, x.PatientTriage.Observations, x.PatientTriage.Date)
                                         : null,
-                                    x.VideoCallRoomId, x.Channel,
+                                    x.VideoCallRoomId, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)x.Channel,
                                     x.TeleconsultationCreationMotives.Select(x => mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                                     x.TeleconsultationTravelCountries?.Select(tc => mapper.Map<Country>(tc.Country)).ToList(), x.TeleconsultationPayment.PaymentAmount,
                                     x.TeleconsultationPayment.TeleconsultationClaimId, x.TeleconsultationPaymentId,
                                     mapper.Map<Specialty>(x.Specialty),
-                                    mapper.Map<TeleconsultationWaitingRoom>(x.TeleconsultationWaitingRoom), x.CurrentState))
+                                    mapper.Map<TeleconsultationWaitingRoom>(x.TeleconsultationWaitingRoom), (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)x.CurrentState))
                             .ToList(),
                         response.Message)
                     .ToHttpResponse();
@@ -528,17 +528,17 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                 : new TeleconsultationsListByPatientResponse(
                         response.Model.Select(x =>
                                 new Contracts.V3.Models.Scheduling.Teleconsultation.Teleconsultation(x.Id, x.PaymentPatientId, x.AppUserId, x.WaitingRoomId,
-                                    x.ClinicalTeleconsultation?.AppointmentId, x.Type, x.Priority, x.State,
+                                    x.ClinicalTeleconsultation?.AppointmentId, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)x.Type, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)x.Priority, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)x.State,
                                     x.Date, x.Observations,
                                     x.PatientTriage is not null
                                         ? new TeleconsultationPatientTriage(x.PatientTriage.Id, x.PatientTriage.Observations, x.PatientTriage.Date)
                                         : null,
-                                    x.VideoCallRoomId, x.Channel,
+                                    x.VideoCallRoomId, (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)x.Channel,
                                     x.TeleconsultationCreationMotives.Select(x => mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                                     x.TeleconsultationTravelCountries?.Select(tc => mapper.Map<Country>(tc.Country)).ToList(), x.TeleconsultationPayment.PaymentAmount,
                                     x.TeleconsultationPayment.TeleconsultationClaimId, x.TeleconsultationPaymentId,
                                     mapper.Map<Specialty>(x.Specialty),
-                                    mapper.Map<TeleconsultationWaitingRoom>(x.TeleconsultationWaitingRoom), x.CurrentState))
+                                    mapper.Map<TeleconsultationWaitingRoom>(x.TeleconsultationWaitingRoom), (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)x.CurrentState))
                             .ToList(),
                         response.Message)
                     .ToHttpResponse();
@@ -550,7 +550,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> GetScheduleEventMotives([FromQuery, Required]MotivesCategory category)
         {
-            var response = await mediator.Send(new GetEventMotivesQuery(category));
+            var response = await mediator.Send(new GetEventMotivesQuery((SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.MotiveCategory)category));
 
             return response.HasError
                 ? new ErrorResponse(response.Message, response.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -598,7 +598,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
             [FromBody, Required] TeleconsultationCheckIn request)
         {
             var appUserId = await appUserSession.TryGetAppUserIdAsync();
-            var response = await mediator.Send(new CheckInTeleconsultationCommand(request.TeleconsultationId, request.Channel, request.PaymentId, appUserId));
+            var response = await mediator.Send(new CheckInTeleconsultationCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, request.PaymentId, appUserId));
 
             return response.HasError
                 ? new ErrorResponse(response.Message, response.Errors.ToErrorDetails()).ToHttpResponse(diagnosticContext)
@@ -790,7 +790,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         [ProducesResponseType(typeof(GetTeleconsultationEventErrorResponse), 422)]
         public async Task<IActionResult> GetLastCallEvent([FromQuery, Required] int teleconsultationId, [FromQuery, Required] TeleconsultationEventType eventType)
         {
-            var response = await mediator.Send(new GetLastRegisteredEventQuery(teleconsultationId, eventType));
+            var response = await mediator.Send(new GetLastRegisteredEventQuery(teleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)eventType));
 
             return response.HasError
                 ? new GetTeleconsultationEventErrorResponse(response.Message, response.Errors.ToErrorDetails<GetEventQueryError, GetEventError>("unknown_error")).ToHttpResponse(diagnosticContext)

@@ -21,6 +21,9 @@ using Serilog;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
+using TeleconsultationPaymentState = SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPaymentState;
+using PaymentBrand = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.PaymentBrand;
+using PaymentStatus = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.PaymentStatus;
 
 namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
 {
@@ -120,15 +123,15 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         public async Task<IActionResult> Callback([FromQuery][Required] CallbackPayment request)
         {
             ServiceResponse response = await mediator.Send(new ReceivePaymentCallbackCommand(
-                payload: JsonConvert.SerializeObject(request),
-                providerPaymentId: request.PaymentId,
+                jsonRequest: JsonConvert.SerializeObject(request),
+                paymentId: request.PaymentId,
                 merchantTransactionId: request.MerchantTransactionId,
                 paymentBrand: mapper.Map<PaymentBrand>(request.PaymentBrand),
-                sibsTransactionId: request.IdTxSIBS,
-                paymentStatus: mapper.Map<PaymentStatus>(request.Status),
+                idTxSibs: request.IdTxSIBS,
+                status: mapper.Map<PaymentStatus>(request.Status),
                 errorMessage: request.ErrorMessage,
                 errorCode: request.ErrorCode,
-                userId: userSession.GetUserId()));
+                insertUser: userSession.GetUserId()));
 
             if (response.HasError)
             {

@@ -215,9 +215,9 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                 result.Model.AppUserId,
                 result.Model.WaitingRoomId,
                 result.Model.ClinicalTeleconsultation?.AppointmentId,
-                result.Model.Type,
-                result.Model.Priority,
-                result.Model.State,
+                (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationType)result.Model.Type,
+                (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationPriority)result.Model.Priority,
+                (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationState)result.Model.State,
                 result.Model.Date,
                 result.Model.Observations,
                 result.Model.PatientTriage == null ? null : new TeleconsultationPatientTriage(
@@ -226,7 +226,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                     result.Model.PatientTriage.Date
                 ),
                 result.Model.VideoCallRoomId,
-                result.Model.Channel,
+                (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CommunicationChannel)result.Model.Channel,
                 result.Model.TeleconsultationCreationMotives.Select(x => this.mapper.Map<TeleconsultationEventMotive>(x.Motive)).ToList(),
                 result.Model.TeleconsultationTravelCountries?.Select(x => this.mapper.Map<Country>(x.Country)).ToList(),
                 result.Model.TeleconsultationPayment.PaymentAmount,
@@ -234,7 +234,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
                 result.Model.TeleconsultationPaymentId,
                 this.mapper.Map<Specialty>(result.Model.Specialty),
                 this.mapper.Map<TeleconsultationWaitingRoom>(result.Model.TeleconsultationWaitingRoom),
-                result.Model.CurrentState
+                (SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.CurrentTeleconsultationState)result.Model.CurrentState
             );
 
             return new GetWaitingRoomNextPatientResponse(model, result.Message).ToHttpResponse();

@@ -20,6 +20,7 @@ using SeldeZo.Contracts.V3.Models.Scheduling.WaitingRoom;
 using SeldeZo.Application.Services.Scheduling.WaitingRoom.Command.Obsolete.InsertPatientInWaitingRoom;
 using SeldeZo.Domain.Scheduling.WaitingRoom.Models.Enums;
 using Microsoft.Extensions.Logging;
+using ScheduleType = SeldeZo.Domain.Scheduling.WaitingRoom.Models.Enums.ScheduleType;
 
 namespace SeldeZo.API.Controllers.V3.Scheduling.WaitingRoom
 {

@@ -321,7 +321,7 @@ namespace SeldeZo.API.Controllers.V3.Shared.SystemLists
                 // name.
                 return new ListClinicalProceduresErrorResponse(
                         serviceResponse.Message,
-                        serviceResponse.Errors.ToErrorDetails<ListClinicalProceduresQueryErrorCode, ListClinicalProceduresErrorCode>(defaultError: nameof(ListClinicalProceduresErrorCode.unknown_error)))
+                        serviceResponse.Errors.ToErrorDetails<ListClinicalProceduresQueryErrorCode, ListClinicalProceduresErrorCode>(unknownErrorCode: nameof(ListClinicalProceduresErrorCode.unknown_error)))
                      .ToHttpResponse(diagnosticContext);
             }
 

@@ -23,12 +23,12 @@ namespace SeldeZo.Infrastructure.Hangfire
     {
         private readonly IMediator mediator;
         private readonly IDefinitionsService definitionsService;
-        private readonly ILogger<TeleconsultationCheckinJob> logger;
+        private readonly ILogger<TeleconsultationAdvanceCheckinJob> logger;
         private readonly ConnectionStrings connectionStrings;
         private readonly ConstantIdentifiers constantIdentifiers;
 
         public TeleconsultationAdvanceCheckinJob(IMediator mediator, IOptions<ConnectionStrings> connectionStringsOptions,
-            IDefinitionsService definitionsService, ILogger<TeleconsultationCheckinJob> logger, IRootApiSettings rootApiSettings)
+            IDefinitionsService definitionsService, ILogger<TeleconsultationAdvanceCheckinJob> logger, IRootApiSettings rootApiSettings)
         {
             this.mediator = mediator;
             this.definitionsService = definitionsService;

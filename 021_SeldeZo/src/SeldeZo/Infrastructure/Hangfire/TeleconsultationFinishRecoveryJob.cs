@@ -16,7 +16,7 @@ using API.RecurringJobs;
 namespace SeldeZo.Infrastructure.Hangfire
 {
     /// <summary>
-    /// Closes stale teleconsultations as Incomplete and then removes finished patients from waiting
+    /// Closes stale teleconsultations and then removes finished patients from waiting
     /// rooms.
     /// </summary>
     [Job(Code = "TeleconsultationFinishRecoveryJob")]

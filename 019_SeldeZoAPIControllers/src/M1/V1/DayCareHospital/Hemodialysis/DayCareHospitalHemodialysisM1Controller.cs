@@ -111,7 +111,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
             // Reordering them here or in the command silently swaps values without a compile
             // error.
             var result = await mediator.Send(new AddPatientMovementCommand(
-                request.MovementType,
+                (SeldeZo.Domain.DayCareHospital.Hemodialysis.Enums.MovementType)request.MovementType,
                 request.EpisodePK,
                 request.OrganizationDescription,
                 request.LastTreatmentSession,
@@ -132,7 +132,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
             {
                 // ToErrorDetails receives "unknown_error" as its code argument. Every action in
                 // this controller passes the same string.
-                return new AddPatientMovementResponseErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new AddPatientMovementResponseErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.AddPatientMovement.AddPatientMovementCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.AddPatientMovementErrorCode>("unknown_error"))
               .ToHttpResponse(diagnosticContext);
             }
 
@@ -157,7 +157,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new ListAllPatientsErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new ListAllPatientsErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListAllPatients.ListAllPatientsErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.ListAllPatientsErrorCode>("unknown_error"))
                     .ToHttpResponse(diagnosticContext);
             }
 
@@ -180,7 +180,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new ListCurrentPatientsErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new ListCurrentPatientsErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListCurrentPatients.ListCurrentPatientsErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.ListCurrentPatientsErrorCode>("unknown_error"))
                     .ToHttpResponse(diagnosticContext);
             }
 
@@ -221,7 +221,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new EpisodeTreatmentInformationErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new EpisodeTreatmentInformationErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Query.EpisodeTreatmentInformation.EpisodeTreatmentInformationQueryErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeTreatmentInformationErrorCode>("unknown_error"))
                     .ToHttpResponse(diagnosticContext);
             }
 
@@ -262,7 +262,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new UpdateEpisodeTreatmentInformationErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new UpdateEpisodeTreatmentInformationErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.ExternalInformation.EpisodeTreatmentInformation.UpdateEpisodeTreatmentInformationCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.UpdateEpisodeTreatmentInformationErrorCode>("unknown_error"))
                               .ToHttpResponse(diagnosticContext);
             }
 
@@ -290,7 +290,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new CancelHemodialysisEpisodeErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new CancelHemodialysisEpisodeErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.CancelHemodialysisEpisode.CancelHemodialysisEpisodeCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.CancelHemodialysisEpisodeErrorCode>("unknown_error"))
                               .ToHttpResponse(diagnosticContext);
             }
 
@@ -336,7 +336,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
             // This follows the same error-to-422 path as the other commands.
             if (result.HasError)
             {
-                return new UpdateTransportationDataErrorResponse(result.Message,result.Errors.ToErrorDetails("unknown_error"))
+                return new UpdateTransportationDataErrorResponse(result.Message,result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.TransportationData.UpdateTransportationInformationCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.UpdateTransportationInformationErrorCode>("unknown_error"))
                               .ToHttpResponse(diagnosticContext);
             }
             
@@ -362,7 +362,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new ListEpisodeContactsPersonErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new ListEpisodeContactsPersonErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Query.ListEpisodeContactsPerson.EpisodeContactPersonQueryErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.ListEpisodeContactPersonErrorCode>("unknown_error"))
                     .ToHttpResponse(diagnosticContext);
             }
 
@@ -390,7 +390,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new RemoveEpisodeContactPersonErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new RemoveEpisodeContactPersonErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.ContactPerson.RemoveContactPerson.RemoveEpisodeContactPersonCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeContactsPerson.RemoveEpisodeContactPersonErrorCode>("unknown_error"))
                               .ToHttpResponse(diagnosticContext);
             }
 
@@ -432,7 +432,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new UpdateEpisodeContactPersonErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new UpdateEpisodeContactPersonErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.PatientEpisodes.ContactPerson.UpdateContactPerson.UpdateEpisodeContactPersonCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeContactsPerson.UpdateEpisodeContactPersonErrorCode>("unknown_error"))
                               .ToHttpResponse(diagnosticContext);
             }
 
@@ -465,7 +465,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new AddEpisodeContactPersonErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new AddEpisodeContactPersonErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpisodes.Command.ContactPerson.CreateContactPerson.AddContactPersonCommandErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.EpisodeContactsPerson.AddEpisodeContactPersonErrorCode>("unknown_error"))
                               .ToHttpResponse(diagnosticContext);
             }
 
@@ -490,7 +490,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
 
             if (result.HasError)
             {
-                return new HemodialysisPatientInformationErrorResponse(result.Message, result.Errors.ToErrorDetails("unknown_error"))
+                return new HemodialysisPatientInformationErrorResponse(result.Message, result.Errors.ToErrorDetails<SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.DayCareHeaderPatientCurrentSatus.HemodialysisPatientInformationErrorCode, SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis.HemodialysisPatientInformationErrorCode>("unknown_error"))
                     .ToHttpResponse(diagnosticContext);
             }
 

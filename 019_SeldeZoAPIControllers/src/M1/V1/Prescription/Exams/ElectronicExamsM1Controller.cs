@@ -57,13 +57,13 @@ namespace SeldeZo.API.Controllers.M1.V1.Prescription.Exams
                 request
             });
 
-            // SendingMode.Interactive and 100 are fixed here, so callers of this endpoint cannot
+            // SendingMode.SYNCHRONOUS and 100 are fixed here, so callers of this endpoint cannot
             // choose them; the request body supplies only the patient, procedure and organization.
             var commandResult = await mediator.Send(new SendResultsCommand(
                 request.PatientId,
                 request.PatientClinicalProcedureId,
                 request.OrganizationId,
-                SendingMode.Interactive,
+                SendingMode.SYNCHRONOUS,
                 100
             ));
 

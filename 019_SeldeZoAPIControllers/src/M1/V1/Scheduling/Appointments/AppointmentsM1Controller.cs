@@ -74,7 +74,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Appointments
                         ApplicationQuery.GetAppointmentTeleconsultationQueryErrorCode,
                         ModelsV1.GetAppointmentTeleconsultationErrorCode
                     >(
-                        passThru: "unknown_error"
+                        unknownErrorCode: "unknown_error"
                     )
                 ).ToHttpResponse(diagnosticContext);
             }
@@ -118,7 +118,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Appointments
                         ApplicationCommand.FinishAppointmentCommandErrorCode,
                         ModelsV1.FinishAppointmentErrorCode
                     >(
-                        passThru: "unknown_error"
+                        unknownErrorCode: "unknown_error"
                     )
                 ).ToHttpResponse(diagnosticContext);
             }
@@ -163,7 +163,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Appointments
                         ApplicationCancelCommand.CancelSOAPAppointmentCommandErrorCode,
                         ModelsV1.CancelSOAPAppointmentErrorCode
                     >(
-                        passThru: "unknown_error"
+                        unknownErrorCode: "unknown_error"
                     )
                 ).ToHttpResponse(diagnosticContext);
             }

@@ -113,7 +113,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations
 
             // The acting user comes from the session, not the request body, so a caller cannot act
             // on behalf of another user.
-            var result = await this.mediator.Send(new ChangeCommunicationChannelCommand(request.TeleconsultationId, request.Channel, this.userSession.GetUserId()));
+            var result = await this.mediator.Send(new ChangeCommunicationChannelCommand(request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, this.userSession.GetUserId()));
             if (result.HasError)
             {
                 return new ChangeCommunicationChannelErrorResponse(result.Message,

@@ -28,6 +28,9 @@ using Microsoft.AspNetCore.Mvc;
 using Serilog;
 using TeleconsultationBillingRules = SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations.TeleconsultationBillingRules;
 using TeleconsultationEvent = SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations.TeleconsultationEvent;
+using CancelAppointmentTeleconsultationErrorCode = SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations.CancelAppointmentTeleconsultationErrorCode;
+using CancelSOAPTeleconsultationErrorCode = SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations.CancelSOAPTeleconsultationErrorCode;
+using CreateAppointmentTeleconsultationErrorCode = SeldeZo.Contracts.M1.V1.Models.Scheduling.Teleconsultations.CreateAppointmentTeleconsultationErrorCode;
 
 namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations
 {
@@ -70,7 +73,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations
                 request.AppointmentId
             });
 
-            var response = await mediator.Send(new CancelAppointmentTeleconsultationCommand(request.AppointmentId,userSession.GetUserId(),AppointmentCancelledBy.Personified));
+            var response = await mediator.Send(new CancelAppointmentTeleconsultationCommand(request.AppointmentId,userSession.GetUserId(),AppointmentCancelledBy.OTHER, null, null));
 
             if (response.HasError)
                 return new CancelAppointmentTeleconsultationErrorResponse(response.Message, response.Errors.ToErrorDetails<CancelAppointmentTeleconsultationCommandErrorCode, CancelAppointmentTeleconsultationErrorCode>(unknownErrorCode:"unknown_error"))
@@ -210,7 +213,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations
                 teleconsultationId = teleconsultationId
             });
 
-            var response = await mediator.Send(new GetTeleconsultationInfoQuery(teleconsultationId));
+            var response = await mediator.Send(new GetTeleconsultationInfoQuery(teleconsultationId, null));
 
             if (response.HasError)
                 return new GetTeleconsultationInfoErrorResponse(response.Message, response.Errors.ToErrorDetails<GetTeleconsultationInfoQueryErrorCode, GetTeleconsultationInfoErrorCode>(unknownErrorCode:"unknown_error"))
@@ -235,7 +238,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations
                 eventType
             });
 
-            var response = await mediator.Send(new GetTeleconsultationEventQuery(teleconsultationId, eventType));
+            var response = await mediator.Send(new GetTeleconsultationEventQuery(teleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)eventType));
 
             if (response.HasError)
                 return new GetTeleconsultationEventErrorResponse(response.Message, response.Errors.ToErrorDetails<GetTeleconsultationEventQueryErrorCode, GetTeleconsultationEventErrorCode>(unknownErrorCode:"unknown_error"))
@@ -332,7 +335,7 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations
                 eventType
             });
 
-            var response = await mediator.Send(new GetLastRegisteredEventQuery(teleconsultationId, eventType));
+            var response = await mediator.Send(new GetLastRegisteredEventQuery(teleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationEventType)eventType));
 
             if (response.HasError)
                 return new GetTeleconsultationEventErrorResponse(response.Message, response.Errors.ToErrorDetails<GetLastRegisteredEventQueryErrorCode, GetTeleconsultationEventErrorCode>(unknownErrorCode:"unknown_error"))

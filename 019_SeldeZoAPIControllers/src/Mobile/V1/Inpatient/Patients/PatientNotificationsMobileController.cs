@@ -116,7 +116,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Inpatient.Patients
         {
             // The required query parameter selects which notification kind the handler builds;
             // model binding rejects a request that omits it before this line runs.
-            var result = await mediator.Send(new GetPatientRequestGenericNotificationQuery(patientRequestNotificationType));
+            var result = await mediator.Send(new GetPatientRequestGenericNotificationQuery(mapper.Map<SeldeZo.Domain.Apps.Models.Enums.NotificationType>(patientRequestNotificationType)));
 
             // Mapping relies on the NotificationGeneric profile, which copies the type plus every
             // sub-notification member into the mobile shape.

@@ -61,7 +61,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Inpatient.Professionals
         [ProducesResponseType(typeof(MedicationNotificationGenericResponse), StatusCodes.Status200OK)]
         public async Task<IActionResult> Generic([FromQuery][Required] MedicationNotificationType medicationNotificationType)
         {
-            var request = new GetMedicationGenericNotificationQuery(medicationNotificationType);
+            var request = new GetMedicationGenericNotificationQuery((SeldeZo.Domain.Apps.Models.Enums.NotificationType)medicationNotificationType);
             var notification = await mediator.Send(request);
             return new MedicationNotificationGenericResponse(mapper.Map<MedicationNotificationGeneric>(notification.Model), notification.Message).ToHttpResponse();
         }

@@ -58,22 +58,22 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
         public async Task<IActionResult> ListCurrentMedication(
         )
         {
-            // Current treatments are those the query returns with asActiveTreatment true; the app
+            // Current treatments are those the query returns with activeOnly true; the app
             // user comes from the session, never from the request.
             var response = await mediator.Send(
                 new ListMedicationQuery(
                     appUserId: appUserSession.GetAppUserId(),
-                    asActiveTreatment: true
+                    activeOnly: true
                 )
             );
 
             if (response.HasError)
             {
-                // Every handler error is reported under the UnknownError code; passing
+                // Every handler error is reported under the unknown_error code; passing
                 // diagnosticContext lets the error response log the request details set earlier.
                 return new ListMedicationErrorResponse(
                     message: response.Message,
-                    errors: response.Errors.ToErrorDetails(errorCode: ListMedicationErrorCode.UnknownError)
+                    errors: response.Errors.ToErrorDetails(errorCode: ListMedicationErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
 
@@ -91,12 +91,12 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
         public async Task<IActionResult> ListFinishedMedication(
         )
         {
-            // Same query as listCurrent with asActiveTreatment false, so the two lists differ only
+            // Same query as listCurrent with activeOnly false, so the two lists differ only
             // in that flag.
             var response = await mediator.Send(
                 new ListMedicationQuery(
                     appUserId: appUserSession.GetAppUserId(),
-                    asActiveTreatment: false
+                    activeOnly: false
                 )
             );
 
@@ -104,7 +104,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
             {
                 return new ListMedicationErrorResponse(
                     message: response.Message,
-                    errors: response.Errors.ToErrorDetails(errorCode: ListMedicationErrorCode.UnknownError)
+                    errors: response.Errors.ToErrorDetails(errorCode: ListMedicationErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
 
@@ -136,9 +136,9 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
             // command can act for the session's user.
             var response = await mediator.Send(
                 new ChangeMedicationStateCommand(
-                    patientPrescriptionTreatmentId: request.Id,
+                    id: request.Id,
                     medicationState: mapper.Map<PatientManagedPrescriptionTreatmentState>(request.MedicationState),
-                    userId: userSession.GetUserId(),
+                    insertUser: userSession.GetUserId(),
                     appUserId: appUserSession.GetAppUserId()
                 )
             );
@@ -147,7 +147,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
             {
                 return new ChangeMedicationStateErrorResponse(
                     message: response.Message,
-                    errors: response.Errors.ToErrorDetails(errorCode: ChangeMedicationStateErrorCode.UnknownError)
+                    errors: response.Errors.ToErrorDetails(errorCode: ChangeMedicationStateErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
 
@@ -179,10 +179,10 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
             // and both are passed on unchanged, with no range checks at this layer.
             var response = await mediator.Send(
                 new ScheduleMedicationCommand(
-                    patientPrescriptionTreatmentId: request.Id,
+                    id: request.Id,
                     periodicityDays: request.PeriodicityDays,
                     durationDays: request.DurationDays,
-                    takingHourTimes: request.TakingHours,
+                    takingHours: request.TakingHours,
                     appUserId: appUserSession.GetAppUserId()
                 )
             );
@@ -191,7 +191,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication
             {
                 return new ScheduleMedicationErrorResponse(
                     message: response.Message,
-                    errors: response.Errors.ToErrorDetails(errorCode: ScheduleMedicationErrorCode.UnknownError)
+                    errors: response.Errors.ToErrorDetails(errorCode: ScheduleMedicationErrorCode.unknown_error)
                 ).ToHttpResponse(diagnosticContext);
             }
 

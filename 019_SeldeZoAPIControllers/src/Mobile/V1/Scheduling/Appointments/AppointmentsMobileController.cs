@@ -128,8 +128,8 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments
                                                                              , request.PkScheduleOwner
                                                                              , request.ContactType switch
                                                                              {
-                                                                                 CreateContactType.Any => Domain.Scheduling.Appointment.Models.Enums.ContactType.Any,
-                                                                                 CreateContactType.Teleconsultation => Domain.Scheduling.Appointment.Models.Enums.ContactType.Teleconsultation
+                                                                                 CreateContactType.OFFICE => Domain.Scheduling.Appointment.Models.Enums.ContactType.OFFICE,
+                                                                                 CreateContactType.TELECONSULTATION => Domain.Scheduling.Appointment.Models.Enums.ContactType.TELECONSULTATION
                                                                              }
                                                                              , request.PatientHealthPlanId
                                                                              , request.ClinicalProcedureIds
@@ -168,7 +168,8 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments
                 , request.CancelReasonId
                 , _userSession.GetUserId()
                 , _appUserSession.GetAppUserId()
-                , request.DeviceId));
+                , request.DeviceId
+                , SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums.AppointmentCancelledBy.PATIENT));
 
             if (response.HasError)
             {

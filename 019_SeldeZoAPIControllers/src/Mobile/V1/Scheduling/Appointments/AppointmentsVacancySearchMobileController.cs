@@ -111,10 +111,10 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments
 			// as a success.
 			var response = await mediator.Send(
 				new ListFrequentHealthProfessionalsByAppUserQuery(
-					searchType,
+					(SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType,
 					appUserSession.GetAppUserId()));
 
-			return new SuccessResponse<List<VacancySearchFrequentHealthProfessional>>(
+			return new VacancySearchListFrequentHealthProfessionalsResponse(
 					mapper.Map<List<VacancySearchFrequentHealthProfessional>>(response.Model),
 					response.Message)
 				.ToHttpResponse();
@@ -134,12 +134,12 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments
 			// first and specialtyId third, so reordering must follow the query constructor.
 			var response = await mediator.Send(
 				new ListOrganizationsByAppUserQuery(
-						searchType,
+						(SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType,
 						financialEntityId,
 						specialtyId,
 						appUserSession.GetAppUserId()));
 
-			return new SuccessResponse<List<VacancySearchOrganizationBySpecialty>>(
+			return new VacancySearchListOrganizationsBySpecialtyResponse(
 					mapper.Map<List<VacancySearchOrganizationBySpecialty>>(response.Model),
 					response.Message)
 				.ToHttpResponse();
@@ -186,9 +186,9 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments
 			// Specialties depend only on searchType, so no session identity is passed.
 			var response = await mediator.Send(
 				new ListSpecialtiesQuery(
-					searchType));
+					(SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType));
 
-			return new SuccessResponse<List<VacancySearchSpecialty>>(
+			return new VacancySearchListSpecialtiesResponse(
 					mapper.Map<List<VacancySearchSpecialty>>(response.Model),
 					response.Message)
 				.ToHttpResponse();

@@ -57,7 +57,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations
             // The query is built from the requested notification type alone. Whatever the handler
             // decides about an unknown type arrives in the response and is passed on as it is.
             var response = await mediator.Send(
-                new GetTeleconsultationGenericNotificationQuery(teleconsultationNotificationType));
+                new GetTeleconsultationGenericNotificationQuery(mapper.Map<SeldeZo.Domain.Apps.Models.Enums.NotificationType>(teleconsultationNotificationType)));
 
             // The handler's model is mapped to the public contract type, so contract changes need
             // a matching AutoMapper profile. The mapped value is built even when the handler

@@ -84,7 +84,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations
             // The app user id comes from the session, not the body, so a patient can only check in
             // to consultations the handler accepts for that user.
             var result = await this.mediator.Send(new CheckInTeleconsultationCommand(appUserSession.GetAppUserId(),
-                    request.TeleconsultationId, request.Channel, request.PaymentId));
+                    request.TeleconsultationId, (SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.CommunicationChannel)request.Channel, request.PaymentId));
 
             if (result.HasError)
             {
@@ -113,7 +113,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations
                 MotivesCategory = category
             });
 
-            var result = await this.mediator.Send(new GetEventMotivesQuery(category));
+            var result = await this.mediator.Send(new GetEventMotivesQuery((SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums.MotiveCategory)category));
 
             if (result.HasError)
             {

@@ -8,6 +8,7 @@ using GetPersonSpecialty = SeldeZo.Application.Services.HealthProfessional.Query
 using GetUser = SeldeZo.Application.Services.HealthProfessional.Query.GetHealthProfessional.User;
 using GetUserAccountRelation = SeldeZo.Application.Services.HealthProfessional.Query.GetHealthProfessional.UserAccountRelation;
 using GetUserActiveDirectoryConfiguration = SeldeZo.Application.Services.HealthProfessional.Query.GetHealthProfessional.UserActiveDirectoryConfiguration;
+using SearchPersonResult = SeldeZo.Application.Services.HealthProfessional.Query.SearchPerson.SearchPersonResult;
 
 namespace SeldeZo.API.Controllers.Public.V1.HealthProfessionals.Mappings
 {

@@ -63,7 +63,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Scheduling.Appointments
         {
             // Arguments are positional, so their order must match the CreateAppointmentCommand
             // constructor exactly; the nulls fill parameters this public endpoint does not expose,
-            // and only procedures is named.
+            // and only schedulingMotiveIds is named.
             var result = await this.mediator.Send(new CreateAppointmentCommand(
                 null,
                 request.StartDateTime,
@@ -71,15 +71,15 @@ namespace SeldeZo.API.Controllers.Public.V1.Scheduling.Appointments
                 request.PkScheduleOwner,
                 request.ContactType switch
                 {
-                    CreateContactType.Attendance => ContactType.Attendance,
-                    CreateContactType.Remote => ContactType.Teleconsultation,
-                    CreateContactType.HomeCare => ContactType.HomeCare,
-                    CreateContactType.Physiotherapy => ContactType.Physiotherapy
+                    CreateContactType.OFFICE => ContactType.OFFICE,
+                    CreateContactType.TELECONSULTATION => ContactType.TELECONSULTATION,
+                    CreateContactType.HOME => ContactType.HOME,
+                    CreateContactType.PHONE => ContactType.PHONE
                 },
                 request.PatientHealthPlanId,
                 request.ClinicalProcedureIds,
                 request.Observations,
-                procedures: null,
+                schedulingMotiveIds: null,
                 this.userSession.GetUserId(),
                 request.ProfessionalId,
                 null,
@@ -111,7 +111,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Scheduling.Appointments
             // The user id comes from the session on every action, never from the request body, so
             // a caller cannot act as another user.
             var result =
-                await this.mediator.Send(new CancelAppointmentCommand(request.AppointmentId,null,this.userSession.GetUserId(), null, null, request.CancelledBy));
+                await this.mediator.Send(new CancelAppointmentCommand(request.AppointmentId,null,this.userSession.GetUserId(), null, null, (SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Enums.AppointmentCancelledBy)request.CancelledBy));
 
             if (result.HasError)
             {

@@ -57,7 +57,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Scheduling.Appointments {
         public async Task<IActionResult> ListSpecialties([FromQuery, Required] VacancySearchType searchType, [FromQuery] int? organizationId) {
             // This call never checks the handler's error state. Whatever the handler returns is
             // mapped and sent as a success response, with a null message.
-            var result = await mediator.Send(new SeldeZo.Application.Services.Scheduling.Appointment.Query.ListSpecialties.ListSpecialtiesQuery(searchType, organizationId));
+            var result = await mediator.Send(new SeldeZo.Application.Services.Scheduling.Appointment.Query.ListSpecialties.ListSpecialtiesQuery((SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType, organizationId));
             return new VacancySearchListSpecialtiesResponse(mapper.Map<List<VacancySearchSpecialty>>(result.Model), null).ToHttpResponse();
         }
 
@@ -74,7 +74,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Scheduling.Appointments {
         public async Task<IActionResult> ListOrganizations([FromQuery, Required] VacancySearchType searchType, [FromQuery, Required] int patientId, [FromQuery] int? specialtyId) {
             // The current user id goes to the handler along with the query values, so the same
             // patientId can give different results for different callers.
-            var result = await mediator.Send(new SeldeZo.Application.Services.Scheduling.Appointment.Query.ListOrganizations.ListOrganizationsQuery(searchType, patientId, specialtyId, userSession.GetUserId()));
+            var result = await mediator.Send(new SeldeZo.Application.Services.Scheduling.Appointment.Query.ListOrganizations.ListOrganizationsQuery((SeldeZo.Domain.Scheduling.Appointment.Models.Enums.VacancySearchType)searchType, patientId, specialtyId, userSession.GetUserId()));
             return new VacancySearchListOrganizationsResponse(mapper.Map<List<VacancySearchOrganization>>(result.Model), null).ToHttpResponse();
         }
 

@@ -31,13 +31,13 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation.Mappings
         }
 
         /// <summary>
-        /// An empty or null list gives None, and any list of exactly two gives the combined value
+        /// An empty or null list gives NONE, and any list of exactly two gives the combined value BOTH
         /// whatever its entries are. Otherwise the first entry is cast by its numeric value, so
         /// both enums must keep matching numbers.
         /// </summary>
         private Requirement GetRequirements(List<Domain.Scheduling.Teleconsultation.Models.Enums.Requirement> requirements) {
-            if(requirements == null || requirements.Count == 0) { return Requirement.None; }
-            if (requirements.Count == 2) { return Requirement.PreConsultationRegistrationAndConfiguration; }
+            if(requirements == null || requirements.Count == 0) { return Requirement.NONE; }
+            if (requirements.Count == 2) { return Requirement.BOTH; }
             return (Requirement)requirements.First();
         }
     }

@@ -30,25 +30,25 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation.Mappings
         }
 
         /// <summary>
-        /// Null or empty gives None, more than one item gives MultipleRequirements, and a single
+        /// Null or empty gives NONE, more than one item gives BOTH, and a single
         /// item is cast by its numeric value, so both enums must keep matching values.
         /// </summary>
         private Requirement GetRequirements(List<TeleconsultationRequirementsEnum> requirements)
         {
             if (requirements == null || requirements.Count == 0)
             {
-                return Requirement.None;
+                return Requirement.NONE;
             }
 
             if (requirements.Count > 1)
             {
-                return Requirement.MultipleRequirements;
+                return Requirement.BOTH;
             }
 
-            // A lone MultipleRequirements entry is reported as None rather than passed through.
-            if (requirements.First() == TeleconsultationRequirementsEnum.MultipleRequirements)
+            // A lone PROFESSIONAL_CHOICE entry is reported as NONE rather than passed through.
+            if (requirements.First() == TeleconsultationRequirementsEnum.PROFESSIONAL_CHOICE)
             {
-                return Requirement.None;
+                return Requirement.NONE;
             }
 
             return (Requirement)requirements.First();

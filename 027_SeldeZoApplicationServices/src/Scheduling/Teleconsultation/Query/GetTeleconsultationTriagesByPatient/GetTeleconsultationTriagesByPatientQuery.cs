@@ -11,13 +11,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
     /// </summary>
     public class GetTeleconsultationTriagesByPatientQuery : IRequest<ServiceResponse<List<TeleconsultationPatientTriage>>>
     {
-        public string Id { get; }
-        public IdentifierType IdType { get; }
+        public Identifier PatientIdentifier { get; }
 
+        /// <summary>
+        /// The contract identifier types share their values with the app user identifier types.
+        /// </summary>
         public GetTeleconsultationTriagesByPatientQuery(string id, IdentifierType idType)
         {
-            Id = id;
-            IdType = idType;
+            PatientIdentifier = new Identifier { Id = id, IdType = (Domain.Apps.Models.Enums.AppUserIdentifierType)idType };
         }
     }
 }

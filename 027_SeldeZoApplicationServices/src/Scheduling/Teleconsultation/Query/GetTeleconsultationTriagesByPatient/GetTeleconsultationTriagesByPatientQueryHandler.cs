@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using API.Services.Responses;
 using MediatR;
-using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
@@ -11,8 +10,7 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationTriagesByPatient
 {
     /// <summary>
-    /// The identifier types share their values with the app user identifier types. A patient with
-    /// no app user has no triages, which is an empty list rather than an error.
+    /// A patient with no app user has no triages, which is an empty list rather than an error.
     /// </summary>
     public class GetTeleconsultationTriagesByPatientQueryHandler : IRequestHandler<GetTeleconsultationTriagesByPatientQuery, ServiceResponse<List<TeleconsultationPatientTriage>>>
     {
@@ -27,7 +25,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetTele
 
         public async Task<ServiceResponse<List<TeleconsultationPatientTriage>>> Handle(GetTeleconsultationTriagesByPatientQuery request, CancellationToken cancellationToken)
         {
-            var appUser = await appUsersRepository.GetByIdentifierAsync(request.Id, (AppUserIdentifierType)request.IdType);
+            var appUser = await appUsersRepository.GetByIdentifierAsync(request.PatientIdentifier.Id, request.PatientIdentifier.IdType);
             if (appUser == null)
             {
                 return ServiceResponse<List<TeleconsultationPatientTriage>>.Success(new List<TeleconsultationPatientTriage>());

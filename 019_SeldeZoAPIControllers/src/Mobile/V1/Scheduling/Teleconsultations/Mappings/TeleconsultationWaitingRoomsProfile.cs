@@ -49,15 +49,15 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mapping
             // A null or empty list means the room has no requirements, so the client never
             // receives a missing value.
             if (requirements == null || requirements.Count == 0)
-                return Requirement.NoRequirements;
+                return Requirement.NONE;
 
-            // Any list of two or more entries becomes Both, whatever they hold, so a duplicated
-            // single requirement such as two identical entries also reports Both.
+            // Any list of two or more entries becomes BOTH, whatever they hold, so a duplicated
+            // single requirement such as two identical entries also reports BOTH.
             if (requirements.Count > 1)
-                return Requirement.Both;
+                return Requirement.BOTH;
 
-            if (requirements.First() == DomainRequirement.Both)
-                return Requirement.NoRequirements;
+            if (requirements.First() == DomainRequirement.PROFESSIONAL_CHOICE)
+                return Requirement.NONE;
 
             // A single requirement is cast by numeric value, so each DomainRequirement member must
             // share its underlying number with the matching contract Requirement member, or the
