@@ -1,0 +1,42 @@
+using System.Threading.Tasks;
+using SeldeZo.Application.Services.Patients.Common;
+using SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointments;
+using SeldeZo.Application.Services.Shared.SystemLists.Query.ListClinicalProcedures;
+using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Domain.Shared.Common;
+using Xunit;
+
+namespace SeldeZo.Application.Services.Tests.Handlers
+{
+    /// <summary>
+    /// Handlers written for requests the API sent without one: the checks they make before reading
+    /// the database.
+    /// </summary>
+    public class ListHandlersTests
+    {
+        [Fact]
+        public async Task Clinical_procedures_of_an_unknown_classification_are_refused()
+        {
+            var existence = Fake<IValidationOfExistenceService>.Create()
+                .On(nameof(IValidationOfExistenceService.ClinicalProcedureClassificationExistsAsync), args => (int)args[0] == 7);
+
+            var response = await new Wiring().Use(existence).Mediator().Send(new ListClinicalProceduresQuery(8, 1));
+
+            Assert.True(response.HasError);
+            Assert.Equal(ListClinicalProceduresQueryErrorCode.invalid_classification, Assert.Single(response.Errors).Code);
+        }
+
+        [Fact]
+        public async Task Appointments_of_a_patient_the_user_cannot_reach_come_back_empty()
+        {
+            var permissions = Fake<IUserPermissionService>.Create()
+                .On(nameof(IUserPermissionService.UserHasAccessToPatientAsync), args => (long)args[0] == 5 && (long)args[1] == 31);
+            var patientInfo = Fake<IPatientInfoService>.Create();
+
+            var response = await new Wiring().Use(permissions).Use(patientInfo).Mediator().Send(new ListAppointmentsQuery(32, 5));
+
+            Assert.Empty(response.Model);
+            Assert.Equal(0, patientInfo.Calls(nameof(IPatientInfoService.ListPatientHealthPlansAsync)));
+        }
+    }
+}
