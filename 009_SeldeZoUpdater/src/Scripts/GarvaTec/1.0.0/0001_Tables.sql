@@ -96,6 +96,7 @@ CREATE TABLE [CLI_ACTOS_CLINICOS] (
     [Sys_deleted] bit NOT NULL,
     [Autorizacao_automatica] bit NULL,
     [K] decimal(18,2) NULL,
+    [Pk_classificacao] int NULL,
     CONSTRAINT [PK_CLI_ACTOS_CLINICOS] PRIMARY KEY ([Pk])
 );
 GO
