@@ -9,7 +9,7 @@ using Microsoft.EntityFrameworkCore;
 
 namespace SeldeZo.Database.Repositories.TicketSystems
 {
-    internal class TicketSerieRepository : RepositoryBase, ITicketSerieRepository
+    public class TicketSerieRepository : RepositoryBase, ITicketSerieRepository
     {
         public TicketSerieRepository(GarvaTecContext dbContext) : base(dbContext) { }
 
