@@ -32,6 +32,8 @@ namespace SeldeZo.API.Tests
             Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/")).StatusCode);
             var swagger = await client.GetStringAsync("/swagger/v3/swagger.json");
             Assert.Contains("/api/v3/configuration/partnerOrganizations.list", swagger);
+            // The M1 web teleconsultation pages are Razor views shipped with the API.
+            Assert.Contains("not available", await client.GetStringAsync("/api/v1/m1/scheduling/teleconsultations.web.errorPage"));
         }
 
         [StandInFact]
