@@ -610,3 +610,311 @@ SELECT *
 FROM [M1TELECONSULTATION].[WaitingRoomSpecialtyLink]
 WHERE [M1SysDeleted] = 0;
 GO
+
+-- Objects the API's Dapper SQL names that the tables GarvaTecContext maps (0001) don't give: legacy tables the
+-- model doesn't map (with the View<Table> over them, rows without the soft-deleted ones, as in 0004), columns the
+-- queries read from mapped tables, and M1ORGANIZATION.SpGetDefinitionValue. Columns are the ones the queries use.
+
+-- Columns the queries read from mapped tables; ALTER VIEW binds the view's * to them again.
+ALTER TABLE [ORG_ORGANIZACOES] ADD [Activa] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_ORGANIZACOES]
+AS
+SELECT *
+FROM [dbo].[ORG_ORGANIZACOES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CT_SISTEMAS_SAUDE] ADD [Codigo_sistema_externo] nvarchar(50) NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCT_SISTEMAS_SAUDE]
+AS
+SELECT *
+FROM [dbo].[CT_SISTEMAS_SAUDE]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CT_PAISES] ADD [Pk_recurso_API_bandeira] int NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCT_PAISES]
+AS
+SELECT *
+FROM [dbo].[CT_PAISES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CLI_CAMAS_INTERNAMENTO] ADD [Pk_sala] uniqueidentifier NULL, [Numero] nvarchar(50) NULL, [Descricao] nvarchar(max) NULL, [Activa] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_CAMAS_INTERNAMENTO]
+AS
+SELECT *
+FROM [dbo].[CLI_CAMAS_INTERNAMENTO]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS] ADD [Pk_internamento] uniqueidentifier NULL, [Pk_area_internamento] uniqueidentifier NULL, [Pk_sala_internamento] uniqueidentifier NULL, [Data_inicio] datetime2 NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS]
+AS
+SELECT *
+FROM [dbo].[CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE VIEW [M1LIST].[ViewActiveDirectoryDomain]
+AS
+SELECT *
+FROM [M1LIST].[ActiveDirectoryDomain]
+WHERE [M1SysDeleted] = 0;
+GO
+
+-- Inpatient areas and their rooms (the beds, CLI_CAMAS_INTERNAMENTO, point at a room through Pk_sala).
+CREATE TABLE [CLI_AREAS_INTERNAMENTO] (
+    [Pk] uniqueidentifier NOT NULL,
+    [M1SysClKey] int NOT NULL IDENTITY,
+    [Nome] nvarchar(max) NULL,
+    [Pk_unidade_organica] uniqueidentifier NULL,
+    [Activa] bit NOT NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_CLI_AREAS_INTERNAMENTO] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewCLI_AREAS_INTERNAMENTO]
+AS
+SELECT *
+FROM [dbo].[CLI_AREAS_INTERNAMENTO]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [CLI_SALAS_INTERNAMENTO] (
+    [Pk] uniqueidentifier NOT NULL,
+    [M1SysClKey] int NOT NULL IDENTITY,
+    [Nome] nvarchar(max) NULL,
+    [Pk_area_internamento] uniqueidentifier NOT NULL,
+    [Activa] bit NOT NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_CLI_SALAS_INTERNAMENTO] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewCLI_SALAS_INTERNAMENTO]
+AS
+SELECT *
+FROM [dbo].[CLI_SALAS_INTERNAMENTO]
+WHERE [Sys_deleted] = 0;
+GO
+
+-- The languages a person can choose (M1ORGANIZATION.InpatientWardPersonLink.PkLanguage).
+CREATE TABLE [SYS_LINGUAGENS] (
+    [Pk] int NOT NULL IDENTITY,
+    [Codigo] nvarchar(10) NULL,
+    [Descricao] nvarchar(100) NULL,
+    [Activa] bit NOT NULL,
+    CONSTRAINT [PK_SYS_LINGUAGENS] PRIMARY KEY ([Pk])
+);
+GO
+
+-- The legacy software versions installed on this database (the continuous prescription job asks for 8.11.x).
+CREATE TABLE [SYS_VERSOES_BD] (
+    [Pk] int NOT NULL IDENTITY,
+    [Versao_software] nvarchar(50) NOT NULL,
+    CONSTRAINT [PK_SYS_VERSOES_BD] PRIMARY KEY ([Pk])
+);
+GO
+
+-- Files the API serves (country flags: CT_PAISES.Pk_recurso_API_bandeira).
+CREATE TABLE [M1SYSTEM].[APIResource] (
+    [Pk] int NOT NULL IDENTITY,
+    [M1SysDeleted] bit NOT NULL,
+    [Path] nvarchar(max) NULL,
+    CONSTRAINT [PK_APIResource] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [M1SYSTEM].[ViewAPIResource]
+AS
+SELECT *
+FROM [M1SYSTEM].[APIResource]
+WHERE [M1SysDeleted] = 0;
+GO
+
+-- The calling codes of each country (CT_PAISES.Codigo); a country may have several.
+CREATE TABLE [M1LIST].[CountryPhoneCode] (
+    [Pk] int NOT NULL IDENTITY,
+    [M1SysDeleted] bit NOT NULL,
+    [PkCountry] int NOT NULL,
+    [Code] nvarchar(10) NOT NULL,
+    CONSTRAINT [PK_CountryPhoneCode] PRIMARY KEY ([Pk]),
+    CONSTRAINT [FK_CountryPhoneCode_CT_PAISES_PkCountry] FOREIGN KEY ([PkCountry]) REFERENCES [CT_PAISES] ([Codigo])
+);
+GO
+
+CREATE VIEW [M1LIST].[ViewCountryPhoneCode]
+AS
+SELECT *
+FROM [M1LIST].[CountryPhoneCode]
+WHERE [M1SysDeleted] = 0;
+GO
+
+-- The values of the definitions (M1SYSTEM.Definition): one row per scope it is set for; a scope column left
+-- NULL applies to every value of that scope.
+CREATE TABLE [M1ORGANIZATION].[DefinitionValue] (
+    [Pk] int NOT NULL IDENTITY,
+    [M1SysDeleted] bit NOT NULL,
+    [PkDefinition] int NOT NULL,
+    [PkOrganization] int NULL,
+    [PkOrganicUnit] uniqueidentifier NULL,
+    [PkPlace] uniqueidentifier NULL,
+    [PkProfile] uniqueidentifier NULL,
+    [PkPerson] uniqueidentifier NULL,
+    [PkClinicalProcedureProduct] uniqueidentifier NULL,
+    [PkScheduleOwner] uniqueidentifier NULL,
+    [PkBillingEntity] uniqueidentifier NULL,
+    [PkGenericScope] uniqueidentifier NULL,
+    [Value] nvarchar(max) NULL,
+    CONSTRAINT [PK_DefinitionValue] PRIMARY KEY ([Pk]),
+    CONSTRAINT [FK_DefinitionValue_Definition_PkDefinition] FOREIGN KEY ([PkDefinition]) REFERENCES [M1SYSTEM].[Definition] ([Pk])
+);
+GO
+
+-- The value of a definition for a context: of the rows whose scopes all match it, the one set for the most
+-- scopes. One column, typed by the definition's value type (PkValueType: 1 BOOL '1'/'0', 2 NUMBER, 3 DATE
+-- dd-MM-yyyy, 4 HOUR HH:mm, 5 LIST and 6 SIMPLE_LIST as stored); no row when none is set.
+CREATE PROCEDURE [M1ORGANIZATION].[SpGetDefinitionValue]
+    @PkDefinition int,
+    @PkOrganization int = NULL,
+    @PkOrganicUnit uniqueidentifier = NULL,
+    @PkPlace uniqueidentifier = NULL,
+    @PkProfile uniqueidentifier = NULL,
+    @PkPerson uniqueidentifier = NULL,
+    @PkClinicalProcedureProduct uniqueidentifier = NULL,
+    @PkScheduleOwner uniqueidentifier = NULL,
+    @PkBillingEntity uniqueidentifier = NULL,
+    @PkGenericScope uniqueidentifier = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+
+    DECLARE @PkValueType int;
+    DECLARE @Value nvarchar(max);
+
+    SELECT @PkValueType = d.[PkValueType]
+    FROM [M1SYSTEM].[Definition] d
+    WHERE d.[Pk] = @PkDefinition AND d.[M1SysDeleted] = 0;
+
+    SELECT TOP 1 @Value = v.[Value]
+    FROM [M1ORGANIZATION].[DefinitionValue] v
+    WHERE v.[PkDefinition] = @PkDefinition
+      AND v.[M1SysDeleted] = 0
+      AND (v.[PkOrganization] IS NULL OR v.[PkOrganization] = @PkOrganization)
+      AND (v.[PkOrganicUnit] IS NULL OR v.[PkOrganicUnit] = @PkOrganicUnit)
+      AND (v.[PkPlace] IS NULL OR v.[PkPlace] = @PkPlace)
+      AND (v.[PkProfile] IS NULL OR v.[PkProfile] = @PkProfile)
+      AND (v.[PkPerson] IS NULL OR v.[PkPerson] = @PkPerson)
+      AND (v.[PkClinicalProcedureProduct] IS NULL OR v.[PkClinicalProcedureProduct] = @PkClinicalProcedureProduct)
+      AND (v.[PkScheduleOwner] IS NULL OR v.[PkScheduleOwner] = @PkScheduleOwner)
+      AND (v.[PkBillingEntity] IS NULL OR v.[PkBillingEntity] = @PkBillingEntity)
+      AND (v.[PkGenericScope] IS NULL OR v.[PkGenericScope] = @PkGenericScope)
+    ORDER BY CASE WHEN v.[PkOrganization] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkOrganicUnit] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkPlace] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkProfile] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkPerson] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkClinicalProcedureProduct] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkScheduleOwner] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkBillingEntity] IS NULL THEN 0 ELSE 1 END
+           + CASE WHEN v.[PkGenericScope] IS NULL THEN 0 ELSE 1 END DESC,
+           v.[Pk] DESC;
+
+    IF @Value IS NULL
+        RETURN;
+
+    IF @PkValueType = 1
+        SELECT [Value] = CAST(@Value AS bit);
+    ELSE IF @PkValueType = 2
+        SELECT [Value] = CAST(@Value AS int);
+    ELSE IF @PkValueType = 3
+        SELECT [Value] = CONVERT(datetime, @Value, 105);
+    ELSE IF @PkValueType = 4
+        SELECT [Value] = CAST(@Value AS time);
+    ELSE
+        SELECT [Value] = @Value;
+END
+GO
+
+-- Districts, counties and parishes (Codigo_agrupado is the code the API is given; a county belongs to a
+-- district through Codigo_distrito, a parish to a county through Codigo_concelho).
+CREATE TABLE [CT_DISTRITOS] (
+    [Codigo] int NOT NULL IDENTITY,
+    [Codigo_agrupado] nvarchar(20) NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_CT_DISTRITOS] PRIMARY KEY ([Codigo])
+);
+GO
+
+CREATE VIEW [dbo].[ViewCT_DISTRITOS]
+AS
+SELECT *
+FROM [dbo].[CT_DISTRITOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [CT_CONCELHOS] (
+    [Codigo_concelho] int NOT NULL IDENTITY,
+    [Codigo_distrito] int NOT NULL,
+    [Codigo_agrupado] nvarchar(20) NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_CT_CONCELHOS] PRIMARY KEY ([Codigo_concelho]),
+    CONSTRAINT [FK_CT_CONCELHOS_CT_DISTRITOS_Codigo_distrito] FOREIGN KEY ([Codigo_distrito]) REFERENCES [CT_DISTRITOS] ([Codigo])
+);
+GO
+
+CREATE VIEW [dbo].[ViewCT_CONCELHOS]
+AS
+SELECT *
+FROM [dbo].[CT_CONCELHOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [CT_FREGUESIAS] (
+    [Codigo] int NOT NULL IDENTITY,
+    [Codigo_distrito] int NOT NULL,
+    [Codigo_concelho] int NOT NULL,
+    [Codigo_agrupado] nvarchar(20) NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_CT_FREGUESIAS] PRIMARY KEY ([Codigo]),
+    CONSTRAINT [FK_CT_FREGUESIAS_CT_CONCELHOS_Codigo_concelho] FOREIGN KEY ([Codigo_concelho]) REFERENCES [CT_CONCELHOS] ([Codigo_concelho])
+);
+GO
+
+CREATE VIEW [dbo].[ViewCT_FREGUESIAS]
+AS
+SELECT *
+FROM [dbo].[CT_FREGUESIAS]
+WHERE [Sys_deleted] = 0;
+GO
+
+-- The presence states of an appointment (ORG_MARCACOES_AGENDA.Pk_estado_presenca_utente).
+CREATE TABLE [STD_ESTADOS_PRESENCA_UTENTES] (
+    [Pk] tinyint NOT NULL,
+    [Descricao] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_STD_ESTADOS_PRESENCA_UTENTES] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewSTD_ESTADOS_PRESENCA_UTENTES]
+AS
+SELECT *
+FROM [dbo].[STD_ESTADOS_PRESENCA_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
