@@ -1,3 +1,4 @@
+using Integration.Odd.Tests;
 using System;
 using System.Collections.Generic;
 using System.Linq;

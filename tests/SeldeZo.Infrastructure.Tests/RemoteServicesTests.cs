@@ -1,3 +1,4 @@
+using Integration.Odd.Tests;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging.Abstractions;
