@@ -918,3 +918,177 @@ SELECT *
 FROM [dbo].[STD_ESTADOS_PRESENCA_UTENTES]
 WHERE [Sys_deleted] = 0;
 GO
+
+-- Patient creation and the app users' patient lookup.
+
+-- A free process number to give in place of one already taken: the first number after it that no patient holds
+-- (deleted ones included, as the uniqueness check of patient creation counts them).
+CREATE FUNCTION [dbo].[GetNewNP] (@Np bigint)
+RETURNS bigint
+AS
+BEGIN
+    DECLARE @NewNp bigint;
+
+    SELECT @NewNp = MIN(u.[Np]) + 1
+    FROM [dbo].[CLI_UTENTES] u
+    WHERE u.[Np] >= @Np
+      AND NOT EXISTS (SELECT 1 FROM [dbo].[CLI_UTENTES] n WHERE n.[Np] = u.[Np] + 1);
+
+    RETURN COALESCE(@NewNp, @Np + 1);
+END
+GO
+
+-- The same within one organization, where process numbers are unique per organization.
+CREATE FUNCTION [dbo].[GetNewNPByOrganizacao] (@Np bigint, @PkOrganizacao uniqueidentifier)
+RETURNS bigint
+AS
+BEGIN
+    DECLARE @NewNp bigint;
+
+    SELECT @NewNp = MIN(u.[Np]) + 1
+    FROM [dbo].[CLI_UTENTES] u
+    WHERE u.[Np] >= @Np
+      AND u.[Pk_organizacao] = @PkOrganizacao
+      AND NOT EXISTS (SELECT 1 FROM [dbo].[CLI_UTENTES] n WHERE n.[Np] = u.[Np] + 1 AND n.[Pk_organizacao] = @PkOrganizacao);
+
+    RETURN COALESCE(@NewNp, @Np + 1);
+END
+GO
+
+-- The patients an app user's custom identifier (PATIENT_CUSTOM) names: the clinic process number, as text.
+-- Same columns as the lookups by the other identifier types.
+CREATE PROCEDURE [M1TELECONSULTATION].[SpFindPatient]
+    @PatientIdentifier nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+
+    SELECT
+        Id             = cu.[M1SysClKey],
+        Name           = cu.[Nome],
+        OrganizationId = oo.[M1SysClKey],
+        DateOfBirth    = ISNULL(cu.[Data_n], GETDATE()),
+        Gender         = ISNULL(cu.[Sexo], 0)
+    FROM [dbo].[ViewCLI_UTENTES] cu
+        INNER JOIN [dbo].[ViewORG_ORGANIZACOES] oo ON cu.[Pk_organizacao] = oo.[Pk]
+    WHERE CAST(cu.[Np] AS nvarchar(20)) = @PatientIdentifier;
+END
+GO
+
+-- A patient's custom identifier (the inverse of SpFindPatient); no row for an unknown patient.
+CREATE PROCEDURE [M1TELECONSULTATION].[SpGetPatientIdentifier]
+    @PatientId int
+AS
+BEGIN
+    SET NOCOUNT ON;
+
+    SELECT CAST(cu.[Np] AS nvarchar(20))
+    FROM [dbo].[ViewCLI_UTENTES] cu
+    WHERE cu.[M1SysClKey] = @PatientId;
+END
+GO
+
+-- The presence states (PatientPresenceState); from 100 up they record appointment events.
+INSERT INTO [STD_ESTADOS_PRESENCA_UTENTES] ([Pk], [Descricao], [Sys_deleted])
+VALUES (1, N'NotArrived', 0),
+       (2, N'Arrived', 0),
+       (3, N'WaitService', 0),
+       (4, N'InAttendance', 0),
+       (5, N'LeftAfterCompletion', 0),
+       (6, N'LeftAfterTransfer', 0),
+       (7, N'Missed', 0),
+       (8, N'Cancelled', 0),
+       (9, N'GaveUp', 0),
+       (10, N'ActivityNotPerformed', 0),
+       (11, N'ActivityPerformed', 0),
+       (12, N'PendingActivity', 0),
+       (13, N'ActivityCanceled', 0),
+       (14, N'CallNotice', 0),
+       (100, N'AppointmentScheduled', 0),
+       (101, N'AppointmentTransferred', 0),
+       (102, N'AppointmentCancelled', 0),
+       (103, N'TransferredWaitingList', 0),
+       (104, N'AppointmentFromWaitingList', 0);
+GO
+
+-- Patients' allergies (the inpatient lists count and show them): the allergen, the reaction, the severity
+-- (DB0EEB97-7EDF-4E3F-A666-0F7BA9C0CC22 severe, FCE6B2CA-D0B0-4FE3-94C6-D2CD16D4270E mild) and the period it holds
+-- (open at a NULL end).
+CREATE TABLE [STD_ALERGIAS] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_STD_ALERGIAS] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewSTD_ALERGIAS]
+AS
+SELECT *
+FROM [dbo].[STD_ALERGIAS]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [STD_TIPOS_REACAO_ALERGICA] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_STD_TIPOS_REACAO_ALERGICA] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewSTD_TIPOS_REACAO_ALERGICA]
+AS
+SELECT *
+FROM [dbo].[STD_TIPOS_REACAO_ALERGICA]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [CLI_ALERGIAS_UTENTES] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Pk_utente] uniqueidentifier NOT NULL,
+    [Pk_alergia] uniqueidentifier NOT NULL,
+    [Pk_tipo_reacao_alergica] uniqueidentifier NULL,
+    [Pk_severidade_alergia] uniqueidentifier NULL,
+    [Data_inicio] datetime2 NULL,
+    [Data_fim] datetime2 NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_CLI_ALERGIAS_UTENTES] PRIMARY KEY ([Pk]),
+    CONSTRAINT [FK_CLI_ALERGIAS_UTENTES_CLI_UTENTES_Pk_utente] FOREIGN KEY ([Pk_utente]) REFERENCES [CLI_UTENTES] ([Pk]),
+    CONSTRAINT [FK_CLI_ALERGIAS_UTENTES_STD_ALERGIAS_Pk_alergia] FOREIGN KEY ([Pk_alergia]) REFERENCES [STD_ALERGIAS] ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewCLI_ALERGIAS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_ALERGIAS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+-- How many of a patient's allergies hold now, severe and mild (0 when none); one row.
+CREATE FUNCTION [M1PATIENT].[TvfPatientAllergiesCount] (@PkPatient uniqueidentifier)
+RETURNS TABLE
+AS
+RETURN
+    SELECT
+        SevereAllergiesCount = COUNT(CASE WHEN cau.[Pk_severidade_alergia] = 'DB0EEB97-7EDF-4E3F-A666-0F7BA9C0CC22' THEN 1 END),
+        MildAllergiesCount   = COUNT(CASE WHEN cau.[Pk_severidade_alergia] = 'FCE6B2CA-D0B0-4FE3-94C6-D2CD16D4270E' THEN 1 END)
+    FROM [dbo].[ViewCLI_ALERGIAS_UTENTES] cau
+    WHERE cau.[Pk_utente] = @PkPatient
+      AND (cau.[Data_inicio] IS NULL OR cau.[Data_inicio] < GETDATE())
+      AND (cau.[Data_fim] IS NULL OR cau.[Data_fim] > GETDATE());
+GO
+
+-- How many requests of an inpatient episode are open (states 1000, 1001, 1002), regular and urgent; one row.
+CREATE FUNCTION [M1PATIENT].[SvfPatientRequests] (@PkInpatientEpisode uniqueidentifier)
+RETURNS TABLE
+AS
+RETURN
+    SELECT
+        RequestsCount       = COUNT(CASE WHEN req.[IsEmergency] = 0 THEN 1 END),
+        UrgentRequestsCount = COUNT(CASE WHEN req.[IsEmergency] = 1 THEN 1 END)
+    FROM [M1PATIENT].[ViewPatientRequest] req
+    WHERE req.[PkInpatientEpisode] = @PkInpatientEpisode
+      AND req.[PkPatientRequestState] IN (1000, 1001, 1002);
+GO
