@@ -140,8 +140,8 @@ namespace DalneLio
 
             services.AddQuartzHostedService(options =>
             {
-                // On shutdown the host waits for running Quartz jobs, such as the OpenIddict
-                // cleanup, to finish.
+                // On shutdown the host waits for running Quartz jobs to finish (OpenIddict's
+                // token cleanup job is not registered: its Quartz integration is not served).
                 options.WaitForJobsToComplete = true;
             });
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 
 namespace GarvaTec.LegacyServices.Helpers
@@ -14,20 +15,19 @@ namespace GarvaTec.LegacyServices.Helpers
         public static DataTable ToDataTable<T>(IEnumerable<T> items, string tableName)
         {
             var table = new DataTable(tableName);
-            PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(property => property.CanRead && property.GetIndexParameters().Length == 0)
+                .ToArray();
             foreach (PropertyInfo property in properties)
             {
-                if (property.CanRead && property.GetIndexParameters().Length == 0)
-                {
-                    table.Columns.Add(property.Name, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
-                }
+                table.Columns.Add(property.Name, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
             }
             foreach (T item in items)
             {
                 DataRow row = table.NewRow();
-                foreach (DataColumn column in table.Columns)
+                foreach (PropertyInfo property in properties)
                 {
-                    row[column] = typeof(T).GetProperty(column.ColumnName).GetValue(item, null) ?? DBNull.Value;
+                    row[property.Name] = property.GetValue(item, null) ?? DBNull.Value;
                 }
                 table.Rows.Add(row);
             }

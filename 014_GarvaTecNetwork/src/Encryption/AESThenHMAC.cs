@@ -1,8 +1,6 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
-using System.Text;
 
 namespace GarvaTec.Network.Encryption
 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using API.Responses;
 using Microsoft.AspNetCore.Mvc;
@@ -18,7 +19,7 @@ namespace API.Configuration.Configuration
                                      .Where(x => x.Value.Errors.Any())
                                      .SelectMany(x => x.Value.Errors.Select(error => new ErrorDetail("invalid_request",
                                                                                                     string.IsNullOrEmpty(error.ErrorMessage) ? error.Exception?.Message ?? "Invalid value" : error.ErrorMessage,
-                                                                                                    new System.Collections.Generic.List<string> { x.Key })))
+                                                                                                    new List<string> { x.Key })))
                                      .ToList();
 
                 return new BadRequestObjectResult(new ErrorResponse("The request is invalid", details));
