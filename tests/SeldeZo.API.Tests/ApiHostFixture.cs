@@ -43,7 +43,8 @@ namespace SeldeZo.API.Tests
     }
 
     /// <summary>
-    /// The API as `dotnet run` starts it (Production), on a database the SeldeZo updater makes on the stand-in (its
+    /// The API as `dotnet run` starts it (Production), on a database the SeldeZo updater makes on the stand-in (named by
+    /// SELDEZO_TEST_DATABASE where the legacy-system stand-in is started on that database, else a new name; its
     /// local-run script puts DalneLio at http://127.0.0.1:5001/). Tokens are signed with a key of the fixture that
     /// the host takes as DalneLio's published signing key. Before start, one recurring job is made active.
     /// </summary>
@@ -92,7 +93,7 @@ namespace SeldeZo.API.Tests
         {
             ConnectionString = new SqlConnectionStringBuilder(Environment.GetEnvironmentVariable("SQLSERVER_STANDIN"))
             {
-                InitialCatalog = "SeldeZoApiTests" + Guid.NewGuid().ToString("N").Substring(0, 8)
+                InitialCatalog = Environment.GetEnvironmentVariable("SELDEZO_TEST_DATABASE") ?? "SeldeZoApiTests" + Guid.NewGuid().ToString("N").Substring(0, 8)
             }.ConnectionString;
 
             CreateDatabase();
