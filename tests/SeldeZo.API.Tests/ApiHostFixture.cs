@@ -71,20 +71,27 @@ namespace SeldeZo.API.Tests
 
         public HttpClient CreateClient(params string[] scopes)
         {
+            return CreateClient(new Dictionary<string, object>(), scopes);
+        }
+
+        /// <summary>A client whose token carries <paramref name="claims"/> besides its scopes (e.g. m1_appuser_id, as
+        /// DalneLio's patient grant gives).</summary>
+        public HttpClient CreateClient(IDictionary<string, object> claims, params string[] scopes)
+        {
             var client = host.Value.CreateClient();
             if (scopes.Length > 0)
-                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", CreateToken(scopes));
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", CreateToken(claims, scopes));
             return client;
         }
 
-        private static string CreateToken(string[] scopes)
+        private static string CreateToken(IDictionary<string, object> claims, string[] scopes)
         {
             return new JsonWebTokenHandler().CreateToken(new SecurityTokenDescriptor
             {
                 Issuer = DalneLioUrl,
                 Audience = "M1WebApi",
                 Expires = DateTime.UtcNow.AddMinutes(10),
-                Claims = new Dictionary<string, object> { ["client_id"] = "seldezo.api.tests", ["scope"] = string.Join(' ', scopes) },
+                Claims = new Dictionary<string, object>(claims) { ["client_id"] = "seldezo.api.tests", ["scope"] = string.Join(' ', scopes) },
                 SigningCredentials = new SigningCredentials(SigningKey, SecurityAlgorithms.HmacSha256)
             });
         }
