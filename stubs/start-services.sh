@@ -31,3 +31,20 @@ dotnet build "$root/stubs/LegacySystem/LegacySystem.csproj" -nologo -v q -clp:Er
 dotnet build "$root/013_GarvaTecLegacyServices/Host/GarvaTec.LegacyServices.Host.csproj" -nologo -v q -clp:ErrorsOnly >&2
 start legacy-system 18091 mono "$bin/LegacySystem/bin/Debug/net48/LegacySystem.exe"
 start legacy-services 18090 mono "$bin/GarvaTec.LegacyServices.Host/bin/Debug/net48/GarvaTec.LegacyServices.Host.exe"
+
+# The outside services' stand-ins (each folder's files say what it stands in for); the local-run settings
+# (009 x.x.x/0024_LocalRunOutsideServices.sql) point the API at these ports. Messages the SMTP stand-in takes are
+# kept as .eml files in ${SMTP_MAIL:-$logs/mail}.
+for stub in Smtp Push OddWaitingRoom PaymentGateways AnatomicPathologyLab MWResults SurveyProvider LUISPrediction; do
+  dotnet build "$root/stubs/$stub/$stub.csproj" -nologo -v q -clp:ErrorsOnly >&2
+done
+web() { echo "$bin/$1/bin/Debug/net10.0/$1"; }
+start smtp 2525 "$(web Smtp)" --port 2525 --mail "${SMTP_MAIL:-$logs/mail}" --user seldezo --password local-smtp
+start aws 5010 python3 "$root/stubs/Aws/aws.py" 5010
+start push 5011 "$(web Push)" --urls http://127.0.0.1:5011
+start odd-waiting-room 5012 "$(web OddWaitingRoom)" --urls http://127.0.0.1:5012
+start payment-gateways 5013 "$(web PaymentGateways)" --urls http://127.0.0.1:5013
+start anatomic-pathology-lab 5014 "$(web AnatomicPathologyLab)" --urls http://127.0.0.1:5014
+start mw-results 5015 "$(web MWResults)" --urls http://127.0.0.1:5015 --client-id seldezo --client-secret local-mw --user seldezo --password local-mw
+start survey-provider 5016 "$(web SurveyProvider)" --urls http://127.0.0.1:5016
+start luis-prediction 5017 "$(web LUISPrediction)" --urls http://127.0.0.1:5017
