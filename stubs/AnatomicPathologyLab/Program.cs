@@ -170,7 +170,7 @@ class Hl7Order
                     order.ExamName = Field(4, 1);
                     break;
                 case "SPM":
-                    order.Samples.Add(string.Join(", ", new[] { Field(2), Field(4, 1), Field(8, 1) }.Where(x => x != "")));
+                    order.Samples.Add(string.Join(", ", new[] { Field(2), Field(4), Field(14) }.Where(x => x != "")));
                     break;
             }
         }

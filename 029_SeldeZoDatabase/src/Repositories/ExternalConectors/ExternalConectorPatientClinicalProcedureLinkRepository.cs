@@ -34,14 +34,14 @@ namespace SeldeZo.Database.Repositories.ExternalConectors
         }
 
         /// <summary>
-        /// FindAsync takes the key values in the order of the composite key, original record first
-        /// and then connector. SetValues copies scalar values only onto the tracked entry.
+        /// FindAsync takes the key values in the order of the composite key, connector first and
+        /// then original record. SetValues copies scalar values only onto the tracked entry.
         /// </summary>
         public async Task UpdateAsync(ExternalConectorPatientClinicalProcedureLink entityValues)
         {
             var currentEntry = await this.dbContext.ExternalConectorPatientClinicalProcedureLink.FindAsync(
-                 entityValues.PkOriginalRecord,
-                entityValues.PkExternalConector);
+                entityValues.PkExternalConector,
+                entityValues.PkOriginalRecord);
 
             this.dbContext.Entry(currentEntry).CurrentValues.SetValues(entityValues);
         }

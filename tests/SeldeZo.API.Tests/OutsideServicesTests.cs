@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http.Json;
+using System.Net.Sockets;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using API.RecurringJobs;
+using Dapper;
+using Microsoft.Extensions.DependencyInjection;
+using SeldeZo.Infrastructure.Hangfire;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// A fact that runs where the SQL Server stand-in is set and the outside services' stand-ins listen
+    /// (stubs/start-services.sh); <see cref="OutsideServicesTests.UseStandIns"/> points the API at them.
+    /// </summary>
+    public sealed class OutsideServicesFactAttribute : FactAttribute
+    {
+        public OutsideServicesFactAttribute()
+        {
+            if (!ApiHostFixture.StandInIsSet)
+                Skip = "SQLSERVER_STANDIN is not set (SQL Server stand-in)";
+            else if (!OutsideServicesTests.StandInsListen)
+                Skip = "the outside services' stand-ins do not listen (stubs/start-services.sh)";
+        }
+    }
+
+    /// <summary>
+    /// The API's jobs that call outside services, run through the API host against the stand-ins (stubs/start-services.sh
+    /// and the local-run settings of 009's x.x.x/0024_LocalRunOutsideServices.sql).
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class OutsideServicesTests
+    {
+        private static readonly Random Random = new Random();
+        private readonly ApiHostFixture fixture;
+
+        public OutsideServicesTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        public static bool StandInsListen => new[] { 2525, 5010, 5011, 5012, 5013, 5014 }.All(Listens);
+
+        /// <summary>
+        /// The environment the API's start command gives it for SQS/SNS (moto), the queue names and push, set before the
+        /// host starts where the start command did not.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void UseStandIns()
+        {
+            if (!StandInsListen)
+                return;
+            foreach (var (name, value) in new[]
+            {
+                ("AWS_ENDPOINT_URL_SQS", "http://127.0.0.1:5010"), ("AWS_ENDPOINT_URL_SNS", "http://127.0.0.1:5010"),
+                ("AWSSettings__RegionName", "eu-west-1"), ("AWSSettings__AccessKey", "local"), ("AWSSettings__SecretKey", "local"),
+                ("SELDEZO_PAYMENT_CALLBACK_QUEUE", "seldezo-payment-callback"),
+                ("SELDEZO_TELECONSULTATION_FILE_ADDED_QUEUE", "seldezo-teleconsultation-file-added"),
+                ("APNS_ENDPOINT_URL", "http://127.0.0.1:5011/"), ("APNS_DEVELOPMENT_ENDPOINT_URL", "http://127.0.0.1:5011/"),
+                ("FCM_ENDPOINT_URL", "http://127.0.0.1:5011/")
+            })
+            {
+                if (Environment.GetEnvironmentVariable(name) == null)
+                    Environment.SetEnvironmentVariable(name, value);
+            }
+        }
+
+        private static bool Listens(int port)
+        {
+            try
+            {
+                using var client = new TcpClient();
+                return client.ConnectAsync("127.0.0.1", port).Wait(200) && client.Connected;
+            }
+            catch (AggregateException)
+            {
+                return false;
+            }
+        }
+
+        private static int NewId() => Random.Next(240_000_000, 249_000_000);
+
+        [OutsideServicesFact]
+        public async Task AnEmailJobsMessageReachesTheSmtpServer()
+        {
+            var subject = "Job e-mail " + Guid.NewGuid().ToString("N");
+
+            var response = await fixture.CreateClient("extension").PostAsJsonAsync("/api/v3/extensability/jobs.sendEmail",
+                new { subject, body = "<p>Resultados disponíveis</p>", recipients = new[] { "patient@example.org, doctor@example.org" } });
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            var mail = Environment.GetEnvironmentVariable("SMTP_MAIL") ?? Path.Combine(Environment.GetEnvironmentVariable("SERVICES_LOG") ?? "/tmp/seldezo-services", "mail");
+            var message = Directory.GetFiles(mail, "*.eml").Select(File.ReadAllText).Single(x => x.Contains("Subject: " + subject));
+            Assert.Contains("X-Envelope-From: seldezo@localhost", message);
+            Assert.Contains("X-Envelope-To: patient@example.org", message);
+            Assert.Contains("X-Envelope-To: doctor@example.org", message);
+        }
+
+        [OutsideServicesFact]
+        public async Task TheLabSendAndReceiveJobsPublishTheResultOfARequisition()
+        {
+            var (requisitionId, procedurePk) = AddPendingRequisition("Maria Costa Silva", "APB01", "Biópsia cutânea");
+
+            await RunJob<AnatomicPathologySendExamRequisitionsJob>();
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            var requisitionNumber = connection.QuerySingle<string>("SELECT Numero_sistema_externo FROM CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES WHERE M1SysClKey = @requisitionId", new { requisitionId });
+            var examNumber = connection.QuerySingle<string>("SELECT PkExternalRecord FROM M1INTEGRATION.ExternalConector_dbo_CLI_ACTOS_CLINICOS_UTENTES_Link WHERE PkExternalConector = 32 AND PkOriginalRecord = @procedurePk", new { procedurePk });
+            Assert.StartsWith("REQ", requisitionNumber);
+            Assert.StartsWith("AP", examNumber);
+
+            await RunJob<AnatomicPathologyReceiveExamResultsJob>();
+
+            var procedure = connection.QuerySingle<(byte? State, string Results)>("SELECT Pk_estado_acto_clinico, Resultados FROM CLI_ACTOS_CLINICOS_UTENTES WHERE Pk = @procedurePk", new { procedurePk });
+            Assert.Equal((byte)14, procedure.State);
+            Assert.Contains("Biópsia cutânea", procedure.Results);
+            Assert.Contains("Maria Costa Silva", procedure.Results);
+            Assert.Contains("Ana Ribeiro", procedure.Results);
+            Assert.Contains("Tecido", procedure.Results);
+            Assert.Contains("Benigno", procedure.Results);
+        }
+
+        private async Task RunJob<TJob>() where TJob : RecurrentJobBase
+        {
+            using var scope = fixture.Services.CreateScope();
+            await scope.ServiceProvider.GetServices<IRecurrentJob>().OfType<TJob>().Single().Execute(Guid.NewGuid().ToString());
+        }
+
+        /// <summary>A patient's exam requested on a requisition, as the pending-requisitions view shows it.</summary>
+        private (int RequisitionId, Guid ProcedurePk) AddPendingRequisition(string patientName, string examCode, string examName)
+        {
+            _ = fixture.Services;
+            var requisitionId = NewId();
+            var procedureId = NewId();
+            var patientPk = Guid.NewGuid();
+            var requisitionPk = Guid.NewGuid();
+            var procedurePk = Guid.NewGuid();
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"INSERT INTO CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES (Pk, M1SysClKey, Pk_utente, Pk_pessoa_requisitante, Pk_contacto, Numero_sistema_externo, Utilizador_ins, Notificar_resultados, Sys_deleted)
+VALUES (@requisitionPk, @requisitionId, @patientPk, @doctorPk, @encounterPk, NULL, '1', 1, 0)",
+                new { requisitionPk, requisitionId, patientPk, doctorPk = Guid.NewGuid(), encounterPk = Guid.NewGuid() });
+            connection.Execute(@"INSERT INTO CLI_ACTOS_CLINICOS_UTENTES (Pk, Pk_utente, Data, Sys_deleted, M1SysClKey, Pk_requisicao, Pk_acto_clinico)
+VALUES (@procedurePk, @patientPk, @date, 0, @procedureId, @requisitionPk, @clinicalProcedurePk)",
+                new { procedurePk, patientPk, date = DateTime.Today, procedureId, requisitionPk, clinicalProcedurePk = Guid.NewGuid() });
+            connection.Execute(@"INSERT INTO M1PATIENT.ViewAnatomicPathologyPendingRequisition (RequisitionId, RequisitionNumber, RequisitionDate, RequisitionOperationCode,
+    PkPatientClinicalProcedure, PatientClinicalProcedureId, PatientRequisitionCode, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientGender,
+    PatientTaxNumber, PatientNationalHealthServiceNumber, PatientDocumentIdentificationNumber, PatientAddressStreet, PatientAddressDistrictName, PatientAddressPostalCode,
+    PatientContactPhone, PatientContactMobile, PatientContactEmail, EpisodeIdentifierNumber, EpisodeIdentifierType, FinancialEntityCode, FinancialEntityName,
+    FinancialEntityBeneficiaryNumber, DoctorLicenseNumber, DoctorName, DoctorSpecialtyCode, DoctorSpecialtyName, ClinicalProcedureCode, ClinicalProcedureName,
+    RequestQuantity, RequestIsUrgent, OrganizationId, OrganizationEntityCode, CollectSampleId, CollectSampleTypeCode, CollectSampleTypeName, CollectSampleDate,
+    CollectSampleBodyLocation, DocumentReportId, DocumentReportTitle)
+VALUES (@requisitionId, @requisitionId, @date, 'NW', @procedurePk, @procedureId, @code, 1, 52011, @patientName, '1970-05-04', 0,
+    '123456789', 987654321, '11223344', 'Rua Direita 1', 'Lisboa', '1000-001', '211234567', '912345678', 'maria@example.org', 'E-1', 'CONSULTA', 'SNS', 'Serviço Nacional de Saúde',
+    '987654321', 'M-4321', 'Ana Ribeiro', 'DERM', 'Dermatologia', @examCode, @examName,
+    1, 0, 1, 'SELDEZO-LOCAL', 'S-1', 'TEC', 'Tecido', @date, 'Antebraço esquerdo', NULL, NULL)",
+                new { requisitionId, date = DateTime.Today, procedurePk, procedureId, code = "R-" + requisitionId, patientName, examCode, examName });
+            return (requisitionId, procedurePk);
+        }
+    }
+}
