@@ -310,4 +310,6 @@ namespace SqlServerStandIn.Sql
     public sealed class BreakStmt : Stmt { public bool Continue; }
 
     public sealed class NoopStmt : Stmt { public string What; public string Arg; }
+    /// <summary>ENABLE/DISABLE TRIGGER names | ALL ON table | DATABASE | ALL SERVER (Table null for the last two).</summary>
+    public sealed class TriggerStateStmt : Stmt { public List<string> Table; }
 }

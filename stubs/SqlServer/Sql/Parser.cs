@@ -82,6 +82,8 @@ namespace SqlServerStandIn.Sql
             return Next().Text;
         }
 
+        bool IsTriggerState => (IsWord("ENABLE") || IsWord("DISABLE")) && IsWordAt(1, "TRIGGER");
+
         bool AtStatementEnd => Cur.Kind == TokenKind.End || IsOp(";") || (Cur.Kind == TokenKind.Word && StatementStarts.Contains(Cur.Text));
 
         List<string> MultiPartName()
@@ -107,7 +109,7 @@ namespace SqlServerStandIn.Sql
                 if (Cur.Kind == TokenKind.End) break;
                 if (IsWord("GO")) { p++; continue; }
                 Stmt s;
-                if (first && Cur.IsName && !(Cur.Kind == TokenKind.Word && (StatementStarts.Contains(Cur.Text) || Reserved.Contains(Cur.Text))))
+                if (first && Cur.IsName && !(Cur.Kind == TokenKind.Word && (StatementStarts.Contains(Cur.Text) || Reserved.Contains(Cur.Text) || IsTriggerState)))
                     s = ParseExecBody(Cur.Start);   // a batch may name a procedure without EXEC
                 else
                     s = ParseStatement();
@@ -197,6 +199,16 @@ namespace SqlServerStandIn.Sql
                 case "BREAK": p++; return new BreakStmt();
                 case "CONTINUE": p++; return new BreakStmt { Continue = true };
                 case "GO": p++; return new NoopStmt { What = "GO" };
+                case "ENABLE" when IsTriggerState: case "DISABLE" when IsTriggerState:
+                    {
+                        p += 2;
+                        do Name(); while (AcceptOp(",") || AcceptOp("."));
+                        ExpectWord("ON");
+                        var ts = new TriggerStateStmt();
+                        if (AcceptWord("ALL")) ExpectWord("SERVER");
+                        else if (!AcceptWord("DATABASE")) ts.Table = MultiPartName();
+                        return ts;
+                    }
                 default:
                     {
                         // GRANT, DENY, WAITFOR, DBCC, CHECKPOINT, cursors...: accepted and ignored
@@ -1045,7 +1057,9 @@ namespace SqlServerStandIn.Sql
             ExpectOp(")");
         }
 
-        public SqlType ParseType()
+        /// <summary>A type name; <paramref name="inCast"/>: CAST and CONVERT give char, varchar, nchar, nvarchar, binary
+        /// and varbinary without a length 30, a declaration 1.</summary>
+        public SqlType ParseType(bool inCast = false)
         {
             string name = Name();
             if (name.Equals("double", StringComparison.OrdinalIgnoreCase) && AcceptWord("PRECISION")) name = "float";
@@ -1058,6 +1072,7 @@ namespace SqlServerStandIn.Sql
                 if (AcceptOp(",")) a2 = Next().Text;
                 ExpectOp(")");
             }
+            else if (inCast && name.ToLowerInvariant() is "char" or "varchar" or "nchar" or "nvarchar" or "binary" or "varbinary") a1 = "30";
             return SqlType.Parse(name, a1, a2);
         }
 
@@ -1661,7 +1676,7 @@ namespace SqlServerStandIn.Sql
                             p += 2;
                             var ce = new CastExpr { E = ParseExpr(), Try = u == "TRY_CAST" };
                             ExpectWord("AS");
-                            ce.Type = ParseType();
+                            ce.Type = ParseType(true);
                             ExpectOp(")");
                             return ce;
                         }
@@ -1671,7 +1686,7 @@ namespace SqlServerStandIn.Sql
                         {
                             p += 2;
                             var ce = new CastExpr { Try = u == "TRY_CONVERT" };
-                            ce.Type = ParseType();
+                            ce.Type = ParseType(true);
                             ExpectOp(",");
                             ce.E = ParseExpr();
                             if (AcceptOp(",")) ce.Style = ParseExpr();

@@ -60,6 +60,7 @@ namespace SqlServerStandIn.Sql
         long tranDescriptor;
         static long tranCounter;
         public long RowCount;
+        long rowCountLimit;   // SET ROWCOUNT n: a SELECT stops after n rows (0: no limit)
         public int LastError;
         public SqlError CatchError;
         SqlError udfError;
@@ -111,6 +112,7 @@ namespace SqlServerStandIn.Sql
             TempTables.Clear();
             NoCount = false;
             XactAbort = false;
+            rowCountLimit = 0;
             if (!Db.Name.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase))
             {
                 string old = Db.Name;
@@ -334,6 +336,10 @@ namespace SqlServerStandIn.Sql
                         return;
                     }
                 case BreakStmt bk: throw new BreakSignal { Continue = bk.Continue };
+                case TriggerStateStmt ts:
+                    // triggers are not kept (CREATE TRIGGER is ignored): only the table is checked
+                    if (ts.Table != null) new Emitter(this).ResolveTable(ts.Table, null, true);
+                    return;
                 case NoopStmt n:
                     if (n.What == "CREATE DATABASE")
                     {
@@ -381,6 +387,7 @@ namespace SqlServerStandIn.Sql
                 if (w == "NOCOUNT") NoCount = on;
                 else if (w == "XACT_ABORT") XactAbort = on;
             }
+            if (name == "ROWCOUNT") rowCountLimit = (long)SqlType.ToDouble(val.StartsWith("@") ? GetVar(val.ToLowerInvariant()).Value : val);
         }
 
         void Declare(DeclareStmt d)
@@ -743,6 +750,7 @@ namespace SqlServerStandIn.Sql
             var infos = new List<ResultColumnInfo>();
             string sql = em.Select(sel, null, infos);
             var r = Run(sql, em);
+            if (rowCountLimit > 0 && r.Rows.Count > rowCountLimit) r.Rows.RemoveRange((int)rowCountLimit, r.Rows.Count - (int)rowCountLimit);
             if (core != null && core.Items.Any(it => it.AssignVar != null))
             {
                 if (r.Rows.Count > 0)
