@@ -27,7 +27,7 @@ start() {
 # Built apart from the solution's own outputs (Directory.Build.props), so a later build does not overwrite them.
 export BUILD_SLOT=${SERVICES_BUILD_SLOT:-seldezo-services}
 bin=/tmp/build/$BUILD_SLOT
-dotnet build "$root/stubs/LegacySystem/LegacySystem.csproj" -nologo -v q -clp:ErrorsOnly >&2
-dotnet build "$root/013_GarvaTecLegacyServices/Host/GarvaTec.LegacyServices.Host.csproj" -nologo -v q -clp:ErrorsOnly >&2
+dotnet build "$root/stubs/LegacySystem/LegacySystem.csproj" -nologo -v q -clp:ErrorsOnly\;NoSummary >&2
+dotnet build "$root/013_GarvaTecLegacyServices/Host/GarvaTec.LegacyServices.Host.csproj" -nologo -v q -clp:ErrorsOnly\;NoSummary >&2
 start legacy-system 18091 mono "$bin/LegacySystem/bin/Debug/net48/LegacySystem.exe"
 start legacy-services 18090 mono "$bin/GarvaTec.LegacyServices.Host/bin/Debug/net48/GarvaTec.LegacyServices.Host.exe"

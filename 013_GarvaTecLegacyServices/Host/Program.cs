@@ -18,7 +18,7 @@ namespace GarvaTec.LegacyServices.Host
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = 64 * 1024 * 1024 };
             using (var host = new ServiceHost(typeof(GarvaTecLegacyServices), new Uri(address)))
             {
-                host.AddServiceEndpoint(typeof(IGarvaTecLegacyServices), binding, string.Empty);
+                host.AddServiceEndpoint(typeof(IGarvaTecLegacyServices), binding, string.Empty).EndpointBehaviors.Add(new FaultReplyBehavior());
                 host.Open();
                 Console.WriteLine("GarvaTecLegacyServices listening on " + address);
 
