@@ -26,9 +26,24 @@ namespace Setup.Common.Certificates
             if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
                 return StoreLocation.LocalMachine;
 
+            // .NET makes its store folder only when a certificate is first added; Mono makes its own on open.
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".dotnet", "corefx", "cryptography", "x509stores", "my"));
             using (var store = new X509Store(StoreName.My, StoreLocation.CurrentUser))
                 store.Open(OpenFlags.ReadWrite);
             return StoreLocation.CurrentUser;
+        }
+
+        /// <summary>
+        /// Off Windows, Mono (the update wizard) keeps its own CurrentUser\My, in a form .NET cannot write, and cannot
+        /// read .NET's: a certificate added to .NET's store is put in Mono's too (a .cer file, as Mono keeps them).
+        /// </summary>
+        private static void AddToMonoStore(X509Certificate2 certificate)
+        {
+            if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
+                return;
+
+            string folder = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), ".mono", "certs", "My")).FullName;
+            File.WriteAllBytes(Path.Combine(folder, certificate.Thumbprint + ".cer"), certificate.RawData);
         }
 
         /// <summary>
@@ -103,6 +118,7 @@ namespace Setup.Common.Certificates
                 // Assumes the cmdlet returned at least one object; First throws otherwise.
                 var certificate = output.First().BaseObject as X509Certificate2;
                 GiveAccessToCertificatePrivateKeys(certificate, applicationPoolWithAccessToCertificate);
+                AddToMonoStore(certificate);
 
                 return certificate.Thumbprint;
             }
@@ -180,6 +196,7 @@ namespace Setup.Common.Certificates
                 x509Store.Close();
             }
             GiveAccessToCertificatePrivateKeys(cert, applicationPoolWithAccessToCertificate);
+            AddToMonoStore(cert);
             return cert.Thumbprint;
         }
         public List<Certificate> ListLocalMachineCertificates()
