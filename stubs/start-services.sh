@@ -27,7 +27,8 @@ start() {
 # Built apart from the solution's own outputs (Directory.Build.props), so a later build does not overwrite them.
 export BUILD_SLOT=${SERVICES_BUILD_SLOT:-seldezo-services}
 bin=/tmp/build/$BUILD_SLOT
-dotnet build "$root/stubs/LegacySystem/LegacySystem.csproj" -nologo -v q -clp:ErrorsOnly\;NoSummary >&2
-dotnet build "$root/013_GarvaTecLegacyServices/Host/GarvaTec.LegacyServices.Host.csproj" -nologo -v q -clp:ErrorsOnly\;NoSummary >&2
+for project in stubs/LegacySystem/LegacySystem.csproj 013_GarvaTecLegacyServices/Host/GarvaTec.LegacyServices.Host.csproj; do
+  dotnet build "$root/$project" -nologo -v q > "$logs/build.log" || { cat "$logs/build.log" >&2; exit 1; }
+done
 start legacy-system 18091 mono "$bin/LegacySystem/bin/Debug/net48/LegacySystem.exe"
 start legacy-services 18090 mono "$bin/GarvaTec.LegacyServices.Host/bin/Debug/net48/GarvaTec.LegacyServices.Host.exe"

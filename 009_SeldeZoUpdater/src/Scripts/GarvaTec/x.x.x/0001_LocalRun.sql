@@ -7,4 +7,8 @@ UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = 'http://127.0.0.1:18090/' WHER
 UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = 'false' WHERE [Domain] = 'API' AND [GroupStructure] = 'SecuritySettings' AND [Property] = 'RequireHTTPS';
 UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = '127.0.0.1' WHERE [Domain] = 'API' AND [GroupStructure] = 'EmailSettings' AND [Property] = 'Host';
 UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = 'seldezo@localhost' WHERE [Domain] = 'API' AND [GroupStructure] = 'EmailSettings' AND [Property] = 'SenderEmail';
+-- Twilio video tokens are signed here with the API key's secret (HS256 wants at least 32 bytes): local values.
+UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = 'SK00000000000000000000000000000001' WHERE [Domain] = 'TELECONSULTATION' AND [GroupStructure] = 'TwilioSettings' AND [Property] = 'ApiKey';
+UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = 'local-twilio-api-secret-0123456789abcdef' WHERE [Domain] = 'TELECONSULTATION' AND [GroupStructure] = 'TwilioSettings' AND [Property] = 'ApiSecret';
+UPDATE [M1SYSTEM].[APISettingValue] SET [Value] = 'AC00000000000000000000000000000001' WHERE [Domain] = 'TELECONSULTATION' AND [GroupStructure] = 'TwilioSettings' AND [Property] = 'AccountSid';
 GO
