@@ -22,6 +22,13 @@ namespace LegacySystem
             Add(new ConfiguracaoUtilizadoresService());
             Add(new PatientServiceStandIn(patients));
             Add(new UtentesBService(patients));
+            Add(new AgendaBService());
+            Add(new AgendaViewerService());
+            Add(new AppointmentServiceStandIn());
+            Add(new ScheduleOwnerServiceStandIn());
+            Add(new VacanciesSearchServiceStandIn());
+            Add(new TicketServiceStandIn());
+            Add(new ComunicacoesServiceStandIn());
         }
 
         private void Add(object service)
@@ -119,7 +126,7 @@ namespace LegacySystem
     }
 
     /// <summary>UtentesBService: process numbers.</summary>
-    internal class UtentesBService
+    internal partial class UtentesBService
     {
         private readonly PatientRegister patients;
 
