@@ -13,7 +13,6 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BlocoOperatorioServiceSoap", Namespace="http://www.garvatec.net/blocooperatorio/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class BlocoOperatorioServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
 
