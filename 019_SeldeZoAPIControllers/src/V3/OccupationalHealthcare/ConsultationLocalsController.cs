@@ -51,7 +51,7 @@ namespace SeldeZo.API.Controllers.V3.OccupationalHealthcare
         {
             // Unlike absent reasons, a consultation local also carries an OrganizationId and an
             // OrganicUnitId, and its id comes back as an int rather than a Guid.
-            ServiceResponse<int> response = await this.mediator.Send(new CreateConsultationLocalCommand(request.Code, request.Name, request.OrganizationId, request.OrganicUnitId));
+            ServiceResponse<int> response = await this.mediator.Send(new CreateConsultationLocalCommand(request.Name, request.Code, request.OrganizationId, request.OrganicUnitId));
 
             if (response.HasError)
             {

@@ -9,9 +9,7 @@ namespace SeldeZo.Database.Configurations.M1Organization
     {
         public void Configure(EntityTypeBuilder<OccupationalHealthOrganization> builder)
         {
-            // Mapped to a view, so EF Core reads from it but migrations do not create it as a
-            // table.
-            builder.ToView("OccupationalHealthOrganization", "M1ORGANIZATION");
+            builder.ToTable("OccupationalHealthOrganization", "M1ORGANIZATION");
             // The organization id doubles as the key, which allows only one row per organization.
             builder.HasKey(c => c.OrganizationId);
             // Query global, para que siempre obtenga los registros activos

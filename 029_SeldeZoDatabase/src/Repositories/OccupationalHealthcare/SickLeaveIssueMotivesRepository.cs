@@ -19,8 +19,7 @@ namespace SeldeZo.Database.Repositories.OccupationalHealthcare
         /// </summary>
         public async Task AddAsync(SickLeaveIssueMotive sickLeaveIssueMotive)
         {
-            // MaxAsync on a non-nullable Id throws when the table has no rows.
-            var maxId = await dbContext.SickLeaveIssueMotives.MaxAsync(x => x.Id);
+            var maxId = await dbContext.SickLeaveIssueMotives.MaxAsync(x => (int?)x.Id) ?? 0;
             sickLeaveIssueMotive.SetId(maxId + 1);
             dbContext.SickLeaveIssueMotives.Add(sickLeaveIssueMotive);
         }

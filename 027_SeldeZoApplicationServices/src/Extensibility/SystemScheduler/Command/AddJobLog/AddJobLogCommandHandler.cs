@@ -22,9 +22,7 @@ namespace SeldeZo.Application.Services.Extensibility.SystemScheduler.Command.Add
 
         public async Task<ServiceResponse> Handle(AddJobLogCommand request, CancellationToken cancellationToken)
         {
-            // The constructor argument order differs from the command's: job id, result message,
-            // completed flag, then description.
-            jobsService.AddLog(new JobExecutionLog(request.JobId, request.ResultMessage, request.IsExecutionCompleted, request.Description));
+            jobsService.AddLog(new JobExecutionLog(request.JobId, request.Description, request.IsExecutionCompleted, request.ResultMessage));
             await unitOfWork.CommitAsync();
             return ServiceResponse.Success();
         }

@@ -39,8 +39,7 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Query.ListBedsByInpatie
             if (!await userPermissionService.UserHasAccessToOrganizationAsync(request.UserId, organizationId))
                 return ServiceResponseWithSuccessOrError<List<ListBedsByInpatientArea>, ListBedsByInpatientAreaQueryErrorCode>.Error(new ServiceErrorDetail<ListBedsByInpatientAreaQueryErrorCode>(ListBedsByInpatientAreaQueryErrorCode.invalid_inpatient_area_id));
 
-            // Only beds that are active and sit in an active room are listed. The filter compares
-            // the room key with the requested area id.
+            // Only beds that are active and sit in an active room of the requested area are listed.
             var beds = await connection.QueryAsync<ListBedsByInpatientArea>(@"
                 SELECT Id = bed.m1sysclkey,
                         NAME = bed.descricao,
@@ -50,7 +49,7 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Query.ListBedsByInpatie
                                 ON bed.pk_sala = room.pk
                 WHERE  bed.activa = 1
                         AND room.activa = 1
-                        AND room.m1sysclkey = @inpatientAreaId", new
+                        AND room.pk_area_internamento = (SELECT pk FROM viewcli_areas_internamento WHERE m1sysclkey = @inpatientAreaId)", new
             {
                 inpatientAreaId = request.InpatientAreaId
             });
