@@ -256,8 +256,8 @@ namespace SeldeZo.Infrastructure.Notifications
 
                     case DeviceType.APPLE:
 
-
-                        using (X509Store certStore = new X509Store(StoreName.My, StoreLocation.LocalMachine))
+                        // .NET on Linux opens no LocalMachine\My store; there the certificates are in the user's My store.
+                        using (X509Store certStore = new X509Store(StoreName.My, OperatingSystem.IsWindows() ? StoreLocation.LocalMachine : StoreLocation.CurrentUser))
                         {
                             certStore.Open(OpenFlags.ReadOnly);
 
