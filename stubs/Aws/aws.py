@@ -13,7 +13,9 @@ import boto3
 sys.modules.setdefault("flask_cors", types.SimpleNamespace(CORS=lambda app, *args, **kwargs: None))
 from moto.server import ThreadedMotoServer  # noqa: E402
 
-REGION = "eu-west-1"
+# The AWS SDK signs a request to an endpoint given by AWS_ENDPOINT_URL_* (not an AWS host name) for us-east-1, and moto
+# keeps each region apart by that signature: the topics and queues are made in us-east-1 (the API's region too).
+REGION = "us-east-1"
 # topic name -> queue name; the API's QueueSettings name the topic ARNs, and the queue names come from the
 # environment variables QueueSettings names (SELDEZO_PAYMENT_CALLBACK_QUEUE, SELDEZO_TELECONSULTATION_FILE_ADDED_QUEUE).
 CHANNELS = {

@@ -10,7 +10,12 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using API.RecurringJobs;
 using Dapper;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
+using SeldeZo.Domain.Shared.Infrastructure;
 using SeldeZo.Infrastructure.Hangfire;
 using Xunit;
 
@@ -60,7 +65,7 @@ namespace SeldeZo.API.Tests
             foreach (var (name, value) in new[]
             {
                 ("AWS_ENDPOINT_URL_SQS", "http://127.0.0.1:5010"), ("AWS_ENDPOINT_URL_SNS", "http://127.0.0.1:5010"),
-                ("AWSSettings__RegionName", "eu-west-1"), ("AWSSettings__AccessKey", "local"), ("AWSSettings__SecretKey", "local"),
+                ("AWSSettings__RegionName", "us-east-1"), ("AWSSettings__AccessKey", "local"), ("AWSSettings__SecretKey", "local"),
                 ("SELDEZO_PAYMENT_CALLBACK_QUEUE", "seldezo-payment-callback"),
                 ("SELDEZO_TELECONSULTATION_FILE_ADDED_QUEUE", "seldezo-teleconsultation-file-added"),
                 ("APNS_ENDPOINT_URL", "http://127.0.0.1:5011/"), ("APNS_DEVELOPMENT_ENDPOINT_URL", "http://127.0.0.1:5011/"),
@@ -125,6 +130,48 @@ namespace SeldeZo.API.Tests
             Assert.Contains("Ana Ribeiro", procedure.Results);
             Assert.Contains("Tecido", procedure.Results);
             Assert.Contains("Benigno", procedure.Results);
+        }
+
+        [OutsideServicesFact]
+        public async Task AFileAddedEventReachesTheQueueAndItsWorkerTellsThePatient()
+        {
+            _ = fixture.Services;
+            var teleconsultationId = NewId();
+            var soapId = NewId();
+            var personPk = Guid.NewGuid();
+            var userPk = Guid.NewGuid();
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+            {
+                connection.Execute("INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa, Nome) VALUES (@personPk, 0, @any, @any, @any, 1, 'Rui Lopes')", new { personPk, any = Guid.NewGuid() });
+                connection.Execute("INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Sys_deleted) VALUES (@userPk, @personPk, @any, @any, 0)", new { userPk, personPk, any = Guid.NewGuid() });
+                connection.Execute("INSERT INTO CLI_INTERVINIENTES_CONTACTOS_UTENTES (Pk, Pk_utilizador, Pk_contacto, Pk_utente, M1SysClKey, Sys_deleted) VALUES (@pk, @userPk, @any, @any, @soapId, 0)", new { pk = Guid.NewGuid(), userPk, any = Guid.NewGuid(), soapId });
+                connection.Execute("INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkSOAP, M1SysInsertDate) VALUES (@teleconsultationId, 0, @soapId, @now)", new { teleconsultationId, soapId, now = DateTime.Now });
+            }
+
+            // The patient's files hub client, in the group of its person.
+            var server = (TestServer)fixture.Services.GetRequiredService<IServer>();
+            var heard = new List<(int, string)>();
+            await using var hub = new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, "filesHub"), HttpTransportType.LongPolling, options => options.HttpMessageHandlerFactory = _ => server.CreateHandler())
+                .Build();
+            hub.On<int, string>("ReceiveFile", (id, file) => { lock (heard) heard.Add((id, file)); });
+            await hub.StartAsync();
+            await hub.InvokeAsync("Connect", personPk.ToString());
+
+            var fileId = Guid.NewGuid().ToString("N");
+            using (var scope = fixture.Services.CreateScope())
+                await scope.ServiceProvider.GetRequiredService<ITeleconsultationFilesNotificationService>().NotifyTeleconsultationFileAdded(teleconsultationId, fileId);
+
+            // Once from the API at once, once more from the queue's worker after the topic delivered the event to its queue.
+            for (var i = 0; i < 150 && Heard() < 2; i++)
+                await Task.Delay(200);
+            Assert.Equal(2, Heard());
+
+            int Heard()
+            {
+                lock (heard)
+                    return heard.Count(x => x == (teleconsultationId, fileId));
+            }
         }
 
         private async Task RunJob<TJob>() where TJob : RecurrentJobBase
