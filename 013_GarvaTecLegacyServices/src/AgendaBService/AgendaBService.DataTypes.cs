@@ -64,5 +64,6 @@ namespace GarvaTec.LegacyServices.AgendaBService
     [System.Serializable]
     public partial class VacancyAndAgendaRules { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/agenda/")]
-    public enum WorkScheduleSlotTypes {  }
+    // Mono's XmlSerializer reflects no enum without members (and so no AgendaBServiceWse); the legacy values are not known here.
+    public enum WorkScheduleSlotTypes { Unknown }
 }

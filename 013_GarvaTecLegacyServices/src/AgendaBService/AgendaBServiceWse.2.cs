@@ -11,7 +11,6 @@ namespace GarvaTec.LegacyServices.AgendaBService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AgendaBServiceSoap", Namespace="http://www.garvatec.net/agenda/")]
     public partial class AgendaBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback AtualizaAutomaticAdmissionScheduleGroupOperationCompleted;

@@ -135,7 +135,8 @@ namespace GarvaTec.LegacyServices.AppointmentService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     public enum TipoMarcacaoProgramadaAgenda { Programada }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
-    public enum TransferAppointmentToWaitingListReason {  }
+    // Mono's XmlSerializer reflects no enum without members (and so no AppointmentServiceWse); the legacy values are not known here.
+    public enum TransferAppointmentToWaitingListReason { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/appointment/")]
     [System.Serializable]
     public partial class TransferAppointmentsToWaitingListResult { }
