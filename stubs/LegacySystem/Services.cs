@@ -22,6 +22,16 @@ namespace LegacySystem
             Add(new ConfiguracaoUtilizadoresService());
             Add(new PatientServiceStandIn(patients));
             Add(new UtentesBService(patients));
+            Add(new BlocoOperatorioServiceStandIn());
+            Add(new ProcessoClinicoServiceStandIn());
+            Add(new ProcessoClinicoBServiceStandIn());
+            Add(new StocksServiceStandIn());
+            Add(new SNSConectorServiceStandIn());
+            Add(new ActovalraLiosServiceStandIn());
+            Add(new BillingIntegrationsEDIServiceStandIn());
+            Add(new BillingIntegrationsServiceStandIn());
+            Add(new FacturacaoServiceStandIn());
+            Add(new RelatoriosServiceStandIn());
         }
 
         private void Add(object service)

@@ -18,7 +18,7 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Serializable]
     public partial class ContactosPrestador { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum CreateCarePlanInterventionError {  }
+    public enum CreateCarePlanInterventionError { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class DadosActosVerificarPlafonds { }
@@ -29,12 +29,12 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Serializable]
     public partial class ExamRequestBasicInfo { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum HealthPlanValidationError {  }
+    public enum HealthPlanValidationError { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class IssueElectronicRequistionError { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum MandatoryExamRequisitionRuleClinicalProcedureType {  }
+    public enum MandatoryExamRequisitionRuleClinicalProcedureType { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class MandatoryExamRequistionRule { }

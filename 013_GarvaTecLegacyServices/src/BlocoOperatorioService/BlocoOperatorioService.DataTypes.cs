@@ -89,13 +89,13 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
     [System.Serializable]
     public partial class ServiceResponse { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryDocumentTypeEnum {  }
+    public enum SurgeryDocumentTypeEnum { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeAuthorizationStateEnum {  }
+    public enum SurgeryEpisodeAuthorizationStateEnum { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeConsentStateEnum {  }
+    public enum SurgeryEpisodeConsentStateEnum { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeGlobalStateEnum {  }
+    public enum SurgeryEpisodeGlobalStateEnum { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
     public enum SurgeryEpisodeStateTypeEnum { Surgery, Authorization, Consent }
 }

@@ -6,11 +6,11 @@ namespace GarvaTec.LegacyServices.FacturacaoService
     [System.Serializable]
     public partial class IntervaloDeDatasParaCalculoDiariasDTO { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
-    public enum PackageCalculationRule {  }
+    public enum PackageCalculationRule { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
-    public enum PerformerReplicationErrorTypes {  }
+    public enum PerformerReplicationErrorTypes { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
-    public enum PerformerReplicationResultTypes {  }
+    public enum PerformerReplicationResultTypes { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
     [System.Serializable]
     public partial class SelectedDiagnosisOrigins { }

@@ -22,7 +22,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Serializable]
     public partial class DiagnosisPathologyDTO { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum DrugsPrescriptionAreaDataViewType {  }
+    public enum DrugsPrescriptionAreaDataViewType { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Serializable]
     public partial class EditPatientInterventionsResult { }
@@ -49,9 +49,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Serializable]
     public partial class PlanificacaoEnfermagemDTO { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum ProgramasSaudeEnum {  }
+    public enum ProgramasSaudeEnum { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum SportsMedicalExaminationStateEnum {  }
+    public enum SportsMedicalExaminationStateEnum { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum TipoAccao {  }
+    public enum TipoAccao { Undefined }
 }

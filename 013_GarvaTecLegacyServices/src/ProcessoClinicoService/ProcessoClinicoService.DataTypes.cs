@@ -60,7 +60,7 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
     [System.Serializable]
     public partial class ClinicalParameterResult { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
-    public enum DayCareEpisodeType {  }
+    public enum DayCareEpisodeType { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class EncounterContextInfo {

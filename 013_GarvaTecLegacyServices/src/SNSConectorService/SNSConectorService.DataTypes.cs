@@ -6,20 +6,20 @@ namespace GarvaTec.LegacyServices.SNSConectorService
     [System.Serializable]
     public partial class CRDAppData { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ElectronicExamBillingState {  }
+    public enum ElectronicExamBillingState { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ElectronicExamExecutionState {  }
+    public enum ElectronicExamExecutionState { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class ElectronicExamRequestProcedure { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ElectronicExamResultSubmissionState {  }
+    public enum ElectronicExamResultSubmissionState { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum EstadoIXROLIX {  }
+    public enum EstadoIXROLIX { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ExamExecutionSubmissionStatus {  }
+    public enum ExamExecutionSubmissionStatus { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ExamRequisitionSubmissionStatus {  }
+    public enum ExamRequisitionSubmissionStatus { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class Isencao {
@@ -49,11 +49,11 @@ namespace GarvaTec.LegacyServices.SNSConectorService
     public partial class RequestIdentifierBillingRelation { }
     public enum ResultIntegrationState { Attached=0, AwaitSubmission=1, SubmissionError=2, AwaitSync=3, SyncingError=4, Synced=5, Deleted=6, AwaitCancel=7, CancelError=8, Canceled=9 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum TipoEnvioIXROLIX {  }
+    public enum TipoEnvioIXROLIX { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum TipoNotificacao {  }
+    public enum TipoNotificacao { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum TipoRequisicao {  }
+    public enum TipoRequisicao { Undefined }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class Utente {

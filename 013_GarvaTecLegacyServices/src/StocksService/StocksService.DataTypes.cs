@@ -15,6 +15,6 @@ namespace GarvaTec.LegacyServices.StocksService
     [System.Serializable]
     public partial class Produto { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/stocks/")]
-    public enum TipoMovimento {  }
+    public enum TipoMovimento { Undefined }
     public enum ValidaConsumoResultadoEnum { OK=0, PeriodoTempoBloqueado=1, ConsumoFaturado=2, SemPreco=3, SemArmazem=4, SemSerieDocumento=5, SemStockNoArmazem=6, SemLote=7, ArmazemInvalido=8, ProdutoInvalido=9, QuantidadeInvalidaLote=10, QuantidadeInvalidaArmazem=11, SemAcessoArmazem=12 }
 }

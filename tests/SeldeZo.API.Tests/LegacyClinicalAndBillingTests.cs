@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Json;
+using System.Text;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using Dapper;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// The API's surgery, clinical-process and billing jobs that the legacy system answers (through 013 under Mono and
+    /// the legacy-system stand-in, started by stubs/start-services.sh on the fixture's database), run on rows each test
+    /// inserts.
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class LegacyClinicalAndBillingTests
+    {
+        private const string Surgeries = "/api/v3/operatingRoom/surgeries.";
+
+        // Integer keys the tests give explicitly, apart from other areas' rows.
+        private static int nextId = 2_300_000 + Environment.ProcessId % 1000 * 100;
+
+        private readonly ApiHostFixture fixture;
+
+        public LegacyClinicalAndBillingTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        [StandInFact]
+        public async Task APatientSurgeryIsRegisteredAndItsTeamMembersAddedListedAndDeleted()
+        {
+            var rows = Rows.Create(fixture);
+            int episode = rows.SurgeryEpisode();
+            var (surgeon, surgeonRole) = (rows.HealthProfessional("Surgeon One"), rows.SurgeryTeamRole("Surgeon"));
+            var (anaesthetist, anaesthetistRole) = (rows.HealthProfessional("Anaesthetist One"), rows.SurgeryTeamRole("Anaesthetist"));
+            var client = rows.Client("operatingRoom.surgery");
+
+            await Ok(await client.PostAsJsonAsync(Surgeries + "register", new { episodeId = episode, ignoreSurgeryRequest = false }));
+            await Ok(await client.PostAsJsonAsync(Surgeries + "addTeamMember", new { episodeId = episode, roleId = surgeonRole, healthProfessionalId = surgeon }));
+            await Ok(await client.PostAsJsonAsync(Surgeries + "addTeamMember", new { episodeId = episode, roleId = anaesthetistRole, healthProfessionalId = anaesthetist }));
+            var team = (await Ok(await client.GetAsync(Surgeries + "listTeamMembers?episodeId=" + episode))).GetProperty("model").EnumerateArray().ToList();
+
+            Assert.Equal(new[] { (surgeon, surgeonRole), (anaesthetist, anaesthetistRole) },
+                team.Select(m => (m.GetProperty("healthProfessionalId").GetInt32(), m.GetProperty("healthProfessionalRoleId").GetInt32())).OrderBy(m => m.Item2 == surgeonRole ? 0 : 1));
+            await Ok(await client.PostAsJsonAsync(Surgeries + "deleteTeamMember", new { teamMemberPk = team.Single(m => m.GetProperty("healthProfessionalId").GetInt32() == surgeon).GetProperty("teamMemberPk").GetGuid() }));
+            team = (await Ok(await client.GetAsync(Surgeries + "listTeamMembers?episodeId=" + episode))).GetProperty("model").EnumerateArray().ToList();
+            Assert.Equal(anaesthetist, team.Single().GetProperty("healthProfessionalId").GetInt32());
+        }
+
+        [StandInFact]
+        public async Task ATeamMemberTheLegacySystemDoesNotHaveIsRefused()
+        {
+            var client = Rows.Create(fixture).Client("operatingRoom.surgery");
+
+            var response = await client.PostAsJsonAsync(Surgeries + "deleteTeamMember", new { teamMemberPk = Guid.NewGuid() });
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+        }
+
+        private static async Task<JsonElement> Ok(HttpResponseMessage response)
+        {
+            string body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, response.StatusCode + " " + response.RequestMessage.RequestUri + ": " + body);
+            return JsonDocument.Parse(body).RootElement;
+        }
+
+        /// <summary>The rows a test inserts: an organization with a user (whose token the client carries), patients,
+        /// professionals, episodes and documents.</summary>
+        private sealed class Rows
+        {
+            private readonly ApiHostFixture fixture;
+            private readonly Guid installation = Guid.NewGuid();
+
+            private Rows(ApiHostFixture fixture)
+            {
+                this.fixture = fixture;
+            }
+
+            public Guid Organization { get; private set; }
+            public int OrganizationId { get; private set; }
+            public long UserId { get; private set; }
+            public Guid UserPk { get; private set; }
+
+            public static Rows Create(ApiHostFixture fixture)
+            {
+                var rows = new Rows(fixture);
+                _ = fixture.Services;
+                rows.Setup();
+                return rows;
+            }
+
+            private void Setup()
+            {
+                using var connection = Open();
+                connection.Execute("INSERT INTO SYS_INSTALACOES (Pk, Nivel_visibilidade_utentes, M1SysClKey) VALUES (@installation, 1, @id)", new { installation, id = (short)(Next() % 30000) });
+                Organization = Guid.NewGuid();
+                connection.Execute("INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Codigo, Nome, Tipo_organizacao) VALUES (@Organization, 0, @installation, @code, 'Hospital 23', @type)",
+                    new { Organization, installation, code = "H" + Next(), type = Guid.NewGuid() });
+                OrganizationId = connection.QuerySingle<int>("SELECT M1SysClKey FROM ORG_ORGANIZACOES WHERE Pk = @Organization", new { Organization });
+                var person = Guid.NewGuid();
+                connection.Execute("INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa) VALUES (@person, 0, 'Clerk', @installation, @Organization, @type, 1)",
+                    new { person, installation, Organization, type = Guid.NewGuid() });
+                UserPk = Guid.NewGuid();
+                connection.Execute(@"INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Username, Sys_deleted, Tem_acesso_todas_organizacoes_para_facturacao)
+                    VALUES (@UserPk, @person, @Organization, @installation, @name, 0, 1)", new { UserPk, person, Organization, installation, name = "clerk" + Next() });
+                UserId = connection.QuerySingle<long>("SELECT SQL_username FROM ORG_UTILIZADORES WHERE Pk = @UserPk", new { UserPk });
+            }
+
+            public HttpClient Client(params string[] scopes)
+            {
+                return fixture.CreateClient(new Dictionary<string, object> { ["m1_user_id"] = UserId.ToString() }, scopes);
+            }
+
+            public SqlConnection Open() => new SqlConnection(fixture.ConnectionString);
+
+            public static int Next() => Interlocked.Increment(ref nextId);
+
+            public (Guid Pk, int Id) Patient(string name = "Patient 23")
+            {
+                using var connection = Open();
+                var pk = Guid.NewGuid();
+                connection.Execute("INSERT INTO CLI_UTENTES (Pk, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (@pk, @installation, @Organization, @np, @name, '1980-05-06', 1, 0)",
+                    new { pk, installation, Organization, np = (long)Next(), name });
+                return (pk, connection.QuerySingle<int>("SELECT M1SysClKey FROM CLI_UTENTES WHERE Pk = @pk", new { pk }));
+            }
+
+            /// <summary>A surgery episode of a new patient, in an organic unit and specialty, with its clinical episode.</summary>
+            public int SurgeryEpisode()
+            {
+                var patient = Patient();
+                using var connection = Open();
+                var unit = Guid.NewGuid();
+                connection.Execute("INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, Nome, Pk_organizacao, Sys_deleted) VALUES (@unit, 'Surgery', @Organization, 0)", new { unit, Organization });
+                int specialty = Next();
+                connection.Execute("INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES (@pk, 'General surgery', 0, @specialty)", new { pk = Guid.NewGuid(), specialty });
+                var pk = Guid.NewGuid();
+                int id = Next();
+                connection.Execute(@"INSERT INTO CLI_EPISODIOS_CIRURGICOS (Pk, M1SysClKey, Pk_utente, Pk_organizacao, Sys_deleted, Episodio_cancelado, data_episodio_cirurgico, Pk_unidade_organica, Pk_especialidade)
+                    VALUES (@pk, @id, @patient, @OrganizationId, 0, 0, @date, (SELECT M1SysClKey FROM ORG_ESTRUTURA_ORGANICA WHERE Pk = @unit), @specialty)",
+                    new { pk, id, patient = patient.Pk, OrganizationId, date = DateTime.Today, unit, specialty });
+                connection.Execute("INSERT INTO M1PATIENT.ClinicalEpisode (Pk, M1SysDeleted, PkPatient, StartDate, PkOrganization) VALUES (@pk, 0, @patient, @date, @OrganizationId)",
+                    new { pk, patient = patient.Id, date = DateTime.Today, OrganizationId });
+                return id;
+            }
+
+            public int HealthProfessional(string name)
+            {
+                using var connection = Open();
+                var pk = Guid.NewGuid();
+                connection.Execute("INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa) VALUES (@pk, 0, @name, @installation, @Organization, @type, 1)",
+                    new { pk, name, installation, Organization, type = Guid.NewGuid() });
+                return connection.QuerySingle<int>("SELECT M1SysClKey FROM ORG_PESSOAS WHERE Pk = @pk", new { pk });
+            }
+
+            public int SurgeryTeamRole(string name)
+            {
+                using var connection = Open();
+                return connection.QuerySingle<int>("INSERT INTO ViewSTD_FUNCOES_EQUIPA_CIRURGICA (Nome) VALUES (@name); SELECT CAST(SCOPE_IDENTITY() AS int)", new { name });
+            }
+        }
+    }
+}
