@@ -10,6 +10,8 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Dapper;
+using SeldeZo.Contracts.Public.V1.Models.Billing.Receipt;
+using SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries;
 using Xunit;
 
 namespace SeldeZo.API.Tests
@@ -63,7 +65,68 @@ namespace SeldeZo.API.Tests
             var response = await client.PostAsJsonAsync(Surgeries + "deleteTeamMember", new { teamMemberPk = Guid.NewGuid() });
 
             Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal((int)DeleteSurgeryTeamMemberErrorCode.error_delete_team_member, ErrorCode(await response.Content.ReadAsStringAsync()));
         }
+
+        [StandInFact]
+        public async Task EdiInvoicesWaitingInAStateAreListedAndOneMovesOnWithItsUbl()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient("Ana EDI");
+            var first = rows.Invoice(patient.Pk, "FT 2026/101", DateTime.Today.AddDays(-2), 120.40m, "PENDING").Pk;
+            var second = rows.Invoice(patient.Pk, "FT 2026/102", DateTime.Today.AddDays(-1), 80m, "PENDING").Pk;
+            var reader = rows.Client("billing.edi.read");
+            string pending = $"/api/v3/billing/edi.listDocuments?organizationId={rows.OrganizationId}&documentStatus=PENDING&documentType=INVOICE&numberOfDocuments=10";
+
+            Assert.Equal(new[] { first, second }, (await Ok(await reader.GetAsync(pending))).GetProperty("model").GetProperty("documentIdList").EnumerateArray().Select(x => x.GetGuid()));
+            await Ok(await rows.Client("billing.edi.manage").PostAsJsonAsync("/api/v3/billing/edi/manage.changeDocumentStatus",
+                new { documentId = first, documentType = "INVOICE", documentStatus = "SENT", documentStatusMessage = "Delivered to the insurer" }));
+
+            Assert.Equal(new[] { second }, (await Ok(await reader.GetAsync(pending))).GetProperty("model").GetProperty("documentIdList").EnumerateArray().Select(x => x.GetGuid()));
+            string ubl = (await Ok(await reader.GetAsync($"/api/v3/billing/edi.documentInfo?documentId={first}&documentType=INVOICE&includePDF=true"))).GetProperty("model").GetProperty("ubl").GetString();
+            Assert.Contains("<cbc:ID>FT 2026/101</cbc:ID>", ubl);
+            Assert.Contains(">120.40</cbc:PayableAmount>", ubl);
+            Assert.Contains("mimeCode=\"application/pdf\"", ubl);
+        }
+
+        [StandInFact]
+        public async Task AReceiptSettlesAnInvoiceAndItsIssuedDocumentDownloadsAsPdf()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient("Rui Recibo");
+            int invoice = rows.Invoice(patient.Pk, "FT 2026/7", DateTime.Today.AddDays(-3), 45.50m, null).Id;
+            int unit = rows.OrganicUnit();
+
+            var receipt = (await Ok(await rows.Client("public.billing").PostAsJsonAsync("/api/v1/public/billingPatient/documents.issueReceipt",
+                new { billingSequenceId = (int?)null, billingDocumentId = invoice, date = DateTime.Today, organizationID = rows.OrganizationId, organicUnitID = unit, paymentMethod = 2 }))).GetProperty("model");
+
+            Assert.Equal(("RC " + DateTime.Today.Year + "/1", 45.50m), (receipt.GetProperty("receiptNumber").GetString(), receipt.GetProperty("receiptValue").GetDecimal()));
+            int document;
+            using (var connection = rows.Open())
+                document = connection.QuerySingle<int>("SELECT M1SysClKey FROM CLI_DOCUMENTOS_EMITIDOS WHERE Pk_utente = @Pk", new { patient.Pk });
+            var pdf = await rows.Client("public.media").GetAsync("/api/v1/m1/media.downloadDocument?documentId=" + document);
+            Assert.Equal(HttpStatusCode.OK, pdf.StatusCode);
+            Assert.Equal("application/pdf", pdf.Content.Headers.ContentType.MediaType);
+            string text = Encoding.Latin1.GetString(await pdf.Content.ReadAsByteArrayAsync());
+            Assert.StartsWith("%PDF-", text);
+            Assert.Contains("Recibo RC " + DateTime.Today.Year + "/1 \\(factura FT 2026/7\\)", text);
+            Assert.Contains("Rui Recibo", text);
+        }
+
+        [StandInFact]
+        public async Task AReceiptTheLegacySystemRefusesIsTheApisHandledError()
+        {
+            var rows = Rows.Create(fixture);
+            int invoice = rows.Invoice(rows.Patient().Pk, "FT 2026/8", DateTime.Today, 10m, null).Id;
+
+            var response = await rows.Client("public.billing").PostAsJsonAsync("/api/v1/public/billingPatient/documents.issueReceipt",
+                new { billingSequenceId = (int?)null, billingDocumentId = invoice, date = DateTime.Today, organizationID = rows.OrganizationId, organicUnitID = rows.OrganicUnit(), paymentMethod = 4 });
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal((int)BillingReceiptErrorCode.bank_transfer_without_bank_information, ErrorCode(await response.Content.ReadAsStringAsync()));
+        }
+
+        private static int ErrorCode(string body) => JsonDocument.Parse(body).RootElement.GetProperty("details")[0].GetProperty("code").GetInt32();
 
         private static async Task<JsonElement> Ok(HttpResponseMessage response)
         {
@@ -158,6 +221,25 @@ namespace SeldeZo.API.Tests
                 connection.Execute("INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa) VALUES (@pk, 0, @name, @installation, @Organization, @type, 1)",
                     new { pk, name, installation, Organization, type = Guid.NewGuid() });
                 return connection.QuerySingle<int>("SELECT M1SysClKey FROM ORG_PESSOAS WHERE Pk = @pk", new { pk });
+            }
+
+            public int OrganicUnit()
+            {
+                using var connection = Open();
+                var pk = Guid.NewGuid();
+                connection.Execute("INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, Nome, Pk_organizacao, Sys_deleted) VALUES (@pk, 'Front desk', @Organization, 0)", new { pk, Organization });
+                return connection.QuerySingle<int>("SELECT M1SysClKey FROM ORG_ESTRUTURA_ORGANICA WHERE Pk = @pk", new { pk });
+            }
+
+            /// <summary>An invoice the organization issued to the patient, in an EDI state.</summary>
+            public (Guid Pk, int Id) Invoice(Guid patient, string number, DateTime date, decimal total, string ediState)
+            {
+                using var connection = Open();
+                var pk = Guid.NewGuid();
+                int id = Next();
+                connection.Execute(@"INSERT INTO FACT_FACTURAS (Pk, M1SysClKey, Pk_organizacao_emissora, Pk_utente, Numero, Data, Valor_total, Estado_EDI, Sys_deleted)
+                    VALUES (@pk, @id, @Organization, @patient, @number, @date, @total, @ediState, 0)", new { pk, id, Organization, patient, number, date, total, ediState });
+                return (pk, id);
             }
 
             public int SurgeryTeamRole(string name)
