@@ -29,6 +29,16 @@ namespace LegacySystem
             Add(new VacanciesSearchServiceStandIn());
             Add(new TicketServiceStandIn());
             Add(new ComunicacoesServiceStandIn());
+            Add(new BlocoOperatorioServiceStandIn());
+            Add(new ProcessoClinicoServiceStandIn());
+            Add(new ProcessoClinicoBServiceStandIn());
+            Add(new StocksServiceStandIn());
+            Add(new SNSConectorServiceStandIn());
+            Add(new ActovalraLiosServiceStandIn());
+            Add(new BillingIntegrationsEDIServiceStandIn());
+            Add(new BillingIntegrationsServiceStandIn());
+            Add(new FacturacaoServiceStandIn());
+            Add(new RelatoriosServiceStandIn());
         }
 
         private void Add(object service)
