@@ -82,13 +82,15 @@ namespace SqlServerStandIn.Sql
             }
             // computed columns: type from their expression
             foreach (var cm in m.Columns.Where(x => x.ComputedSql != null))
-            {
-                var sc = new Scope();
-                sc.Sources.Add(new Source { Alias = "t", Ref = "\"t\"", Columns = m.Columns.Where(x => x.ComputedSql == null).Select(x => new ResultColumnInfo(x.Name, x.Type())).ToList() });
-                var t = new Emitter(this).TypeOf(Parser.ParseExpression(cm.ComputedSql), sc) ?? SqlType.NVarCharMax;
-                cm.SetType(t);
-            }
+                cm.SetType(ComputedType(m, cm.ComputedSql));
             return m;
+        }
+
+        private SqlType ComputedType(TableModel m, string computedSql)
+        {
+            var sc = new Scope();
+            sc.Sources.Add(new Source { Alias = "t", Ref = "\"t\"", Columns = m.Columns.Where(x => x.ComputedSql == null).Select(x => new ResultColumnInfo(x.Name, x.Type())).ToList() });
+            return new Emitter(this).TypeOf(Parser.ParseExpression(computedSql), sc) ?? SqlType.NVarCharMax;
         }
 
         /// <summary>SQLite CREATE TABLE for a model: identity = INTEGER PRIMARY KEY AUTOINCREMENT, text columns case-insensitive.</summary>
@@ -249,7 +251,7 @@ namespace SqlServerStandIn.Sql
             {
                 if (model.Find(c.Name) != null) throw new SqlError(2705, "Column names in each table must be unique. Column name '" + c.Name + "' in table '" + table.Name + "' is specified more than once.");
                 var cm = new ColumnModel { Name = c.Name, Nullable = c.Nullable, Identity = c.Identity, Seed = c.Seed, Increment = c.Increment, ComputedSql = c.ComputedSql, Collation = c.Collation };
-                cm.SetType(c.Type ?? SqlType.NVarCharMax);
+                cm.SetType(c.Type ?? (c.ComputedSql != null ? ComputedType(model, c.ComputedSql) : SqlType.NVarCharMax));
                 cm.DefaultSql = c.DefaultSql;
                 cm.DefaultName = c.DefaultName;
                 model.Columns.Add(cm);
