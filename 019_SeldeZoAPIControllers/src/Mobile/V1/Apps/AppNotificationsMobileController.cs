@@ -98,7 +98,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
         [ProducesResponseType(typeof(AppNotificationAddPatientMedicationResponse), 200)]
         public async Task<IActionResult> AddPatientMedication()
         {
-            return new AppNotificationAddPatientMedicationResponse(new(), string.Empty).ToHttpResponse();
+            return new AppNotificationAddPatientMedicationResponse(new() { PatientMedicationIds = new(), PatientIdentifier = string.Empty }, string.Empty).ToHttpResponse();
         }
 
         [HttpGet]
@@ -106,7 +106,15 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
         [ProducesResponseType(typeof(AppNotificationTakePatientMedicationAlertResponse), 200)]
         public async Task<IActionResult> TakePatientMedicationAlert()
         {
-            return new AppNotificationTakePatientMedicationAlertResponse(new(), string.Empty).ToHttpResponse();
+            return new AppNotificationTakePatientMedicationAlertResponse(new()
+            {
+                PatientIdentifier = string.Empty,
+                PatientMedication = new()
+                {
+                    Name = string.Empty, Posology = string.Empty, TreatmentPauses = new(), PrescribingDoctor = string.Empty,
+                    PrescribingOrganization = string.Empty, PrescriptionNumber = string.Empty, TakingHours = new()
+                }
+            }, string.Empty).ToHttpResponse();
         }
 
         [HttpGet]
@@ -114,7 +122,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
         [ProducesResponseType(typeof(AppNotificationCreatePatientReportResponse), 200)]
         public async Task<IActionResult> CreatePatientReport()
         {
-            return new AppNotificationCreatePatientReportResponse(new(), string.Empty).ToHttpResponse();
+            return new AppNotificationCreatePatientReportResponse(new() { PairingCode = string.Empty, PatientName = string.Empty }, string.Empty).ToHttpResponse();
         }
 
         [HttpGet]
@@ -138,7 +146,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
         [ProducesResponseType(typeof(AppNotificationNewPatientRequestResponse), 200)]
         public async Task<IActionResult> NewPatientRequest()
         {
-            return new AppNotificationNewPatientRequestResponse(new(), string.Empty).ToHttpResponse();
+            return new AppNotificationNewPatientRequestResponse(new() { PatientRequest = new() }, string.Empty).ToHttpResponse();
         }
 
         [HttpGet]
