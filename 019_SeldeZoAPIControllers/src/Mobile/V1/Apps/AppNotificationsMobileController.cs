@@ -112,7 +112,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
                 PatientMedication = new()
                 {
                     Name = string.Empty, Posology = string.Empty, TreatmentPauses = new(), PrescribingDoctor = string.Empty,
-                    PrescribingOrganization = string.Empty, PrescriptionNumber = string.Empty, TakingHours = new()
+                    PrescribingOrganization = string.Empty, PrescriptionNumber = string.Empty
                 }
             }, string.Empty).ToHttpResponse();
         }

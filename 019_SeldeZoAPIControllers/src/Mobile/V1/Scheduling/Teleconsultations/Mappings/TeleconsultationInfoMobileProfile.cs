@@ -1,0 +1,28 @@
+using System.Linq;
+using AutoMapper;
+using SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations;
+using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
+
+namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mappings
+{
+    /// <summary>
+    /// AutoMapper profile turning a teleconsultation domain model into the mobile teleconsultation info contract.
+    /// </summary>
+    public class TeleconsultationInfoMobileProfile : Profile
+    {
+        public TeleconsultationInfoMobileProfile()
+        {
+            CreateMap<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, TeleconsultationInfo>()
+                .ForMember(dest => dest.AppointmentId, opt => opt.MapFrom(src => src.ClinicalTeleconsultation.AppointmentId))
+                .ForMember(dest => dest.TeleconsultationEventMotiveIds, opt => opt.MapFrom(src => src.TeleconsultationCreationMotives.Select(x => x.MotiveId)))
+                .ForMember(dest => dest.TeleconsultationCountries, opt => opt.MapFrom(src => src.TeleconsultationTravelCountries.Select(x => x.Country.CodeISO3166)))
+                .ForMember(dest => dest.Amount, opt => opt.MapFrom(src => src.TeleconsultationPayment.PaymentAmount))
+                .ForMember(dest => dest.TeleconsultationClaimId, opt => opt.MapFrom(src => src.TeleconsultationPayment.TeleconsultationClaimId))
+                .ForMember(dest => dest.WaitingRoom, opt => opt.MapFrom(src => src.TeleconsultationWaitingRoom))
+                .ForMember(dest => dest.CurrentCallState, opt => opt.MapFrom(src => src.CurrentState));
+
+            CreateMap<Domain.Scheduling.Models.Specialty, TeleconsultationInfoSpecialty>();
+            CreateMap<TeleconsultationWaitingRoom, TeleconsultationInfotWaitingRoom>();
+        }
+    }
+}
