@@ -539,7 +539,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
             return new NotificationCancelPatientRequestResponse(
                 new NotificationCancelPatientRequest
                 {
-                    RequestId = response.Model.NotificationAcceptPatientRequest.RequestId
+                    RequestId = response.Model.NotificationCancelPatientRequest.RequestId
                 },
                 response.Message).ToHttpResponse();
         }

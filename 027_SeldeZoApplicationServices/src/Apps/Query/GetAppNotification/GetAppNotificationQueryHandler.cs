@@ -218,6 +218,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                             notificationCreatePatientReport: new NotificationCreatePatientReport
                             {
                                 PairingCode = string.Empty,
+                                PatientName = string.Empty,
                                 ReportDate = DateTime.Now,
                                 ReportId = 0
                             }
