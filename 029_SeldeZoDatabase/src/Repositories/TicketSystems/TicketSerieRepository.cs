@@ -25,8 +25,8 @@ namespace SeldeZo.Database.Repositories.TicketSystems
             }
 
             // The ticket system is built with the serie's own Name, not a name from the kiosk
-            // record.
-            return TicketSerie.Load(s.Pk, s.Id, s.Name, s.Tolerance, s.Advance, s.SearchAppointments, s.Order, Organization.Load(s.OrgOrganizacoes.Pk, s.OrgOrganizacoes.M1SysClKey), TicketSystem.Load(s.OrgQuiosquesInteractivos.Pk, s.OrgQuiosquesInteractivos.Id, s.Name, TicketSystemMachine.Load(s.OrgQuiosquesInteractivos.OrgComputadoresPostosTrabalho.Pk, s.OrgQuiosquesInteractivos.OrgComputadoresPostosTrabalho.Name), Organization.Load(s.OrgQuiosquesInteractivos.OrgOrganizacoes.Pk, s.OrgQuiosquesInteractivos.OrgOrganizacoes.M1SysClKey)));
+            // record; a serie shared by all kiosks has none.
+            return TicketSerie.Load(s.Pk, s.Id, s.Name, s.Tolerance, s.Advance, s.SearchAppointments, s.Order, Organization.Load(s.OrgOrganizacoes.Pk, s.OrgOrganizacoes.M1SysClKey), s.OrgQuiosquesInteractivos == null ? null : TicketSystem.Load(s.OrgQuiosquesInteractivos.Pk, s.OrgQuiosquesInteractivos.Id, s.Name, TicketSystemMachine.Load(s.OrgQuiosquesInteractivos.OrgComputadoresPostosTrabalho.Pk, s.OrgQuiosquesInteractivos.OrgComputadoresPostosTrabalho.Name), Organization.Load(s.OrgQuiosquesInteractivos.OrgOrganizacoes.Pk, s.OrgQuiosquesInteractivos.OrgOrganizacoes.M1SysClKey)));
         }
 
         /// <summary>

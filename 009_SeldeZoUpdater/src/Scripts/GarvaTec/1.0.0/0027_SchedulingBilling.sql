@@ -1,0 +1,244 @@
+-- Objects the API's scheduling, vacancy search, billing, health professional, kiosk and wall SQL names that the
+-- earlier scripts don't give, in their plainest form: columns the queries read from mapped tables (ALTER VIEW binds
+-- the view's * to them again), tables for what the API only reads, and the views over tables the API writes.
+
+-- Health plans: the patient's preferred plan, the organization's agreement system, the plan/financial entity links.
+ALTER TABLE [CLI_PLANOS_SAUDE_UTENTES] ADD [Preferencial] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_PLANOS_SAUDE_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_PLANOS_SAUDE_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [ORG_ORGANIZACOES] ADD [Usa_sistema_acordos_pessoa_acto] bit NULL, [Centro_saude_utentes] nvarchar(50) NULL, [Extensao_saude_utentes] nvarchar(50) NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_ORGANIZACOES]
+AS
+SELECT *
+FROM [dbo].[ORG_ORGANIZACOES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CLI_PLANOS_SAUDE] ADD [Pk_organizacao] uniqueidentifier NULL, [Activo] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_PLANOS_SAUDE]
+AS
+SELECT *
+FROM [dbo].[CLI_PLANOS_SAUDE]
+WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [M1ORGANIZATION].[ViewHealthPlanEntityLink] (
+    [PkHealthPlan] int NOT NULL,
+    [PkEntity] int NOT NULL
+);
+GO
+
+-- Scheduling specialties offered per organization (face to face, teleconsultation).
+CREATE TABLE [M1ORGANIZATION].[SchedulingSpecialtyClinicalProcedureOrganizationLink] (
+    [Pk] int NOT NULL IDENTITY,
+    [PkSchedulingSpecialtyClinicalProcedureLink] int NOT NULL,
+    [PkOrganization] int NOT NULL,
+    [AllowFaceToFaceAppointment] bit NOT NULL,
+    [AllowTeleconsultation] bit NOT NULL,
+    [M1SysDeleted] bit NOT NULL DEFAULT 0,
+    CONSTRAINT [PK_SchedulingSpecialtyClinicalProcedureOrganizationLink] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewSchedulingSpecialtyClinicalProcedureOrganizationLink]
+AS
+SELECT *
+FROM [M1ORGANIZATION].[SchedulingSpecialtyClinicalProcedureOrganizationLink]
+WHERE [M1SysDeleted] = 0;
+GO
+
+-- Health professionals' fee payment slips and their lines (read only by the API).
+CREATE TABLE [ViewFACT_GUIAS_PAGAMENTO_PRESTADORES] (
+    [Pk] uniqueidentifier NOT NULL,
+    [M1SysClKey] int NOT NULL,
+    [Pk_pessoa] uniqueidentifier NOT NULL,
+    [Data] datetime2 NOT NULL,
+    [Valor_total] decimal(18,2) NOT NULL,
+    [Valor_retencao_irs] decimal(18,2) NOT NULL,
+    [Valor_iva] decimal(18,2) NOT NULL,
+    [Anulada] bit NOT NULL,
+    [Observacoes] nvarchar(max) NULL,
+    [Data_integracao_sistema_externo] datetime2 NULL,
+    CONSTRAINT [PK_ViewFACT_GUIAS_PAGAMENTO_PRESTADORES] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE TABLE [ViewFACT_LINHAS_GUIAS_PAGAMENTO_PRESTADORES] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Pk_guia_pagamento] uniqueidentifier NOT NULL,
+    [Pk_acto_clinico] uniqueidentifier NOT NULL,
+    [Pk_especialidade] uniqueidentifier NULL,
+    [Pk_utente] uniqueidentifier NULL,
+    [Pk_sistema_saude] int NULL,
+    [Pk_plano_saude] uniqueidentifier NULL,
+    [Valor] decimal(18,2) NOT NULL,
+    [Valor_retencao_irs] decimal(18,2) NOT NULL,
+    [Valor_iva] decimal(18,2) NOT NULL,
+    [Valor_comissao] decimal(18,2) NOT NULL,
+    [Data] datetime2 NOT NULL,
+    [Pk_organizacao] uniqueidentifier NULL,
+    [Pk_agrupador] uniqueidentifier NULL,
+    CONSTRAINT [PK_ViewFACT_LINHAS_GUIAS_PAGAMENTO_PRESTADORES] PRIMARY KEY ([Pk])
+);
+GO
+
+-- Wall display configurations: the patient list panels of an organization, their columns, metrics and the patient
+-- detail components with their columns (read only by the API).
+IF SCHEMA_ID(N'M1WALL') IS NULL EXEC(N'CREATE SCHEMA [M1WALL];');
+GO
+
+CREATE TABLE [M1WALL].[ViewPatientListPanel] (
+    [Pk] int NOT NULL,
+    [PkOrganization] int NOT NULL,
+    [Code] nvarchar(50) NOT NULL,
+    [Name] nvarchar(200) NULL,
+    [Active] bit NOT NULL,
+    [PkListType] int NOT NULL,
+    [Title] nvarchar(200) NULL,
+    [BackgroundColor] nvarchar(20) NULL,
+    [Procedure] nvarchar(200) NULL,
+    [MetricsProcedure] nvarchar(200) NULL,
+    [LineHeight] smallint NOT NULL,
+    [HeadingBackgroundColor] nvarchar(20) NULL,
+    [EvenRowsBackgroundColor] nvarchar(20) NULL,
+    [OddRowsBackgroundColor] nvarchar(20) NULL,
+    [OrderColumn] nvarchar(100) NULL,
+    [AscendingOrder] bit NOT NULL,
+    [PatientDetailWidth] smallint NOT NULL,
+    [FontSize] float NOT NULL,
+    CONSTRAINT [PK_ViewPatientListPanel] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE TABLE [M1WALL].[ViewPatientListPanelColumn] (
+    [PkPatientListPanel] int NOT NULL,
+    [Type] nvarchar(50) NULL,
+    [Title] nvarchar(200) NULL,
+    [FixedWidth] bit NOT NULL,
+    [Width] smallint NOT NULL,
+    [FieldName] nvarchar(100) NULL,
+    [TextStyle] nvarchar(100) NULL,
+    [Visible] bit NOT NULL,
+    [AlwaysVisible] bit NOT NULL,
+    [DisplayOrder] smallint NOT NULL
+);
+GO
+
+CREATE TABLE [M1WALL].[ViewPatientListPanelMetric] (
+    [PkPatientListPanel] int NOT NULL,
+    [Description] nvarchar(200) NULL,
+    [ButtonBackgroundColor] nvarchar(20) NULL,
+    [ButtonHighlightColor] nvarchar(20) NULL,
+    [FieldName] nvarchar(100) NULL,
+    [MainMetric] bit NOT NULL,
+    [DisplayOrder] smallint NOT NULL
+);
+GO
+
+CREATE TABLE [M1WALL].[ViewPatientDetailComponent] (
+    [Pk] int NOT NULL,
+    [PkPatientListPanel] int NOT NULL,
+    [Name] nvarchar(200) NULL,
+    [LineHeight] smallint NOT NULL,
+    [LineBreak] bit NOT NULL,
+    [Procedure] nvarchar(200) NULL,
+    [DisplayOrder] smallint NOT NULL,
+    CONSTRAINT [PK_ViewPatientDetailComponent] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE TABLE [M1WALL].[ViewPatientDetailComponentColumn] (
+    [PkPatientDetailComponent] int NOT NULL,
+    [Title] nvarchar(200) NULL,
+    [Type] nvarchar(50) NULL,
+    [FieldName] nvarchar(100) NULL,
+    [Width] smallint NOT NULL,
+    [DisplayOrder] smallint NOT NULL,
+    [Visible] bit NOT NULL,
+    [TextStyle] nvarchar(100) NULL
+);
+GO
+
+-- Reference row: the private-pay financial entity patients without an insurer are billed to.
+INSERT INTO [CT_SISTEMAS_SAUDE] ([Sys_deleted], [Descricao], [Entidade_particular], [Activo]) VALUES (0, N'Particular', 1, 1);
+GO
+
+-- Schedules: who sees all schedules or has one, the cancellation rules per organization, the schedules a user may
+-- see, the slot types per organization, the professionals' working hours and their specialties.
+ALTER TABLE [ORG_UTILIZADORES] ADD [Acesso_todas_agendas] bit NULL, [Tem_agenda_marcacoes] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_UTILIZADORES]
+AS
+SELECT *
+FROM [dbo].[ORG_UTILIZADORES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [ORG_REGRAS_AGENDA] ADD [Admite_desmarcacoes_fora_limite_horas] int NULL, [Limite_minimo_horas_desmarcacao] int NULL, [Nome_alternativo_organizacao] nvarchar(max) NULL;
+GO
+
+CREATE TABLE [ViewORG_AGENDAS_DISPONIVEIS_UTILIZADORES] (
+    [Pk_utilizador] uniqueidentifier NOT NULL,
+    [Pk_agenda] uniqueidentifier NOT NULL
+);
+GO
+
+ALTER TABLE [STD_TIPOS_SLOTS_MARCACOES] ADD [Pk_organizacao] uniqueidentifier NULL;
+GO
+
+ALTER VIEW [dbo].[ViewSTD_TIPOS_SLOTS_MARCACOES]
+AS
+SELECT *
+FROM [dbo].[STD_TIPOS_SLOTS_MARCACOES];
+GO
+
+CREATE TABLE [ViewORG_HORARIOS_TRABALHO] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Pk_pessoa] uniqueidentifier NOT NULL
+);
+GO
+
+CREATE TABLE [ViewORG_DEFINICOES_HORARIOS_TRABALHO] (
+    [Pk_horario] uniqueidentifier NOT NULL,
+    [Pk_especialidade] int NULL
+);
+GO
+
+-- Kiosks: the series' label, where a kiosk's computer stands, the organization's health centre codes and the
+-- registered plug-ins (plug-in 1: the national health service's patient lookup).
+ALTER TABLE [ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS] ADD [Etiqueta] nvarchar(max) NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS]
+AS
+SELECT *
+FROM [dbo].[ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS];
+GO
+
+CREATE TABLE [ViewSYS_PLUGINS_REGISTADOS] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Pk_plugin] int NOT NULL,
+    [Pk_organizacao] uniqueidentifier NULL
+);
+GO
+
+ALTER TABLE [ORG_COMPUTADORES_POSTOS_TRABALHO] ADD [Pk_organizacao] uniqueidentifier NULL, [Pk_local] uniqueidentifier NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_COMPUTADORES_POSTOS_TRABALHO]
+AS
+SELECT *
+FROM [dbo].[ORG_COMPUTADORES_POSTOS_TRABALHO];
+GO
