@@ -41,9 +41,9 @@ namespace SeldeZo.Database.Repositories.OccupationalHealthcare
                 .Include(x => x.OrgOrganizacoes)
                 .FirstOrDefaultAsync(x => x.Pk == pk);
             
-            // FirstOrDefaultAsync returns null for an unknown pk, and this line then throws
-            // instead of returning null.
-            return OrganizationCostCenter.Load(center.Pk, center.OrgOrganizacoes.M1SysClKey, center.Codigo, center.Nome);
+            return center == null
+                ? null
+                : OrganizationCostCenter.Load(center.Pk, center.OrgOrganizacoes.M1SysClKey, center.Codigo, center.Nome);
         }
     }
 }

@@ -41,9 +41,9 @@ namespace SeldeZo.Database.Repositories.OccupationalHealthcare
                                                 .Include(x => x.OrgOrganizacoes)
                                                 .FirstOrDefaultAsync(x => x.Pk == pk);
 
-            // An unknown pk gives a null row, which makes this dereference throw rather than
-            // return null.
-            return OrganizationEstablishment.Load(establishment.Pk, establishment.OrgOrganizacoes.M1SysClKey, establishment.Codigo, establishment.Nome);
+            return establishment == null
+                ? null
+                : OrganizationEstablishment.Load(establishment.Pk, establishment.OrgOrganizacoes.M1SysClKey, establishment.Codigo, establishment.Nome);
         }
     }
 }
