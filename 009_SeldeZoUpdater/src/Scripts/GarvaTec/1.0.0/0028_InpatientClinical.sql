@@ -5,7 +5,8 @@
 -- Inpatient episodes: dates, reservation, origin, organization and diagnoses.
 ALTER TABLE [CLI_INTERNAMENTOS_UTENTES] ADD [Data_inicio] datetime2 NULL, [Data_fim] datetime2 NULL, [Data_prevista_fim] datetime2 NULL,
     [Apenas_reservada] bit NULL, [Pk_proveniencia_internamento] uniqueidentifier NULL, [Pk_organizacao] int NULL,
-    [Pk_diagnostico1] uniqueidentifier NULL, [Pk_diagnostico2] uniqueidentifier NULL, [Pk_diagnostico3] uniqueidentifier NULL;
+    [Pk_diagnostico1] uniqueidentifier NULL, [Pk_diagnostico2] uniqueidentifier NULL, [Pk_diagnostico3] uniqueidentifier NULL,
+    [Medico_responsavel] uniqueidentifier NULL;
 GO
 
 ALTER VIEW [dbo].[ViewCLI_INTERNAMENTOS_UTENTES]
@@ -471,8 +472,12 @@ BEGIN
 END
 GO
 
--- The evaluation of a shared stay: the database gives its insert date (the API's mapping leaves it to the database).
+-- The evaluation of a shared stay and the answer to a patient's request: the database gives their insert date (the
+-- API's mappings leave it to the database).
 ALTER TABLE [M1PATIENT].[InpatientEpisodeExternalContactEvaluation] ADD CONSTRAINT [DF_InpatientEpisodeExternalContactEvaluation_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
+GO
+
+ALTER TABLE [M1PATIENT].[PatientRequestAnswerHistory] ADD CONSTRAINT [DF_PatientRequestAnswerHistory_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
 GO
 
 -- The settings of a system plug-in per organization.
