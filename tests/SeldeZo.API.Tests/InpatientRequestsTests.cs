@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Dapper;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// A patient's requests during a stay (InpatientHospital): the patient, through the app, asks for one the
+    /// organization configures; the professional whose profile answers it lists, accepts and completes it.
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class InpatientRequestsTests
+    {
+        private const int AppUserId = 28001;
+        private const int RequestId = 28001;
+
+        private readonly ApiHostFixture fixture;
+
+        public InpatientRequestsTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private void Seed()
+        {
+            _ = fixture.Services;
+            InpatientHospital.Seed(fixture.ConnectionString);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            var keys = new { InpatientHospital.Stay, Profile = InpatientHospital.Key(20), InpatientHospital.User };
+            connection.Execute(@"
+DELETE FROM M1PATIENT.PatientRequestPersonLink WHERE PkPatientRequest IN (SELECT Pk FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay);
+DELETE FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay;
+DELETE FROM M1TELECONSULTATION.AppUserPatient WHERE PkAppUser = 28001;
+DELETE FROM M1TELECONSULTATION.AppUser WHERE Pk = 28001;
+DELETE FROM M1ORGANIZATION.ProfilePatientRequestLink WHERE PkPatientRequest = 28001;
+DELETE FROM M1ORGANIZATION.PatientRequest WHERE Pk = 28001;
+DELETE FROM M1LIST.PatientRequest WHERE Pk = 28001;
+DELETE FROM SYS_PERFIS_UTILIZADORES WHERE Pk = @Profile;", keys);
+            connection.Execute(@"
+INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (28001, 1, N'app28', 0);
+INSERT INTO M1TELECONSULTATION.AppUserPatient (PkPatient, PkAppUser) VALUES (28001, 28001);
+INSERT INTO M1LIST.PatientRequest (Pk, Code, M1SysInternal) VALUES (28001, 28001, 0);
+INSERT INTO M1ORGANIZATION.PatientRequest (Pk, PkPatientRequestTemplate, PkOrganization, PatientDescription, PersonDescription, OrderSequence, RequiresConfirmation, IsEmergencyCall, IdealExecutionTimeInSeconds, IdealResponseTimeInSeconds, M1SysInactive)
+    VALUES (28001, 28001, 28001, N'Quero agua', N'Agua para a cama', 1, 0, 0, 600, 60, 1);
+INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES (@Profile, N'Enfermagem 28', 0, 28001);
+INSERT INTO M1ORGANIZATION.ProfilePatientRequestLink (PkPatientRequest, PkUserProfile, OrderSequence) VALUES (28001, 28001, 1);
+UPDATE ORG_UTILIZADORES SET Pk_perfil_utilizador1 = @Profile WHERE Pk = @User;", keys);
+        }
+
+        private HttpClient PatientClient() =>
+            fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = AppUserId.ToString() }, "inpatient.patient");
+
+        private HttpClient ProfessionalClient() => fixture.CreateClient(InpatientHospital.UserClaims, "inpatient.professional");
+
+        private static async Task<string> Ok(HttpResponseMessage response)
+        {
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, response.RequestMessage.RequestUri + ": " + (int)response.StatusCode + " " + body);
+            return body;
+        }
+
+        private int SentRequest()
+        {
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            return connection.QuerySingle<int>("SELECT Pk FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay", new { InpatientHospital.Stay });
+        }
+
+        [StandInFact]
+        public async Task APatientsRequestIsListedAcceptedAndCompletedByTheProfessional()
+        {
+            Seed();
+
+            await Ok(await PatientClient().PostAsync("/api/v3/inpatient/patient.setPredefinedRequest", InpatientHospital.Json(new { requestId = RequestId })));
+            var requestId = SentRequest();
+
+            var professional = ProfessionalClient();
+            var list = await Ok(await professional.GetAsync($"/api/v3/inpatient/professional.listPatientRequests?inpatientAreaId={InpatientHospital.AreaId}"));
+            Assert.Contains("Agua para a cama", list);
+            Assert.Contains("Joao Vinte Oito", list);
+
+            await Ok(await professional.PostAsync("/api/v3/inpatient/professional.acceptPatientRequest", InpatientHospital.Json(new { requestId })));
+            await Ok(await professional.PostAsync("/api/v3/inpatient/professional.completePatientRequest", InpatientHospital.Json(new { requestId })));
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.NotNull(connection.QuerySingle<System.DateTime?>("SELECT EndDate FROM M1PATIENT.PatientRequest WHERE Pk = @requestId", new { requestId }));
+        }
+
+        [StandInFact]
+        public async Task ARequestTheOrganizationDoesNotConfigureIsRefused()
+        {
+            Seed();
+
+            var response = await PatientClient().PostAsync("/api/v3/inpatient/patient.setPredefinedRequest", InpatientHospital.Json(new { requestId = 28999 }));
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(body.Contains("Invalid request id"), body);
+        }
+    }
+}
