@@ -34,7 +34,7 @@ namespace SeldeZo.API.Tests
             connection.Execute(@"
 DELETE FROM M1PATIENT.PatientRequestPersonLink WHERE PkPatientRequest IN (SELECT Pk FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay);
 DELETE FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay;
-DELETE FROM M1TELECONSULTATION.AppUserPatient WHERE PkAppUser = 28001;
+DELETE FROM M1APP.AppUserPatient WHERE PkAppUser = 28001;
 DELETE FROM M1TELECONSULTATION.AppUser WHERE Pk = 28001;
 DELETE FROM M1ORGANIZATION.ProfilePatientRequestLink WHERE PkPatientRequest = 28001;
 DELETE FROM M1ORGANIZATION.PatientRequest WHERE Pk = 28001;
@@ -42,7 +42,7 @@ DELETE FROM M1LIST.PatientRequest WHERE Pk = 28001;
 DELETE FROM SYS_PERFIS_UTILIZADORES WHERE Pk = @Profile;", keys);
             connection.Execute(@"
 INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (28001, 1, N'app28', 0);
-INSERT INTO M1TELECONSULTATION.AppUserPatient (PkPatient, PkAppUser) VALUES (28001, 28001);
+INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (28001, 28001, 28001);
 INSERT INTO M1LIST.PatientRequest (Pk, Code, M1SysInternal) VALUES (28001, 28001, 0);
 INSERT INTO M1ORGANIZATION.PatientRequest (Pk, PkPatientRequestTemplate, PkOrganization, PatientDescription, PersonDescription, OrderSequence, RequiresConfirmation, IsEmergencyCall, IdealExecutionTimeInSeconds, IdealResponseTimeInSeconds, M1SysInactive)
     VALUES (28001, 28001, 28001, N'Quero agua', N'Agua para a cama', 1, 0, 0, 600, 60, 1);
@@ -70,10 +70,27 @@ UPDATE ORG_UTILIZADORES SET Pk_perfil_utilizador1 = @Profile WHERE Pk = @User;",
         }
 
         [StandInFact]
-        public async Task APatientsRequestIsListedAcceptedAndCompletedByTheProfessional()
+        public async Task APatientsRequestIsListedAcceptedAnsweredAndCompletedByTheProfessional()
         {
             Seed();
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"DELETE FROM M1TELECONSULTATION.Application WHERE Name = N'Internamento 28';
+INSERT INTO M1TELECONSULTATION.Application (M1SysDeleted, Name, BundleId, Enabled, Production, PkDeviceType, CertificateThumbprint)
+    VALUES (0, N'Internamento 28', N'pt.hospital.internamento28', 1, 0, 1, N'2828282828282828282828282828282828282828')");
+            try
+            {
+                await SendAcceptAnswerAndComplete();
+            }
+            finally
+            {
+                using var connection = new SqlConnection(fixture.ConnectionString);
+                connection.Execute("DELETE FROM M1TELECONSULTATION.Application WHERE Name = N'Internamento 28'");
+            }
+        }
 
+        /// <summary>With an Apple application enabled, whose push certificate the machine's store lacks.</summary>
+        private async Task SendAcceptAnswerAndComplete()
+        {
             await Ok(await PatientClient().PostAsync("/api/v3/inpatient/patient.setPredefinedRequest", InpatientHospital.Json(new { requestId = RequestId })));
             var requestId = SentRequest();
 
@@ -83,6 +100,8 @@ UPDATE ORG_UTILIZADORES SET Pk_perfil_utilizador1 = @Profile WHERE Pk = @User;",
             Assert.Contains("Joao Vinte Oito", list);
 
             await Ok(await professional.PostAsync("/api/v3/inpatient/professional.acceptPatientRequest", InpatientHospital.Json(new { requestId })));
+            await Ok(await professional.PostAsync("/api/v3/inpatient/professional.sendPatientRequestMessage", InpatientHospital.Json(new { requestId, message = "Vou ja" })));
+            Assert.Contains("Vou ja", await Ok(await professional.GetAsync($"/api/v3/inpatient/professional.listPatientRequestMessages?requestId={requestId}")));
             await Ok(await professional.PostAsync("/api/v3/inpatient/professional.completePatientRequest", InpatientHospital.Json(new { requestId })));
 
             using var connection = new SqlConnection(fixture.ConnectionString);
