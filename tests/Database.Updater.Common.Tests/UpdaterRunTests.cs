@@ -80,7 +80,11 @@ namespace Database.Updater.Common.Tests
 
             Assert.Equal(0, new UpdaterEngine(updater, SystemType.API, new[] { "api", "-a", "SeldeZo", "-i", "DalneLio", "-d" }).Execute());
             var journal = Journal("GarvaTec", "SELECT ScriptName FROM M1SYSTEM.SystemVersion WHERE PkSystemType = 1");
-            Assert.Equal(new[] { "0001_Tables.sql", "0002_Settings.sql", "0003_SystemScheduler.sql", "0004_Views.sql" }, journal);
+            // Every 1.0.0 script the updater embeds (GarvaTec\1.0.0\<File>.sql), and no local-run (x.x.x) one.
+            var scripts = updater.GetManifestResourceNames().Where(x => x.StartsWith(@"GarvaTec\1.0.0\"))
+                .Select(x => x.Substring(x.LastIndexOf('\\') + 1)).OrderBy(x => x, StringComparer.Ordinal);
+            Assert.Equal(scripts, journal);
+            Assert.Equal("0001_Tables.sql", journal[0]);
             Assert.Equal(0, new UpdaterEngine(updater, SystemType.API, new[] { "api", "-a", "SeldeZo", "-i", "DalneLio" }).Execute());
 
             Assert.Equal(journal, Journal("GarvaTec", "SELECT ScriptName FROM M1SYSTEM.SystemVersion WHERE PkSystemType = 1"));
