@@ -15,6 +15,8 @@ using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
+using SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure;
+using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Shared.Infrastructure;
 using SeldeZo.Infrastructure.Hangfire;
 using Xunit;
@@ -171,6 +173,53 @@ namespace SeldeZo.API.Tests
             {
                 lock (heard)
                     return heard.Count(x => x == (teleconsultationId, fileId));
+            }
+        }
+
+        [OutsideServicesFact]
+        public async Task GetNextPatientTakesTheFirstPatientOfTheWaitingRoomIntoAConsultation()
+        {
+            _ = fixture.Services;
+            var appUserId = NewId();
+            var doctorId = NewId();
+            var roomCode = NewId();
+            int waitingRoomId, teleconsultationId;
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+            {
+                waitingRoomId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.WaitingRoom (M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts)
+OUTPUT INSERTED.Pk VALUES (0, 'Medicina Geral', @code, 0, 0, 15, 5, 3)", new { code = roomCode.ToString() });
+                connection.Execute("INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, @waitingRoomId, 0)", new { waitingRoomId });
+                connection.Execute("INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, @waitingRoomId, 1, 'Medicina Geral')", new { waitingRoomId });
+                var claimId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.TeleconsultationClaim (PkAppUser, PkWaitingRoom, EntityAmount, PatientAmount, IsCancelled, ConditionedValues, PkOrganization, PkEntity, PkPatient)
+OUTPUT INSERTED.Pk VALUES (@appUserId, @waitingRoomId, @amount, @amount, 0, 0, 1, 1, 1)", new { appUserId, waitingRoomId, amount = 0m });
+                var paymentId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.TeleconsultationPayment (M1SysDeleted, PkPaymentState, PkPatient, PkTeleconsultationClaim, Copayment, AuthorizationTimeout)
+OUTPUT INSERTED.Pk VALUES (0, 1, 1, @claimId, @amount, 0)", new { claimId, amount = 0m });
+                teleconsultationId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.Teleconsultation (M1SysDeleted, PkAppUser, Date, PkTeleconsultationPriority, PkWaitingRoom, PkTeleconsultationType, VideoCallRoomId, PkTeleconsultationState, IsAudioOnly, PkTeleconsultationPayment)
+OUTPUT INSERTED.Pk VALUES (0, @appUserId, @now, 0, @waitingRoomId, 0, @room, 1, 0, @paymentId)", new { appUserId, now = DateTime.Now, waitingRoomId, room = "room-" + appUserId, paymentId });
+            }
+
+            // The patient waits in the room's queue and the doctor is checked in to the room, as the API's own calls leave them.
+            using (var scope = fixture.Services.CreateScope())
+            {
+                var remote = scope.ServiceProvider.GetRequiredService<ITeleconsultationRemoteService>();
+                Assert.NotNull(await remote.JoinRoomAsync(roomCode, appUserId, TeleconsultationPriority.NORMAL));
+                Assert.True(await remote.DoctorCheckIn(doctorId, new List<int?> { roomCode }));
+            }
+
+            var response = await fixture.CreateClient("scheduling.teleconsultation")
+                .GetAsync($"/api/v3/scheduling/teleconsultations.waitingRooms.getNextPatient?waitingRoomId={waitingRoomId}&personId={doctorId}");
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+            {
+                var teleconsultation = connection.QuerySingle<(short State, string Code)>("SELECT PkTeleconsultationState, Code FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId });
+                Assert.Equal((short)TeleconsultationState.IN_CONSULTATION, teleconsultation.State);
+                Assert.False(string.IsNullOrEmpty(teleconsultation.Code));
+            }
+            using (var scope = fixture.Services.CreateScope())
+            {
+                var remote = scope.ServiceProvider.GetRequiredService<ITeleconsultationRemoteService>();
+                Assert.True((await remote.GetRoomAppUserAsync(roomCode, appUserId)).HasError);
             }
         }
 
