@@ -15,6 +15,9 @@ using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
+using SeldeZo.Domain.Apps.Infrastructure;
+using SeldeZo.Domain.Apps.Models;
+using SeldeZo.Domain.Inpatient.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Shared.Infrastructure;
@@ -221,6 +224,39 @@ OUTPUT INSERTED.Pk VALUES (0, @appUserId, @now, 0, @waitingRoomId, 0, @room, 1, 
                 var remote = scope.ServiceProvider.GetRequiredService<ITeleconsultationRemoteService>();
                 Assert.True((await remote.GetRoomAppUserAsync(roomCode, appUserId)).HasError);
             }
+        }
+
+        [OutsideServicesFact]
+        public async Task AnAppNotificationReachesThePushServiceForTheUsersDevice()
+        {
+            _ = fixture.Services;
+            var appUserId = NewId();
+            var token = "fcm-" + Guid.NewGuid().ToString("N");
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+            {
+                var applicationId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.Application (M1SysDeleted, Name, Enabled, Production, PkDeviceType, AuthorizationKey, SenderId)
+OUTPUT INSERTED.Pk VALUES (0, 'SeldeZo Android', 1, 0, 2, 'local-fcm-key', '24000000')");
+                connection.Execute("INSERT INTO M1TELECONSULTATION.ApplicationNotificationType (M1SysDeleted, PkApplication, PkNotificationType) VALUES (0, @applicationId, 7)", new { applicationId });
+                var deviceId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.Device (M1SysDeleted, Name, NotificationSystemId, PkDeviceType, PkApplication)
+OUTPUT INSERTED.Pk VALUES (0, 'Pixel', @token, 2, @applicationId)", new { token, applicationId });
+                connection.Execute("INSERT INTO M1TELECONSULTATION.AppUserDeviceLink (M1SysDeleted, PkAppUser, PkDevice, IsLoggedOn, IsActive, ActivationCodeNumber) VALUES (0, @appUserId, @deviceId, 1, 1, 0)", new { appUserId, deviceId });
+            }
+
+            using (var scope = fixture.Services.CreateScope())
+                await scope.ServiceProvider.GetRequiredService<INotificationsCenterService<NotificationNewPatientRequest>>()
+                    .SendNotificationAsync(new AppNotification<NotificationNewPatientRequest>(appUserId, Domain.Apps.Models.Enums.NotificationType.NewPatientRequest, NotificationNewPatientRequest.Create(), NewId()));
+
+            // The notification is sent by a background job: what the push service kept for the device.
+            using var push = new System.Net.Http.HttpClient();
+            var pushes = "[]";
+            for (var i = 0; i < 150 && pushes == "[]"; i++)
+            {
+                await Task.Delay(200);
+                pushes = await push.GetStringAsync("http://127.0.0.1:5011/devices/" + token);
+            }
+            Assert.Contains("\"service\":\"fcm\"", pushes);
+            Assert.Contains("\"sender\":\"id=24000000\"", pushes);
+            Assert.Contains("\"notificationType\":7", pushes);
         }
 
         private async Task RunJob<TJob>() where TJob : RecurrentJobBase
