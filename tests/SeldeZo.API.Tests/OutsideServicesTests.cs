@@ -19,6 +19,7 @@ using SeldeZo.Domain.Apps.Infrastructure;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Inpatient.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure;
+using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Shared.Infrastructure;
 using SeldeZo.Infrastructure.Hangfire;
@@ -257,6 +258,28 @@ OUTPUT INSERTED.Pk VALUES (0, 'Pixel', @token, 2, @applicationId)", new { token,
             Assert.Contains("\"service\":\"fcm\"", pushes);
             Assert.Contains("\"sender\":\"id=24000000\"", pushes);
             Assert.Contains("\"notificationType\":7", pushes);
+        }
+
+        [OutsideServicesFact]
+        public async Task ARequestedPaymentStaysUnpaidAndIsConfirmedOnlyOnceThePatientPaid()
+        {
+            var paymentId = NewId().ToString();
+            const string endpoint = "http://127.0.0.1:5013/";
+            using var scope = fixture.Services.CreateScope();
+            var gateway = scope.ServiceProvider.GetRequiredService<IDaltenoPaymentGatewayService>();
+            Task<RemotePaymentResponse> Confirm() => gateway.SendAuthorizationConfirmation("PRV1", paymentId, 25.5m, "123456789", "Rui Lopes", "912345678", "Consulta", "SeldeZo", null, 60, endpoint);
+
+            var requested = await gateway.SendPreAuthorizationRequest("PRV1", "Clinica", paymentId, 25.5m, "123456789", "Rui Lopes", "912345678", "Consulta de Medicina Geral", "SeldeZo", 60, endpoint, "Rua Direita 1", "Lisboa", "11", "1000-001");
+            var unpaid = await Confirm();
+
+            Assert.False(requested.IsError);
+            Assert.Equal(("0", $"{endpoint}pay/dalteno/{paymentId}"), (requested.ErrorCode, requested.PaymentUrl));
+            Assert.Equal("-1", unpaid.ErrorCode);
+
+            // The patient pays on the gateway's page (here: the test's own call).
+            using var client = new System.Net.Http.HttpClient();
+            (await client.PostAsync($"{endpoint}payments/{paymentId}/pay", null)).EnsureSuccessStatusCode();
+            Assert.Equal("0", (await Confirm()).ErrorCode);
         }
 
         private async Task RunJob<TJob>() where TJob : RecurrentJobBase
