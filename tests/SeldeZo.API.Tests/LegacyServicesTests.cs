@@ -1,0 +1,133 @@
+using System;
+using System.Data.SqlClient;
+using System.Net;
+using System.Threading.Tasks;
+using Dapper;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>The API's jobs that the legacy-system stand-in answers besides booking: vacancies, tickets, patient merge, e-mail and SMS.</summary>
+    [Collection(ApiHostCollection.Name)]
+    public class LegacyServicesTests
+    {
+        private readonly ApiHostFixture fixture;
+
+        public LegacyServicesTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private string Seed()
+        {
+            _ = fixture.Services;
+            LegacyHospital.Seed(fixture.ConnectionString);
+            return fixture.ConnectionString;
+        }
+
+        [StandInFact]
+        public async Task AVacancySearchFindsTheAgendasFreeSlots()
+        {
+            Seed();
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "public.scheduling.appointment");
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v1/public/scheduling/appointments.create", LegacyHospital.Json(new
+            {
+                patientId = LegacyHospital.PatientId, startDateTime = LegacyHospital.Tomorrow(8), duration = 30, pkScheduleOwner = LegacyHospital.ScheduleOwner, contactType = "OFFICE",
+                patientHealthPlanId = LegacyHospital.PatientHealthPlanId, clinicalProcedureIds = new[] { LegacyHospital.ClinicalProcedureId },
+            }))).StatusCode);
+
+            var day = LegacyHospital.Tomorrow(0).ToString("yyyy-MM-dd");
+            var response = await client.GetAsync("/api/v1/public/scheduling/appointments.vacancySearch.searchBetweenDates?financialEntityId=22001&clinicaProcedureId=" + LegacyHospital.ClinicalProcedureId
+                + "&scheduleOwnerPk=" + LegacyHospital.ScheduleOwner + "&startDate=" + day + "&endDate=" + day);
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            // 08:00 to 18:00 in 30-minute slots, less the one booked at 08:00.
+            var vacancies = JObject.Parse(body).SelectTokens("$..vacancies[*]");
+            Assert.Equal(19, System.Linq.Enumerable.Count(vacancies));
+            Assert.DoesNotContain("T08:00:00", body);
+            Assert.Contains("T08:30:00", body);
+        }
+
+        [StandInFact]
+        public async Task AVacancySearchByNumberGivesThatManyFreeSlots()
+        {
+            Seed();
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "public.scheduling.appointment");
+
+            var response = await client.GetAsync("/api/v1/public/scheduling/appointments.vacancySearch.searchByNumber?financialEntityId=22001&clinicaProcedureId=" + LegacyHospital.ClinicalProcedureId
+                + "&scheduleOwnerPk=" + LegacyHospital.ScheduleOwner + "&numberOfVacancies=3");
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            Assert.Equal(3, System.Linq.Enumerable.Count(JObject.Parse(body).SelectTokens("$..vacancies[*]")));
+        }
+
+        [StandInFact]
+        public async Task AKioskTicketIsMadeForThePatient()
+        {
+            var connectionString = Seed();
+            using (var connection = new SqlConnection(connectionString))
+            {
+                connection.Execute(@"
+DELETE FROM ORG_SENHAS_GERADAS_SISTEMA_CHAMADA_UTENTES WHERE Pk_serie_senha = @serie;
+DELETE FROM ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS WHERE Pk = @serie;
+DELETE FROM ORG_QUIOSQUES_INTERACTIVOS WHERE Pk = @kiosk;
+INSERT INTO ORG_QUIOSQUES_INTERACTIVOS (Pk, Nome_quiosque, Pk_organizacao, Pk_computador, M1SysClKey) VALUES (@kiosk, N'Entrada', @organization, @kiosk, 22001);
+INSERT INTO ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS (Pk, M1SysClKey, Nome_serie, Etiqueta, Pk_organizacao, Pk_quiosque) VALUES (@serie, 22001, N'Consultas', N'C', @organization, @kiosk);",
+                    new { kiosk = LegacyHospital.Key(20), serie = LegacyHospital.Key(21), organization = LegacyHospital.Organization });
+            }
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "kiosk");
+
+            var response = await client.PostAsync("/api/v3/kiosk/ticketSystems.createTicket", LegacyHospital.Json(new
+            {
+                ticketSystemId = 22001, ticketSerieId = 22001, organizationId = LegacyHospital.OrganizationId, patientId = LegacyHospital.PatientId,
+            }));
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            Assert.Contains("C001", body);
+        }
+
+        [StandInFact]
+        public async Task TwoPatientsMergeAndAPatientDoesNotMergeWithItself()
+        {
+            var connectionString = Seed();
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "patient.manage");
+
+            var itself = await client.PostAsync("/api/v3/patients/manage.merge", LegacyHospital.Json(new { sourcePatientId = LegacyHospital.OtherPatientId, targetPatientId = LegacyHospital.OtherPatientId }));
+            var merged = await client.PostAsync("/api/v3/patients/manage.merge", LegacyHospital.Json(new { sourcePatientId = LegacyHospital.OtherPatientId, targetPatientId = LegacyHospital.PatientId }));
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, itself.StatusCode);
+            Assert.True(merged.StatusCode == HttpStatusCode.OK, await merged.Content.ReadAsStringAsync());
+            using var connection = new SqlConnection(connectionString);
+            Assert.True(connection.QuerySingle<bool>("SELECT Sys_deleted FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id = LegacyHospital.OtherPatientId }));
+        }
+
+        [StandInFact]
+        public async Task AnEmailIsSentAndOneToNoAddressIsRefused()
+        {
+            Seed();
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "public.communication.email");
+            var subject = "Consulta " + Guid.NewGuid().ToString("N");
+
+            var sent = await client.PostAsync("/api/v1/public/communications/email.send", LegacyHospital.Json(new { emailAddress = "ana@example.org", subject, bodyMessage = "Até amanhã." }));
+            var refused = await client.PostAsync("/api/v1/public/communications/email.send", LegacyHospital.Json(new { emailAddress = "ana", subject, bodyMessage = "Até amanhã." }));
+
+            Assert.True(sent.StatusCode == HttpStatusCode.OK, await sent.Content.ReadAsStringAsync());
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, refused.StatusCode);
+        }
+
+        [StandInFact]
+        public async Task AnSmsIsSent()
+        {
+            Seed();
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "public.communication.sms");
+
+            var sent = await client.PostAsync("/api/v1/public/communications/sms.send", LegacyHospital.Json(new { mobileNumber = "+351912345678", textMessage = "Até amanhã." }));
+
+            Assert.True(sent.StatusCode == HttpStatusCode.OK, await sent.Content.ReadAsStringAsync());
+        }
+    }
+}
