@@ -87,6 +87,18 @@ VALUES (@pk, @id, @ScheduleOwner, @day, '08:00', '18:00', 30, N'Consultas', 0)",
             }
         }
 
+        /// <summary>Books the patient tomorrow at the hour through the API (public scheduling scope).</summary>
+        public static Task<HttpResponseMessage> BookAsync(HttpClient client, int hour) => client.PostAsync("/api/v1/public/scheduling/appointments.create", Json(new
+        {
+            patientId = PatientId,
+            startDateTime = Tomorrow(hour),
+            duration = 30,
+            pkScheduleOwner = ScheduleOwner,
+            contactType = "OFFICE",
+            patientHealthPlanId = PatientHealthPlanId,
+            clinicalProcedureIds = new[] { ClinicalProcedureId },
+        }));
+
         public static StringContent Json(object body) => new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
     }
 
@@ -109,23 +121,12 @@ VALUES (@pk, @id, @ScheduleOwner, @day, '08:00', '18:00', 30, N'Consultas', 0)",
             return fixture.CreateClient(LegacyHospital.UserClaims, "public.scheduling.appointment");
         }
 
-        private static object NewAppointment(int hour) => new
-        {
-            patientId = LegacyHospital.PatientId,
-            startDateTime = LegacyHospital.Tomorrow(hour),
-            duration = 30,
-            pkScheduleOwner = LegacyHospital.ScheduleOwner,
-            contactType = "OFFICE",
-            patientHealthPlanId = LegacyHospital.PatientHealthPlanId,
-            clinicalProcedureIds = new[] { LegacyHospital.ClinicalProcedureId },
-        };
-
         [StandInFact]
         public async Task AnAppointmentIsCreatedListedTransferredAndCancelled()
         {
             var client = Client();
 
-            var created = await client.PostAsync(Appointments + "create", LegacyHospital.Json(NewAppointment(9)));
+            var created = await LegacyHospital.BookAsync(client, 9);
             var body = await created.Content.ReadAsStringAsync();
             Assert.True(created.StatusCode == HttpStatusCode.OK, body);
             var appointmentId = JObject.Parse(body).SelectToken("$..id").Value<long>();
@@ -147,10 +148,10 @@ VALUES (@pk, @id, @ScheduleOwner, @day, '08:00', '18:00', 30, N'Consultas', 0)",
         public async Task ATakenSlotOrAnHourOutsideTheAgendaIsRefused()
         {
             var client = Client();
-            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync(Appointments + "create", LegacyHospital.Json(NewAppointment(9)))).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await LegacyHospital.BookAsync(client, 9)).StatusCode);
 
-            var taken = await client.PostAsync(Appointments + "create", LegacyHospital.Json(NewAppointment(9)));
-            var outside = await client.PostAsync(Appointments + "create", LegacyHospital.Json(NewAppointment(20)));
+            var taken = await LegacyHospital.BookAsync(client, 9);
+            var outside = await LegacyHospital.BookAsync(client, 20);
 
             Assert.Equal(HttpStatusCode.UnprocessableEntity, taken.StatusCode);
             Assert.Contains("simultaneous appointments", await taken.Content.ReadAsStringAsync());

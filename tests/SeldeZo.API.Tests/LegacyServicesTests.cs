@@ -31,11 +31,7 @@ namespace SeldeZo.API.Tests
         {
             Seed();
             var client = fixture.CreateClient(LegacyHospital.UserClaims, "public.scheduling.appointment");
-            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v1/public/scheduling/appointments.create", LegacyHospital.Json(new
-            {
-                patientId = LegacyHospital.PatientId, startDateTime = LegacyHospital.Tomorrow(8), duration = 30, pkScheduleOwner = LegacyHospital.ScheduleOwner, contactType = "OFFICE",
-                patientHealthPlanId = LegacyHospital.PatientHealthPlanId, clinicalProcedureIds = new[] { LegacyHospital.ClinicalProcedureId },
-            }))).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await LegacyHospital.BookAsync(client, 8)).StatusCode);
 
             var day = LegacyHospital.Tomorrow(0).ToString("yyyy-MM-dd");
             var response = await client.GetAsync("/api/v1/public/scheduling/appointments.vacancySearch.searchBetweenDates?financialEntityId=22001&clinicaProcedureId=" + LegacyHospital.ClinicalProcedureId
@@ -62,6 +58,35 @@ namespace SeldeZo.API.Tests
 
             Assert.True(response.StatusCode == HttpStatusCode.OK, body);
             Assert.Equal(3, System.Linq.Enumerable.Count(JObject.Parse(body).SelectTokens("$..vacancies[*]")));
+        }
+
+        [StandInFact]
+        public async Task TheAgendasThatOfferAProcedureAreListed()
+        {
+            Seed();
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "public.scheduling.appointment");
+
+            var response = await client.GetAsync("/api/v1/public/scheduling/appointments.vacancySearch.listScheduleOwners?financialEntityId=22001&clinicalProcedureId="
+                + LegacyHospital.ClinicalProcedureId + "&organizationId=" + LegacyHospital.OrganizationId);
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            Assert.Contains(LegacyHospital.ScheduleOwner.ToString(), body);
+        }
+
+        [StandInFact]
+        public async Task APatientTransferredToHistoryLosesTheFutureAppointments()
+        {
+            var connectionString = Seed();
+            var booked = await LegacyHospital.BookAsync(fixture.CreateClient(LegacyHospital.UserClaims, "public.scheduling.appointment"), 10);
+            Assert.Equal(HttpStatusCode.OK, booked.StatusCode);
+
+            var response = await fixture.CreateClient(LegacyHospital.UserClaims, "patient.manage").PostAsync("/api/v3/patients/manage.transferToHistory",
+                LegacyHospital.Json(new { patientId = LegacyHospital.PatientId, reason = "Moved away", cancelFutureActivities = true }));
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, await response.Content.ReadAsStringAsync());
+            using var connection = new SqlConnection(connectionString);
+            Assert.Equal(0, connection.QuerySingle<int>("SELECT COUNT(1) FROM ViewORG_MARCACOES_AGENDA WHERE Pk_utente = @Patient", new { LegacyHospital.Patient }));
         }
 
         [StandInFact]
