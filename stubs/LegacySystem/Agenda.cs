@@ -28,7 +28,7 @@ namespace LegacySystem
         /// <summary>Whether [start, end) lies within the hours of this definition on its day.</summary>
         public bool Covers(DateTime start, DateTime end)
         {
-            return (int)start.DayOfWeek == Dia_semana && start.TimeOfDay >= Hora_inicio && end <= start.Date + Hora_fim;
+            return (int)start.DayOfWeek == Dia_semana && start.TimeOfDay >= Hora_inicio && start.TimeOfDay < Hora_fim && end <= start.Date + Hora_fim;
         }
     }
 

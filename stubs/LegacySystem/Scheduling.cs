@@ -182,8 +182,7 @@ namespace LegacySystem
                 {
                     return new UnscheduleAppointmentsResult { UnscheduleAppointmentResult = UnscheduleAppointmentValidationResult.AppointmentHasInvalidPresenceState, UnscheduledAppointmentPks = new Guid[0] };
                 }
-                connection.Execute("UPDATE ORG_MARCACOES_AGENDA SET Sys_deleted = 1, Motivo_desistencia = @reason WHERE Pk = @pkAppointment",
-                    new { reason = unscheduleAppointmentReason?.Observations, pkAppointment });
+                connection.Execute("UPDATE ORG_MARCACOES_AGENDA SET Sys_deleted = 1 WHERE Pk = @pkAppointment", new { pkAppointment });
                 connection.Execute("UPDATE CLI_CONTACTOS_UTENTES SET Sys_deleted = 1 WHERE Pk_marcacao = @pkAppointment", new { pkAppointment });
             }
             return new UnscheduleAppointmentsResult { UnscheduleAppointmentResult = UnscheduleAppointmentValidationResult.Success, UnscheduledAppointmentPks = new[] { pkAppointment } };
