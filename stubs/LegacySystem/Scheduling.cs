@@ -248,10 +248,14 @@ namespace LegacySystem
             return Search(vacanciesFilter, from, from.AddDays(SearchDays), vacanciesFilter.NumberOfVacancies ?? DefaultNumberOfVacancies);
         }
 
-        /// <summary>The free slots that match the detailed filter, earliest first, at most NumberOfVacancies.</summary>
+        /// <summary>
+        /// The free slots that match the detailed filter (PkLocal: the place's slots, or the place's own agenda), earliest
+        /// first, at most NumberOfVacancies.
+        /// </summary>
         public FreeSlot[] GetNumberOfVacanciesWithFilters(VacanciesFilterDetailed vacanciesFilterDetailed, bool navigatePrevious)
         {
             VacanciesFilterDetailed filter = vacanciesFilterDetailed;
+            // A slot that has not ended by the search date (by now, when past vacancies are ignored) is free still.
             DateTime from = filter.IgnoredPastVacancies && filter.SearchDate < DateTime.Now ? DateTime.Now : filter.SearchDate;
             DateTime to = filter.SearchDeadline ?? from.AddDays(SearchDays);
             using (SqlConnection connection = SeldeZoDatabase.Open())
@@ -259,11 +263,12 @@ namespace LegacySystem
                 List<Tuple<Guid, Guid>> offered = Agenda.OfferedProcedures(connection);
                 List<ScheduleDefinitionRow> definitions = Agenda.Definitions(connection, filter.ScheduleOwnersPk);
                 HashSet<Guid> agendas = new HashSet<Guid>(definitions
-                    .Where(d => filter.PkLocal == null || d.Pk_local == filter.PkLocal)
+                    .Where(d => filter.PkLocal == null || d.Pk_local == filter.PkLocal || d.Pk_agenda == filter.PkLocal)
                     .Where(d => filter.PkClinicalProcedure == null || offered.Contains(Tuple.Create(d.Pk_agenda, filter.PkClinicalProcedure.Value)))
                     .Select(d => d.Pk_agenda));
-                IEnumerable<FreeSlotOfAgenda> slots = Agenda.FreeSlots(connection, agendas, from, to)
-                    .Where(s => filter.PkLocal == null || s.Definition.Pk_local == filter.PkLocal)
+                IEnumerable<FreeSlotOfAgenda> slots = Agenda.FreeSlots(connection, agendas, from.Date, to)
+                    .Where(s => s.Start.AddMinutes(s.Definition.Duracao) > from)
+                    .Where(s => filter.PkLocal == null || s.Definition.Pk_local == filter.PkLocal || s.Definition.Pk_agenda == filter.PkLocal)
                     .Where(s => filter.PkSlotType == null || s.Definition.Pk_tipo_slot == filter.PkSlotType)
                     .Where(s => filter.SpecialtyId == null || s.Definition.Pk_especialidade == filter.SpecialtyId)
                     .Where(s => filter.Duration == null || s.Definition.Duracao >= filter.Duration)

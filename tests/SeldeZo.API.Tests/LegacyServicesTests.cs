@@ -90,6 +90,44 @@ namespace SeldeZo.API.Tests
         }
 
         [StandInFact]
+        public async Task AWaitingRoomTakesTeleconsultationsNowOnlyWhileItsPlaceIsOpen()
+        {
+            var connectionString = Seed();
+            Guid open = LegacyHospital.Key(30), closed = LegacyHospital.Key(31);
+            using (var connection = new SqlConnection(connectionString))
+            {
+                connection.Execute(@"
+DELETE FROM ORG_DEFINICOES_AGENDA WHERE Pk_agenda = @open;
+DELETE FROM M1TELECONSULTATION.WaitingRoomSpecialtyLink WHERE PkWaitingRoom IN (2201, 2202);
+DELETE FROM M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink WHERE PkWaitingRoom IN (2201, 2202);
+DELETE FROM M1TELECONSULTATION.WaitingRoom WHERE Pk IN (2201, 2202);
+DELETE FROM STD_ESPECIALIDADES WHERE M1SysClKey = 22001;
+DELETE FROM ORG_LOCAIS_ORGANIZACAO WHERE Pk IN (@open, @closed);
+INSERT INTO ORG_LOCAIS_ORGANIZACAO (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Bloco_operatorio, Nome) VALUES (@open, 0, 22001, @organization, 0, N'Gabinete 1'), (@closed, 0, 22002, @organization, 0, N'Gabinete 2');
+INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES (@open, N'Clinica Geral', 0, 22001);
+SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
+INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2201, 0, N'Sala 22', '2201', 0, 0, @open, 15, 5, 3);
+INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2202, 0, N'Sala 22 fechada', '2202', 0, 0, @closed, 15, 5, 3);
+SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 2201, 0), (0, 2202, 0);
+INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 2201, 22001, N'Clinica Geral'), (0, 2202, 22001, N'Clinica Geral');",
+                    new { open, closed, organization = LegacyHospital.Organization });
+                for (var day = 0; day < 7; day++)
+                {
+                    connection.Execute(@"INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Sys_deleted)
+VALUES (@pk, @id, @open, @day, '00:00', '23:59:59', 15, 0)", new { pk = LegacyHospital.Key(200 + day), id = 22101 + day, open, day });
+                }
+            }
+            var client = fixture.CreateClient(LegacyHospital.UserClaims, "scheduling.teleconsultation");
+
+            var openRoom = await client.GetStringAsync("/api/v3/scheduling/teleconsultations.waitingRooms.info?id=2201");
+            var closedRoom = await client.GetStringAsync("/api/v3/scheduling/teleconsultations.waitingRooms.info?id=2202");
+
+            Assert.True((bool?)JObject.Parse(openRoom).SelectToken("$..allowTeleconsultationsNow") == true, openRoom);
+            Assert.True((bool?)JObject.Parse(closedRoom).SelectToken("$..allowTeleconsultationsNow") == false, closedRoom);
+        }
+
+        [StandInFact]
         public async Task AKioskTicketIsMadeForThePatient()
         {
             var connectionString = Seed();
