@@ -16,6 +16,7 @@ namespace LegacySystem
         private readonly List<Tuple<Guid, ProcedimentoCirurgico>> clinicalActs = new List<Tuple<Guid, ProcedimentoCirurgico>>();
         private readonly List<Tuple<Guid, ConsumoCirurgico>> consumptions = new List<Tuple<Guid, ConsumoCirurgico>>();
         private readonly List<Tuple<Guid, DiagnosticoCirurgico>> diagnoses = new List<Tuple<Guid, DiagnosticoCirurgico>>();
+        private int lastClinicalAct;
 
         /// <summary>The episode's row (Pk, M1SysClKey, Pk_utente), or null when there is none.</summary>
         private static dynamic Episode(Guid pkEpisode)
@@ -130,13 +131,14 @@ namespace LegacySystem
             return teamMembers.RemoveAll(m => m.Item2.PkMembroCirurgia == pkTeamMember) > 0;
         }
 
-        /// <summary>Records the clinical acts done in the episode's surgery, each as a new patient act.</summary>
+        /// <summary>Records the clinical acts done in the episode's surgery, each as a new patient act (numbered).</summary>
         public bool AddSurgeryClinicalActs(ProcedimentoCirurgico[] clinicalActs, Guid episodeId, Guid encounterId, Guid organizationId, long userId)
         {
             if (clinicalActs == null || clinicalActs.Length == 0 || Episode(episodeId) == null || clinicalActs.Any(a => a.PkAto == null))
                 return false;
             foreach (var act in clinicalActs)
             {
+                act.Pk = ++lastClinicalAct;
                 act.PkAtoUtente = Guid.NewGuid();
                 this.clinicalActs.Add(Tuple.Create(episodeId, act));
             }

@@ -55,6 +55,65 @@ namespace SeldeZo.API.Tests
             await Ok(await client.PostAsJsonAsync(Surgeries + "deleteTeamMember", new { teamMemberPk = team.Single(m => m.GetProperty("healthProfessionalId").GetInt32() == surgeon).GetProperty("teamMemberPk").GetGuid() }));
             team = (await Ok(await client.GetAsync(Surgeries + "listTeamMembers?episodeId=" + episode))).GetProperty("model").EnumerateArray().ToList();
             Assert.Equal(anaesthetist, team.Single().GetProperty("healthProfessionalId").GetInt32());
+            var state = (await Ok(await client.GetAsync(Surgeries + "getState?episodeId=" + episode))).GetProperty("model");
+            Assert.Equal((true, false, true), (state.GetProperty("isScheduled").GetBoolean(), state.GetProperty("isAuthorized").GetBoolean(), state.GetProperty("isConsented").GetBoolean()));
+        }
+
+        [StandInFact]
+        public async Task ASurgerysClinicalProceduresAreAddedInItsEncounterListedAndRemoved()
+        {
+            var rows = Rows.Create(fixture);
+            int episode = rows.SurgeryEpisode();
+            int procedure = rows.ClinicalProcedure("CIR.001", "Appendectomy");
+            var client = rows.Client("operatingRoom.surgery");
+            await Ok(await client.PostAsJsonAsync(Surgeries + "register", new { episodeId = episode, ignoreSurgeryRequest = true }));
+
+            await Ok(await client.PostAsJsonAsync(Surgeries + "addClinicalProcedure", new { episodeId = episode, clinicalProcedureId = procedure, quantity = 2, isMain = true }));
+            var procedures = (await Ok(await client.GetAsync(Surgeries + "listClinicalProcedures?episodeId=" + episode))).GetProperty("model").EnumerateArray().ToList();
+
+            Assert.Equal(new[] { (procedure, "CIR.001"), (procedure, "CIR.001") }, procedures.Select(p => (p.GetProperty("clinicalProcedureId").GetInt32(), p.GetProperty("code").GetString())));
+            using (var connection = rows.Open())
+                Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM ViewCLI_CONTACTOS_UTENTES c INNER JOIN CLI_EPISODIOS_CIRURGICOS e ON e.Pk_utente = c.Pk_Utente WHERE e.M1SysClKey = @episode", new { episode }));
+            await Ok(await client.PostAsJsonAsync(Surgeries + "removeClinicalProcedure", new { episodeId = episode, surgeryClinicalProcedureId = procedures[0].GetProperty("id").GetInt32() }));
+            Assert.Single((await Ok(await client.GetAsync(Surgeries + "listClinicalProcedures?episodeId=" + episode))).GetProperty("model").EnumerateArray());
+        }
+
+        [StandInFact]
+        public async Task ASurgerysConsumptionIsTakenFromTheWarehouseStockAndListed()
+        {
+            var rows = Rows.Create(fixture);
+            int episode = rows.SurgeryEpisode();
+            var (product, warehouse) = rows.ProductInStock("Suture kit", 10m);
+            var client = rows.Client("operatingRoom.surgery");
+            await Ok(await client.PostAsJsonAsync(Surgeries + "register", new { episodeId = episode, ignoreSurgeryRequest = true }));
+
+            await Ok(await client.PostAsJsonAsync(Surgeries + "addConsumption", new { episodeId = episode, productId = product.Id, quantity = 3m, warehouseId = warehouse.Id }));
+            var refused = await client.PostAsJsonAsync(Surgeries + "addConsumption", new { episodeId = episode, productId = product.Id, quantity = 8m, warehouseId = warehouse.Id });
+
+            var consumption = (await Ok(await client.GetAsync(Surgeries + "listConsumptions?episodeId=" + episode))).GetProperty("model").EnumerateArray().Single();
+            Assert.Equal((product.Id, 3m), (consumption.GetProperty("productId").GetInt32(), consumption.GetProperty("quantity").GetDecimal()));
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, refused.StatusCode);
+            Assert.Equal((int)AddSurgeryConsumptionErrorCode.no_stock_in_the_warehouse, ErrorCode(await refused.Content.ReadAsStringAsync()));
+            using var connection = rows.Open();
+            Assert.Equal(7m, connection.QuerySingle<decimal>("SELECT Quantidade FROM STK_STOCKS_ARMAZENS WHERE Pk_produto = @Pk", new { product.Pk }));
+        }
+
+        [StandInFact]
+        public async Task ASurgerysDiagnosisBecomesAPatientHealthProblemAndIsListed()
+        {
+            var rows = Rows.Create(fixture);
+            int episode = rows.SurgeryEpisode();
+            int healthProblem = rows.HealthProblem("K35", "Acute appendicitis");
+            var client = rows.Client("operatingRoom.surgery");
+            await Ok(await client.PostAsJsonAsync(Surgeries + "register", new { episodeId = episode, ignoreSurgeryRequest = true }));
+
+            await Ok(await client.PostAsJsonAsync(Surgeries + "addDiagnosis", new { episodeId = episode, healthProblemId = healthProblem, isMainHealthProblem = true }));
+
+            var diagnosis = (await Ok(await client.GetAsync(Surgeries + "listDiagnosis?episodeId=" + episode))).GetProperty("model").EnumerateArray().Single();
+            Assert.Equal((healthProblem, "K35", true), (diagnosis.GetProperty("healthProblemId").GetInt32(), diagnosis.GetProperty("code").GetString(), diagnosis.GetProperty("isMainHealthProblem").GetBoolean()));
+            using var connection = rows.Open();
+            Assert.Equal(diagnosis.GetProperty("patientHealthProblemId").GetInt32(), connection.QuerySingle<int>(
+                "SELECT p.M1SysClKey FROM CLI_PATOLOGIAS_UTENTES p INNER JOIN CLI_EPISODIOS_CIRURGICOS e ON e.Pk_utente = p.Pk_utente WHERE e.M1SysClKey = @episode AND p.Activa = 1", new { episode }));
         }
 
         [StandInFact]
@@ -240,6 +299,33 @@ namespace SeldeZo.API.Tests
                 connection.Execute(@"INSERT INTO FACT_FACTURAS (Pk, M1SysClKey, Pk_organizacao_emissora, Pk_utente, Numero, Data, Valor_total, Estado_EDI, Sys_deleted)
                     VALUES (@pk, @id, @Organization, @patient, @number, @date, @total, @ediState, 0)", new { pk, id, Organization, patient, number, date, total, ediState });
                 return (pk, id);
+            }
+
+            public int ClinicalProcedure(string code, string name)
+            {
+                using var connection = Open();
+                int id = Next();
+                connection.Execute("INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Codigo, Nome, Sys_deleted, K) VALUES (@pk, @id, @code, @name, 0, 12.5)", new { pk = Guid.NewGuid(), id, code, name });
+                return id;
+            }
+
+            public ((Guid Pk, int Id) Product, (Guid Pk, int Id) Warehouse) ProductInStock(string name, decimal quantity)
+            {
+                using var connection = Open();
+                var product = (Pk: Guid.NewGuid(), Id: Next());
+                var warehouse = (Pk: Guid.NewGuid(), Id: Next());
+                connection.Execute("INSERT INTO STK_PRODUTOS (Pk, M1SysClKey, Nome, Codigo, Sys_deleted) VALUES (@Pk, @Id, @name, @code, 0)", new { product.Pk, product.Id, name, code = "P" + product.Id });
+                connection.Execute("INSERT INTO STK_ARMAZENS (Pk, M1SysClKey, Nome, Codigo) VALUES (@Pk, @Id, 'Operating room', @code)", new { warehouse.Pk, warehouse.Id, code = "A" + warehouse.Id });
+                connection.Execute("INSERT INTO STK_STOCKS_ARMAZENS (Pk_produto, Pk_armazem, Quantidade) VALUES (@product, @warehouse, @quantity)", new { product = product.Pk, warehouse = warehouse.Pk, quantity });
+                return (product, warehouse);
+            }
+
+            public int HealthProblem(string code, string name)
+            {
+                using var connection = Open();
+                int id = Next();
+                connection.Execute("INSERT INTO STD_PATOLOGIAS (Pk, M1SysClKey, Nome, Codigo, Sys_deleted, Pk_classificacao) VALUES (@pk, @id, @name, @code, 0, @group)", new { pk = Guid.NewGuid(), id, name, code, group = Guid.NewGuid() });
+                return id;
             }
 
             public int SurgeryTeamRole(string name)

@@ -3,7 +3,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoBServiceSoap", Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class ProcessoClinicoBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
         private System.Threading.SendOrPostCallback ActualizarDSIntervencoesFrequentesOperationCompleted;

@@ -7,7 +7,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     using System.Web.Services.Protocols;
 
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoBServiceSoap", Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class ProcessoClinicoBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
 

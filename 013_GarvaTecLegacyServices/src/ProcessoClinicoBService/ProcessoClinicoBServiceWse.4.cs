@@ -10,7 +10,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
     using GarvaTec.Network.Wse.Client;
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoBServiceSoap", Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class ProcessoClinicoBServiceWse : ThreadSafeWebServicesClientProtocol {
         

@@ -9,7 +9,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoBServiceSoap", Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     public partial class ProcessoClinicoBServiceWse : GarvaTec.Network.Wse.Client.ThreadSafeWebServicesClientProtocol {
         

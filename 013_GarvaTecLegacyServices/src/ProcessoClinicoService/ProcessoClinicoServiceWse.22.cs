@@ -7,7 +7,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoServiceSoap", Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(M1LongIdentifier))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(M1IntIdentifier))]

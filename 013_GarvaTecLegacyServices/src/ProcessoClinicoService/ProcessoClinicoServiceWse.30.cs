@@ -10,7 +10,6 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProcessoClinicoServiceSoap", Namespace="http://www.garvatec.net/processoclinico/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(M1LongIdentifier))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(M1IntIdentifier))]

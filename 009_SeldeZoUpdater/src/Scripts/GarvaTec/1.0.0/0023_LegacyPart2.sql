@@ -142,3 +142,14 @@ CREATE TABLE [ORG_ORGANIZACOES_ACESSIVEIS_PARA_FACTURACAO] (
     CONSTRAINT [PK_ORG_ORGANIZACOES_ACESSIVEIS_PARA_FACTURACAO] PRIMARY KEY ([Pk_utilizador], [Pk_organizacao])
 );
 GO
+
+-- A pathology's classification (group), which the API sends the legacy system with a patient's new health problem.
+ALTER TABLE [STD_PATOLOGIAS] ADD [Pk_classificacao] uniqueidentifier NULL;
+GO
+
+ALTER VIEW [dbo].[ViewSTD_PATOLOGIAS]
+AS
+SELECT *
+FROM [dbo].[STD_PATOLOGIAS]
+WHERE [Sys_deleted] = 0;
+GO
