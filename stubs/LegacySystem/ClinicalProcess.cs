@@ -79,13 +79,14 @@ namespace LegacySystem
         }
 
         /// <summary>Records the patient's answers to a custom form in one of the patient's encounters; the score is the sum of
-        /// the numeric answers.</summary>
+        /// the numeric answers. Refused (a SOAP fault) without answers, for an unknown form or another patient's encounter.</summary>
         public AddPatientCustomFormResponse AddPatientCustomForm(PatientCustomForm patientCustomForm)
         {
             using (var connection = SeldeZoDatabase.Open())
                 if (patientCustomForm?.ResponseValues == null || patientCustomForm.ResponseValues.Length == 0
+                    || connection.ExecuteScalar<int>("SELECT COUNT(*) FROM STD_FORMULARIOS_PERSONALIZADOS WHERE Pk = @PkCustomForm AND Sys_deleted = 0", new { patientCustomForm.PkCustomForm }) == 0
                     || connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CLI_CONTACTOS_UTENTES WHERE Pk = @PkEncounter AND Pk_Utente = @PkPatient AND Sys_deleted = 0", new { patientCustomForm.PkEncounter, patientCustomForm.PkPatient }) == 0)
-                    return new AddPatientCustomFormResponse { Result = false };
+                    throw new SoapException("The custom form's answers, form or encounter are not valid for the patient.", SoapException.ClientFaultCode);
             patientCustomForm.Pk = patientCustomForm.Pk ?? Guid.NewGuid();
             customForms.Add(patientCustomForm);
             decimal score = 0;

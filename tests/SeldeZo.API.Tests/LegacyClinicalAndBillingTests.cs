@@ -9,9 +9,12 @@ using System.Text;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
+using API.RecurringJobs;
 using Dapper;
+using Microsoft.Extensions.DependencyInjection;
 using SeldeZo.Contracts.Public.V1.Models.Billing.Receipt;
 using SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries;
+using SeldeZo.Infrastructure.Hangfire;
 using Xunit;
 
 namespace SeldeZo.API.Tests
@@ -185,6 +188,48 @@ namespace SeldeZo.API.Tests
             Assert.Equal((int)BillingReceiptErrorCode.bank_transfer_without_bank_information, ErrorCode(await response.Content.ReadAsStringAsync()));
         }
 
+        [StandInFact]
+        public async Task APatientsCustomFormIsAnsweredInTheDaysAmbulatoryEncounter()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient("Carla Form");
+            int form = rows.CustomForm("Pain scale");
+            var client = rows.Client("patientCustomForms.manage");
+            var date = DateTime.Today.AddHours(9);
+
+            await Ok(await client.PostAsJsonAsync("/api/v3/shared/patientCustomForms/manage.create", new
+            {
+                customFormId = form, patientId = patient.Id, organizationId = rows.OrganizationId, date,
+                answers = new[] { new { pkCustomFormQuestion = Guid.NewGuid(), answerValue = "7" } }
+            }));
+            var refused = await client.PostAsJsonAsync("/api/v3/shared/patientCustomForms/manage.create", new
+            {
+                customFormId = form, patientId = patient.Id, organizationId = rows.OrganizationId, date, answers = Array.Empty<object>()
+            });
+
+            using (var connection = rows.Open())
+                Assert.Equal(date, connection.QuerySingle<DateTime>("SELECT Data FROM ViewCLI_CONTACTOS_UTENTES WHERE Pk_Utente = @Pk", new { patient.Pk }));
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, refused.StatusCode);
+        }
+
+        [StandInFact]
+        public async Task TheContinuousPrescriptionsJobPlansTheirCareAndTakesInChangedEpisodes()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient();
+            var episode = Guid.NewGuid();
+            var continuous = rows.Prescription(patient.Pk, episode, DateTime.Today, changed: false, suspended: false);
+            var suspended = rows.Prescription(patient.Pk, episode, DateTime.Today.AddDays(5), changed: true, suspended: true);
+            rows.AgentUserOnLegacyVersion811();
+
+            using (var scope = fixture.Services.CreateScope())
+                await scope.ServiceProvider.GetServices<IRecurrentJob>().OfType<ContinuousPrescriptionOfInterventionsJob>().Single().Execute("i23-test");
+
+            using var connection = rows.Open();
+            Assert.Equal(DateTime.Today.AddDays(1), connection.QuerySingle<DateTime>("SELECT Planeada_ate FROM CLI_PRESCRICOES WHERE Pk = @continuous", new { continuous }));
+            Assert.Equal((false, false), connection.QuerySingle<(bool, bool)>("SELECT Alterada, Continua FROM CLI_PRESCRICOES WHERE Pk = @suspended", new { suspended }));
+        }
+
         private static int ErrorCode(string body) => JsonDocument.Parse(body).RootElement.GetProperty("details")[0].GetProperty("code").GetInt32();
 
         private static async Task<JsonElement> Ok(HttpResponseMessage response)
@@ -326,6 +371,35 @@ namespace SeldeZo.API.Tests
                 int id = Next();
                 connection.Execute("INSERT INTO STD_PATOLOGIAS (Pk, M1SysClKey, Nome, Codigo, Sys_deleted, Pk_classificacao) VALUES (@pk, @id, @name, @code, 0, @group)", new { pk = Guid.NewGuid(), id, name, code, group = Guid.NewGuid() });
                 return id;
+            }
+
+            public int CustomForm(string name)
+            {
+                using var connection = Open();
+                int id = Next();
+                connection.Execute("INSERT INTO STD_FORMULARIOS_PERSONALIZADOS (Pk, M1SysClKey, Nome, Sys_deleted) VALUES (@pk, @id, @name, 0)", new { pk = Guid.NewGuid(), id, name });
+                return id;
+            }
+
+            /// <summary>A continuous inpatient nursing prescription of the patient's episode, planned until the given day.</summary>
+            public Guid Prescription(Guid patient, Guid episode, DateTime plannedUntil, bool changed, bool suspended)
+            {
+                using var connection = Open();
+                var pk = Guid.NewGuid();
+                connection.Execute(@"INSERT INTO CLI_PRESCRICOES (Pk, Pk_utente, Pk_episodio, Tipo_episodio, Dominio, Continua, Planeada_ate, Alterada, Suspensa, Sys_deleted)
+                    VALUES (@pk, @patient, @episode, 3, 0, 1, @plannedUntil, @changed, @suspended, 0)", new { pk, patient, episode, plannedUntil, changed, suspended });
+                return pk;
+            }
+
+            /// <summary>The user the recurring jobs run as (m1agent), and the legacy system's database version 8.11.</summary>
+            public void AgentUserOnLegacyVersion811()
+            {
+                using var connection = Open();
+                if (connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_UTILIZADORES WHERE Username = 'm1agent'") == 0)
+                    connection.Execute("INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Username, Sys_deleted) SELECT @pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, 'm1agent', 0 FROM ORG_UTILIZADORES WHERE Pk = @UserPk",
+                        new { pk = Guid.NewGuid(), UserPk });
+                if (connection.QuerySingle<int>("SELECT COUNT(*) FROM SYS_VERSOES_BD WHERE Versao_software LIKE '8.11.%'") == 0)
+                    connection.Execute("INSERT INTO SYS_VERSOES_BD (Versao_software) VALUES ('8.11.0')");
             }
 
             public int SurgeryTeamRole(string name)

@@ -153,3 +153,20 @@ SELECT *
 FROM [dbo].[STD_PATOLOGIAS]
 WHERE [Sys_deleted] = 0;
 GO
+
+-- The custom forms (questionnaires) patients answer in an encounter.
+CREATE TABLE [STD_FORMULARIOS_PERSONALIZADOS] (
+    [Pk] uniqueidentifier NOT NULL,
+    [M1SysClKey] int NOT NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_STD_FORMULARIOS_PERSONALIZADOS] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewSTD_FORMULARIOS_PERSONALIZADOS]
+AS
+SELECT *
+FROM [dbo].[STD_FORMULARIOS_PERSONALIZADOS]
+WHERE [Sys_deleted] = 0;
+GO
