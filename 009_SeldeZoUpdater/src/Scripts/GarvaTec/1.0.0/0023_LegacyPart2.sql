@@ -142,3 +142,31 @@ CREATE TABLE [ORG_ORGANIZACOES_ACESSIVEIS_PARA_FACTURACAO] (
     CONSTRAINT [PK_ORG_ORGANIZACOES_ACESSIVEIS_PARA_FACTURACAO] PRIMARY KEY ([Pk_utilizador], [Pk_organizacao])
 );
 GO
+
+-- A pathology's classification (group), which the API sends the legacy system with a patient's new health problem.
+ALTER TABLE [STD_PATOLOGIAS] ADD [Pk_classificacao] uniqueidentifier NULL;
+GO
+
+ALTER VIEW [dbo].[ViewSTD_PATOLOGIAS]
+AS
+SELECT *
+FROM [dbo].[STD_PATOLOGIAS]
+WHERE [Sys_deleted] = 0;
+GO
+
+-- The custom forms (questionnaires) patients answer in an encounter.
+CREATE TABLE [STD_FORMULARIOS_PERSONALIZADOS] (
+    [Pk] uniqueidentifier NOT NULL,
+    [M1SysClKey] int NOT NULL,
+    [Nome] nvarchar(max) NULL,
+    [Sys_deleted] bit NOT NULL,
+    CONSTRAINT [PK_STD_FORMULARIOS_PERSONALIZADOS] PRIMARY KEY ([Pk])
+);
+GO
+
+CREATE VIEW [dbo].[ViewSTD_FORMULARIOS_PERSONALIZADOS]
+AS
+SELECT *
+FROM [dbo].[STD_FORMULARIOS_PERSONALIZADOS]
+WHERE [Sys_deleted] = 0;
+GO
