@@ -89,7 +89,3 @@ INSERT INTO [M1TELECONSULTATION].[AppUserIdentifierType] ([Pk], [PkAppUserType],
     (9, 2, 0, 'USER_USERNAME'),
     (10, 1, 0, 'PATIENT_CUSTOM');
 GO
-
--- The private-pay health system (HealthPlansService reads the active one).
-INSERT INTO [CT_SISTEMAS_SAUDE] ([Sys_deleted], [Descricao], [Entidade_particular], [Activo]) VALUES (0, 'Particular', 1, 1);
-GO

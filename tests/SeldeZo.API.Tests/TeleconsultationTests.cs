@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Dapper;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// Teleconsultation, waiting room, claim, payment and app jobs through the API, on rows of organization, patient,
+    /// waiting room and application 2501 (process number 250001) that the tests insert.
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class TeleconsultationTests
+    {
+        private const int Id = 2501;
+        private const string ProcessNumber = "250001";
+
+        private readonly ApiHostFixture fixture;
+
+        public TeleconsultationTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        /// <summary>
+        /// The organization, its installation and the default user (1), the patient, a for-now waiting room with its
+        /// specialty, an app and the private-pay health system (where the database has none): inserted once per database.
+        /// </summary>
+        private SqlConnection Open()
+        {
+            _ = fixture.Services;
+            var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM ORG_ORGANIZACOES WHERE M1SysClKey = 2501)
+BEGIN
+    SET IDENTITY_INSERT ORG_ORGANIZACOES ON;
+    INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, M1SysClKey, Tipo_organizacao) VALUES ('25000000-0000-0000-0000-000000000001', 0, '25000000-0000-0000-0000-0000000000aa', 2501, '25000000-0000-0000-0000-0000000000bb');
+    SET IDENTITY_INSERT ORG_ORGANIZACOES OFF;
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000101', 2501, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 250001, 'Ana Teleconsulta', '1980-05-01', 0, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+    INSERT INTO SYS_INSTALACOES (Pk, Nivel_visibilidade_utentes, M1SysClKey, Full_text_search_activo) VALUES ('25000000-0000-0000-0000-0000000000aa', 2, 2501, 0);
+    INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES ('25000000-0000-0000-0000-000000000401', 'Clinica Geral', 0, 2501);
+    SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
+    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2501, 0, 'Sala 25', '2501', 0, 0, 15, 5, 3);
+    SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+    INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 2501, 0);
+    INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 2501, 2501, 'Clinica Geral');
+    SET IDENTITY_INSERT M1TELECONSULTATION.Application ON;
+    INSERT INTO M1TELECONSULTATION.Application (Pk, M1SysDeleted, Name, BundleId, EULAURL, FAQURL, Enabled, Production, PkDeviceType) VALUES (2501, 0, 'App 25', 'pt.seldezo.app25', 'http://127.0.0.1/eula', 'http://127.0.0.1/faq', 1, 0, 2);
+    SET IDENTITY_INSERT M1TELECONSULTATION.Application OFF;
+END
+IF NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Entidade_particular = 1 AND Activo = 1)
+    INSERT INTO CT_SISTEMAS_SAUDE (Sys_deleted, Descricao, Entidade_particular, Activo) VALUES (0, 'Particular', 1, 1);
+IF NOT EXISTS (SELECT 1 FROM ORG_UTILIZADORES WHERE SQL_username = 1)
+BEGIN
+    SET IDENTITY_INSERT ORG_UTILIZADORES ON;
+    INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, SQL_username, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000201', '25000000-0000-0000-0000-000000000301', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-0000000000aa', 1, 0);
+    SET IDENTITY_INSERT ORG_UTILIZADORES OFF;
+END");
+            return connection;
+        }
+
+        private static async Task<JsonElement> ModelAsync(HttpResponseMessage response, HttpStatusCode expected = HttpStatusCode.OK)
+        {
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == expected, $"{(int)response.StatusCode}: {body}");
+            var root = JsonDocument.Parse(body).RootElement;
+            return root.TryGetProperty("model", out var model) ? model : root;
+        }
+
+        private static StringContent Json(object body) => new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json");
+
+        /// <summary>The patient's app user (process number), made through the DS API and paired with the patient.</summary>
+        private async Task<int> PairedAppUserAsync()
+        {
+            var ds = fixture.CreateClient("ds.apps.appusers.manage");
+            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = ProcessNumber, identifierType = 2 }));
+            var appUserId = created.StatusCode == HttpStatusCode.OK
+                ? (await ModelAsync(created)).GetProperty("id").GetInt32()
+                : (await ModelAsync(await ds.GetAsync($"/api/ds/v1/apps/appUsers.get?patientIdentifier={ProcessNumber}&identifierType=2"))).GetProperty("id").GetInt32();
+            await ModelAsync(await ds.PostAsync("/api/ds/v1/apps/appUsers.pair", Json(new { patientId = Id, appUserId })));
+            return appUserId;
+        }
+
+        private HttpClient AppUserClient(int appUserId, params string[] scopes)
+        {
+            return fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = appUserId.ToString() }, scopes);
+        }
+
+        /// <summary>A claim and its payment through the API, then a for-now teleconsultation on them.</summary>
+        private async Task<int> TeleconsultationAsync(SqlConnection connection, int appUserId)
+        {
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = Id })));
+            var payment = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })));
+            return connection.QuerySingle<int>(@"
+INSERT INTO M1TELECONSULTATION.Teleconsultation (M1SysDeleted, PkAppUser, Date, Observations, PkTeleconsultationPriority, PkWaitingRoom, PkTeleconsultationType, Code, VideoCallRoomId, PkTeleconsultationState, IsAudioOnly, PkTeleconsultationPayment)
+VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1, 0, @paymentId); SELECT CAST(SCOPE_IDENTITY() AS int)",
+                new { appUserId, date = DateTime.Now, paymentId = payment.GetProperty("id").GetInt32() });
+        }
+
+        [StandInFact]
+        public async Task APairingMadeThroughTheAppsApiIsTheTeleconsultationsAssociatedPatient()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+
+            var patient = await ModelAsync(await fixture.CreateClient("app").GetAsync("/api/v3/apps/appUsers.findAssociatedPatient?appUserId=" + appUserId));
+
+            Assert.Equal((Id, "Ana Teleconsulta", true), (patient.GetProperty("id").GetInt32(), patient.GetProperty("name").GetString(), patient.GetProperty("isPaired").GetBoolean()));
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.ViewAppUserPatient WHERE PkAppUser = @appUserId AND PkPatient = 2501", new { appUserId }));
+        }
+
+        [StandInFact]
+        public async Task ASimulatedClaimIsStoredWithItsTotalComputedByTheDatabase()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+
+            var claim = await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation")
+                .PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = Id })));
+
+            var row = connection.QuerySingle<(decimal Total, decimal Entity, decimal Patient)>(
+                "SELECT TotalAmount, EntityAmount, PatientAmount FROM M1TELECONSULTATION.TeleconsultationClaim WHERE Pk = @id", new { id = claim.GetProperty("id").GetInt32() });
+            Assert.Equal(row.Entity + row.Patient, row.Total);
+            Assert.Equal(row.Total, claim.GetProperty("totalAmount").GetDecimal());
+        }
+
+        [StandInFact]
+        public async Task APaymentIsCreatedForAClaim()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var claimId = (await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = Id })))).GetProperty("id").GetInt32();
+
+            var payment = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claimId })));
+
+            Assert.Equal(claimId, connection.QuerySingle<int>("SELECT PkTeleconsultationClaim FROM M1TELECONSULTATION.TeleconsultationPayment WHERE Pk = @id", new { id = payment.GetProperty("id").GetInt32() }));
+        }
+
+        [StandInFact]
+        public async Task TheM1AndMobileInfoOfATeleconsultationCarryItsWaitingRoomAndPayment()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            var teleconsultationId = await TeleconsultationAsync(connection, appUserId);
+
+            var m1 = await ModelAsync(await fixture.CreateClient("m1.scheduling.teleconsultation").GetAsync("/api/v1/m1/scheduling/teleconsultations.info?teleconsultationId=" + teleconsultationId));
+            var mobile = await ModelAsync(await AppUserClient(appUserId, "mobile.scheduling.teleconsultation").GetAsync("/api/v1/mobile/scheduling/teleconsultations.info?teleconsultationId=" + teleconsultationId));
+
+            Assert.Equal((teleconsultationId, Id, "Sala 25", "Clinica Geral"),
+                (m1.GetProperty("id").GetInt32(), m1.GetProperty("patientId").GetInt32(), m1.GetProperty("waitingRoom").GetProperty("name").GetString(), m1.GetProperty("specialty").GetProperty("name").GetString()));
+            Assert.Equal((teleconsultationId, Id, m1.GetProperty("teleconsultationPaymentId").GetInt32()),
+                (mobile.GetProperty("id").GetInt32(), mobile.GetProperty("waitingRoom").GetProperty("id").GetInt32(), mobile.GetProperty("teleconsultationPaymentId").GetInt32()));
+        }
+
+        [StandInFact]
+        public async Task AWaitingRoomIsFoundByIdCodeAndSearchAndListedToTheApp()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+
+            var byId = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.info?id=2501"));
+            var byCode = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.getByCode?code=2501"));
+            var search = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.search?waitingRoomIds=2501"));
+            var listed = await ModelAsync(await AppUserClient(appUserId, "mobile.scheduling.teleconsultation").GetAsync("/api/v1/mobile/scheduling/teleconsultations.waitingRooms.list"));
+
+            Assert.Equal(("Sala 25", "Clinica Geral"), (byId.GetProperty("name").GetString(), byId.GetProperty("specialty").GetProperty("name").GetString()));
+            Assert.Equal(Id, byCode.GetProperty("id").GetInt32());
+            Assert.Equal(Id, search[0].GetProperty("id").GetInt32());
+            Assert.Contains(listed.EnumerateArray(), x => x.GetProperty("id").GetInt32() == Id && x.GetProperty("specialtyName").GetString() == "Clinica Geral");
+        }
+
+        [StandInFact]
+        public async Task TheAppsIdentifierTypeIsTheConfiguredPatientIdentifier()
+        {
+            var type = await ModelAsync(await fixture.CreateClient("app").GetAsync("/api/v3/apps/appsManagement.getAppUserIdentifierType"));
+
+            Assert.Equal("PATIENT_PROCESS_NUMBER", type.GetProperty("appUserIdentifierTypeName").GetString());
+        }
+
+        [StandInFact]
+        public async Task AnOrganizationsInformationPagesAreListedToTheInpatientApp()
+        {
+            using var connection = Open();
+            connection.Execute("IF NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.CustomIxmenoComponents WHERE PkOrganization = 2501) INSERT INTO M1ORGANIZATION.CustomIxmenoComponents (PkOrganization, Name, Description, [Order]) VALUES (2501, 'Visitas', 'Das 14h as 20h', 1)");
+
+            var pages = await ModelAsync(await fixture.CreateClient("app.inpatient").GetAsync("/api/v3/apps/appsManagement.inpatient.listOrganizationInformation?organizationId=2501"));
+
+            Assert.Equal(("Visitas", 1), (pages[0].GetProperty("name").GetString(), pages[0].GetProperty("order").GetInt32()));
+        }
+
+        [StandInFact]
+        public async Task TheNotificationSamplesAreServed()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            var app = AppUserClient(appUserId, "mobile.app");
+            var deviceId = (await ModelAsync(await app.PostAsync("/api/v1/mobile/apps/appUsers.register",
+                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })))).GetProperty("deviceId").GetInt32();
+            var v3 = fixture.CreateClient("app");
+
+            foreach (var sample in new[] { "addPatientMedication", "takePatientMedicationAlert", "createPatientReport", "newPatientRequest" })
+                await ModelAsync(await app.GetAsync("/api/v1/mobile/apps/apps.notifications." + sample));
+            foreach (var sample in new[] { "createPatientReport", "cancelPatientRequest" })
+                await ModelAsync(await v3.GetAsync($"/api/v3/apps/notifications.{sample}?deviceId={deviceId}"));
+        }
+
+        [StandInFact]
+        public async Task APatientWhoseNumberIsNotTheAppUsersIsNotPaired()
+        {
+            using var connection = Open();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_UTENTES WHERE M1SysClKey = 2502)
+BEGIN
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000102', 2502, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 250002, 'Outro Utente', '1990-01-01', 1, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+END");
+            var appUserId = await PairedAppUserAsync();
+
+            var response = await fixture.CreateClient("ds.apps.appusers.manage").PostAsync("/api/ds/v1/apps/appUsers.pair", Json(new { patientId = 2502, appUserId }));
+
+            Assert.Equal("2502", (await ModelAsync(response, HttpStatusCode.UnprocessableEntity)).GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+            Assert.Equal(0, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.AppUserPatient WHERE PkPatient = 2502"));
+        }
+
+        [StandInFact]
+        public async Task UnknownWaitingRoomsAndTeleconsultationsAreHandledErrors()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+
+            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = 2599 })), HttpStatusCode.UnprocessableEntity);
+            var room = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.info?id=2599"), HttpStatusCode.UnprocessableEntity);
+            var info = await ModelAsync(await fixture.CreateClient("m1.scheduling.teleconsultation").GetAsync("/api/v1/m1/scheduling/teleconsultations.info?teleconsultationId=259999"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("waiting_room_not_found", claim.GetProperty("details")[0].GetProperty("code").GetString());
+            Assert.Equal("Waiting room not found", room.GetProperty("message").GetString());
+            Assert.Equal("259999", info.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+    }
+}
