@@ -89,3 +89,23 @@ INSERT INTO [M1TELECONSULTATION].[AppUserIdentifierType] ([Pk], [PkAppUserType],
     (9, 2, 0, 'USER_USERNAME'),
     (10, 1, 0, 'PATIENT_CUSTOM');
 GO
+
+-- Motive categories (MotiveCategory) and the one category type the code names (MotiveCategoryType.CREATE_APPOINTMENT):
+-- creation motives are the motives of a category of that type; the other categories have none (0).
+CREATE TABLE [M1TELECONSULTATION].[TeleconsultationStateMotiveCategoryType] (
+    [Pk] smallint NOT NULL,
+    CONSTRAINT [PK_TeleconsultationStateMotiveCategoryType] PRIMARY KEY ([Pk])
+);
+GO
+
+INSERT INTO [M1TELECONSULTATION].[TeleconsultationStateMotiveCategoryType] ([Pk]) VALUES (1);
+GO
+
+SET IDENTITY_INSERT [M1TELECONSULTATION].[TeleconsultationStateMotiveCategory] ON;
+INSERT INTO [M1TELECONSULTATION].[TeleconsultationStateMotiveCategory] ([Pk], [M1SysDeleted], [Code], [PkTeleconsultationStateMotiveCategoryType]) VALUES
+    (1, 0, 'CREATE_TELECONSULTATION', 1),
+    (2, 0, 'LEAVE_TELECONSULTATION', 0),
+    (3, 0, 'CANCEL_TELECONSULTATION', 0),
+    (4, 0, 'M1CREATION', 0);
+SET IDENTITY_INSERT [M1TELECONSULTATION].[TeleconsultationStateMotiveCategory] OFF;
+GO
