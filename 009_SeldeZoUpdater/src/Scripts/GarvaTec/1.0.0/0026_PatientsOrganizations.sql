@@ -153,24 +153,16 @@ CREATE TABLE [M1ORGANIZATION].[ViewOrganicUnitSpecialty] (
 );
 GO
 
--- Issued documents and patient media.
-CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] (
-    [Pk] uniqueidentifier NOT NULL PRIMARY KEY,
-    [M1SysClKey] int NOT NULL IDENTITY,
-    [Pk_utente] uniqueidentifier NOT NULL,
-    [Pk_documento] uniqueidentifier NULL,
-    [Pk_utilizador_emissor] uniqueidentifier NULL,
-    [Nome_documento] nvarchar(max) NULL,
-    [Data] datetime2 NULL,
-    [Sys_deleted] bit NOT NULL
-);
+-- Issued documents (0023, the legacy stand-in's part 2, makes the same table and view where it has run) and patient
+-- media.
+IF OBJECT_ID(N'[dbo].[CLI_DOCUMENTOS_EMITIDOS]') IS NULL
+    EXEC(N'CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] ([Pk] uniqueidentifier NOT NULL, [M1SysClKey] int NOT NULL, [Pk_utente] uniqueidentifier NOT NULL,
+        [Nome_documento] nvarchar(max) NULL, [Data] datetime2 NOT NULL, [Pk_utilizador_emissor] uniqueidentifier NULL, [Sys_deleted] bit NOT NULL,
+        CONSTRAINT [PK_CLI_DOCUMENTOS_EMITIDOS] PRIMARY KEY ([Pk]));');
 GO
 
-CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]
-AS
-SELECT *
-FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS]
-WHERE [Sys_deleted] = 0;
+IF OBJECT_ID(N'[dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]') IS NULL
+    EXEC(N'CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS] AS SELECT * FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS] WHERE [Sys_deleted] = 0;');
 GO
 
 CREATE TABLE [M1MEDIA].[Syn_CLI_MEDIA] (
@@ -184,4 +176,46 @@ CREATE TABLE [M1MEDIA].[Syn_CLI_MEDIA] (
     [Data_ins] datetime2 NULL,
     [Sys_deleted] bit NOT NULL
 );
+GO
+
+-- Whether a family relation was validated.
+ALTER TABLE [M1PATIENT].[PatientRelationship] ADD [RelationValidated] bit NULL;
+GO
+
+ALTER VIEW [M1PATIENT].[ViewPatientRelationship]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientRelationship]
+WHERE [M1SysDeleted] = 0;
+GO
+
+-- A prescription's electronic data (number and access PINs).
+CREATE TABLE [dbo].[ViewCLI_RECEITAS_ELECTRONICAS_UTENTES] (
+    [Pk_receita] uniqueidentifier NOT NULL PRIMARY KEY,
+    [Numero_receita_electronica_PEM] nvarchar(50) NULL,
+    [PIN_receita] nvarchar(10) NULL,
+    [PIN_direito_opcao] nvarchar(10) NULL
+);
+GO
+
+-- A patient's prescriptions: the prescribed drug and who issued the prescription.
+ALTER TABLE [CLI_PRESCRICOES_UTENTES] ADD [Descricao] nvarchar(max) NULL, [Forma_galenica] nvarchar(max) NULL, [Descricao_posologia] nvarchar(max) NULL,
+    [Duracao_tratamento] int NULL, [Quantidade] int NULL, [Data_prescricao] datetime2 NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_PRESCRICOES_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_PRESCRICOES_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CLI_RECEITAS_UTENTES] ADD [Pk_utente] uniqueidentifier NULL, [Pk_utilizador_emissor] uniqueidentifier NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_RECEITAS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_RECEITAS_UTENTES]
+WHERE [Sys_deleted] = 0;
 GO

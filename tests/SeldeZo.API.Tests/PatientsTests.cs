@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Dapper;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// Rows of issue 26's tests: an installation that sees every patient, an organization (2601, with a logo) and a user
+    /// (2601) of it; inserted once, kept on later runs.
+    /// </summary>
+    public static class PatientsOrganizationsRows
+    {
+        public const int UserId = 2601;
+        public const int OrganizationId = 2601;
+        public const string OrganizationPk = "26000000-0000-0000-0000-000000000002";
+
+        private static readonly object Gate = new object();
+        private static bool inserted;
+
+        public static HttpClient CreateClient(ApiHostFixture fixture, params string[] scopes)
+        {
+            Insert(fixture);
+            return fixture.CreateClient(new Dictionary<string, object> { ["m1_user_id"] = UserId }, scopes);
+        }
+
+        private static void Insert(ApiHostFixture fixture)
+        {
+            _ = fixture.Services;
+            lock (Gate)
+            {
+                if (inserted)
+                    return;
+                using var connection = new SqlConnection(fixture.ConnectionString);
+                connection.Execute(@"
+INSERT INTO SYS_INSTALACOES (Pk, Nivel_visibilidade_utentes, M1SysClKey, Full_text_search_activo)
+SELECT '26000000-0000-0000-0000-000000000001', 1, 26, 0 WHERE NOT EXISTS (SELECT 1 FROM SYS_INSTALACOES WHERE M1SysClKey = 26);
+INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Codigo, Nome, M1SysClKey, Np_utentes_automatico, Tipo_organizacao, Activa, Logotipo)
+SELECT @organizationPk, 0, '26000000-0000-0000-0000-000000000001', 'O26', 'Organization 26', @organizationId, 1, '26000000-0000-0000-0000-000000000099', 1, @logo
+WHERE NOT EXISTS (SELECT 1 FROM ORG_ORGANIZACOES WHERE Pk = @organizationPk);
+INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Nome_abreviado, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa)
+SELECT '26000000-0000-0000-0000-000000000003', 0, 'User 26', 'User', 2601, '26000000-0000-0000-0000-000000000001', @organizationPk, '26000000-0000-0000-0000-000000000098', 1
+WHERE NOT EXISTS (SELECT 1 FROM ORG_PESSOAS WHERE M1SysClKey = 2601);
+INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Username, SQL_username, Sys_deleted)
+SELECT '26000000-0000-0000-0000-000000000004', '26000000-0000-0000-0000-000000000003', @organizationPk, '26000000-0000-0000-0000-000000000001', 'user26', @userId, 0
+WHERE NOT EXISTS (SELECT 1 FROM ORG_UTILIZADORES WHERE SQL_username = @userId);
+INSERT INTO CT_PAISES (Codigo, Descricao, Codigo_ISO3166, Sys_deleted)
+SELECT 2620, 'Portugal 26', 'PT', 0 WHERE NOT EXISTS (SELECT 1 FROM CT_PAISES WHERE Codigo_ISO3166 = 'PT');
+INSERT INTO CT_SISTEMAS_SAUDE (Sys_deleted, Descricao, Entidade_particular, Activo)
+SELECT 0, N'Particular', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Entidade_particular = 1 AND Activo = 1);",
+                    new { organizationPk = OrganizationPk, organizationId = OrganizationId, userId = UserId, logo = Encoding.ASCII.GetBytes("logo 26") });
+                inserted = true;
+            }
+        }
+    }
+
+    [Collection(ApiHostCollection.Name)]
+    public class PatientsTests
+    {
+        private static readonly Random Numbers = new Random();
+        private readonly ApiHostFixture fixture;
+
+        public PatientsTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
+
+        private static long NewProcessNumber() => 26_000_000 + Numbers.Next(1_000_000);
+
+        /// <summary>A Portuguese tax number no other patient has: eight digits and their modulo-11 check digit.</summary>
+        private static string NewTaxNumber()
+        {
+            var digits = "2" + Numbers.Next(10_000_000).ToString("D7");
+            var rest = digits.Select((d, i) => (d - '0') * (9 - i)).Sum() % 11;
+            return digits + (rest < 2 ? 0 : 11 - rest);
+        }
+
+        private async Task<(int Id, string Name, string TaxNumber)> CreatePatientAsync(HttpClient client, string route = "/api/v3/patients/manage.create")
+        {
+            var name = "Patient " + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var taxNumber = NewTaxNumber();
+            var response = await client.PostAsync(route, Json(new
+            {
+                processNumber = NewProcessNumber(), name, dateOfBirth = "1980-05-04", gender = "FEMALE", organizationId = PatientsOrganizationsRows.OrganizationId,
+                residence = new { address = "Rua A 1", locality = "Lisboa", postalCode = "1000-001" },
+                contacts = new { phone = "212345678", mobilePhone = "912345678", emailAddress = "patient26@example.org" },
+                taxNumber = new { number = taxNumber, countryCode = "PT" }
+            }));
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            return ((int)JObject.Parse(body)["model"]["patientId"], name, taxNumber);
+        }
+
+        [StandInFact]
+        public async Task ACreatedPatientIsFoundBySearchOnEveryRoute()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read", "public.patient.read", "ds.patient.manage");
+            var (id, name, taxNumber) = await CreatePatientAsync(client);
+
+            foreach (var route in new[] { "/api/v3/patients.search", "/api/v2/patientAdministration/patients.search", "/api/v1/public/patients.search", "/api/ds/v1/patients.search" })
+            {
+                var response = await client.GetAsync($"{route}?name={Uri.EscapeDataString(name.ToLowerInvariant())}&PageNumber=1&PageSize=10");
+                var body = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + body);
+                var item = JObject.Parse(body)["model"]["items"].Single();
+                Assert.Equal(id, (int)item["id"]);
+                Assert.Equal(("912345678", "patient26@example.org", taxNumber), ((string)item["mobilePhone"], (string)item["emailAddress"], (string)item["taxNumber"]));
+            }
+        }
+
+        [StandInFact]
+        public async Task APatientCreatedThroughV2GetsItsBillingRow()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            var (id, _, taxNumber) = await CreatePatientAsync(client, "/api/v2/patientAdministration/patients.create");
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal((taxNumber, connection.QuerySingle<int>("SELECT Codigo FROM CT_PAISES WHERE Codigo_ISO3166 = 'PT'")), connection.QuerySingle<(string, int)>(
+                "SELECT b.TaxPayerNationalIdentifier, b.PkCountry FROM M1PATIENT.PatientBillingInfo b INNER JOIN CLI_UTENTES u ON u.Pk = b.PkPatient WHERE u.M1SysClKey = @id", new { id }));
+        }
+
+        [StandInFact]
+        public async Task AnUpdateRenamesThePatient()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            var (id, name, _) = await CreatePatientAsync(client);
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.update", Json(new { patientId = id, name = name + " v3" }))).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v2/patientAdministration/patients.update", Json(new { patientId = id, name = name + " v2" }))).StatusCode);
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal(name + " v2", connection.QuerySingle<string>("SELECT Nome FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+        }
+
+        [StandInFact]
+        public async Task APatientTransferredToHistoryGivesItsReasonAndComesBack()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, _, _) = await CreatePatientAsync(client);
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.transferToHistory", Json(new { patientId = id, reason = "moved away", cancelFutureActivities = false }))).StatusCode);
+            var details = JObject.Parse(await client.GetStringAsync($"/api/v3/patients.getHistoryTransferDetails?patientId={id}"))["model"];
+            Assert.Equal(("moved away", PatientsOrganizationsRows.UserId), ((string)details["reasonOfTransferToHistory"], (int)details["userWhoTransferredToHistory"]));
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.removeFromHistory", Json(new { patientId = id }))).StatusCode);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.False(connection.QuerySingle<bool>("SELECT ISNULL(No_historico, 0) FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+        }
+
+        [StandInFact]
+        public async Task CreateChecksTheProcessNumberTheTaxNumberAndThePostalCodeMask()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+
+            async Task<string> CreateAsync(object body)
+            {
+                var response = await client.PostAsync("/api/v3/patients/manage.create", Json(body));
+                Assert.Equal((HttpStatusCode)422, response.StatusCode);
+                return await response.Content.ReadAsStringAsync();
+            }
+
+            Assert.Contains("Process number is required", await CreateAsync(new { name = "No number", dateOfBirth = "1980-05-04", gender = "MALE", organizationId = PatientsOrganizationsRows.OrganizationId }));
+            var invalid = await CreateAsync(new
+            {
+                processNumber = NewProcessNumber(), name = "Bad data", dateOfBirth = "1980-05-04", gender = "MALE", organizationId = PatientsOrganizationsRows.OrganizationId,
+                residence = new { address = "Rua B", locality = "Porto", postalCode = "4000" },
+                taxNumber = new { number = "123456780", countryCode = "PT" }
+            });
+            Assert.Contains("\"code\":", invalid);
+            Assert.Contains("ax number", invalid);
+            Assert.Contains("ostal code", invalid);
+        }
+
+        [StandInFact]
+        public async Task ASearchNeedsAFilter()
+        {
+            var response = await PatientsOrganizationsRows.CreateClient(fixture, "patient.read").GetAsync("/api/v3/patients.search?PageNumber=1&PageSize=10");
+
+            Assert.Equal((HttpStatusCode)422, response.StatusCode);
+            Assert.Contains("at least one filter field", await response.Content.ReadAsStringAsync());
+        }
+    }
+}
