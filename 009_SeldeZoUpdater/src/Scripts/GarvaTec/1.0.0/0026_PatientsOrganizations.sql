@@ -219,3 +219,40 @@ SELECT *
 FROM [dbo].[CLI_RECEITAS_UTENTES]
 WHERE [Sys_deleted] = 0;
 GO
+
+-- The definitions the definitions controllers read (value type: 1 flag, 2 number); their values are each site's.
+SET IDENTITY_INSERT [M1SYSTEM].[Definition] ON;
+INSERT INTO [M1SYSTEM].[Definition] ([Pk], [Name], [Description], [PkValueType], [M1SysDeleted]) VALUES
+    (65801, N'ScheduleTeleconsultationTimeToWaitingRoom', N'Time before a teleconsultation the patient may enter the waiting room', 2, 0),
+    (65802, N'ScheduleTeleconsultationAdvanceTimePatientCanCheckIn', N'Advance time (minutes) the patient may check in', 2, 0),
+    (65810, N'ScheduleTeleconsultationAdvanceTimeSecondCommunicationCheckIn', N'Advance time (minutes) of the second check-in communication', 2, 0),
+    (65811, N'ScheduleTeleconsultationLimitTimeCanCheckIn', N'Time limit (minutes) to check in', 2, 0),
+    (65886, N'InpatientPatientRequestsVisibility', N'Show the date field in the inpatient request list', 1, 0);
+SET IDENTITY_INSERT [M1SYSTEM].[Definition] OFF;
+GO
+
+-- Custom forms a patient's answers are recorded on.
+CREATE TABLE [dbo].[ViewSTD_FORMULARIOS_PERSONALIZADOS] (
+    [Pk] uniqueidentifier NOT NULL PRIMARY KEY,
+    [M1SysClKey] int NOT NULL
+);
+GO
+
+-- The sociodemographic profile's lists; the Karnofsky performance scale goes from 0 to 100 in steps of 10.
+CREATE TABLE [M1LIST].[KarnofskyPerformanceScale] (
+    [Pk] smallint NOT NULL PRIMARY KEY
+);
+GO
+
+INSERT INTO [M1LIST].[KarnofskyPerformanceScale] ([Pk]) VALUES (0), (10), (20), (30), (40), (50), (60), (70), (80), (90), (100);
+GO
+
+CREATE TABLE [M1LIST].[HabitationType] (
+    [Pk] int NOT NULL PRIMARY KEY
+);
+GO
+
+CREATE TABLE [M1LIST].[HabitationConfortLevel] (
+    [Pk] int NOT NULL PRIMARY KEY
+);
+GO
