@@ -106,6 +106,24 @@ WHERE NOT EXISTS (SELECT 1 FROM ORG_ORGANIZACOES WHERE M1SysClKey = 2630);");
         }
 
         [StandInFact]
+        public async Task TheDefinitionsGiveTheSitesValueAndAnErrorWithoutOne()
+        {
+            var client = CreateClient("organization.read");
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"INSERT INTO M1ORGANIZATION.DefinitionValue (M1SysDeleted, PkDefinition, Value)
+SELECT 0, 65801, '15' WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.DefinitionValue WHERE PkDefinition = 65801);
+INSERT INTO M1ORGANIZATION.DefinitionValue (M1SysDeleted, PkDefinition, Value)
+SELECT 0, 65886, '1' WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.DefinitionValue WHERE PkDefinition = 65886);");
+
+            foreach (var version in new[] { "v2", "v3" })
+                Assert.Equal(15, (int)JObject.Parse(await client.GetStringAsync($"/api/{version}/shared/definitions.getScheduleTeleconsultationTimeToWaitingRoom"))["model"]);
+            Assert.True((bool)JObject.Parse(await client.GetStringAsync("/api/v3/shared/definitions.getInpatientPatientRequestsVisibility"))["model"]);
+            var missing = await client.GetAsync("/api/v3/shared/definitions.getScheduleTeleconsultationLimitTimeCanCheckIn");
+            Assert.Equal((HttpStatusCode)422, missing.StatusCode);
+            Assert.Contains("Cannot get the definition value", await missing.Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
         public async Task TheSystemListsReadTheirTables()
         {
             var client = CreateClient("organization.read");

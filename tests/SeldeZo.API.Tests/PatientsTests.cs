@@ -157,6 +157,84 @@ SELECT 0, N'Particular', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE 
         }
 
         [StandInFact]
+        public async Task ThePatientsInfoGivesItsContactsAndTaxNumber()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, name, taxNumber) = await CreatePatientAsync(client);
+
+            foreach (var route in new[] { "/api/v3/patients.info", "/api/v2/patientAdministration/patients.info" })
+            {
+                var response = await client.GetAsync($"{route}?patientId={id}");
+                var body = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + body);
+                Assert.Contains(name, body);
+                Assert.Contains("912345678", body);
+                Assert.Contains(taxNumber, body);
+            }
+        }
+
+        [StandInFact]
+        public async Task TheCurrentMedicationListsAnIssuedPrescription()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.medication");
+            var (id, _, _) = await CreatePatientAsync(client);
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"
+INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_utente, Pk_utilizador_emissor)
+SELECT @prescription, 0, 0, Pk, '26000000-0000-0000-0000-000000000004' FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, Pk_utente, Sys_deleted, Cronica, Pk_receita, Descricao, Forma_galenica, Descricao_posologia, Duracao_tratamento, Quantidade, Data_prescricao)
+SELECT @drug, Pk, 0, 0, @prescription, 'Paracetamol 26', 'tablet', '1 every 8 hours', 5, 20, '2026-12-01' FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_electronica_PEM, PIN_receita, PIN_direito_opcao) VALUES (@prescription, 'PEM26', '1234', '5678');",
+                    new { id, prescription = Guid.NewGuid(), drug = Guid.NewGuid() });
+
+            var response = await client.GetAsync($"/api/v3/patients/medication.listCurrentMedication?patientId={id}");
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            var medication = JObject.Parse(body)["model"].Single();
+            Assert.Equal(("Paracetamol 26 tablet", "PEM26", "1234"), ((string)medication["name"], (string)medication["prescriptionNumber"], (string)medication["accessPin"]));
+        }
+
+        [StandInFact]
+        public async Task TheSociodemographicProfileIsSavedAndReadAndChecksItsLists()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "m1.patients");
+            var (id, _, _) = await CreatePatientAsync(client);
+            Guid pk;
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                pk = connection.QuerySingle<Guid>("SELECT Pk FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id });
+
+            StringContent Profile(int karnofsky) => Json(new
+            {
+                pkPatient = pk, karnofskyPerformanceScaleId = karnofsky, partnerName = "Partner 26", partnerProfession = (string)null, habitationTypeId = (int?)null,
+                habitationConfortLevelId = (int?)null, freeTimeActivities = "Reading", socialResponse = (string)null, pkEducation = (Guid?)null,
+                pkMaritalStatus = (Guid?)null, pkProfessionalStatus = (Guid?)null, pkProfession = (Guid?)null
+            });
+
+            var saved = await client.PostAsync("/api/v1/m1/patients.updateSociodemographicProfile", Profile(70));
+            Assert.True(saved.StatusCode == HttpStatusCode.OK, await saved.Content.ReadAsStringAsync());
+            var profile = JObject.Parse(await client.GetStringAsync($"/api/v1/m1/patients.getSociodemographicProfile?pkPatient={pk}"))["model"];
+            Assert.Equal((70, "Partner 26", "Reading"), ((int)profile["karnofskyPerformanceScaleId"], (string)profile["partnerName"], (string)profile["freeTimeActivities"]));
+
+            var invalid = await client.PostAsync("/api/v1/m1/patients.updateSociodemographicProfile", Profile(75));
+            Assert.Equal((HttpStatusCode)422, invalid.StatusCode);
+            Assert.Contains("Karnofsky", await invalid.Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
+        public async Task ACustomFormMustExist()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patientCustomForms.manage");
+            var (id, _, _) = await CreatePatientAsync(client);
+
+            var response = await client.PostAsync("/api/v3/shared/patientCustomForms/manage.create",
+                Json(new { customFormId = 2699, patientId = id, organizationId = PatientsOrganizationsRows.OrganizationId, date = "2026-12-01", answers = new object[0] }));
+
+            Assert.Equal((HttpStatusCode)422, response.StatusCode);
+            Assert.Contains("Custom form doesn't exist", await response.Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
         public async Task CreateChecksTheProcessNumberTheTaxNumberAndThePostalCodeMask()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
