@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Net;
 using System.Net.Http;
@@ -15,7 +14,6 @@ namespace SeldeZo.API.Tests
     [Collection(ApiHostCollection.Name)]
     public class InpatientRequestsTests
     {
-        private const int AppUserId = 28001;
         private const int RequestId = 28001;
 
         private readonly ApiHostFixture fixture;
@@ -29,30 +27,10 @@ namespace SeldeZo.API.Tests
         {
             _ = fixture.Services;
             InpatientHospital.Seed(fixture.ConnectionString);
-            using var connection = new SqlConnection(fixture.ConnectionString);
-            var keys = new { InpatientHospital.Stay, Profile = InpatientHospital.Key(20), InpatientHospital.User };
-            connection.Execute(@"
-DELETE FROM M1PATIENT.PatientRequestPersonLink WHERE PkPatientRequest IN (SELECT Pk FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay);
-DELETE FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay;
-DELETE FROM M1APP.AppUserPatient WHERE PkAppUser = 28001;
-DELETE FROM M1TELECONSULTATION.AppUser WHERE Pk = 28001;
-DELETE FROM M1ORGANIZATION.ProfilePatientRequestLink WHERE PkPatientRequest = 28001;
-DELETE FROM M1ORGANIZATION.PatientRequest WHERE Pk = 28001;
-DELETE FROM M1LIST.PatientRequest WHERE Pk = 28001;
-DELETE FROM SYS_PERFIS_UTILIZADORES WHERE Pk = @Profile;", keys);
-            connection.Execute(@"
-INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (28001, 1, N'app28', 0);
-INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (28001, 28001, 28001);
-INSERT INTO M1LIST.PatientRequest (Pk, Code, M1SysInternal) VALUES (28001, 28001, 0);
-INSERT INTO M1ORGANIZATION.PatientRequest (Pk, PkPatientRequestTemplate, PkOrganization, PatientDescription, PersonDescription, OrderSequence, RequiresConfirmation, IsEmergencyCall, IdealExecutionTimeInSeconds, IdealResponseTimeInSeconds, M1SysInactive)
-    VALUES (28001, 28001, 28001, N'Quero agua', N'Agua para a cama', 1, 0, 0, 600, 60, 1);
-INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES (@Profile, N'Enfermagem 28', 0, 28001);
-INSERT INTO M1ORGANIZATION.ProfilePatientRequestLink (PkPatientRequest, PkUserProfile, OrderSequence) VALUES (28001, 28001, 1);
-UPDATE ORG_UTILIZADORES SET Pk_perfil_utilizador1 = @Profile WHERE Pk = @User;", keys);
+            InpatientHospital.SeedPatientApp(fixture.ConnectionString);
         }
 
-        private HttpClient PatientClient() =>
-            fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = AppUserId.ToString() }, "inpatient.patient");
+        private HttpClient PatientClient() => fixture.CreateClient(InpatientHospital.PatientClaims, "inpatient.patient");
 
         private HttpClient ProfessionalClient() => fixture.CreateClient(InpatientHospital.UserClaims, "inpatient.professional");
 

@@ -70,6 +70,13 @@ SELECT *
 FROM [M1LIST].[PatientRequest];
 GO
 
+-- The kinds of request (PatientRequestCode): the patient picks the first ones; calling mode, written and urgent
+-- requests are the system's own.
+INSERT INTO [M1LIST].[PatientRequest] ([Pk], [Code], [M1SysInternal]) VALUES
+    (1, 1, 0), (2, 2, 0), (3, 3, 0), (4, 4, 0), (5, 5, 0), (6, 6, 0), (7, 7, 0), (8, 8, 0), (9, 9, 0), (10, 10, 0),
+    (11, 11, 0), (12, 12, 0), (13, 13, 0), (14, 14, 0), (15, 15, 0), (16, 16, 0), (1000, 1000, 1), (1001, 1001, 1), (1002, 1002, 1);
+GO
+
 CREATE TABLE [M1ORGANIZATION].[PatientRequest] (
     [Pk] int NOT NULL,
     [PkPatientRequestTemplate] int NOT NULL,
@@ -134,7 +141,7 @@ GO
 CREATE TABLE [M1ORGANIZATION].[ViewCustomerSatisfactionTopic] (
     [Pk] int NOT NULL,
     [Name] nvarchar(max) NULL,
-    [Code] nvarchar(max) NULL,
+    [Code] int NOT NULL,
     [PkOrganization] int NOT NULL
 );
 GO
@@ -337,7 +344,7 @@ CREATE TABLE [M1PATIENT].[ViewLaboratoryTestRequest] (
 GO
 
 -- Surgeries: the stay of a surgical episode, the request behind it, its billing and procedures; operating rooms
--- with a schedule.
+-- with a schedule; where a site is and its phones.
 ALTER TABLE [CLI_EPISODIOS_CIRURGICOS] ADD [Pk_internamento] uniqueidentifier NULL;
 GO
 
@@ -366,7 +373,8 @@ CREATE TABLE [M1PATIENT].[SurgeryRequestClinicalProcedure] (
 );
 GO
 
-ALTER TABLE [ORG_LOCAIS_ORGANIZACAO] ADD [Tem_agenda_marcacoes] bit NULL;
+ALTER TABLE [ORG_LOCAIS_ORGANIZACAO] ADD [Tem_agenda_marcacoes] bit NULL, [Latitude_local] nvarchar(50) NULL, [Longitude_local] nvarchar(50) NULL,
+    [Telefones] nvarchar(max) NULL;
 GO
 
 ALTER VIEW [dbo].[ViewORG_LOCAIS_ORGANIZACAO]
@@ -472,12 +480,24 @@ BEGIN
 END
 GO
 
--- The evaluation of a shared stay and the answer to a patient's request: the database gives their insert date (the
--- API's mappings leave it to the database).
+-- A stay's shared contacts and their evaluations, the patient's ratings, the answers to requests and the evolution
+-- reports with their attachments: the database gives their insert date (the API's mappings leave it to the database).
 ALTER TABLE [M1PATIENT].[InpatientEpisodeExternalContactEvaluation] ADD CONSTRAINT [DF_InpatientEpisodeExternalContactEvaluation_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
 GO
 
 ALTER TABLE [M1PATIENT].[PatientRequestAnswerHistory] ADD CONSTRAINT [DF_PatientRequestAnswerHistory_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
+GO
+
+ALTER TABLE [M1PATIENT].[InpatientEpisodeExternalContact] ADD CONSTRAINT [DF_InpatientEpisodeExternalContact_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
+GO
+
+ALTER TABLE [M1PATIENT].[CustomerSatisfactionEvaluation] ADD CONSTRAINT [DF_CustomerSatisfactionEvaluation_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
+GO
+
+ALTER TABLE [M1PATIENT].[PatientEvolutionReport] ADD CONSTRAINT [DF_PatientEvolutionReport_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
+GO
+
+ALTER TABLE [M1PATIENT].[PatientEvolutionReportAttachment] ADD CONSTRAINT [DF_PatientEvolutionReportAttachment_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
 GO
 
 -- The settings of a system plug-in per organization.
@@ -487,4 +507,11 @@ CREATE TABLE [dbo].[ViewPluginKeyValues] (
     [KeyName] nvarchar(max) NULL,
     [Value] nvarchar(max) NULL
 );
+GO
+
+-- A patient's change of bed writes a location with the stay only: the patient is the stay's, the row is not deleted.
+ALTER TABLE [CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS] ALTER COLUMN [Pk_utente] uniqueidentifier NULL;
+GO
+
+ALTER TABLE [CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS] ADD CONSTRAINT [DF_CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS_Sys_deleted] DEFAULT 0 FOR [Sys_deleted];
 GO
