@@ -598,7 +598,14 @@ namespace SqlServerStandIn.Sql
                 case "!<": return "(" + l + " >= " + r + ")";
                 case "!>": return "(" + l + " <= " + r + ")";
                 case "=": case "<>": case "<": case ">": case "<=": case ">=":
-                    return "(" + l + " " + b.Op + " " + r + ")";
+                    {
+                        // A date against a date with a time is compared as that type at midnight, as SQL Server does.
+                        var tl = TypeOf(b.L, sc);
+                        var tr = TypeOf(b.R, sc);
+                        if (tl?.Kind == SqlKind.Date && tr != null && tr.IsDate && tr.Kind != SqlKind.Date && tr.Kind != SqlKind.Time) l = "tsql_cast(" + l + ", " + Lit(tr.ToString()) + ")";
+                        else if (tr?.Kind == SqlKind.Date && tl != null && tl.IsDate && tl.Kind != SqlKind.Date && tl.Kind != SqlKind.Time) r = "tsql_cast(" + r + ", " + Lit(tl.ToString()) + ")";
+                        return "(" + l + " " + b.Op + " " + r + ")";
+                    }
                 case "IS": case "IS NOT": return "(" + l + " " + b.Op + " " + r + ")";
                 case "^": return "((" + l + " | " + r + ") - (" + l + " & " + r + "))";
                 case "+":
