@@ -50,3 +50,24 @@ SELECT *
 FROM [dbo].[ORG_SENHAS_GERADAS_SISTEMA_CHAMADA_UTENTES]
 WHERE [Sys_deleted] = 0;
 GO
+
+-- Which equipment and places have an active agenda (the API's schedule owner lookup of every vacancy search).
+ALTER TABLE [ORG_EQUIPAMENTOS] ADD [Tem_agenda_marcacoes] bit NULL, [Agenda_activa] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_EQUIPAMENTOS]
+AS
+SELECT *
+FROM [dbo].[ORG_EQUIPAMENTOS]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [ORG_LOCAIS_ORGANIZACAO] ADD [Agenda_activa] bit NULL, [Activo] bit NULL;
+GO
+
+ALTER VIEW [dbo].[ViewORG_LOCAIS_ORGANIZACAO]
+AS
+SELECT *
+FROM [dbo].[ORG_LOCAIS_ORGANIZACAO]
+WHERE [Sys_deleted] = 0;
+GO
