@@ -112,7 +112,7 @@ namespace LegacySystem
     }
 
     /// <summary>BillingIntegrationsService: receipts settling an invoice.</summary>
-    internal class BillingIntegrationsServiceStandIn
+    internal partial class BillingIntegrationsServiceStandIn
     {
         /// <summary>The payment methods a receipt takes; a bank transfer needs bank details, which the request has not.</summary>
         private enum PaymentMethod { Cash = 1, Card = 2, Cheque = 3, BankTransfer = 4 }

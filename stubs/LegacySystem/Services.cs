@@ -29,6 +29,7 @@ namespace LegacySystem
             Add(new VacanciesSearchServiceStandIn());
             Add(new TicketServiceStandIn());
             Add(new ComunicacoesServiceStandIn());
+            Add(new PatientBillingHistoryServiceStandIn());
             Add(new BlocoOperatorioServiceStandIn());
             Add(new ProcessoClinicoServiceStandIn());
             Add(new ProcessoClinicoBServiceStandIn());
