@@ -84,7 +84,7 @@ namespace LegacySystem
         {
             using (var connection = SeldeZoDatabase.Open())
                 if (patientCustomForm?.ResponseValues == null || patientCustomForm.ResponseValues.Length == 0
-                    || connection.ExecuteScalar<int>("SELECT COUNT(*) FROM STD_FORMULARIOS_PERSONALIZADOS WHERE Pk = @PkCustomForm AND Sys_deleted = 0", new { patientCustomForm.PkCustomForm }) == 0
+                    || connection.ExecuteScalar<int>("SELECT COUNT(*) FROM ViewSTD_FORMULARIOS_PERSONALIZADOS WHERE Pk = @PkCustomForm", new { patientCustomForm.PkCustomForm }) == 0
                     || connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CLI_CONTACTOS_UTENTES WHERE Pk = @PkEncounter AND Pk_Utente = @PkPatient AND Sys_deleted = 0", new { patientCustomForm.PkEncounter, patientCustomForm.PkPatient }) == 0)
                     throw new SoapException("The custom form's answers, form or encounter are not valid for the patient.", SoapException.ClientFaultCode);
             patientCustomForm.Pk = patientCustomForm.Pk ?? Guid.NewGuid();
@@ -106,7 +106,7 @@ namespace LegacySystem
                 return (patientTherapeuticChanges ?? new TherapeuticChanges[0]).Select(change => new UtenteTerapeuticaSuspensa
                 {
                     Pk_utente = change.PatientId,
-                    UtenteTemTerapeuticaSuspensa = connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CLI_PRESCRICOES WHERE Pk_utente = @PatientId AND Pk_episodio = @EpisodeId AND Suspensa = 1 AND Sys_deleted = 0",
+                    UtenteTemTerapeuticaSuspensa = connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Pk_utente = @PatientId AND Pk_episodio = @EpisodeId AND Suspensa = 1 AND Sys_deleted = 0",
                         new { change.PatientId, change.EpisodeId }) > 0,
                 }).ToArray();
         }
@@ -118,8 +118,8 @@ namespace LegacySystem
             using (var connection = SeldeZoDatabase.Open())
             {
                 if (prescriptionChanged)
-                    connection.Execute("UPDATE CLI_PRESCRICOES SET Continua = 0 WHERE Pk_episodio = @episodeId AND Dominio = @domain AND Suspensa = 1", new { episodeId, domain = (byte)nursingPrescriptionDomainEnum });
-                connection.Execute("UPDATE CLI_PRESCRICOES SET Alterada = 0 WHERE Pk_episodio = @episodeId AND Dominio = @domain", new { episodeId, domain = (byte)nursingPrescriptionDomainEnum });
+                    connection.Execute("UPDATE CLI_PRESCRICOES_ENFERMAGEM_UTENTES SET Continua = 0 WHERE Pk_episodio = @episodeId AND Dominio = @domain AND Suspensa = 1", new { episodeId, domain = (byte)nursingPrescriptionDomainEnum });
+                connection.Execute("UPDATE CLI_PRESCRICOES_ENFERMAGEM_UTENTES SET Alterada = 0 WHERE Pk_episodio = @episodeId AND Dominio = @domain", new { episodeId, domain = (byte)nursingPrescriptionDomainEnum });
             }
         }
     }
@@ -132,7 +132,7 @@ namespace LegacySystem
         public ProcessoClinicoB.PrescriptionToExtend[] GetPrescriptionsToExtend()
         {
             using (var connection = SeldeZoDatabase.Open())
-                return connection.Query<Guid>("SELECT Pk FROM CLI_PRESCRICOES WHERE Continua = 1 AND Suspensa = 0 AND Sys_deleted = 0 AND Planeada_ate < @limit ORDER BY Planeada_ate",
+                return connection.Query<Guid>("SELECT Pk FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Continua = 1 AND Suspensa = 0 AND Sys_deleted = 0 AND Planeada_ate < @limit ORDER BY Planeada_ate",
                         new { limit = DateTime.Today.AddDays(2) })
                     .Select((pk, i) => new ProcessoClinicoB.PrescriptionToExtend { Pk_prescricao = pk, Row = i + 1, RowInternal = i }).ToArray();
         }
@@ -144,8 +144,8 @@ namespace LegacySystem
                 foreach (DataRow row in dtPrescricoes.Rows)
                 {
                     var pk = (Guid)row["Pk_prescricao"];
-                    DateTime planned = connection.QuerySingle<DateTime>("SELECT Planeada_ate FROM CLI_PRESCRICOES WHERE Pk = @pk", new { pk });
-                    connection.Execute("UPDATE CLI_PRESCRICOES SET Planeada_ate = @planned WHERE Pk = @pk", new { pk, planned = planned.AddDays(1) });
+                    DateTime planned = connection.QuerySingle<DateTime>("SELECT Planeada_ate FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Pk = @pk", new { pk });
+                    connection.Execute("UPDATE CLI_PRESCRICOES_ENFERMAGEM_UTENTES SET Planeada_ate = @planned WHERE Pk = @pk", new { pk, planned = planned.AddDays(1) });
                 }
         }
 
@@ -153,7 +153,7 @@ namespace LegacySystem
         public ProcessoClinicoB.EpisodesPrescriptionChanged[] GetEpisodesPrescriptionChanged()
         {
             using (var connection = SeldeZoDatabase.Open())
-                return connection.Query("SELECT DISTINCT Pk_utente, Pk_episodio, Tipo_episodio, Dominio FROM CLI_PRESCRICOES WHERE Alterada = 1 AND Sys_deleted = 0")
+                return connection.Query("SELECT DISTINCT Pk_utente, Pk_episodio, Tipo_episodio, Dominio FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Alterada = 1 AND Sys_deleted = 0")
                     .Select(row => new ProcessoClinicoB.EpisodesPrescriptionChanged
                     {
                         PatientId = (Guid)row.Pk_utente,

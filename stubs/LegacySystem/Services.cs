@@ -39,6 +39,7 @@ namespace LegacySystem
             Add(new BillingIntegrationsServiceStandIn());
             Add(new FacturacaoServiceStandIn());
             Add(new RelatoriosServiceStandIn());
+            Add(new DaltenoBillingServiceStandIn());
         }
 
         private void Add(object service)

@@ -193,7 +193,7 @@ namespace SeldeZo.API.Tests
         {
             var rows = Rows.Create(fixture);
             var patient = rows.Patient("Carla Form");
-            int form = rows.CustomForm("Pain scale");
+            int form = rows.CustomForm();
             var client = rows.Client("patientCustomForms.manage");
             var date = DateTime.Today.AddHours(9);
 
@@ -226,8 +226,8 @@ namespace SeldeZo.API.Tests
                 await scope.ServiceProvider.GetServices<IRecurrentJob>().OfType<ContinuousPrescriptionOfInterventionsJob>().Single().Execute("i23-test");
 
             using var connection = rows.Open();
-            Assert.Equal(DateTime.Today.AddDays(1), connection.QuerySingle<DateTime>("SELECT Planeada_ate FROM CLI_PRESCRICOES WHERE Pk = @continuous", new { continuous }));
-            Assert.Equal((false, false), connection.QuerySingle<(bool, bool)>("SELECT Alterada, Continua FROM CLI_PRESCRICOES WHERE Pk = @suspended", new { suspended }));
+            Assert.Equal(DateTime.Today.AddDays(1), connection.QuerySingle<DateTime>("SELECT Planeada_ate FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Pk = @continuous", new { continuous }));
+            Assert.Equal((false, false), connection.QuerySingle<(bool, bool)>("SELECT Alterada, Continua FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Pk = @suspended", new { suspended }));
         }
 
         private static int ErrorCode(string body) => JsonDocument.Parse(body).RootElement.GetProperty("details")[0].GetProperty("code").GetInt32();
@@ -373,11 +373,11 @@ namespace SeldeZo.API.Tests
                 return id;
             }
 
-            public int CustomForm(string name)
+            public int CustomForm()
             {
                 using var connection = Open();
                 int id = Next();
-                connection.Execute("INSERT INTO STD_FORMULARIOS_PERSONALIZADOS (Pk, M1SysClKey, Nome, Sys_deleted) VALUES (@pk, @id, @name, 0)", new { pk = Guid.NewGuid(), id, name });
+                connection.Execute("INSERT INTO ViewSTD_FORMULARIOS_PERSONALIZADOS (Pk, M1SysClKey) VALUES (@pk, @id)", new { pk = Guid.NewGuid(), id });
                 return id;
             }
 
@@ -386,7 +386,7 @@ namespace SeldeZo.API.Tests
             {
                 using var connection = Open();
                 var pk = Guid.NewGuid();
-                connection.Execute(@"INSERT INTO CLI_PRESCRICOES (Pk, Pk_utente, Pk_episodio, Tipo_episodio, Dominio, Continua, Planeada_ate, Alterada, Suspensa, Sys_deleted)
+                connection.Execute(@"INSERT INTO CLI_PRESCRICOES_ENFERMAGEM_UTENTES (Pk, Pk_utente, Pk_episodio, Tipo_episodio, Dominio, Continua, Planeada_ate, Alterada, Suspensa, Sys_deleted)
                     VALUES (@pk, @patient, @episode, 3, 0, 1, @plannedUntil, @changed, @suspended, 0)", new { pk, patient, episode, plannedUntil, changed, suspended });
                 return pk;
             }

@@ -17,8 +17,9 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class ContactosPrestador { }
+    // Mono's XmlSerializer reflects no enum without members (and so no ActovalraLiosServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum CreateCarePlanInterventionError { Undefined }
+    public enum CreateCarePlanInterventionError { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class DadosActosVerificarPlafonds { }
@@ -29,12 +30,12 @@ namespace GarvaTec.LegacyServices.ActovalraLiosService
     [System.Serializable]
     public partial class ExamRequestBasicInfo { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum HealthPlanValidationError { Undefined }
+    public enum HealthPlanValidationError { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class IssueElectronicRequistionError { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
-    public enum MandatoryExamRequisitionRuleClinicalProcedureType { Undefined }
+    public enum MandatoryExamRequisitionRuleClinicalProcedureType { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/actovalralios/")]
     [System.Serializable]
     public partial class MandatoryExamRequistionRule { }

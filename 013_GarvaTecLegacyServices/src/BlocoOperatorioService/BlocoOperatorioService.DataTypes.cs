@@ -88,14 +88,15 @@ namespace GarvaTec.LegacyServices.BlocoOperatorioService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
     [System.Serializable]
     public partial class ServiceResponse { }
+    // Mono's XmlSerializer reflects no enum without members (and so no BlocoOperatorioServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryDocumentTypeEnum { Undefined }
+    public enum SurgeryDocumentTypeEnum { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeAuthorizationStateEnum { Undefined }
+    public enum SurgeryEpisodeAuthorizationStateEnum { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeConsentStateEnum { Undefined }
+    public enum SurgeryEpisodeConsentStateEnum { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
-    public enum SurgeryEpisodeGlobalStateEnum { Undefined }
+    public enum SurgeryEpisodeGlobalStateEnum { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/blocooperatorio/")]
     public enum SurgeryEpisodeStateTypeEnum { Surgery, Authorization, Consent }
 }

@@ -10,8 +10,9 @@ namespace GarvaTec.LegacyServices.DaltenoBillingService
         private int statusField;
         public int Status { get { return this.statusField; } set { this.statusField = value; } }
     }
+    // Mono's XmlSerializer reflects no enum without members (and so no DaltenoBillingServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
-    public enum BillingProcessPossibleActions {  }
+    public enum BillingProcessPossibleActions { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     [System.Serializable]
     public partial class ClaimResponseProviderData {
@@ -49,7 +50,7 @@ namespace GarvaTec.LegacyServices.DaltenoBillingService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     public enum DaltenoClaimResults { Success, OtherErrors }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
-    public enum OtherDisallowedAmountResponsibilities {  }
+    public enum OtherDisallowedAmountResponsibilities { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/DaltenoBillingService/")]
     [System.Serializable]
     public partial class TeleconsultationClaimResult {

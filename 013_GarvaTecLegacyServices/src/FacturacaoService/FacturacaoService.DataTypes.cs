@@ -5,12 +5,13 @@ namespace GarvaTec.LegacyServices.FacturacaoService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
     [System.Serializable]
     public partial class IntervaloDeDatasParaCalculoDiariasDTO { }
+    // Mono's XmlSerializer reflects no enum without members (and so no FacturacaoServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
-    public enum PackageCalculationRule { Undefined }
+    public enum PackageCalculationRule { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
-    public enum PerformerReplicationErrorTypes { Undefined }
+    public enum PerformerReplicationErrorTypes { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
-    public enum PerformerReplicationResultTypes { Undefined }
+    public enum PerformerReplicationResultTypes { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/facturacao/")]
     [System.Serializable]
     public partial class SelectedDiagnosisOrigins { }

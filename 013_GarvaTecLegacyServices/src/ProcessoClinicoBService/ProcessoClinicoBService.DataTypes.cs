@@ -21,8 +21,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Serializable]
     public partial class DiagnosisPathologyDTO { }
+    // Mono's XmlSerializer reflects no enum without members (and so no ProcessoClinicoBServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum DrugsPrescriptionAreaDataViewType { Undefined }
+    public enum DrugsPrescriptionAreaDataViewType { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
     [System.Serializable]
     public partial class EditPatientInterventionsResult { }
@@ -49,9 +50,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoBService
     [System.Serializable]
     public partial class PlanificacaoEnfermagemDTO { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum ProgramasSaudeEnum { Undefined }
+    public enum ProgramasSaudeEnum { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum SportsMedicalExaminationStateEnum { Undefined }
+    public enum SportsMedicalExaminationStateEnum { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/processoclinicob/")]
-    public enum TipoAccao { Undefined }
+    public enum TipoAccao { Unknown }
 }

@@ -59,8 +59,9 @@ namespace GarvaTec.LegacyServices.ProcessoClinicoService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class ClinicalParameterResult { }
+    // Mono's XmlSerializer reflects no enum without members (and so no ProcessoClinicoServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
-    public enum DayCareEpisodeType { Undefined }
+    public enum DayCareEpisodeType { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.clinicalservices.example/processoclinico/")]
     [System.Serializable]
     public partial class EncounterContextInfo {

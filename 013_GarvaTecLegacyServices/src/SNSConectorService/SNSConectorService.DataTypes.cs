@@ -5,21 +5,22 @@ namespace GarvaTec.LegacyServices.SNSConectorService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class CRDAppData { }
+    // Mono's XmlSerializer reflects no enum without members (and so no SNSConectorServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ElectronicExamBillingState { Undefined }
+    public enum ElectronicExamBillingState { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ElectronicExamExecutionState { Undefined }
+    public enum ElectronicExamExecutionState { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class ElectronicExamRequestProcedure { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ElectronicExamResultSubmissionState { Undefined }
+    public enum ElectronicExamResultSubmissionState { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum EstadoIXROLIX { Undefined }
+    public enum EstadoIXROLIX { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ExamExecutionSubmissionStatus { Undefined }
+    public enum ExamExecutionSubmissionStatus { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum ExamRequisitionSubmissionStatus { Undefined }
+    public enum ExamRequisitionSubmissionStatus { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class Isencao {
@@ -49,11 +50,11 @@ namespace GarvaTec.LegacyServices.SNSConectorService
     public partial class RequestIdentifierBillingRelation { }
     public enum ResultIntegrationState { Attached=0, AwaitSubmission=1, SubmissionError=2, AwaitSync=3, SyncingError=4, Synced=5, Deleted=6, AwaitCancel=7, CancelError=8, Canceled=9 }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum TipoEnvioIXROLIX { Undefined }
+    public enum TipoEnvioIXROLIX { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum TipoNotificacao { Undefined }
+    public enum TipoNotificacao { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
-    public enum TipoRequisicao { Undefined }
+    public enum TipoRequisicao { Unknown }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/SNSConector/")]
     [System.Serializable]
     public partial class Utente {

@@ -14,7 +14,8 @@ namespace GarvaTec.LegacyServices.StocksService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/stocks/")]
     [System.Serializable]
     public partial class Produto { }
+    // Mono's XmlSerializer reflects no enum without members (and so no StocksServiceWse); the legacy values are not known here.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.garvatec.net/stocks/")]
-    public enum TipoMovimento { Undefined }
+    public enum TipoMovimento { Unknown }
     public enum ValidaConsumoResultadoEnum { OK=0, PeriodoTempoBloqueado=1, ConsumoFaturado=2, SemPreco=3, SemArmazem=4, SemSerieDocumento=5, SemStockNoArmazem=6, SemLote=7, ArmazemInvalido=8, ProdutoInvalido=9, QuantidadeInvalidaLote=10, QuantidadeInvalidaArmazem=11, SemAcessoArmazem=12 }
 }

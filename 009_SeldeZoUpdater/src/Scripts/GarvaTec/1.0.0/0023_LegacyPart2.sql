@@ -1,7 +1,7 @@
 -- What the legacy system's clinical-process and billing operations share with the API in this database: the
--- encounters' integer keys, the invoices and credit notes (with their EDI exchange state), receipts, issued
--- documents, nursing prescriptions and warehouse stock. The legacy system writes and reads them; the API reads
--- the View<Table> over them.
+-- encounters' integer keys, the invoices and credit notes (with their EDI exchange state), receipts, nursing
+-- prescriptions and warehouse stock (issued documents are 0026's CLI_DOCUMENTOS_EMITIDOS). The legacy system
+-- writes and reads them; the API reads the View<Table> over them.
 
 -- The encounters' integer key, which the API reads through ViewCLI_CONTACTOS_UTENTES; ALTER VIEW binds * again.
 ALTER TABLE [CLI_CONTACTOS_UTENTES] ADD [M1SysClKey] int NULL;
@@ -79,29 +79,9 @@ SELECT *
 FROM [dbo].[FACT_RECIBOS];
 GO
 
--- Documents issued to a patient (their PDF is made from these data).
-CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] (
-    [Pk] uniqueidentifier NOT NULL,
-    [M1SysClKey] int NOT NULL,
-    [Pk_utente] uniqueidentifier NOT NULL,
-    [Nome_documento] nvarchar(max) NULL,
-    [Data] datetime2 NOT NULL,
-    [Pk_utilizador_emissor] uniqueidentifier NULL,
-    [Sys_deleted] bit NOT NULL,
-    CONSTRAINT [PK_CLI_DOCUMENTOS_EMITIDOS] PRIMARY KEY ([Pk])
-);
-GO
-
-CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]
-AS
-SELECT *
-FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS]
-WHERE [Sys_deleted] = 0;
-GO
-
 -- Nursing prescriptions of a patient's episode: continuous ones are planned into the care plan up to Planeada_ate;
 -- Alterada marks a change not yet taken into the episode's internal prescription.
-CREATE TABLE [CLI_PRESCRICOES] (
+CREATE TABLE [CLI_PRESCRICOES_ENFERMAGEM_UTENTES] (
     [Pk] uniqueidentifier NOT NULL,
     [Pk_utente] uniqueidentifier NOT NULL,
     [Pk_episodio] uniqueidentifier NOT NULL,
@@ -112,7 +92,7 @@ CREATE TABLE [CLI_PRESCRICOES] (
     [Alterada] bit NOT NULL,
     [Suspensa] bit NOT NULL,
     [Sys_deleted] bit NOT NULL,
-    CONSTRAINT [PK_CLI_PRESCRICOES] PRIMARY KEY ([Pk])
+    CONSTRAINT [PK_CLI_PRESCRICOES_ENFERMAGEM_UTENTES] PRIMARY KEY ([Pk])
 );
 GO
 
@@ -154,19 +134,3 @@ FROM [dbo].[STD_PATOLOGIAS]
 WHERE [Sys_deleted] = 0;
 GO
 
--- The custom forms (questionnaires) patients answer in an encounter.
-CREATE TABLE [STD_FORMULARIOS_PERSONALIZADOS] (
-    [Pk] uniqueidentifier NOT NULL,
-    [M1SysClKey] int NOT NULL,
-    [Nome] nvarchar(max) NULL,
-    [Sys_deleted] bit NOT NULL,
-    CONSTRAINT [PK_STD_FORMULARIOS_PERSONALIZADOS] PRIMARY KEY ([Pk])
-);
-GO
-
-CREATE VIEW [dbo].[ViewSTD_FORMULARIOS_PERSONALIZADOS]
-AS
-SELECT *
-FROM [dbo].[STD_FORMULARIOS_PERSONALIZADOS]
-WHERE [Sys_deleted] = 0;
-GO
