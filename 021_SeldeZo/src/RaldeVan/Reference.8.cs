@@ -202,9 +202,13 @@ namespace RaldeVan {
         BINARY = 9,
     }
     
+    // 013's memberless enums carry one member, Unknown, which the service sends (the legacy values are not known here).
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BillingProcessPossibleActions", Namespace="http://schemas.datacontract.org/2004/07/GarvaTec.LegacyServices.DaltenoBillingService")]
     public enum BillingProcessPossibleActions : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
@@ -221,6 +225,9 @@ namespace RaldeVan {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OtherDisallowedAmountResponsibilities", Namespace="http://schemas.datacontract.org/2004/07/GarvaTec.LegacyServices.DaltenoBillingService")]
     public enum OtherDisallowedAmountResponsibilities : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
