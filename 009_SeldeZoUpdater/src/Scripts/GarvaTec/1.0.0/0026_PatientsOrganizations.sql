@@ -153,24 +153,16 @@ CREATE TABLE [M1ORGANIZATION].[ViewOrganicUnitSpecialty] (
 );
 GO
 
--- Issued documents and patient media.
-CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] (
-    [Pk] uniqueidentifier NOT NULL PRIMARY KEY,
-    [M1SysClKey] int NOT NULL IDENTITY,
-    [Pk_utente] uniqueidentifier NOT NULL,
-    [Pk_documento] uniqueidentifier NULL,
-    [Pk_utilizador_emissor] uniqueidentifier NULL,
-    [Nome_documento] nvarchar(max) NULL,
-    [Data] datetime2 NULL,
-    [Sys_deleted] bit NOT NULL
-);
+-- Issued documents (0023, the legacy stand-in's part 2, makes the same table and view where it has run) and patient
+-- media.
+IF OBJECT_ID(N'[dbo].[CLI_DOCUMENTOS_EMITIDOS]') IS NULL
+    EXEC(N'CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] ([Pk] uniqueidentifier NOT NULL, [M1SysClKey] int NOT NULL, [Pk_utente] uniqueidentifier NOT NULL,
+        [Nome_documento] nvarchar(max) NULL, [Data] datetime2 NOT NULL, [Pk_utilizador_emissor] uniqueidentifier NULL, [Sys_deleted] bit NOT NULL,
+        CONSTRAINT [PK_CLI_DOCUMENTOS_EMITIDOS] PRIMARY KEY ([Pk]));');
 GO
 
-CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]
-AS
-SELECT *
-FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS]
-WHERE [Sys_deleted] = 0;
+IF OBJECT_ID(N'[dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]') IS NULL
+    EXEC(N'CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS] AS SELECT * FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS] WHERE [Sys_deleted] = 0;');
 GO
 
 CREATE TABLE [M1MEDIA].[Syn_CLI_MEDIA] (
@@ -183,5 +175,84 @@ CREATE TABLE [M1MEDIA].[Syn_CLI_MEDIA] (
     [Pk_registo_origem] uniqueidentifier NULL,
     [Data_ins] datetime2 NULL,
     [Sys_deleted] bit NOT NULL
+);
+GO
+
+-- Whether a family relation was validated.
+ALTER TABLE [M1PATIENT].[PatientRelationship] ADD [RelationValidated] bit NULL;
+GO
+
+ALTER VIEW [M1PATIENT].[ViewPatientRelationship]
+AS
+SELECT *
+FROM [M1PATIENT].[PatientRelationship]
+WHERE [M1SysDeleted] = 0;
+GO
+
+-- A prescription's electronic data (number and access PINs).
+CREATE TABLE [dbo].[ViewCLI_RECEITAS_ELECTRONICAS_UTENTES] (
+    [Pk_receita] uniqueidentifier NOT NULL PRIMARY KEY,
+    [Numero_receita_electronica_PEM] nvarchar(50) NULL,
+    [PIN_receita] nvarchar(10) NULL,
+    [PIN_direito_opcao] nvarchar(10) NULL
+);
+GO
+
+-- A patient's prescriptions: the prescribed drug and who issued the prescription.
+ALTER TABLE [CLI_PRESCRICOES_UTENTES] ADD [Descricao] nvarchar(max) NULL, [Forma_galenica] nvarchar(max) NULL, [Descricao_posologia] nvarchar(max) NULL,
+    [Duracao_tratamento] int NULL, [Quantidade] int NULL, [Data_prescricao] datetime2 NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_PRESCRICOES_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_PRESCRICOES_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+ALTER TABLE [CLI_RECEITAS_UTENTES] ADD [Pk_utente] uniqueidentifier NULL, [Pk_utilizador_emissor] uniqueidentifier NULL;
+GO
+
+ALTER VIEW [dbo].[ViewCLI_RECEITAS_UTENTES]
+AS
+SELECT *
+FROM [dbo].[CLI_RECEITAS_UTENTES]
+WHERE [Sys_deleted] = 0;
+GO
+
+-- The definitions the definitions controllers read (value type: 1 flag, 2 number); their values are each site's.
+SET IDENTITY_INSERT [M1SYSTEM].[Definition] ON;
+INSERT INTO [M1SYSTEM].[Definition] ([Pk], [Name], [Description], [PkValueType], [M1SysDeleted]) VALUES
+    (65801, N'ScheduleTeleconsultationTimeToWaitingRoom', N'Time before a teleconsultation the patient may enter the waiting room', 2, 0),
+    (65802, N'ScheduleTeleconsultationAdvanceTimePatientCanCheckIn', N'Advance time (minutes) the patient may check in', 2, 0),
+    (65810, N'ScheduleTeleconsultationAdvanceTimeSecondCommunicationCheckIn', N'Advance time (minutes) of the second check-in communication', 2, 0),
+    (65811, N'ScheduleTeleconsultationLimitTimeCanCheckIn', N'Time limit (minutes) to check in', 2, 0),
+    (65886, N'InpatientPatientRequestsVisibility', N'Show the date field in the inpatient request list', 1, 0);
+SET IDENTITY_INSERT [M1SYSTEM].[Definition] OFF;
+GO
+
+-- Custom forms a patient's answers are recorded on.
+CREATE TABLE [dbo].[ViewSTD_FORMULARIOS_PERSONALIZADOS] (
+    [Pk] uniqueidentifier NOT NULL PRIMARY KEY,
+    [M1SysClKey] int NOT NULL
+);
+GO
+
+-- The sociodemographic profile's lists; the Karnofsky performance scale goes from 0 to 100 in steps of 10.
+CREATE TABLE [M1LIST].[KarnofskyPerformanceScale] (
+    [Pk] smallint NOT NULL PRIMARY KEY
+);
+GO
+
+INSERT INTO [M1LIST].[KarnofskyPerformanceScale] ([Pk]) VALUES (0), (10), (20), (30), (40), (50), (60), (70), (80), (90), (100);
+GO
+
+CREATE TABLE [M1LIST].[HabitationType] (
+    [Pk] int NOT NULL PRIMARY KEY
+);
+GO
+
+CREATE TABLE [M1LIST].[HabitationConfortLevel] (
+    [Pk] int NOT NULL PRIMARY KEY
 );
 GO
