@@ -109,3 +109,7 @@ INSERT INTO [M1TELECONSULTATION].[TeleconsultationStateMotiveCategory] ([Pk], [M
     (4, 0, 'M1CREATION', 0);
 SET IDENTITY_INSERT [M1TELECONSULTATION].[TeleconsultationStateMotiveCategory] OFF;
 GO
+
+-- A payment's insert date (the payment state notification reads it as the payment date).
+ALTER TABLE [M1TELECONSULTATION].[TeleconsultationPayment] ADD [M1SysInsertDate] datetime2 NOT NULL DEFAULT (GETDATE());
+GO

@@ -60,11 +60,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             var createRemoteResponse = await teleconsultationRemoteServices.CreateConsultationAsync(request.PersonId, waitingRoomCode);
 
-            // Only the two known messages are handled. Any other error falls through with the
+            // Only the two known errors are handled. Any other error falls through with the
             // error response, and its model is then read below.
             if (createRemoteResponse.HasError)
             {
-                if (createRemoteResponse.Message == "didnt_check")
+                if (createRemoteResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.user_with_out_check_in))
                 {
                     //User wasn't checked in yet, just check in and try again
                     await teleconsultationWaitingRoomsService.CheckIn(request.PersonId, request.InsertUser);
@@ -77,7 +77,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                         return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Get next patient operation error");
                     }
                 }
-                else if (createRemoteResponse.Message == "no_user_on_room_queue")
+                else if (createRemoteResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.no_user_in_room))
                 {
                     // An empty queue still refreshes the local room statistics from the remote
                     // room before the error is returned. If the room cannot be read, nothing is
