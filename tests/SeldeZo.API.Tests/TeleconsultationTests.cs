@@ -30,7 +30,8 @@ namespace SeldeZo.API.Tests
 
         /// <summary>
         /// The organization, its installation and the default user (1), the patient, a for-now waiting room with its
-        /// specialty, an app and the private-pay health system (where the database has none): inserted once per database.
+        /// specialty, its place and legacy agenda open all day and its doctor (person 2501), a creation motive, an app and the
+        /// private-pay health system (where the database has none): inserted once per database.
         /// </summary>
         private SqlConnection Open()
         {
@@ -48,13 +49,26 @@ BEGIN
     INSERT INTO SYS_INSTALACOES (Pk, Nivel_visibilidade_utentes, M1SysClKey, Full_text_search_activo) VALUES ('25000000-0000-0000-0000-0000000000aa', 2, 2501, 0);
     INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES ('25000000-0000-0000-0000-000000000401', 'Clinica Geral', 0, 2501);
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
-    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2501, 0, 'Sala 25', '2501', 0, 0, 15, 5, 3);
+    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2501, 0, 'Sala 25', '2501', 0, 0, '25000000-0000-0000-0000-000000000601', 15, 5, 3);
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
     INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 2501, 0);
     INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 2501, 2501, 'Clinica Geral');
     SET IDENTITY_INSERT M1TELECONSULTATION.Application ON;
     INSERT INTO M1TELECONSULTATION.Application (Pk, M1SysDeleted, Name, BundleId, EULAURL, FAQURL, Enabled, Production, PkDeviceType) VALUES (2501, 0, 'App 25', 'pt.seldezo.app25', 'http://127.0.0.1/eula', 'http://127.0.0.1/faq', 1, 0, 2);
     SET IDENTITY_INSERT M1TELECONSULTATION.Application OFF;
+    SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO ON;
+    INSERT INTO ORG_LOCAIS_ORGANIZACAO (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Bloco_operatorio) VALUES ('25000000-0000-0000-0000-000000000601', 0, 2501, '25000000-0000-0000-0000-000000000001', 0);
+    SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO OFF;
+    INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Pk_especialidade, Sys_deleted)
+    SELECT NEWID(), 2501, '25000000-0000-0000-0000-000000000601', d.Day, '00:00', '23:59:59', 15, 'Teleconsulta', 2501, 0
+    FROM (SELECT 0 AS Day UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6) d;
+    SET IDENTITY_INSERT M1TELECONSULTATION.TeleconsultationStateMotive ON;
+    INSERT INTO M1TELECONSULTATION.TeleconsultationStateMotive (Pk, M1SysDeleted, PkTeleconsultationStateMotiveCategory, Name, Code) VALUES (2501, 0, 1, 'Febre', 'FEBRE');
+    SET IDENTITY_INSERT M1TELECONSULTATION.TeleconsultationStateMotive OFF;
+    SET IDENTITY_INSERT ORG_PESSOAS ON;
+    INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa) VALUES ('25000000-0000-0000-0000-000000000301', 0, 2501, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-0000000000cc', 1);
+    SET IDENTITY_INSERT ORG_PESSOAS OFF;
+    INSERT INTO M1TELECONSULTATION.PersonWaitingRoomLink (M1SysDeleted, PkPerson, PkWaitingRoom) VALUES (0, 2501, 2501);
 END
 IF NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Entidade_particular = 1 AND Activo = 1)
     INSERT INTO CT_SISTEMAS_SAUDE (Sys_deleted, Descricao, Entidade_particular, Activo) VALUES (0, 'Particular', 1, 1);
@@ -104,6 +118,30 @@ END");
 INSERT INTO M1TELECONSULTATION.Teleconsultation (M1SysDeleted, PkAppUser, Date, Observations, PkTeleconsultationPriority, PkWaitingRoom, PkTeleconsultationType, Code, VideoCallRoomId, PkTeleconsultationState, IsAudioOnly, PkTeleconsultationPayment)
 VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1, 0, @paymentId); SELECT CAST(SCOPE_IDENTITY() AS int)",
                 new { appUserId, date = DateTime.Now, paymentId = payment.GetProperty("id").GetInt32() });
+        }
+
+        [StandInFact]
+        public async Task AForNowTeleconsultationIsCreatedTakenByTheDoctorStartedAndFinished()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            await ModelAsync(await AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
+                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })));
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = Id })));
+            var payment = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })));
+
+            var created = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.createForNow",
+                Json(new { appUserId, waitingRoomId = Id, observations = "Dor de cabeca", channel = 0, paymentId = payment.GetProperty("id").GetInt32(), creationMotivesIds = new[] { Id }, countries = new string[0] })));
+            var teleconsultationId = created.GetProperty("id").GetInt32();
+            var next = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.getNextPatient?waitingRoomId=2501&personId=2501"));
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.start", Json(new { teleconsultationId, soapId = 1 })));
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.finish", Json(new { teleconsultationId })));
+
+            Assert.Equal("Febre", created.GetProperty("teleconsultationEventMotives")[0].GetProperty("name").GetString());
+            Assert.Equal(teleconsultationId, next.GetProperty("id").GetInt32());
+            Assert.Equal(3, connection.QuerySingle<int>("SELECT PkTeleconsultationState FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId }));
         }
 
         [StandInFact]
