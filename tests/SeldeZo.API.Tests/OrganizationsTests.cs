@@ -148,6 +148,34 @@ INSERT INTO ViewSTD_LADOS_ACTOS_CLINICOS (Pk, Nome) SELECT 26, 'Side 26' WHERE N
             }
         }
 
+        [OutsideServicesFact]
+        public async Task AnEmailReachesTheSmtpServer()
+        {
+            var subject = "Shared e-mail 26 " + System.Guid.NewGuid().ToString("N");
+
+            var response = await fixture.CreateClient("extension").PostAsync("/api/v2/shared/emails.send", new System.Net.Http.StringContent(
+                JObject.FromObject(new { subject, body = "Results 26", recipients = new[] { "patient26@example.org" } }).ToString(), System.Text.Encoding.UTF8, "application/json"));
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            var mail = System.Environment.GetEnvironmentVariable("SMTP_MAIL") ?? System.IO.Path.Combine(System.Environment.GetEnvironmentVariable("SERVICES_LOG") ?? "/tmp/seldezo-services", "mail");
+            Assert.Contains("X-Envelope-To: patient26@example.org", System.IO.Directory.GetFiles(mail, "*.eml").Select(System.IO.File.ReadAllText).Single(x => x.Contains("Subject: " + subject)));
+        }
+
+        /// <summary>Public e-mail and SMS go through the legacy system (its stand-in sends the e-mail to the SMTP stand-in).</summary>
+        [OutsideServicesFact]
+        public async Task APublicEmailAndSmsAreSentAndAnSmsNeedsAMobileNumber()
+        {
+            var client = CreateClient("public.communication.email", "public.communication.sms");
+            System.Net.Http.StringContent Json(object body) => new System.Net.Http.StringContent(JObject.FromObject(body).ToString(), System.Text.Encoding.UTF8, "application/json");
+            var subject = "Public e-mail 26 " + System.Guid.NewGuid().ToString("N");
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v1/public/communications/email.send", Json(new { emailAddress = "public26@example.org", subject, bodyMessage = "Text 26" }))).StatusCode);
+            var mail = System.Environment.GetEnvironmentVariable("SMTP_MAIL") ?? System.IO.Path.Combine(System.Environment.GetEnvironmentVariable("SERVICES_LOG") ?? "/tmp/seldezo-services", "mail");
+            Assert.Contains(System.IO.Directory.GetFiles(mail, "*.eml").Select(System.IO.File.ReadAllText), x => x.Contains(subject));
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v1/public/communications/sms.send", Json(new { mobileNumber = "912345678", textMessage = "Sms 26" }))).StatusCode);
+            Assert.Equal((HttpStatusCode)422, (await client.PostAsync("/api/v1/public/communications/sms.send", Json(new { mobileNumber = " ", textMessage = "Sms 26" }))).StatusCode);
+        }
+
         [StandInFact]
         public async Task APatientAttachmentIsDownloadedAndAnUnknownOneIsInvalid()
         {

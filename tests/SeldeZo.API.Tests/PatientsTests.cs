@@ -235,6 +235,49 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
         }
 
         [StandInFact]
+        public async Task APatientsDeathIsRecordedAndReverted()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            var (id, _, _) = await CreatePatientAsync(client);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"INSERT INTO STD_PATOLOGIAS (Pk, M1SysClKey, Nome, Codigo, Sys_deleted)
+SELECT '26000000-0000-0000-0000-000000000050', 2650, 'Heart failure 26', 'I50', 0 WHERE NOT EXISTS (SELECT 1 FROM STD_PATOLOGIAS WHERE M1SysClKey = 2650)");
+
+            foreach (var (route, date) in new[] { ("/api/v3/patients/manage.updateDeceasedState", "2026-12-01"), ("/api/v2/patientAdministration/patients.updateDeceasedState", "2026-12-02") })
+            {
+                var response = await client.PostAsync(route, Json(new { patientId = id, dateOfDeath = date, causeOfDeathPathologyId = 2650, causeOfDeath = "Heart", cancelFutureActivities = false }));
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + await response.Content.ReadAsStringAsync());
+                Assert.Equal((DateTime.Parse(date), "Heart"), connection.QuerySingle<(DateTime, string)>("SELECT Data_m, Descricao_causa_morte FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+            }
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.updateDeceasedState", Json(new { patientId = id, dateOfDeath = (string)null, cancelFutureActivities = false }))).StatusCode);
+            Assert.Null(connection.QuerySingle<DateTime?>("SELECT Data_m FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+            var alive = await client.PostAsync("/api/v3/patients/manage.updateDeceasedState", Json(new { patientId = id, dateOfDeath = (string)null, cancelFutureActivities = false }));
+            Assert.Equal((HttpStatusCode)422, alive.StatusCode);
+            Assert.Contains("patient is alive", await alive.Content.ReadAsStringAsync());
+        }
+
+        /// <summary>The merge is the legacy system's (its stand-in, started on the fixture's database).</summary>
+        [StandInFact]
+        public async Task AMergeLeavesOnlyTheTargetPatient()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+
+            foreach (var route in new[] { "/api/v3/patients/manage.merge", "/api/v2/patientAdministration/patients.merge" })
+            {
+                var (source, _, _) = await CreatePatientAsync(client);
+                var (target, _, _) = await CreatePatientAsync(client);
+
+                var response = await client.PostAsync(route, Json(new { sourcePatientId = source, targetPatientId = target }));
+
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + await response.Content.ReadAsStringAsync());
+                Assert.Equal((true, false), (connection.QuerySingle<bool>("SELECT Sys_deleted FROM CLI_UTENTES WHERE M1SysClKey = @source", new { source }),
+                    connection.QuerySingle<bool>("SELECT Sys_deleted FROM CLI_UTENTES WHERE M1SysClKey = @target", new { target })));
+            }
+        }
+
+        [StandInFact]
         public async Task CreateChecksTheProcessNumberTheTaxNumberAndThePostalCodeMask()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
