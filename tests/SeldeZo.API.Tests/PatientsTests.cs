@@ -278,6 +278,50 @@ SELECT '26000000-0000-0000-0000-000000000050', 2650, 'Heart failure 26', 'I50', 
         }
 
         [StandInFact]
+        public async Task HealthPlansAreAddedUpdatedAndListed()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.manage", "public.patient.read", "ds.patient.manage");
+            var (id, _, _) = await CreatePatientAsync(client);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"
+INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) SELECT 2660, 0, 'Insurer 26', 0, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Codigo = 2660);
+INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Codigo, Sys_deleted, Pk_organizacao, Activo)
+SELECT '26000000-0000-0000-0000-000000000061', 2661, 'Plan 26', 'P26', 0, @organizationPk, 1 WHERE NOT EXISTS (SELECT 1 FROM CLI_PLANOS_SAUDE WHERE M1SysClKey = 2661);
+INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SELECT 2661, 2660 WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.ViewHealthPlanEntityLink WHERE PkHealthPlan = 2661);",
+                new { organizationPk = PatientsOrganizationsRows.OrganizationPk });
+
+            foreach (var (route, number) in new[] { ("/api/v3/patients/manage.addPatientHealthPlan", "B26"), ("/api/v1/public/patients/manage.addPatientHealthPlan", "B27"), ("/api/ds/v1/patients.addHealthPlan", "B28") })
+            {
+                var added = await client.PostAsync(route, Json(new { healthPlanId = 2661, patientId = id, beneficiaryNumber = number, startDate = "2026-01-01", financialEntityId = 2660, isMainFinancialEntity = number == "B26" }));
+                Assert.True(added.StatusCode == HttpStatusCode.OK, route + " " + await added.Content.ReadAsStringAsync());
+            }
+            var first = connection.QuerySingle<int>("SELECT psu.M1SysClKey FROM CLI_PLANOS_SAUDE_UTENTES psu INNER JOIN CLI_UTENTES u ON u.Pk = psu.Pk_utente WHERE u.M1SysClKey = @id AND psu.M1SysClKey = (SELECT MIN(p.M1SysClKey) FROM CLI_PLANOS_SAUDE_UTENTES p WHERE p.Pk_utente = u.Pk)", new { id });
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.updatePatientHealthPlan", Json(new { id = first, patientId = id, beneficiaryNumber = "B26-2" }))).StatusCode);
+
+            foreach (var route in new[] { "/api/v1/public/patients.listHealthPlans", "/api/ds/v1/patients.listHealthPlans" })
+            {
+                var plans = JObject.Parse(await client.GetStringAsync($"{route}?patientId={id}"))["model"];
+                Assert.Equal(new[] { "B26-2", "B27", "B28" }, plans.Select(x => (string)x["beneficiaryNumber"]).OrderBy(x => x));
+                Assert.All(plans, x => Assert.Equal(("Plan 26", "Insurer 26"), ((string)x["healthPlanName"], (string)x["financialEntityName"])));
+            }
+        }
+
+        [StandInFact]
+        public async Task APhotoMustBeAnImage()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, _, _) = await CreatePatientAsync(client);
+            var form = new MultipartFormDataContent { { new StringContent(id.ToString()), "PatientId" }, { new ByteArrayContent(Encoding.ASCII.GetBytes("not an image")), "File", "photo.jpg" } };
+
+            var response = await client.PostAsync("/api/v3/patients/manage.setPhoto", form);
+
+            Assert.Equal((HttpStatusCode)422, response.StatusCode);
+            var photo = await client.GetAsync($"/api/v3/patients.getPhoto?patientId={id}");
+            Assert.Equal((HttpStatusCode)422, photo.StatusCode);
+            Assert.Contains("hasn't registered photo", await photo.Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
         public async Task CreateChecksTheProcessNumberTheTaxNumberAndThePostalCodeMask()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
