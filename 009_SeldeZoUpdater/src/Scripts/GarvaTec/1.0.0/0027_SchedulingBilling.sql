@@ -216,9 +216,10 @@ CREATE TABLE [ViewORG_DEFINICOES_HORARIOS_TRABALHO] (
 );
 GO
 
--- Kiosks: the series' label, where a kiosk's computer stands, the organization's health centre codes and the
+-- Kiosks: the series' label, hours, kind and parent series, where a kiosk's computer stands, the organization's health centre codes and the
 -- registered plug-ins (plug-in 1: the national health service's patient lookup).
-ALTER TABLE [ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS] ADD [Etiqueta] nvarchar(max) NULL;
+ALTER TABLE [ORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS] ADD [Etiqueta] nvarchar(max) NULL, [Serie_principal] bit NULL, [Hora_inicio] datetime2 NULL,
+    [Hora_fim] datetime2 NULL, [Requer_identificacao_utente] bit NULL, [Serie_prioritaria] bit NULL, [Sup] uniqueidentifier NULL;
 GO
 
 ALTER VIEW [dbo].[ViewORG_SERIES_SENHAS_QUIOSQUES_INTERACTIVOS]
@@ -241,4 +242,45 @@ ALTER VIEW [dbo].[ViewORG_COMPUTADORES_POSTOS_TRABALHO]
 AS
 SELECT *
 FROM [dbo].[ORG_COMPUTADORES_POSTOS_TRABALHO];
+GO
+
+-- The agreements of each schedule owner per financial entity (none: all of them) and clinical procedure (read only).
+CREATE TABLE [M1ORGANIZATION].[ViewScheduleOwnersWithAgreements] (
+    [Pk] uniqueidentifier NOT NULL,
+    [Sistema_saude] int NULL,
+    [PkClinicalProcedure] int NULL,
+    [Data_fim] datetime2 NULL
+);
+GO
+
+-- Billing: the documents issued to each patient (DocumentType 0 invoice, 1 credit note; read only) and whether an
+-- appointment is paid: it has patient shares to bill and each one not cancelled is billed.
+IF SCHEMA_ID(N'M1BILLING') IS NULL EXEC(N'CREATE SCHEMA [M1BILLING];');
+GO
+
+CREATE TABLE [M1BILLING].[ViewBillingDocumentsIssuedByPatient] (
+    [DocumentId] int NOT NULL,
+    [DocumentType] int NOT NULL,
+    [DocumentTypeName] nvarchar(100) NULL,
+    [DocumentNumber] nvarchar(50) NULL,
+    [IssueDate] datetime2 NOT NULL,
+    [DocumentDate] datetime2 NOT NULL,
+    [TotalValue] decimal(18,2) NOT NULL,
+    [IssueDocumentId] uniqueidentifier NULL,
+    [PatientId] int NOT NULL,
+    [PatientPk] uniqueidentifier NOT NULL
+);
+GO
+
+CREATE FUNCTION [M1BILLING].[FnAppointmentIsPaid] (@PkAppointment uniqueidentifier)
+RETURNS bit
+AS
+BEGIN
+    RETURN CASE WHEN EXISTS (SELECT 1 FROM [dbo].[CLI_ACTOS_CLINICOS_PARA_FACTURACAO] f
+                             WHERE f.[Pk_marcacao] = @PkAppointment AND f.[Cancelado] = 0 AND f.[Valor_utente] IS NOT NULL)
+                 AND NOT EXISTS (SELECT 1 FROM [dbo].[CLI_ACTOS_CLINICOS_PARA_FACTURACAO] f
+                                 WHERE f.[Pk_marcacao] = @PkAppointment AND f.[Cancelado] = 0 AND f.[Valor_utente] IS NOT NULL
+                                   AND f.[Facturado_computed] = 0)
+                THEN CAST(1 AS bit) ELSE CAST(0 AS bit) END;
+END
 GO

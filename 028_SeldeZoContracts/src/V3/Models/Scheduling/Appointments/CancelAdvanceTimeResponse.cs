@@ -1,4 +1,5 @@
 using API.Responses;
+using Newtonsoft.Json;
 
 namespace SeldeZo.Contracts.V3.Models.Scheduling.Appointments
 {
@@ -16,5 +17,11 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Appointments
 		public CancelAdvanceTimeResponse(int? model, string message) : base(model, message)
 		{
 		}
+
+		/// <summary>
+		///     The hours in advance a cancellation needs; null when there is no such limit.
+		/// </summary>
+		[JsonProperty(Required = Required.AllowNull)]
+		public new int? Model { get => base.Model; set => base.Model = value; }
 	}
 }
