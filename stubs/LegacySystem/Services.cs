@@ -22,6 +22,23 @@ namespace LegacySystem
             Add(new ConfiguracaoUtilizadoresService());
             Add(new PatientServiceStandIn(patients));
             Add(new UtentesBService(patients));
+            Add(new AgendaBService());
+            Add(new AgendaViewerService());
+            Add(new AppointmentServiceStandIn());
+            Add(new ScheduleOwnerServiceStandIn());
+            Add(new VacanciesSearchServiceStandIn());
+            Add(new TicketServiceStandIn());
+            Add(new ComunicacoesServiceStandIn());
+            Add(new BlocoOperatorioServiceStandIn());
+            Add(new ProcessoClinicoServiceStandIn());
+            Add(new ProcessoClinicoBServiceStandIn());
+            Add(new StocksServiceStandIn());
+            Add(new SNSConectorServiceStandIn());
+            Add(new ActovalraLiosServiceStandIn());
+            Add(new BillingIntegrationsEDIServiceStandIn());
+            Add(new BillingIntegrationsServiceStandIn());
+            Add(new FacturacaoServiceStandIn());
+            Add(new RelatoriosServiceStandIn());
         }
 
         private void Add(object service)
@@ -119,7 +136,7 @@ namespace LegacySystem
     }
 
     /// <summary>UtentesBService: process numbers.</summary>
-    internal class UtentesBService
+    internal partial class UtentesBService
     {
         private readonly PatientRegister patients;
 
