@@ -253,7 +253,7 @@ CREATE TABLE [M1ORGANIZATION].[ViewScheduleOwnersWithAgreements] (
 );
 GO
 
--- Billing: the documents issued to each patient (DocumentType 0 invoice, 1 credit note; read only) and whether an
+-- Billing: the documents issued to each patient (DocumentType 1 invoice, 2 debit note, 3 receipt ...; read only) and whether an
 -- appointment is paid: it has patient shares to bill and each one not cancelled is billed.
 IF SCHEMA_ID(N'M1BILLING') IS NULL EXEC(N'CREATE SCHEMA [M1BILLING];');
 GO
@@ -283,4 +283,11 @@ BEGIN
                                    AND f.[Facturado_computed] = 0)
                 THEN CAST(1 AS bit) ELSE CAST(0 AS bit) END;
 END
+GO
+
+-- The teleconsultation claim that bills an appointment (read only).
+CREATE TABLE [M1TELECONSULTATION].[AppointmentClaim] (
+    [PkAppointment] int NOT NULL,
+    [PkTeleconsultationClaim] int NOT NULL
+);
 GO
