@@ -87,14 +87,16 @@ INSERT INTO M1SYSTEMSCHEDULER.Job (M1SysDeleted, Code, LastExecutionCompleted, I
         }
 
         [StandInFact]
-        public async Task TheManagedPrescriptionsJobRunsAndRecordsItsExecution()
+        public async Task TheMedicationAndElectronicExamJobsRunAndRecordTheirExecution()
         {
-            const string code = "AddPatientManagedPrescriptionsJob";
-            var since = DateTime.Now.AddSeconds(-1);
+            foreach (var code in new[] { "AddPatientManagedPrescriptionsJob", "PNBSyncingElectronicExamsResultsStatusJob", "PNPSendElectronicExamsResultsJob" })
+            {
+                var since = DateTime.Now.AddSeconds(-1);
 
-            fixture.Services.GetRequiredService<IBackgroundJobClient>().Enqueue<HangfireJobScheduler>(x => x.ScheduleRun(code, null));
+                fixture.Services.GetRequiredService<IBackgroundJobClient>().Enqueue<HangfireJobScheduler>(x => x.ScheduleRun(code, null));
 
-            Assert.True(await ExecutionRecorded(code, since));
+                Assert.True(await ExecutionRecorded(code, since), code);
+            }
         }
 
         [StandInFact]
