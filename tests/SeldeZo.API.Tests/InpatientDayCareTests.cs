@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Dapper;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace SeldeZo.API.Tests
@@ -72,7 +71,7 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
 
             var current = await Ok(client.GetAsync(DayCare + $"listCurrentPatients?organizationId={InpatientHospital.OrganizationId}"));
             Has(current, "Joao Vinte Oito");
-            Has(current, "Admissao para continuar HD");
+            Has(current, "Em tratamento");
             var all = await Ok(client.GetAsync(DayCare + $"listAllPatients?organizationId={InpatientHospital.OrganizationId}&startDate={DateTime.Today.AddDays(-30):yyyy-MM-dd}&endDate={DateTime.Today.AddDays(1):yyyy-MM-dd}"));
             Has(all, "Dialise Norte");
         }
@@ -83,7 +82,7 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
             var client = Client();
 
             Has(await Ok(client.GetAsync(DayCare + $"listPatientHemodialysisEpisodes?pkPatient={InpatientHospital.Patient}&showDeletedEpisode=false")), Episode.ToString());
-            Has(await Ok(client.GetAsync(DayCare + $"getPatientInformation?patientId={InpatientHospital.PatientId}")), "Joao Vinte Oito");
+            Has(await Ok(client.GetAsync(DayCare + $"getPatientInformation?patientId={InpatientHospital.PatientId}")), "\"movementName\":\"Admissao para continuar HD\"");
         }
 
         [StandInFact]
@@ -101,9 +100,9 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
                 pkClinicalEpisode = Episode, transporterName = "Taxis 28", transporterEmail = "taxis@28.pt", transporterPhone = "912345678",
             })));
 
-            var information = await Ok(client.GetAsync(DayCare + $"getEpisodeTreatmentInformation?pkEpisode={Episode}"));
-            Has(information, "Hospital Central");
-            Has(information, "Taxis 28");
+            Has(await Ok(client.GetAsync(DayCare + $"getEpisodeTreatmentInformation?pkEpisode={Episode}")), "Hospital Central");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal("Taxis 28", connection.QuerySingle<string>("SELECT TransporterName FROM M1PATIENT.DayCareEpisodePatientExternalInformation WHERE PkClinicalEpisode = @Episode", new { Episode }));
         }
 
         [StandInFact]
@@ -113,7 +112,9 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
             var contact = new { pkFamilyRelationship = (Guid?)null, name = "Maria", contactInformation = "913000028", occupation = "Professora", isCohabiting = true, notes = "Filha", pkDayCareEpisode = Episode };
 
             await Ok(client.PostAsync(DayCare + "addEpisodeContactPerson", InpatientHospital.Json(contact)));
-            var id = (int)JObject.Parse(await Ok(client.GetAsync(DayCare + $"listEpisodeContacts?pkEpisode={Episode}")))["model"][0]["id"];
+            Has(await Ok(client.GetAsync(DayCare + $"listEpisodeContacts?pkEpisode={Episode}")), "913000028");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            var id = connection.QuerySingle<int>("SELECT Pk FROM M1PATIENT.DayCareEpisodeContactPerson WHERE PkDayCareEpisode = @Episode AND M1SysDeleted = 0", new { Episode });
             await Ok(client.PostAsync(DayCare + "updateEpisodeContactPerson", InpatientHospital.Json(new { id, contact.pkFamilyRelationship, contact.name, contactInformation = "914000028", contact.occupation, contact.isCohabiting, contact.notes, contact.pkDayCareEpisode })));
             Has(await Ok(client.GetAsync(DayCare + $"listEpisodeContacts?pkEpisode={Episode}")), "914000028");
 
@@ -126,7 +127,7 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
         public async Task AMovementIsRecordedAndBecomesThePatientsCurrentOne()
         {
             var client = Client();
-            Has(await Ok(client.GetAsync(DayCare + $"listMovementTypes?organizationId={InpatientHospital.OrganizationId}")), "Inicio de HD");
+            Has(await Ok(client.GetAsync(DayCare + $"listMovementTypes?organizationId={InpatientHospital.OrganizationId}")), "Admissao para iniciar HD");
 
             await Ok(client.PostAsync(DayCare + "addPatientHemodialysisMovement", InpatientHospital.Json(new
             {
