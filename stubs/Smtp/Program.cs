@@ -72,7 +72,7 @@ class FolderMessageStore : MessageStore
         var name = $"{DateTime.UtcNow:yyyyMMddHHmmssfff}-{Guid.NewGuid():N}";
         var envelope = $"X-Envelope-From: {transaction.From.AsAddress()}\r\n" +
                        string.Concat(transaction.To.Select(to => $"X-Envelope-To: {to.AsAddress()}\r\n"));
-        var part = Path.Combine(folder, name + ".part");
+        var part = Path.Combine(Directory.CreateDirectory(folder).FullName, name + ".part");
         await using (var file = File.Create(part))
         {
             await file.WriteAsync(Encoding.ASCII.GetBytes(envelope), cancellationToken);
