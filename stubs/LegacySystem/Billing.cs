@@ -150,7 +150,8 @@ namespace LegacySystem
                 string number = "RC " + request.Date.Year + "/" + inYear;
                 connection.Execute("INSERT INTO FACT_RECIBOS (Pk, M1SysClKey, paymentrefno, data, valor, Pk_factura, Pk_organizacao, Modo_pagamento) VALUES (@pk, @id, @number, @Date, @valor, @invoice, @organization, @PaymentMethod)",
                     new { pk = Guid.NewGuid(), id, number, request.Date, valor = (decimal)invoice.Valor_total, invoice = (Guid)invoice.Pk, organization, request.PaymentMethod });
-                connection.Execute("INSERT INTO CLI_DOCUMENTOS_EMITIDOS (Pk, Pk_utente, Nome_documento, Data, Pk_utilizador_emissor, Sys_deleted) VALUES (@pk, @patient, @name, @Date, @UserId, 0)",
+                connection.Execute(@"INSERT INTO CLI_DOCUMENTOS_EMITIDOS (Pk, M1SysClKey, Pk_utente, Nome_documento, Data, Pk_utilizador_emissor, Sys_deleted)
+                    SELECT @pk, COALESCE(MAX(M1SysClKey), 0) + 1, @patient, @name, @Date, @UserId, 0 FROM CLI_DOCUMENTOS_EMITIDOS",
                     new { pk = Guid.NewGuid(), patient = (Guid)invoice.Pk_utente, name = "Recibo " + number + " (factura " + (string)invoice.Numero + ")", request.Date, request.UserId });
                 return new IssueReceiptResult { ReceiptId = id, ReceiptNumber = number };
             }

@@ -39,6 +39,9 @@ namespace LegacySystem
                 if (patient == null || connection.ExecuteScalar<int>("SELECT COUNT(*) FROM CLI_UTENTES WHERE Pk = @patient AND Sys_deleted = 0", new { patient }) == 0)
                     throw new SoapException("Unknown patient " + patient + ".", SoapException.ClientFaultCode);
                 DateTime day = encounterInfo.EncounterDate.Date;
+                // Encounters opened without an integer key (an appointment's) get the next one.
+                foreach (Guid unkeyed in connection.Query<Guid>("SELECT Pk FROM CLI_CONTACTOS_UTENTES WHERE Pk_Utente = @patient AND M1SysClKey IS NULL", new { patient }).ToList())
+                    connection.Execute("UPDATE CLI_CONTACTOS_UTENTES SET M1SysClKey = (SELECT COALESCE(MAX(M1SysClKey), 0) + 1 FROM CLI_CONTACTOS_UTENTES) WHERE Pk = @unkeyed", new { unkeyed });
                 var encounters = connection.Query<EncounterIdentifier>("SELECT Pk, M1SysClKey FROM CLI_CONTACTOS_UTENTES WHERE Pk_Utente = @patient AND Data >= @day AND Data < @next AND Sys_deleted = 0 ORDER BY Data, M1SysClKey",
                     new { patient, day, next = day.AddDays(1) }).ToList();
                 if (encounters.Count == 0 && encounterOptions != null && encounterOptions.CreateIfNotExists)

@@ -63,6 +63,28 @@ namespace SeldeZo.API.Tests
         }
 
         [StandInFact]
+        public async Task ASurgeryIsScheduledInAnOperatingRoomsAgendaAndItsEpisodeTakesTheAppointment()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient("Sara Bloco");
+            int episode = rows.SurgeryEpisode(patient);
+            Guid operatingRoom = rows.OperatingRoomAgenda();
+            rows.SurgeryRequest(episode, patient.Pk, rows.ClinicalProcedure("CIR.002", "Cholecystectomy"), operatingRoom);
+            var client = rows.Client("operatingRoom.surgery");
+            var start = DateTime.Today.AddDays(1).AddHours(10);
+
+            long appointment = (await Ok(await client.PostAsJsonAsync(Surgeries + "schedule", new { patientId = patient.Id, episodeId = episode, startDateTime = start, duration = 90, pkScheduleOwner = operatingRoom })))
+                .GetProperty("model").GetProperty("id").GetInt64();
+            var again = await client.PostAsJsonAsync(Surgeries + "schedule", new { patientId = patient.Id, episodeId = episode, startDateTime = start.AddHours(3), duration = 90, pkScheduleOwner = operatingRoom });
+
+            using (var connection = rows.Open())
+                Assert.Equal(appointment, connection.QuerySingle<long>(
+                    "SELECT m.M1SysClKey FROM CLI_EPISODIOS_CIRURGICOS e INNER JOIN ORG_MARCACOES_AGENDA m ON m.Pk = e.Pk_marcacao WHERE e.M1SysClKey = @episode AND m.Inicio = @start", new { episode, start }));
+            Assert.True((await Ok(await client.GetAsync(Surgeries + "getState?episodeId=" + episode))).GetProperty("model").GetProperty("isAuthorized").GetBoolean());
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, again.StatusCode);
+        }
+
+        [StandInFact]
         public async Task ASurgerysClinicalProceduresAreAddedInItsEncounterListedAndRemoved()
         {
             var rows = Rows.Create(fixture);
@@ -300,9 +322,10 @@ namespace SeldeZo.API.Tests
             }
 
             /// <summary>A surgery episode of a new patient, in an organic unit and specialty, with its clinical episode.</summary>
-            public int SurgeryEpisode()
+            public int SurgeryEpisode() => SurgeryEpisode(Patient());
+
+            public int SurgeryEpisode((Guid Pk, int Id) patient)
             {
-                var patient = Patient();
                 using var connection = Open();
                 var unit = Guid.NewGuid();
                 connection.Execute("INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, Nome, Pk_organizacao, Sys_deleted) VALUES (@unit, 'Surgery', @Organization, 0)", new { unit, Organization });
@@ -400,6 +423,36 @@ namespace SeldeZo.API.Tests
                         new { pk = Guid.NewGuid(), UserPk });
                 if (connection.QuerySingle<int>("SELECT COUNT(*) FROM SYS_VERSOES_BD WHERE Versao_software LIKE '8.11.%'") == 0)
                     connection.Execute("INSERT INTO SYS_VERSOES_BD (Versao_software) VALUES ('8.11.0')");
+            }
+
+            /// <summary>An operating room of the organization with an agenda open every day from 8:00 to 20:00.</summary>
+            public Guid OperatingRoomAgenda()
+            {
+                using var connection = Open();
+                var pk = Guid.NewGuid();
+                connection.Execute("INSERT INTO ORG_LOCAIS_ORGANIZACAO (Pk, Sys_deleted, Pk_organizacao, Nome, Bloco_operatorio, Tem_agenda_marcacoes) VALUES (@pk, 0, @Organization, 'Operating room 1', 1, 1)", new { pk, Organization });
+                connection.Execute("INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao) VALUES (@pk, 'Operating room 1', 3, @Organization)", new { pk, Organization });
+                for (var day = 0; day < 7; day++)
+                    connection.Execute(@"INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Sys_deleted)
+                        VALUES (@definition, @id, @pk, @day, '08:00', '20:00', 30, 'Surgeries', 0)", new { definition = Guid.NewGuid(), id = Next(), pk, day });
+                return pk;
+            }
+
+            /// <summary>The episode's surgery request: the procedure (which the agenda offers), billed to a new health plan of the patient.</summary>
+            public void SurgeryRequest(int episode, Guid patient, int procedure, Guid agenda)
+            {
+                using var connection = Open();
+                var plan = Guid.NewGuid();
+                var patientPlan = Guid.NewGuid();
+                int request = Next();
+                var procedurePk = connection.QuerySingle<Guid>("SELECT Pk FROM CLI_ACTOS_CLINICOS WHERE M1SysClKey = @procedure", new { procedure });
+                connection.Execute("INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Sys_deleted) VALUES (@plan, @id, 'Plan 23', 0)", new { plan, id = Next() });
+                connection.Execute("INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Data_inicio, Sys_deleted) VALUES (@patientPlan, @patient, @plan, @entity, '2020-01-01', 0)",
+                    new { patientPlan, patient, plan, entity = Next() });
+                connection.Execute("INSERT INTO M1PATIENT.SurgeryRequest (Pk, PkSurgicalEpisode) VALUES (@request, @episode)", new { request, episode });
+                connection.Execute("INSERT INTO M1PATIENT.SurgeryRequestBilling (PkSurgeryRequest, PkPatientHealthPlan) VALUES (@request, @patientPlan)", new { request, patientPlan });
+                connection.Execute("INSERT INTO M1PATIENT.SurgeryRequestClinicalProcedure (PkSurgeryRequest, PkClinicalProcedure) VALUES (@request, @procedurePk)", new { request, procedurePk });
+                connection.Execute("INSERT INTO ORG_ACTOS_CLINICOS_AGENDA (Pk_agenda, Pk_acto_clinico) VALUES (@agenda, @procedurePk)", new { agenda, procedurePk });
             }
 
             public int SurgeryTeamRole(string name)
