@@ -201,6 +201,44 @@ VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1,
         }
 
         [StandInFact]
+        public async Task AFileAddedToATeleconsultationInConsultationIsListedAndRead()
+        {
+            using var connection = Open();
+            var teleconsultationId = await TeleconsultationAsync(connection, await PairedAppUserAsync());
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 2 WHERE Pk = @teleconsultationId", new { teleconsultationId });
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var pdf = new ByteArrayContent(Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n"));
+            pdf.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/pdf");
+
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.files.add", new MultipartFormDataContent
+            {
+                { new StringContent(teleconsultationId.ToString()), "teleconsultationId" }, { new StringContent("exame-25"), "externalId" }, { pdf, "file", "exame.pdf" }
+            }));
+            var listed = await ModelAsync(await fixture.CreateClient("m1.scheduling.teleconsultation").GetAsync("/api/v1/m1/scheduling/teleconsultations.files.listByTeleconsultation?teleconsultationId=" + teleconsultationId));
+            var fileId = listed[0].GetProperty("fileId").GetString();
+            var file = await ModelAsync(await api.GetAsync($"/api/v3/scheduling/teleconsultations.files.getByTeleconsultation?teleconsultationId={teleconsultationId}&fileId={fileId}"));
+            var unknown = await ModelAsync(await api.GetAsync($"/api/v3/scheduling/teleconsultations.files.getByTeleconsultation?teleconsultationId={teleconsultationId}&fileId=259999"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(("exame.pdf", "%PDF-1.4\n%%EOF\n"), (file.GetProperty("fileName").GetString(), Encoding.ASCII.GetString(Convert.FromBase64String(file.GetProperty("fileBase64").GetString()))));
+            Assert.Equal("Teleconsultation file 259999 not found", unknown.GetProperty("message").GetString());
+        }
+
+        [StandInFact]
+        public async Task ATriageIsCreatedForThePatientsAppUserAndListed()
+        {
+            using var connection = Open();
+            var appUserId = await PairedAppUserAsync();
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+
+            var triage = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.triages.create",
+                Json(new { patientIdentifier = new { id = ProcessNumber, idType = 2 }, triageDateTime = new DateTime(2026, 12, 13, 17, 30, 0), triageObservations = "Febre alta" })));
+            var listed = await ModelAsync(await api.GetAsync($"/api/v3/scheduling/teleconsultations.triages.listByPatient?id={ProcessNumber}&idType=2"));
+
+            Assert.Equal(appUserId, triage.GetProperty("appUserId").GetInt32());
+            Assert.Contains(listed.EnumerateArray(), x => x.GetProperty("id").GetInt32() == triage.GetProperty("id").GetInt32() && x.GetProperty("observations").GetString() == "Febre alta");
+        }
+
+        [StandInFact]
         public async Task AWaitingRoomIsFoundByIdCodeAndSearchAndListedToTheApp()
         {
             using var connection = Open();

@@ -10,6 +10,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation.Mappings
         {
             // The query result type maps into the file contract purely by member names.
             CreateMap<GetTeleconsultationFile, TeleconsultationFile>();
+            CreateMap<Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetTeleconsultationFile.TeleconsultationFile, TeleconsultationFile>();
         }
     }
 }

@@ -62,6 +62,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             }
 
             var file = await _teleconsultationUploadFilesRepository.GetByIdAsync(request.TeleconsultationId, fileId);
+            if (file == null)
+            {
+                return ServiceResponse<TeleconsultationFile>.Error($"Teleconsultation file {request.FileId} not found");
+            }
 
             return ServiceResponse<TeleconsultationFile>.Success(new TeleconsultationFile
             {
