@@ -322,6 +322,36 @@ INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SEL
         }
 
         [StandInFact]
+        public async Task TheClinicalHistoryListsTheDrugsPrescribedInAnEpisode()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.clinicalHistory.read");
+            var (id, _, _) = await CreatePatientAsync(client);
+            var (episode, encounter, prescription, drug) = (Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid());
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"
+INSERT INTO M1PATIENT.ClinicalEpisode (Pk, M1SysDeleted, PkPatient, StartDate, PkOrganization) VALUES (@episode, 0, @id, '2026-11-01', 2601);
+INSERT INTO M1PATIENT.EncounterClinicalEpisodeLink (PkEncounter, PkClinicalEpisode) VALUES (@encounter, @episode);
+INSERT INTO ViewSTD_TIPOS_RECEITAS_DISPONIVEIS (Pk, Descricao) SELECT 2672, 'Electronic 26' WHERE NOT EXISTS (SELECT 1 FROM ViewSTD_TIPOS_RECEITAS_DISPONIVEIS WHERE Pk = 2672);
+INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_utente, Pk_contacto, Tipo_receita, Data_emissao, Utilizador_ins)
+SELECT @prescription, 0, 0, Pk, @encounter, 2672, '2026-11-02', 2601 FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, Pk_utente, Sys_deleted, Cronica, Pk_receita, Descricao, Forma_galenica, Descricao_posologia, Duracao_tratamento, Quantidade, Pk_medicamento, Nivel_preco)
+SELECT @drug, Pk, 0, 0, @prescription, 'Ibuprofen 26', 'tablet', '1 every 12 hours', 3, 10, 2674, 2 FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO ViewCLI_PORTARIAS_PRESCRICOES_UTENTES (Pk_prescricao, Nome_portaria) VALUES (@drug, 'Order 26/2026');",
+                    new { id, episode, encounter, prescription, drug });
+            const string route = "/api/v1/public/patients/clinicalHistory.listPrescriptionDrugs";
+
+            var response = await client.GetAsync($"{route}?patientId={id}&clinicalEpisodeId={episode}");
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            var item = JObject.Parse(body)["model"].Single();
+            Assert.Equal(("Ibuprofen 26", "Electronic 26", "User 26", "Order 26/2026"),
+                ((string)item["drugDescription"], (string)item["prescriptionType"], (string)item["prescriberName"], (string)item["legalInformation"]));
+            Assert.Contains("The clinical episode does not exist", await (await client.GetAsync($"{route}?patientId={id}&clinicalEpisodeId={Guid.NewGuid()}")).Content.ReadAsStringAsync());
+            Assert.Contains("The patient does not exist", await (await client.GetAsync($"{route}?patientId=2699999&clinicalEpisodeId={episode}")).Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
         public async Task CreateChecksTheProcessNumberTheTaxNumberAndThePostalCodeMask()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");

@@ -198,9 +198,10 @@ CREATE TABLE [dbo].[ViewCLI_RECEITAS_ELECTRONICAS_UTENTES] (
 );
 GO
 
--- A patient's prescriptions: the prescribed drug and who issued the prescription.
+-- A patient's prescriptions: the prescribed drug, who issued the prescription, its type and encounter; the legal order
+-- (portaria) of a prescribed drug, the electronic prescriptions, the prescription types.
 ALTER TABLE [CLI_PRESCRICOES_UTENTES] ADD [Descricao] nvarchar(max) NULL, [Forma_galenica] nvarchar(max) NULL, [Descricao_posologia] nvarchar(max) NULL,
-    [Duracao_tratamento] int NULL, [Quantidade] int NULL, [Data_prescricao] datetime2 NULL;
+    [Duracao_tratamento] int NULL, [Quantidade] int NULL, [Data_prescricao] datetime2 NULL, [Pk_medicamento] int NULL, [Nivel_preco] int NULL;
 GO
 
 ALTER VIEW [dbo].[ViewCLI_PRESCRICOES_UTENTES]
@@ -210,7 +211,8 @@ FROM [dbo].[CLI_PRESCRICOES_UTENTES]
 WHERE [Sys_deleted] = 0;
 GO
 
-ALTER TABLE [CLI_RECEITAS_UTENTES] ADD [Pk_utente] uniqueidentifier NULL, [Pk_utilizador_emissor] uniqueidentifier NULL;
+ALTER TABLE [CLI_RECEITAS_UTENTES] ADD [Pk_utente] uniqueidentifier NULL, [Pk_utilizador_emissor] uniqueidentifier NULL, [Data_emissao] datetime2 NULL,
+    [Data_ins] datetime2 NULL, [Utilizador_ins] bigint NULL, [Pk_contacto] uniqueidentifier NULL, [Tipo_receita] int NULL;
 GO
 
 ALTER VIEW [dbo].[ViewCLI_RECEITAS_UTENTES]
@@ -218,6 +220,23 @@ AS
 SELECT *
 FROM [dbo].[CLI_RECEITAS_UTENTES]
 WHERE [Sys_deleted] = 0;
+GO
+
+CREATE TABLE [dbo].[ViewCLI_PORTARIAS_PRESCRICOES_UTENTES] (
+    [Pk_prescricao] uniqueidentifier NOT NULL,
+    [Nome_portaria] nvarchar(max) NULL
+);
+GO
+
+CREATE TABLE [dbo].[ViewCLI_PRESCRICOES_ELECTRONICAS_UTENTES] (
+    [Pk] bigint NOT NULL PRIMARY KEY
+);
+GO
+
+CREATE TABLE [dbo].[ViewSTD_TIPOS_RECEITAS_DISPONIVEIS] (
+    [Pk] int NOT NULL PRIMARY KEY,
+    [Descricao] nvarchar(max) NULL
+);
 GO
 
 -- The definitions the definitions controllers read (value type: 1 flag, 2 number); their values are each site's.
