@@ -16,8 +16,8 @@ namespace SeldeZo.API.Tests
     /// Rows of issue 27's tests (ids 27xx, keys 27000000-…): an organization that uses schedule owner agreements, its
     /// user and doctor (a schedule owner with working hours and an agreement with one insurer), a patient with a health
     /// plan of that insurer and an appointment, the organization's specialty offer, cancellation rule, kiosk with a
-    /// shared and an own ticket series, slot type, wall panels, a payment slip of the doctor and an invoice of the
-    /// patient. Inserted once, kept on later runs.
+    /// shared and an own ticket series, slot type, wall panels, a payment slip of the doctor, an invoice of the
+    /// patient, a person type and an organic unit. Inserted once, kept on later runs.
     /// </summary>
     public static class SchedulingBillingRows
     {
@@ -32,6 +32,8 @@ namespace SeldeZo.API.Tests
         public const int TicketSystemId = 2701;
         public const int SharedSerieId = 2701;
         public const int PaymentSlipId = 2701;
+        public const int OrganicUnitId = 2701;
+        public static readonly Guid PersonType = Key(20);
         public static readonly Guid Doctor = Key(4);
 
         private static readonly object Gate = new object();
@@ -102,8 +104,10 @@ INSERT INTO ViewFACT_LINHAS_GUIAS_PAGAMENTO_PRESTADORES (Pk, Pk_guia_pagamento, 
     Valor, Valor_retencao_irs, Valor_iva, Valor_comissao, Data, Pk_organizacao)
 VALUES (@k19, @k18, @k6, @k5, @k8, 2701, @k9, 100, 25, 0, 10, '2026-11-20', @k2);
 INSERT INTO M1BILLING.ViewBillingDocumentsIssuedByPatient (DocumentId, DocumentType, DocumentTypeName, DocumentNumber, IssueDate, DocumentDate, TotalValue, PatientId, PatientPk)
-VALUES (2701, 1, 'Invoice', 'FT 27/1', '2026-11-21', '2026-11-21', 45.5, 2701, @k8);",
-                        Enumerable.Range(1, 19).Aggregate(new DynamicParameters(), (p, n) => { p.Add("k" + n, Key(n)); return p; }));
+VALUES (2701, 1, 'Invoice', 'FT 27/1', '2026-11-21', '2026-11-21', 45.5, 2701, @k8);
+INSERT INTO ViewSTD_TIPOS_PESSOAS (Pk, Nome) VALUES (@k20, 'Doctor 27');
+INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, M1SysClKey, Nome, Pk_organizacao, Sys_deleted) VALUES (@k21, 2701, 'Cardiology unit 27', @k2, 0);",
+                        Enumerable.Range(1, 21).Aggregate(new DynamicParameters(), (p, n) => { p.Add("k" + n, Key(n)); return p; }));
                 inserted = true;
             }
         }
@@ -265,6 +269,24 @@ VALUES (2701, 1, 'Invoice', 'FT 27/1', '2026-11-21', '2026-11-21', 45.5, 2701, @
             Assert.Equal(("Ana Maria Vinte", "user27"), ((string)professional["person"]["name"], (string)professional["user"]["username"]));
             // invalid_organization_id
             Assert.Equal("2", await ErrorCodeAsync(await client.GetAsync("/api/v3/healthProfessionals.searchPerson?organizationId=2799")));
+        }
+
+        [StandInFact]
+        public async Task ACreatedHealthProfessionalIsReadWithTheirSpecialtyAndOrganicUnit()
+        {
+            var client = SchedulingBillingRows.CreateClient(fixture, "healthProfessional.manage", "healthProfessional.read");
+
+            var created = await ModelAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.createPerson", Json(new
+            {
+                name = "Rita Vinte " + Guid.NewGuid().ToString("N").Substring(0, 6), shortName = "Rita Vinte", gender = "FEMALE",
+                organizationId = SchedulingBillingRows.OrganizationId, personTypeId = SchedulingBillingRows.PersonType,
+                organicUnitIds = new[] { SchedulingBillingRows.OrganicUnitId }, isActive = true,
+                mainSpecialty = new { specialtyId = SchedulingBillingRows.SpecialtyId, graduationYear = 2001 }
+            })));
+
+            var person = (await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={(int)created["personId"]}")))["person"];
+            Assert.Equal((SchedulingBillingRows.SpecialtyId, 2001), ((int)person["mainSpecialty"]["specialtyId"], (int)person["mainSpecialty"]["graduationYear"]));
+            Assert.Equal(new[] { SchedulingBillingRows.OrganicUnitId }, person["organicUnitIds"].Select(x => (int)x));
         }
 
         [StandInFact]

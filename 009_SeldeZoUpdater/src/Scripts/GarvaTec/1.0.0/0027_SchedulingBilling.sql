@@ -291,3 +291,32 @@ CREATE TABLE [M1TELECONSULTATION].[AppointmentClaim] (
     [PkTeleconsultationClaim] int NOT NULL
 );
 GO
+
+-- A person's specialties and organic units are written on the person's row (ORG_PESSOAS): the views the context
+-- reads them from select from it.
+DROP TABLE [M1ORGANIZATION].[ViewPersonSpecialty];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewPersonSpecialty]
+AS
+SELECT p.[M1SysClKey] AS [PersonId], CAST(1 AS bit) AS [IsMainSpecialty], e.[M1SysClKey] AS [SpecialtyId],
+       p.[Ano_formatura_especialidade1] AS [GraduationYear], p.[Universidade_licenciatura1] AS [LearningInstitutionId],
+       p.[Num_cedula] AS [HealthProfessionalId], p.[Pk_ordem_profissional] AS [ProfessionalOrderId]
+FROM [dbo].[ORG_PESSOAS] p
+INNER JOIN [dbo].[STD_ESPECIALIDADES] e ON e.[Pk] = p.[Pk_especialidade1]
+UNION ALL
+SELECT p.[M1SysClKey], CAST(0 AS bit), e.[M1SysClKey], p.[Ano_formatura_especialidade2], p.[Universidade_licenciatura2],
+       p.[Num_cedula2], p.[Pk_ordem_profissional2]
+FROM [dbo].[ORG_PESSOAS] p
+INNER JOIN [dbo].[STD_ESPECIALIDADES] e ON e.[Pk] = p.[Pk_especialidade2];
+GO
+
+DROP TABLE [M1ORGANIZATION].[ViewPersonOrganicUnitLink];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewPersonOrganicUnitLink]
+AS
+SELECT p.[M1SysClKey] AS [PersonId], u.[M1SysClKey] AS [OrganicUnitId]
+FROM [dbo].[ORG_PESSOAS] p
+INNER JOIN [dbo].[ORG_ESTRUTURA_ORGANICA] u ON u.[Pk] IN (p.[Pk_unidade_organica], p.[Pk_unidade_organica2], p.[Pk_unidade_organica3]);
+GO
