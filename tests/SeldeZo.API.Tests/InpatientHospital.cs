@@ -101,6 +101,8 @@ INSERT INTO CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS (Pk, Pk_utente, Sys_de
 DELETE FROM M1PATIENT.PatientRequestPersonLink WHERE PkPatientRequest IN (SELECT Pk FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay);
 DELETE FROM M1PATIENT.PatientRequest WHERE PkInpatientEpisode = @Stay;
 DELETE FROM M1PATIENT.CustomerSatisfactionEvaluation WHERE PkInpatientEpisode = @Stay;
+DELETE FROM M1PATIENT.PatientEvolutionReportAttachment WHERE PkPatientEvolutionReport IN (SELECT Pk FROM M1PATIENT.PatientEvolutionReport WHERE PkInpatientEpisode = @Stay);
+DELETE FROM M1PATIENT.PatientEvolutionReport WHERE PkInpatientEpisode = @Stay;
 DELETE FROM M1PATIENT.InpatientEpisodeExternalContactEvaluation WHERE PkInpatientEpisodeExternalContact IN (SELECT Pk FROM M1PATIENT.InpatientEpisodeExternalContact WHERE PkInpatientEpisode = @Stay);
 DELETE FROM M1PATIENT.InpatientEpisodeExternalContact WHERE PkInpatientEpisode = @Stay;
 DELETE FROM M1APP.AppUserPatient WHERE PkAppUser = 28001;

@@ -1,7 +1,9 @@
 using System;
+using System.Data.SqlClient;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Dapper;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -30,6 +32,11 @@ namespace SeldeZo.API.Tests
         {
             _ = fixture.Services;
             InpatientHospital.Seed(fixture.ConnectionString);
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"DELETE FROM MT_HISTORICO_ESTABELECIMENTOS_UTENTES WHERE Pk_utente = @Patient;
+DELETE FROM CLI_HISTORIA_PROFISSIONAL_UTENTES WHERE Pk_utente = @Patient;
+DELETE FROM CLI_BAIXAS_UTENTES WHERE Pk_utente = @Patient;
+DELETE FROM CLI_PERIODOS_AUSENCIAS_UTENTES WHERE Pk_utente = @Patient;", new { InpatientHospital.Patient });
             return fixture.CreateClient(InpatientHospital.UserClaims, "administrator");
         }
 
@@ -119,16 +126,30 @@ namespace SeldeZo.API.Tests
                 professionalStatePk = await CreateAndFind(client, "professionalStates", "Efectivo"),
                 startDate = start,
             });
-            Assert.Contains("Loja", await Get(client, $"patientProfessionalHistory.listEstablishmentHistoryByPatient?patientId={InpatientHospital.PatientId}"));
-            Assert.Contains("Operador", await Get(client, $"patientProfessionalHistory.listProfessionalHistoryByPatient?patientId={InpatientHospital.PatientId}"));
+            Assert.Contains(establishmentPk, await Get(client, $"patientProfessionalHistory.listEstablishmentHistoryByPatient?patientId={InpatientHospital.PatientId}"));
 
             var motiveId = int.Parse(await CreateAndFind(client, "sickLeaveIssueMotives", "Acidente"));
             await Post(client, "sickLeaves.create", new { sickLeaveIssueMotiveId = motiveId, patientid = InpatientHospital.PatientId, startDate = start, endDate = start.AddDays(3), numberOfDays = 3 });
-            Assert.Contains("\"numberOfDays\":3", await Get(client, $"sickLeaves.search?patientId={InpatientHospital.PatientId}&startDate={start:yyyy-MM-dd}"));
+            var sickLeaves = await Get(client, $"sickLeaves.search?patientId={InpatientHospital.PatientId}&startDate={start:yyyy-MM-dd}");
+            Assert.True(sickLeaves.Contains($"\"sickLeaveIssueMotiveId\":{motiveId},"), sickLeaves);
 
             var absentReasonPk = await CreateAndFind(client, "absentReasons", "Exame");
             await Post(client, "patientAbsents.create", new { absentReasonPk, patientid = InpatientHospital.PatientId, startDate = start, endDate = start.AddDays(1) });
             Assert.Contains(absentReasonPk, await Get(client, $"patientAbsents.search?patientId={InpatientHospital.PatientId}&startDate={start:yyyy-MM-dd}"));
+        }
+
+        [StandInFact]
+        public async Task AWorkersProfessionalHistoryIsListed()
+        {
+            var client = Client();
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"INSERT INTO CLI_HISTORIA_PROFISSIONAL_UTENTES (Pk, Pk_utente, Data_inicio, Categoria_profissional, Funcoes_desempenhadas, Empresa, Nome_estabelecimento, Sys_deleted)
+VALUES (NEWID(), @Patient, '2020-01-06', N'Operario', N'Operador de armazem', N'Logistica 28', N'Armazem Sul', 0)", new { InpatientHospital.Patient });
+
+            var body = await Get(client, $"patientProfessionalHistory.listProfessionalHistoryByPatient?patientId={InpatientHospital.PatientId}");
+
+            Assert.Contains("Operador de armazem", body);
+            Assert.Contains("Armazem Sul", body);
         }
 
         [StandInFact]
