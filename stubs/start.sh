@@ -59,7 +59,7 @@ if ! listens 5000; then
   listens 18090 || bash "$root/stubs/start-services.sh" >> "$local/pids"
   # The stand-ins the API finds through its environment: SQS/SNS (moto), the queues it reads, APNs and FCM.
   export AWS_ENDPOINT_URL_SQS=http://127.0.0.1:5010 AWS_ENDPOINT_URL_SNS=http://127.0.0.1:5010 \
-    AWSSettings__RegionName=eu-west-1 AWSSettings__AccessKey=local AWSSettings__SecretKey=local \
+    AWSSettings__RegionName=us-east-1 AWSSettings__AccessKey=local AWSSettings__SecretKey=local \
     SELDEZO_PAYMENT_CALLBACK_QUEUE=seldezo-payment-callback SELDEZO_TELECONSULTATION_FILE_ADDED_QUEUE=seldezo-teleconsultation-file-added \
     APNS_ENDPOINT_URL=http://127.0.0.1:5011/ APNS_DEVELOPMENT_ENDPOINT_URL=http://127.0.0.1:5011/ FCM_ENDPOINT_URL=http://127.0.0.1:5011/
   (cd "$root/019_SeldeZoAPIControllers" && exec dotnet run -- --urls http://127.0.0.1:5000) > "$local/logs/api.log" 2>&1 &
