@@ -17,7 +17,7 @@ namespace SeldeZo.API.Tests
     /// user and doctor (a schedule owner with working hours and an agreement with one insurer), a patient with a health
     /// plan of that insurer and an appointment, the organization's specialty offer, cancellation rule, kiosk with a
     /// shared and an own ticket series, slot type, wall panels, a payment slip of the doctor, an invoice of the
-    /// patient, a person type and an organic unit. Inserted once, kept on later runs.
+    /// patient, a person type, an organic unit and a user profile. Inserted once, kept on later runs.
     /// </summary>
     public static class SchedulingBillingRows
     {
@@ -33,6 +33,7 @@ namespace SeldeZo.API.Tests
         public const int SharedSerieId = 2701;
         public const int PaymentSlipId = 2701;
         public const int OrganicUnitId = 2701;
+        public const int UserProfileId = 2701;
         public static readonly Guid PersonType = Key(20);
         public static readonly Guid Doctor = Key(4);
 
@@ -106,8 +107,9 @@ VALUES (@k19, @k18, @k6, @k5, @k8, 2701, @k9, 100, 25, 0, 10, '2026-11-20', @k2)
 INSERT INTO M1BILLING.ViewBillingDocumentsIssuedByPatient (DocumentId, DocumentType, DocumentTypeName, DocumentNumber, IssueDate, DocumentDate, TotalValue, PatientId, PatientPk)
 VALUES (2701, 1, 'Invoice', 'FT 27/1', '2026-11-21', '2026-11-21', 45.5, 2701, @k8);
 INSERT INTO ViewSTD_TIPOS_PESSOAS (Pk, Nome) VALUES (@k20, 'Doctor 27');
-INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, M1SysClKey, Nome, Pk_organizacao, Sys_deleted) VALUES (@k21, 2701, 'Cardiology unit 27', @k2, 0);",
-                        Enumerable.Range(1, 21).Aggregate(new DynamicParameters(), (p, n) => { p.Add("k" + n, Key(n)); return p; }));
+INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, M1SysClKey, Nome, Pk_organizacao, Sys_deleted) VALUES (@k21, 2701, 'Cardiology unit 27', @k2, 0);
+INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k22, 'Doctors 27', 'D27', 0, 2701);",
+                        Enumerable.Range(1, 22).Aggregate(new DynamicParameters(), (p, n) => { p.Add("k" + n, Key(n)); return p; }));
                 inserted = true;
             }
         }
@@ -272,21 +274,32 @@ INSERT INTO ORG_ESTRUTURA_ORGANICA (Pk, M1SysClKey, Nome, Pk_organizacao, Sys_de
         }
 
         [StandInFact]
-        public async Task ACreatedHealthProfessionalIsReadWithTheirSpecialtyAndOrganicUnit()
+        public async Task ACreatedHealthProfessionalIsReadWithTheirSpecialtyOrganicUnitAndUser()
         {
             var client = SchedulingBillingRows.CreateClient(fixture, "healthProfessional.manage", "healthProfessional.read");
+            var suffix = Guid.NewGuid().ToString("N").Substring(0, 6);
 
-            var created = await ModelAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.createPerson", Json(new
+            var personId = (int)(await ModelAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.createPerson", Json(new
             {
-                name = "Rita Vinte " + Guid.NewGuid().ToString("N").Substring(0, 6), shortName = "Rita Vinte", gender = "FEMALE",
+                name = "Rita Vinte " + suffix, shortName = "Rita Vinte", gender = "FEMALE",
                 organizationId = SchedulingBillingRows.OrganizationId, personTypeId = SchedulingBillingRows.PersonType,
                 organicUnitIds = new[] { SchedulingBillingRows.OrganicUnitId }, isActive = true,
                 mainSpecialty = new { specialtyId = SchedulingBillingRows.SpecialtyId, graduationYear = 2001 }
+            }))))["personId"];
+            await ModelAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.createUser", Json(new
+            {
+                personId, username = "rita" + suffix, password = "Secret.27", userAccountRelation = new { isMainAccount = true },
+                userProfileIds = new[] { SchedulingBillingRows.UserProfileId }
             })));
+            await ModelOrSuccessAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.updatePerson", Json(new { id = personId, name = "Rita M Vinte " + suffix })));
 
-            var person = (await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={(int)created["personId"]}")))["person"];
+            var professional = await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={personId}"));
+            var person = professional["person"];
+            Assert.Equal("Rita M Vinte " + suffix, (string)person["name"]);
             Assert.Equal((SchedulingBillingRows.SpecialtyId, 2001), ((int)person["mainSpecialty"]["specialtyId"], (int)person["mainSpecialty"]["graduationYear"]));
             Assert.Equal(new[] { SchedulingBillingRows.OrganicUnitId }, person["organicUnitIds"].Select(x => (int)x));
+            Assert.True((bool)professional["user"]["userAccountRelation"]["isMainAccount"]);
+            Assert.Equal(new[] { SchedulingBillingRows.UserProfileId }, professional["user"]["userProfileIds"].Select(x => (int)x));
         }
 
         [StandInFact]

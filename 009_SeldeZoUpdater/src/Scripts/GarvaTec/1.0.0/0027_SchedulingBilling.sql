@@ -292,8 +292,8 @@ CREATE TABLE [M1TELECONSULTATION].[AppointmentClaim] (
 );
 GO
 
--- A person's specialties and organic units are written on the person's row (ORG_PESSOAS): the views the context
--- reads them from select from it.
+-- A person's specialties and organic units are written on the person's row (ORG_PESSOAS), a user's main account
+-- and profiles on the user's row (ORG_UTILIZADORES): the views the context reads them from select from these.
 DROP TABLE [M1ORGANIZATION].[ViewPersonSpecialty];
 GO
 
@@ -319,4 +319,30 @@ AS
 SELECT p.[M1SysClKey] AS [PersonId], u.[M1SysClKey] AS [OrganicUnitId]
 FROM [dbo].[ORG_PESSOAS] p
 INNER JOIN [dbo].[ORG_ESTRUTURA_ORGANICA] u ON u.[Pk] IN (p.[Pk_unidade_organica], p.[Pk_unidade_organica2], p.[Pk_unidade_organica3]);
+GO
+
+DROP TABLE [M1ORGANIZATION].[ViewUserAccountRelation];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewUserAccountRelation]
+AS
+SELECT CAST(CASE WHEN [Pk_conta_principal] IS NULL THEN 1 ELSE 0 END AS bit) AS [IsMainAccount], [Pk_conta_principal] AS [MainAccountId],
+       [SQL_username] AS [UserId]
+FROM [dbo].[ORG_UTILIZADORES]
+WHERE [Sys_deleted] = 0;
+GO
+
+DROP TABLE [M1ORGANIZATION].[ViewUserUserProfileLink];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewUserUserProfileLink]
+AS
+SELECT u.[SQL_username] AS [UserId], 1 AS [OrderSequence], p.[M1SysClKey] AS [UserProfileId]
+FROM [dbo].[ORG_UTILIZADORES] u INNER JOIN [dbo].[SYS_PERFIS_UTILIZADORES] p ON p.[Pk] = u.[Pk_perfil_utilizador1]
+UNION ALL
+SELECT u.[SQL_username], 2, p.[M1SysClKey]
+FROM [dbo].[ORG_UTILIZADORES] u INNER JOIN [dbo].[SYS_PERFIS_UTILIZADORES] p ON p.[Pk] = u.[Pk_perfil_utilizador2]
+UNION ALL
+SELECT u.[SQL_username], 3, p.[M1SysClKey]
+FROM [dbo].[ORG_UTILIZADORES] u INNER JOIN [dbo].[SYS_PERFIS_UTILIZADORES] p ON p.[Pk] = u.[Pk_perfil_utilizador3];
 GO

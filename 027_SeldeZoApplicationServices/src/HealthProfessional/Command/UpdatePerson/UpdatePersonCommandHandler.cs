@@ -114,7 +114,7 @@ namespace SeldeZo.Application.Services.HealthProfessional.Command.UpdatePerson
                 request.MobilePhoneNumber != null ? request.MobilePhoneNumber.ModifiedValue : person.MobilePhoneNumber,
                 request.TelephoneExtensionNumber != null ? request.TelephoneExtensionNumber.ModifiedValue : person.TelephoneExtensionNumber,
                 request.Address != null ? request.Address.ModifiedValue : person.Address,
-                request.Email != null ? request.Email.ModifiedValue : person.Email.Address);
+                request.Email != null ? request.Email.ModifiedValue : person.Email?.Address);
 
             if (request.NationalIDCard != null)
             {
