@@ -2,7 +2,8 @@
 -- earlier scripts don't give, in their plainest form: columns the queries read from mapped tables (ALTER VIEW binds
 -- the view's * to them again), tables for what the API only reads, and the views over tables the API writes.
 
--- Health plans: the patient's preferred plan, the organization's agreement system, the plan/financial entity links.
+-- Health plans: the patient's preferred plan, the organization's agreement system (and its health centre codes, which
+-- kiosks read), the plans of an organization, the plan/financial entity links.
 ALTER TABLE [CLI_PLANOS_SAUDE_UTENTES] ADD [Preferencial] bit NULL;
 GO
 
