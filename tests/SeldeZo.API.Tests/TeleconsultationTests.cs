@@ -223,6 +223,27 @@ VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1,
             Assert.Equal("Teleconsultation file 259999 not found", unknown.GetProperty("message").GetString());
         }
 
+        private static JsonElement JwtPayload(string jwt)
+        {
+            var payload = jwt.Split('.')[1].Replace('-', '+').Replace('_', '/');
+            return JsonDocument.Parse(Convert.FromBase64String(payload.PadRight(payload.Length + (4 - payload.Length % 4) % 4, '='))).RootElement;
+        }
+
+        [StandInFact]
+        public async Task TheDoctorJoinsATeleconsultationsVideoRoomAndARoomTokenIsMade()
+        {
+            using var connection = Open();
+            var teleconsultationId = await TeleconsultationAsync(connection, await PairedAppUserAsync());
+            var m1 = fixture.CreateClient("m1.scheduling.teleconsultation");
+
+            var joined = await ModelAsync(await m1.PostAsync("/api/v1/m1/scheduling/teleconsultations.video.addParticipant", Json(new { teleconsultationId, participantId = Id, participantType = 0 })));
+            var created = await ModelAsync(await m1.PostAsync("/api/v1/m1/scheduling/teleconsultations.video.createToken", Json(new { roomId = "room-25" })));
+
+            Assert.Equal("25000000-0000-0000-0000-000000000301", JwtPayload(joined.GetString()).GetProperty("grants").GetProperty("identity").GetString());
+            Assert.Equal("room-25", JwtPayload(created.GetProperty("token").GetString()).GetProperty("grants").GetProperty("video").GetProperty("room").GetString());
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @teleconsultationId", new { teleconsultationId }));
+        }
+
         [StandInFact]
         public async Task ATriageIsCreatedForThePatientsAppUserAndListed()
         {
