@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using API.RecurringJobs;
 using Dapper;
 using Microsoft.Extensions.DependencyInjection;
+using SeldeZo.Contracts.M1.V1.Models.Prescription.ElectronicExams;
 using SeldeZo.Contracts.Public.V1.Models.Billing.Receipt;
 using SeldeZo.Contracts.V3.Models.OperatingRoom.Surgeries;
 using SeldeZo.Infrastructure.Hangfire;
@@ -252,6 +253,26 @@ namespace SeldeZo.API.Tests
             Assert.Equal((false, false), connection.QuerySingle<(bool, bool)>("SELECT Alterada, Continua FROM CLI_PRESCRICOES_ENFERMAGEM_UTENTES WHERE Pk = @suspended", new { suspended }));
         }
 
+        [StandInFact]
+        public async Task ExamResultsTheSharingServiceCannotCancelAreRecordedInCancelErrorByTheLegacySystem()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient();
+            var (requisition, details) = rows.ElectronicExamRequisition(2);
+
+            var response = await rows.Client("m1").PostAsJsonAsync("/api/v1/m1/electronicExams/results.sharingCancellation",
+                new { patientId = patient.Id, organizationId = rows.OrganizationId, electronicRequisitionId = requisition, electronicRequisitionDetailsIdentifiers = details });
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal((int)CancelSharingElectronicExamResultsErrorCode.external_error_cancel_results_sharing, ErrorCode(await response.Content.ReadAsStringAsync()));
+            using var connection = rows.Open();
+            // The API records the states without awaiting them.
+            var states = new List<short>();
+            for (var i = 0; i < 50 && states.Count < 2; i++, await Task.Delay(100))
+                states = connection.Query<short>("SELECT PkElectronicExamRequestIntegrationState FROM M1PATIENT.ElectronicExamRequestImportDetailIntegrationState WHERE PkElectronicExamRequestImportDetail IN @details", new { details }).ToList();
+            Assert.Equal(new short[] { 8, 8 }, states);
+        }
+
         private static int ErrorCode(string body) => JsonDocument.Parse(body).RootElement.GetProperty("details")[0].GetProperty("code").GetInt32();
 
         private static async Task<JsonElement> Ok(HttpResponseMessage response)
@@ -453,6 +474,19 @@ namespace SeldeZo.API.Tests
                 connection.Execute("INSERT INTO M1PATIENT.SurgeryRequestBilling (PkSurgeryRequest, PkPatientHealthPlan) VALUES (@request, @patientPlan)", new { request, patientPlan });
                 connection.Execute("INSERT INTO M1PATIENT.SurgeryRequestClinicalProcedure (PkSurgeryRequest, PkClinicalProcedure) VALUES (@request, @procedurePk)", new { request, procedurePk });
                 connection.Execute("INSERT INTO ORG_ACTOS_CLINICOS_AGENDA (Pk_agenda, Pk_acto_clinico) VALUES (@agenda, @procedurePk)", new { agenda, procedurePk });
+            }
+
+            /// <summary>An electronic exam requisition (import) of the organization with its detail lines, and the organization's
+            /// results-sharing (ESP MCDTs) account at the MW results service.</summary>
+            public (int Requisition, int[] Details) ElectronicExamRequisition(int lines)
+            {
+                using var connection = Open();
+                int requisition = Next();
+                foreach (var (key, value) in new[] { ("MWResultsUsername", "seldezo"), ("MWResultsPassword", "local-mw"), ("MWResultsTenant", "seldezo") })
+                    connection.Execute("INSERT INTO ViewPluginKeyValues (PkPlugin, PkOrganizacao, KeyName, Value) VALUES (34, @Organization, @key, @value)", new { Organization, key, value });
+                var details = Enumerable.Range(0, lines).Select(_ => connection.QuerySingle<int>(
+                    "INSERT INTO M1PATIENT.ElectronicExamRequestImportDetail (PkElectronicExamRequestImport, SentToExternalSystem) VALUES (@requisition, 1); SELECT CAST(SCOPE_IDENTITY() AS int)", new { requisition })).ToArray();
+                return (requisition, details);
             }
 
             public int SurgeryTeamRole(string name)
