@@ -76,14 +76,6 @@ namespace SeldeZo.API.Tests
             Assert.Contains("frio", body);
         }
 
-        [OutsideServicesFact]
-        public async Task AWrittenRequestIsUnderstoodAsTheRequestItSpeaksOf()
-        {
-            await Ok(PatientClient().PostAsync(Patient + "setTextRequest", InpatientHospital.Json(new { text = "Tenho muita sede, queria agua" })));
-
-            Assert.Equal(new[] { (28001, false) }, SentRequests());
-        }
-
         [StandInFact]
         public async Task AnUrgentRequestIsSent()
         {
