@@ -15,9 +15,9 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Inpatient.Patients
         public DateTime ReportDate { get; set; }
 
         [JsonProperty(Required = Required.Always)]
-        public string PairingCode { get; set; }
+        public string PairingCode { get; set; } = string.Empty;
 
         [JsonProperty(Required = Required.Always)]
-        public string PatientName { get; set; }
+        public string PatientName { get; set; } = string.Empty;
     }
 }

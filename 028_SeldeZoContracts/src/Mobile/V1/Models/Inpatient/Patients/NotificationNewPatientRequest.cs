@@ -9,7 +9,7 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Inpatient.Patients
     public class NotificationNewPatientRequest
     {
         [JsonProperty(Required = Required.Always)]
-        public NewPatientRequest PatientRequest { get; set; }
+        public NewPatientRequest PatientRequest { get; set; } = new NewPatientRequest();
     }
 
     /// <summary>

@@ -17,9 +17,9 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
         [JsonProperty(Required = Required.Always)]
         public MedicationAlertMedicationState MedicationState { get; set; }
         [JsonProperty(Required = Required.Always)]
-        public string Name { get; set; }
+        public string Name { get; set; } = string.Empty;
         [JsonProperty(Required = Required.Always)]
-        public string Posology { get; set; }
+        public string Posology { get; set; } = string.Empty;
         [JsonProperty(Required = Required.Always)]
         public int PrescriptionDuration { get; set; }
         /// <summary>
@@ -36,14 +36,14 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
         /// The list must be non-null. Send an empty list when there are no pauses.
         /// </summary>
         [JsonProperty(Required = Required.Always)]
-        public List<MedicationAlertTreatmentPause> TreatmentPauses { get; set; }
+        public List<MedicationAlertTreatmentPause> TreatmentPauses { get; set; } = new List<MedicationAlertTreatmentPause>();
         public DateTime? TreatmentEndDateTime { get; set; }
         [JsonProperty(Required = Required.Always)]
-        public string PrescribingDoctor { get; set; }
+        public string PrescribingDoctor { get; set; } = string.Empty;
         [JsonProperty(Required = Required.Always)]
-        public string PrescribingOrganization { get; set; }
+        public string PrescribingOrganization { get; set; } = string.Empty;
         [JsonProperty(Required = Required.Always)]
-        public string PrescriptionNumber { get; set; }
+        public string PrescriptionNumber { get; set; } = string.Empty;
         /// <summary>
         /// Both PINs are optional and may be null.
         /// </summary>

@@ -10,8 +10,8 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
     public class NotificationAddPatientMedication
     {
         [JsonProperty(Required = Required.Always)]
-        public List<long> PatientMedicationIds { get; set; }
+        public List<long> PatientMedicationIds { get; set; } = new List<long>();
         [JsonProperty(Required = Required.Always)]
-        public string PatientIdentifier { get; set; }
+        public string PatientIdentifier { get; set; } = string.Empty;
     }
 }

@@ -9,8 +9,8 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication
     public class NotificationTakePatientMedicationAlert
     {
         [JsonProperty(Required = Required.Always)]
-        public string PatientIdentifier { get; set; }
+        public string PatientIdentifier { get; set; } = string.Empty;
         [JsonProperty(Required = Required.Always)]
-        public MedicationAlertPatientMedication PatientMedication { get; set; }
+        public MedicationAlertPatientMedication PatientMedication { get; set; } = new MedicationAlertPatientMedication();
     }
 }
