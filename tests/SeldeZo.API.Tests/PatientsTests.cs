@@ -235,6 +235,123 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
         }
 
         [StandInFact]
+        public async Task APatientsDeathIsRecordedAndReverted()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            var (id, _, _) = await CreatePatientAsync(client);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"INSERT INTO STD_PATOLOGIAS (Pk, M1SysClKey, Nome, Codigo, Sys_deleted)
+SELECT '26000000-0000-0000-0000-000000000050', 2650, 'Heart failure 26', 'I50', 0 WHERE NOT EXISTS (SELECT 1 FROM STD_PATOLOGIAS WHERE M1SysClKey = 2650)");
+
+            foreach (var (route, date) in new[] { ("/api/v3/patients/manage.updateDeceasedState", "2026-12-01"), ("/api/v2/patientAdministration/patients.updateDeceasedState", "2026-12-02") })
+            {
+                var response = await client.PostAsync(route, Json(new { patientId = id, dateOfDeath = date, causeOfDeathPathologyId = 2650, causeOfDeath = "Heart", cancelFutureActivities = false }));
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + await response.Content.ReadAsStringAsync());
+                Assert.Equal((DateTime.Parse(date), "Heart"), connection.QuerySingle<(DateTime, string)>("SELECT Data_m, Descricao_causa_morte FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+            }
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.updateDeceasedState", Json(new { patientId = id, dateOfDeath = (string)null, cancelFutureActivities = false }))).StatusCode);
+            Assert.Null(connection.QuerySingle<DateTime?>("SELECT Data_m FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+            var alive = await client.PostAsync("/api/v3/patients/manage.updateDeceasedState", Json(new { patientId = id, dateOfDeath = (string)null, cancelFutureActivities = false }));
+            Assert.Equal((HttpStatusCode)422, alive.StatusCode);
+            Assert.Contains("patient is alive", await alive.Content.ReadAsStringAsync());
+        }
+
+        /// <summary>The merge is the legacy system's (its stand-in, started on the fixture's database).</summary>
+        [StandInFact]
+        public async Task AMergeLeavesOnlyTheTargetPatient()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+
+            foreach (var route in new[] { "/api/v3/patients/manage.merge", "/api/v2/patientAdministration/patients.merge" })
+            {
+                var (source, _, _) = await CreatePatientAsync(client);
+                var (target, _, _) = await CreatePatientAsync(client);
+
+                var response = await client.PostAsync(route, Json(new { sourcePatientId = source, targetPatientId = target }));
+
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + await response.Content.ReadAsStringAsync());
+                Assert.Equal((true, false), (connection.QuerySingle<bool>("SELECT Sys_deleted FROM CLI_UTENTES WHERE M1SysClKey = @source", new { source }),
+                    connection.QuerySingle<bool>("SELECT Sys_deleted FROM CLI_UTENTES WHERE M1SysClKey = @target", new { target })));
+            }
+        }
+
+        [StandInFact]
+        public async Task HealthPlansAreAddedUpdatedAndListed()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.manage", "public.patient.read", "ds.patient.manage");
+            var (id, _, _) = await CreatePatientAsync(client);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"
+INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) SELECT 2660, 0, 'Insurer 26', 0, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Codigo = 2660);
+INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Codigo, Sys_deleted, Pk_organizacao, Activo)
+SELECT '26000000-0000-0000-0000-000000000061', 2661, 'Plan 26', 'P26', 0, @organizationPk, 1 WHERE NOT EXISTS (SELECT 1 FROM CLI_PLANOS_SAUDE WHERE M1SysClKey = 2661);
+INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SELECT 2661, 2660 WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.ViewHealthPlanEntityLink WHERE PkHealthPlan = 2661);",
+                new { organizationPk = PatientsOrganizationsRows.OrganizationPk });
+
+            foreach (var (route, number) in new[] { ("/api/v3/patients/manage.addPatientHealthPlan", "B26"), ("/api/v1/public/patients/manage.addPatientHealthPlan", "B27"), ("/api/ds/v1/patients.addHealthPlan", "B28") })
+            {
+                var added = await client.PostAsync(route, Json(new { healthPlanId = 2661, patientId = id, beneficiaryNumber = number, startDate = "2026-01-01", financialEntityId = 2660, isMainFinancialEntity = number == "B26" }));
+                Assert.True(added.StatusCode == HttpStatusCode.OK, route + " " + await added.Content.ReadAsStringAsync());
+            }
+            var first = connection.QuerySingle<int>("SELECT psu.M1SysClKey FROM CLI_PLANOS_SAUDE_UTENTES psu INNER JOIN CLI_UTENTES u ON u.Pk = psu.Pk_utente WHERE u.M1SysClKey = @id AND psu.M1SysClKey = (SELECT MIN(p.M1SysClKey) FROM CLI_PLANOS_SAUDE_UTENTES p WHERE p.Pk_utente = u.Pk)", new { id });
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.updatePatientHealthPlan", Json(new { id = first, patientId = id, beneficiaryNumber = "B26-2" }))).StatusCode);
+
+            foreach (var route in new[] { "/api/v1/public/patients.listHealthPlans", "/api/ds/v1/patients.listHealthPlans" })
+            {
+                var plans = JObject.Parse(await client.GetStringAsync($"{route}?patientId={id}"))["model"];
+                Assert.Equal(new[] { "B26-2", "B27", "B28" }, plans.Select(x => (string)x["beneficiaryNumber"]).OrderBy(x => x));
+                Assert.All(plans, x => Assert.Equal(("Plan 26", "Insurer 26"), ((string)x["healthPlanName"], (string)x["financialEntityName"])));
+            }
+        }
+
+        [StandInFact]
+        public async Task APhotoMustBeAnImage()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, _, _) = await CreatePatientAsync(client);
+            var form = new MultipartFormDataContent { { new StringContent(id.ToString()), "PatientId" }, { new ByteArrayContent(Encoding.ASCII.GetBytes("not an image")), "File", "photo.jpg" } };
+
+            var response = await client.PostAsync("/api/v3/patients/manage.setPhoto", form);
+
+            Assert.Equal((HttpStatusCode)422, response.StatusCode);
+            var photo = await client.GetAsync($"/api/v3/patients.getPhoto?patientId={id}");
+            Assert.Equal((HttpStatusCode)422, photo.StatusCode);
+            Assert.Contains("hasn't registered photo", await photo.Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
+        public async Task TheClinicalHistoryListsTheDrugsPrescribedInAnEpisode()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.clinicalHistory.read");
+            var (id, _, _) = await CreatePatientAsync(client);
+            var (episode, encounter, prescription, drug) = (Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid());
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"
+INSERT INTO M1PATIENT.ClinicalEpisode (Pk, M1SysDeleted, PkPatient, StartDate, PkOrganization) VALUES (@episode, 0, @id, '2026-11-01', 2601);
+INSERT INTO M1PATIENT.EncounterClinicalEpisodeLink (PkEncounter, PkClinicalEpisode) VALUES (@encounter, @episode);
+INSERT INTO ViewSTD_TIPOS_RECEITAS_DISPONIVEIS (Pk, Descricao) SELECT 2672, 'Electronic 26' WHERE NOT EXISTS (SELECT 1 FROM ViewSTD_TIPOS_RECEITAS_DISPONIVEIS WHERE Pk = 2672);
+INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_utente, Pk_contacto, Tipo_receita, Data_emissao, Utilizador_ins)
+SELECT @prescription, 0, 0, Pk, @encounter, 2672, '2026-11-02', 2601 FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, Pk_utente, Sys_deleted, Cronica, Pk_receita, Descricao, Forma_galenica, Descricao_posologia, Duracao_tratamento, Quantidade, Pk_medicamento, Nivel_preco)
+SELECT @drug, Pk, 0, 0, @prescription, 'Ibuprofen 26', 'tablet', '1 every 12 hours', 3, 10, 2674, 2 FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO ViewCLI_PORTARIAS_PRESCRICOES_UTENTES (Pk_prescricao, Nome_portaria) VALUES (@drug, 'Order 26/2026');",
+                    new { id, episode, encounter, prescription, drug });
+            const string route = "/api/v1/public/patients/clinicalHistory.listPrescriptionDrugs";
+
+            var response = await client.GetAsync($"{route}?patientId={id}&clinicalEpisodeId={episode}");
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            var item = JObject.Parse(body)["model"].Single();
+            Assert.Equal(("Ibuprofen 26", "Electronic 26", "User 26", "Order 26/2026"),
+                ((string)item["drugDescription"], (string)item["prescriptionType"], (string)item["prescriberName"], (string)item["legalInformation"]));
+            Assert.Contains("The clinical episode does not exist", await (await client.GetAsync($"{route}?patientId={id}&clinicalEpisodeId={Guid.NewGuid()}")).Content.ReadAsStringAsync());
+            Assert.Contains("The patient does not exist", await (await client.GetAsync($"{route}?patientId=2699999&clinicalEpisodeId={episode}")).Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
         public async Task CreateChecksTheProcessNumberTheTaxNumberAndThePostalCodeMask()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
