@@ -153,16 +153,23 @@ CREATE TABLE [M1ORGANIZATION].[ViewOrganicUnitSpecialty] (
 );
 GO
 
--- Issued documents (0023, the legacy stand-in's part 2, makes the same table and view where it has run) and patient
--- media.
-IF OBJECT_ID(N'[dbo].[CLI_DOCUMENTOS_EMITIDOS]') IS NULL
-    EXEC(N'CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] ([Pk] uniqueidentifier NOT NULL, [M1SysClKey] int NOT NULL, [Pk_utente] uniqueidentifier NOT NULL,
-        [Nome_documento] nvarchar(max) NULL, [Data] datetime2 NOT NULL, [Pk_utilizador_emissor] uniqueidentifier NULL, [Sys_deleted] bit NOT NULL,
-        CONSTRAINT [PK_CLI_DOCUMENTOS_EMITIDOS] PRIMARY KEY ([Pk]));');
+-- Issued documents and patient media.
+CREATE TABLE [CLI_DOCUMENTOS_EMITIDOS] (
+    [Pk] uniqueidentifier NOT NULL PRIMARY KEY,
+    [M1SysClKey] int NOT NULL IDENTITY,
+    [Pk_utente] uniqueidentifier NOT NULL,
+    [Nome_documento] nvarchar(max) NULL,
+    [Data] datetime2 NULL,
+    [Pk_utilizador_emissor] uniqueidentifier NULL,
+    [Sys_deleted] bit NOT NULL
+);
 GO
 
-IF OBJECT_ID(N'[dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]') IS NULL
-    EXEC(N'CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS] AS SELECT * FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS] WHERE [Sys_deleted] = 0;');
+CREATE VIEW [dbo].[ViewCLI_DOCUMENTOS_EMITIDOS]
+AS
+SELECT *
+FROM [dbo].[CLI_DOCUMENTOS_EMITIDOS]
+WHERE [Sys_deleted] = 0;
 GO
 
 CREATE TABLE [M1MEDIA].[Syn_CLI_MEDIA] (
