@@ -2,7 +2,8 @@
 -- earlier scripts don't give, in their plainest form: columns the queries read from mapped tables (ALTER VIEW binds
 -- the view's * to them again), tables for what the API only reads, and the views over tables the API writes.
 
--- Health plans: the patient's preferred plan, the organization's agreement system, the plan/financial entity links.
+-- Health plans: the patient's preferred plan, the organization's agreement system (and its health centre codes, which
+-- kiosks read), the plans of an organization, the plan/financial entity links.
 ALTER TABLE [CLI_PLANOS_SAUDE_UTENTES] ADD [Preferencial] bit NULL;
 GO
 
@@ -290,4 +291,59 @@ CREATE TABLE [M1TELECONSULTATION].[AppointmentClaim] (
     [PkAppointment] int NOT NULL,
     [PkTeleconsultationClaim] int NOT NULL
 );
+GO
+
+-- A person's specialties and organic units are written on the person's row (ORG_PESSOAS), a user's main account
+-- and profiles on the user's row (ORG_UTILIZADORES): the views the context reads them from select from these.
+DROP TABLE [M1ORGANIZATION].[ViewPersonSpecialty];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewPersonSpecialty]
+AS
+SELECT p.[M1SysClKey] AS [PersonId], CAST(1 AS bit) AS [IsMainSpecialty], e.[M1SysClKey] AS [SpecialtyId],
+       p.[Ano_formatura_especialidade1] AS [GraduationYear], p.[Universidade_licenciatura1] AS [LearningInstitutionId],
+       p.[Num_cedula] AS [HealthProfessionalId], p.[Pk_ordem_profissional] AS [ProfessionalOrderId]
+FROM [dbo].[ORG_PESSOAS] p
+INNER JOIN [dbo].[STD_ESPECIALIDADES] e ON e.[Pk] = p.[Pk_especialidade1]
+UNION ALL
+SELECT p.[M1SysClKey], CAST(0 AS bit), e.[M1SysClKey], p.[Ano_formatura_especialidade2], p.[Universidade_licenciatura2],
+       p.[Num_cedula2], p.[Pk_ordem_profissional2]
+FROM [dbo].[ORG_PESSOAS] p
+INNER JOIN [dbo].[STD_ESPECIALIDADES] e ON e.[Pk] = p.[Pk_especialidade2];
+GO
+
+DROP TABLE [M1ORGANIZATION].[ViewPersonOrganicUnitLink];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewPersonOrganicUnitLink]
+AS
+SELECT p.[M1SysClKey] AS [PersonId], u.[M1SysClKey] AS [OrganicUnitId]
+FROM [dbo].[ORG_PESSOAS] p
+INNER JOIN [dbo].[ORG_ESTRUTURA_ORGANICA] u ON u.[Pk] IN (p.[Pk_unidade_organica], p.[Pk_unidade_organica2], p.[Pk_unidade_organica3]);
+GO
+
+DROP TABLE [M1ORGANIZATION].[ViewUserAccountRelation];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewUserAccountRelation]
+AS
+SELECT CAST(CASE WHEN [Pk_conta_principal] IS NULL THEN 1 ELSE 0 END AS bit) AS [IsMainAccount], [Pk_conta_principal] AS [MainAccountId],
+       [SQL_username] AS [UserId]
+FROM [dbo].[ORG_UTILIZADORES]
+WHERE [Sys_deleted] = 0;
+GO
+
+DROP TABLE [M1ORGANIZATION].[ViewUserUserProfileLink];
+GO
+
+CREATE VIEW [M1ORGANIZATION].[ViewUserUserProfileLink]
+AS
+SELECT u.[SQL_username] AS [UserId], 1 AS [OrderSequence], p.[M1SysClKey] AS [UserProfileId]
+FROM [dbo].[ORG_UTILIZADORES] u INNER JOIN [dbo].[SYS_PERFIS_UTILIZADORES] p ON p.[Pk] = u.[Pk_perfil_utilizador1]
+UNION ALL
+SELECT u.[SQL_username], 2, p.[M1SysClKey]
+FROM [dbo].[ORG_UTILIZADORES] u INNER JOIN [dbo].[SYS_PERFIS_UTILIZADORES] p ON p.[Pk] = u.[Pk_perfil_utilizador2]
+UNION ALL
+SELECT u.[SQL_username], 3, p.[M1SysClKey]
+FROM [dbo].[ORG_UTILIZADORES] u INNER JOIN [dbo].[SYS_PERFIS_UTILIZADORES] p ON p.[Pk] = u.[Pk_perfil_utilizador3];
 GO
