@@ -63,6 +63,11 @@ namespace SeldeZo.API.Tests
         public async Task AJobRunIsRecordedOnItsJobRow()
         {
             var start = new DateTime(2026, 3, 4, 10, 0, 0);
+            _ = fixture.Services;
+            // The job is active, so Hangfire's own runs of it are recorded beside this one.
+            const string completedRuns = "SELECT COUNT(*) FROM M1LOGGING.SystemSchedulerJobExecution e JOIN M1SYSTEMSCHEDULER.Job j ON j.Pk = e.PkJob WHERE j.Code = @code AND e.ExecutionCompleted = 1";
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            var completedBefore = connection.QuerySingle<int>(completedRuns, new { code = ApiHostFixture.ActiveJobCode });
             using (var scope = fixture.Services.CreateScope())
             {
                 var jobsExecutionService = scope.ServiceProvider.GetRequiredService<IJobsExecutionService>();
@@ -70,11 +75,10 @@ namespace SeldeZo.API.Tests
                 await jobsExecutionService.SetJobExecutionCompletedAsync(ApiHostFixture.ActiveJobCode, start, start.AddSeconds(3));
             }
 
-            using var connection = new SqlConnection(fixture.ConnectionString);
             var job = connection.QuerySingle<(int Pk, DateTime? LastExecutionStart, DateTime? LastExecutionEnd, bool LastExecutionCompleted)>(
                 "SELECT Pk, LastExecutionStart, LastExecutionEnd, LastExecutionCompleted FROM M1SYSTEMSCHEDULER.Job WHERE Code = @code", new { code = ApiHostFixture.ActiveJobCode });
             Assert.Equal((start, start.AddSeconds(3), true), (job.LastExecutionStart, job.LastExecutionEnd, job.LastExecutionCompleted));
-            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1LOGGING.SystemSchedulerJobExecution WHERE PkJob = @pk AND ExecutionCompleted = 1", new { pk = job.Pk }));
+            Assert.Equal(completedBefore + 1, connection.QuerySingle<int>(completedRuns, new { code = ApiHostFixture.ActiveJobCode }));
         }
     }
 }

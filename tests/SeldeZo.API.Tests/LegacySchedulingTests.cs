@@ -75,7 +75,7 @@ INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, User
 INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (@Patient, 22001, @Installation, @Organization, 22001, N'Ana Vinte', '1980-01-01', 0, 0);
 INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (@OtherPatient, 22002, @Installation, @Organization, 22002, N'Ana Vinte Dois', '1980-01-01', 0, 0);
 INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) VALUES (22001, 0, N'Particular 22', 1, 1);
-INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Sys_deleted) VALUES (@HealthPlan, 22001, 0);
+INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Sys_deleted) VALUES (@HealthPlan, 22001, 'Plan 22', 0);
 INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Data_inicio, Sys_deleted, M1SysClKey) VALUES (@PatientHealthPlan, @Patient, @HealthPlan, 22001, '2020-01-01', 0, 22001);
 INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Sys_deleted, Nome, Codigo) VALUES (@ClinicalProcedure, 22001, 0, N'Consulta 22', N'C22');
 INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao) VALUES (@ScheduleOwner, N'Agenda 22', 1, @Organization);
