@@ -149,12 +149,12 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Returns an instance with every field at its default: ids 0, strings and lists null, Type
-        /// and Requirements at their zero member.
+        /// Returns a sample: ids 0, strings and lists empty, Type from the zero TeleconsultationType,
+        /// Requirements NONE.
         /// </summary>
         public static NotificationCancelTeleconsultation Create()
         {
-            return new NotificationCancelTeleconsultation();
+            return new NotificationCancelTeleconsultation(0, 0, 0, string.Empty, string.Empty, 0, 0, string.Empty, 0, new(), default, default, new(), new(), string.Empty, null, null);
         }
     }
 }

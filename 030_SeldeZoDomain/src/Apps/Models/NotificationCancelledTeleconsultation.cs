@@ -36,11 +36,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Returns an empty payload with id 0 and null strings and appointment.
+        /// Returns a sample with id 0, an empty patient identifier and null appointment.
         /// </summary>
         public static NotificationCancelledTeleconsultation Create()
         {
-            return new NotificationCancelledTeleconsultation();
+            return new NotificationCancelledTeleconsultation(0, null, string.Empty, null);
         }
     }
 }

@@ -57,11 +57,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Gives an empty instance with defaults only: id 0, strings null, DateTime.MinValue.
+        /// Gives a sample: id 0, strings empty, DateTime.MinValue.
         /// </summary>
         public static NotificationFinishTeleconsultation Create()
         {
-            return new NotificationFinishTeleconsultation();
+            return new NotificationFinishTeleconsultation(0, default, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, null, null);
         }
     }
 }

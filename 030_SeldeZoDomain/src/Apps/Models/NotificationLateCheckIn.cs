@@ -133,11 +133,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Returns an unpopulated instance: value 0, Requirements at its zero member.
+        /// Returns a sample: value 0, empty strings and lists, Requirements NONE.
         /// </summary>
         public static NotificationLateCheckIn Create()
         {
-            return new NotificationLateCheckIn();
+            return new NotificationLateCheckIn(0, 0, 0, string.Empty, string.Empty, 0, 0, string.Empty, 0, new(), default, new(), 0, new(), string.Empty, null, null);
         }
     }
 }

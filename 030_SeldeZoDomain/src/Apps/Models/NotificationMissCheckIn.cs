@@ -35,11 +35,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Empty instance with id 0 and null strings.
+        /// Sample with id 0 and an empty patient identifier.
         /// </summary>
         public static NotificationMissCheckIn Create()
         {
-            return new NotificationMissCheckIn();
+            return new NotificationMissCheckIn(0, null, string.Empty, null);
         }
     }
 }

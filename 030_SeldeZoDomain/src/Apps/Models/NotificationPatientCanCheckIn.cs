@@ -134,11 +134,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Gives a default-filled instance, with lists left null.
+        /// Gives a sample with ids 0, empty strings and empty lists.
         /// </summary>
         public static NotificationPatientCanCheckIn Create()
         {
-            return new NotificationPatientCanCheckIn();
+            return new NotificationPatientCanCheckIn(0, 0, 0, string.Empty, string.Empty, 0, 0, string.Empty, 0, new(), default, new(), 0, new(), string.Empty, null, null);
         }
     }
 }

@@ -142,7 +142,7 @@ namespace SeldeZo.Domain.Apps.Models
 
         public static NotificationPatientInWaitingRoom Create()
         {
-            return new NotificationPatientInWaitingRoom();
+            return new NotificationPatientInWaitingRoom(0, 0, string.Empty, 0, string.Empty, 0, string.Empty, 0, 0, default, new(), default, new(), new(), string.Empty, null, null);
         }
     }
 }

@@ -36,11 +36,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Empty instance with id 0 and null AppointmentId.
+        /// Sample with id 0, an empty patient identifier and null AppointmentId.
         /// </summary>
         public static NotificationPatientSummaryChanged Create()
         {
-            return new NotificationPatientSummaryChanged();
+            return new NotificationPatientSummaryChanged(0, string.Empty, null, null);
         }
     }
 }

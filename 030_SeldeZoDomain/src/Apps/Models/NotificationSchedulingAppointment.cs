@@ -31,11 +31,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Empty instance with AppointmentId 0.
+        /// Sample with AppointmentId 0 and an empty patient identifier.
         /// </summary>
         public static NotificationSchedulingAppointment Create()
         {
-            return new NotificationSchedulingAppointment();
+            return new NotificationSchedulingAppointment(0, null, string.Empty);
         }
     }
 }

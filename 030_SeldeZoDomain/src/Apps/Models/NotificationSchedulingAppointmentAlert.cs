@@ -30,11 +30,11 @@ namespace SeldeZo.Domain.Apps.Models
         }
 
         /// <summary>
-        /// Returns defaults only: id 0, strings null.
+        /// Returns a sample: id 0, an empty patient identifier.
         /// </summary>
         public static NotificationSchedulingAppointmentAlert Create()
         {
-            return new NotificationSchedulingAppointmentAlert();
+            return new NotificationSchedulingAppointmentAlert(0, null, string.Empty);
         }
     }
 }

@@ -34,9 +34,8 @@ namespace SeldeZo.Domain.Apps.Models
 		}
 
 		/// <summary>
-		/// Returns an instance with only default values: TeleconsultationId 0, strings and
-		/// AppointmentId null.
+		/// Returns a sample: TeleconsultationId 0, an empty patient identifier, AppointmentId null.
 		/// </summary>
-		public static NotificationUnscheduleTeleconsultation Create() => new NotificationUnscheduleTeleconsultation();
+		public static NotificationUnscheduleTeleconsultation Create() => new NotificationUnscheduleTeleconsultation(0, null, string.Empty, null);
 	}
 }

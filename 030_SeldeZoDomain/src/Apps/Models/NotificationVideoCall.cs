@@ -88,12 +88,11 @@ namespace SeldeZo.Domain.Apps.Models
             AppointmentId = appointmentId;
         }
         /// <summary>
-        /// Every field keeps its default: ints 0, bools false, strings and nullables null,
-        /// ParticipantType its zero value.
+        /// A sample video call: ids 0, strings empty, nullables null, ParticipantType its zero value.
         /// </summary>
         public static NotificationVideoCall Create()
         {
-            return new NotificationVideoCall();
+            return new NotificationVideoCall(null, string.Empty, string.Empty, string.Empty, true, string.Empty, 0, string.Empty, 0, 0, 0, false, string.Empty, default, null, 0, false, null);
         }
     }
 }

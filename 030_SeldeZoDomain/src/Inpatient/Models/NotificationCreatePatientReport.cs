@@ -21,6 +21,7 @@ namespace SeldeZo.Domain.Inpatient.Models
         {
             return new NotificationCreatePatientReport
             {
+                PairingCode = string.Empty, PatientName = string.Empty
             };
         }
     }

@@ -12,6 +12,7 @@ namespace SeldeZo.Domain.Inpatient.Models
         {
             return new NotificationNewPatientRequest
             {
+                PatientRequest = new NewPatientRequest()
             };
         }
     }

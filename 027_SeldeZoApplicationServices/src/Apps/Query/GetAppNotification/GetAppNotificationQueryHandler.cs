@@ -295,8 +295,7 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                                 PatientIdentifier = string.Empty
                             }
                         );
-                    // An empty PatientMedication instance is sent. Its fields keep whatever
-                    // defaults its constructor sets.
+                    // A PatientMedication with empty texts is sent; its other fields keep their defaults.
                     case NotificationType.TakePatientMedicationAlert:
 
                         return AppNotification.CreateNotificationTakePatientMedicationAlert(
@@ -308,7 +307,11 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotification
                             notificationTakePatientMedicationAlert: new NotificationTakePatientMedicationAlert
                             {
                                 PatientIdentifier = string.Empty,
-                                PatientMedication = new PatientMedication()
+                                PatientMedication = new PatientMedication
+                                {
+                                    Name = string.Empty, Posology = string.Empty, PrescribingDoctor = string.Empty,
+                                    PrescribingOrganization = string.Empty, PrescriptionNumber = string.Empty
+                                }
                             }
                         );
 

@@ -15,11 +15,11 @@ namespace SeldeZo.Domain.Prescription.Medication.Models
         public string PatientIdentifier { get; set; } // Same as AppUser.PatientIdentifier.
 
         /// <summary>
-        /// Returns an empty payload; the caller fills the ids and identifier.
+        /// Returns a sample with no ids and an empty identifier; the caller fills them.
         /// </summary>
         public static NotificationAddPatientMedication Create()
         {
-            return new NotificationAddPatientMedication();
+            return new NotificationAddPatientMedication { PatientMedicationIds = new(), PatientIdentifier = string.Empty };
         }
     }
 }

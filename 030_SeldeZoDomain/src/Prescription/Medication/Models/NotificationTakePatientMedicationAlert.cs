@@ -14,11 +14,19 @@ namespace SeldeZo.Domain.Prescription.Medication.Models
         public PatientMedication PatientMedication { get; set; }
 
         /// <summary>
-        /// Returns an empty payload to be filled by the caller.
+        /// Returns a sample with empty texts, to be filled by the caller.
         /// </summary>
         public static NotificationTakePatientMedicationAlert Create()
         {
-            return new NotificationTakePatientMedicationAlert();
+            return new NotificationTakePatientMedicationAlert
+            {
+                PatientIdentifier = string.Empty,
+                PatientMedication = new PatientMedication
+                {
+                    Name = string.Empty, Posology = string.Empty, PrescribingDoctor = string.Empty,
+                    PrescribingOrganization = string.Empty, PrescriptionNumber = string.Empty
+                }
+            };
         }
     }
 }

@@ -90,6 +90,9 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps.Mappings
             // they are written fully qualified.
             CreateMap<SeldeZo.Domain.Prescription.Medication.Models.NotificationAddPatientMedication, AppNotificationAddPatientMedication>();
             CreateMap<SeldeZo.Domain.Prescription.Medication.Models.NotificationTakePatientMedicationAlert, AppNotificationTakePatientMedicationAlert>();
+            CreateMap<SeldeZo.Domain.Prescription.Medication.Models.PatientMedication, AppNotificationMedicationAlertPatientMedication>();
+            CreateMap<SeldeZo.Domain.Prescription.Medication.Models.TreatmentPause, AppNotificationMedicationAlertTreatmentPause>();
+            CreateMap<SeldeZo.Domain.Prescription.Medication.Models.PatientMedicationDetails, AppNotificationMedicationAlertPatientMedicationDetails>();
             // The destination has no matching property here, so properties are matched by name and
             // unmatched destination members are left at their default values.
             CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationSendPatientRequestMessage, AppNotificationSendPatientRequestMessage>();
@@ -97,6 +100,8 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps.Mappings
             CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationCreatePatientReport, AppNotificationCreatePatientReport>();
             CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationAcceptPatientRequest, AppNotificationAcceptPatientRequest>();
             CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationNewPatientRequest, AppNotificationNewPatientRequest>();
+            CreateMap<SeldeZo.Domain.Inpatient.Models.NewPatientRequest, AppNotificationPatientRequest>();
+            CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationNewPatientRequestPatientInfo, AppNotificationPatientRequestPatientInfo>();
         }
     }
 }

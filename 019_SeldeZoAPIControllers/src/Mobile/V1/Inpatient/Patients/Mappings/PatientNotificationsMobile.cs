@@ -34,6 +34,8 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Inpatient.Patients.Mappings
             CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationAcceptPatientRequest, NotificationAcceptPatientRequest>();
 
             CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationNewPatientRequest, NotificationNewPatientRequest>();
+            CreateMap<SeldeZo.Domain.Inpatient.Models.NewPatientRequest, NewPatientRequest>();
+            CreateMap<SeldeZo.Domain.Inpatient.Models.NotificationNewPatientRequestPatientInfo, NotificationNewPatientRequestPatientInfo>();
 
         }
     }

@@ -35,6 +35,9 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Prescription.Medication.Mappings
             CreateMap<SeldeZo.Domain.Prescription.Medication.Models.NotificationAddPatientMedication, SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication.NotificationAddPatientMedication>();
 
             CreateMap<SeldeZo.Domain.Prescription.Medication.Models.NotificationTakePatientMedicationAlert, SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication.NotificationTakePatientMedicationAlert>();
+            CreateMap<SeldeZo.Domain.Prescription.Medication.Models.PatientMedication, SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication.MedicationAlertPatientMedication>();
+            CreateMap<SeldeZo.Domain.Prescription.Medication.Models.TreatmentPause, SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication.MedicationAlertTreatmentPause>();
+            CreateMap<SeldeZo.Domain.Prescription.Medication.Models.PatientMedicationDetails, SeldeZo.Contracts.Mobile.V1.Models.Prescription.Medication.MedicationAlertMedicationDetails>();
         }
     }
 }
