@@ -84,7 +84,7 @@ SELECT 0, N'Particular', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE 
             return digits + (rest < 2 ? 0 : 11 - rest);
         }
 
-        private async Task<(int Id, string Name, string TaxNumber)> CreatePatientAsync(HttpClient client, string route = "/api/v3/patients/manage.create")
+        internal static async Task<(int Id, string Name, string TaxNumber)> CreatePatientAsync(HttpClient client, string route = "/api/v3/patients/manage.create")
         {
             var name = "Patient " + Guid.NewGuid().ToString("N").Substring(0, 10);
             var taxNumber = NewTaxNumber();
