@@ -22,6 +22,8 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Appointments.Mappings
             // Enum values are matched by name, case-sensitively, not by numeric value. Renaming a
             // member on either side, or adding a source member with no same-named target, breaks
             // the mapping.
+            CreateMap<SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointmentsByAppUser.Appointment, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointment>();
+
             CreateMap<SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointmentsByAppUser.CheckInStatus, SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentCheckInStatus>()
                 .ConvertUsing(src => System.Enum.Parse<SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Appointments.ListFutureAppointmentCheckInStatus>(src.ToString()));
 
