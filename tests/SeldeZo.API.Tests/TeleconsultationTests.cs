@@ -33,7 +33,7 @@ namespace SeldeZo.API.Tests
         /// specialty, its place and legacy agenda open all day and its doctor (person 2501), a creation motive, an app and the
         /// private-pay health system (where the database has none): inserted once per database.
         /// </summary>
-        private SqlConnection Open()
+        internal SqlConnection Open()
         {
             _ = fixture.Services;
             var connection = new SqlConnection(fixture.ConnectionString);
@@ -81,7 +81,7 @@ END");
             return connection;
         }
 
-        private static async Task<JsonElement> ModelAsync(HttpResponseMessage response, HttpStatusCode expected = HttpStatusCode.OK)
+        internal static async Task<JsonElement> ModelAsync(HttpResponseMessage response, HttpStatusCode expected = HttpStatusCode.OK)
         {
             var body = await response.Content.ReadAsStringAsync();
             Assert.True(response.StatusCode == expected, $"{(int)response.StatusCode}: {body}");
@@ -89,10 +89,10 @@ END");
             return root.TryGetProperty("model", out var model) ? model : root;
         }
 
-        private static StringContent Json(object body) => new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json");
+        internal static StringContent Json(object body) => new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json");
 
         /// <summary>The patient's app user (process number), made through the DS API and paired with the patient.</summary>
-        private async Task<int> PairedAppUserAsync()
+        internal async Task<int> PairedAppUserAsync()
         {
             var ds = fixture.CreateClient("ds.apps.appusers.manage");
             var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = ProcessNumber, identifierType = 2 }));
@@ -103,13 +103,13 @@ END");
             return appUserId;
         }
 
-        private HttpClient AppUserClient(int appUserId, params string[] scopes)
+        internal HttpClient AppUserClient(int appUserId, params string[] scopes)
         {
             return fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = appUserId.ToString() }, scopes);
         }
 
         /// <summary>A claim and its payment through the API, then a for-now teleconsultation on them.</summary>
-        private async Task<int> TeleconsultationAsync(SqlConnection connection, int appUserId)
+        internal async Task<int> TeleconsultationAsync(SqlConnection connection, int appUserId)
         {
             var api = fixture.CreateClient("scheduling.teleconsultation");
             var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = Id })));

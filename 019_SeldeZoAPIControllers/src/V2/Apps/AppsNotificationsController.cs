@@ -254,7 +254,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
                 result.Model.NotificationPatientInWaitingRoom.CreationMotivesIds,
                 result.Model.NotificationPatientInWaitingRoom.TeleconsultationDate,
                 result.Model.NotificationPatientInWaitingRoom.Countries,
-                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.Requirement)result.Model.NotificationCancelTeleconsultation.Requirements,
+                (SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation.Requirement)result.Model.NotificationPatientInWaitingRoom.Requirements,
                 result.Model.NotificationPatientInWaitingRoom.PatientIdentifier,
                 result.Model.NotificationPatientInWaitingRoom.AppointmentId
             ), result.Message).ToHttpResponse();

@@ -369,7 +369,7 @@ WHERE
                     // Check-in, matured check-in and cancel share one lookup pattern. They load
                     // the waiting room for its slot duration and requirements, then resolve the
                     // specialty by the same clinical/encounter rule used for finish.
-                    case NotificationType.PatientCanCheckIn:
+                    case NotificationType.PatientInWaitingRoom:
                         var waitingRoomCheckIn = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
 
                         var queryGetSpecialtyCheckIn = @"SELECT
@@ -429,6 +429,7 @@ WHERE
 
                     // The matured check-in payload adds the payment amount and otherwise mirrors
                     // the plain check-in payload.
+                    case NotificationType.PatientCanCheckIn:
                     case NotificationType.LateCheckIn:
                         var waitingRoomCheckInPreFilling1 = await teleconsultationWaitingRoomsRepository.GetByIdAsync(teleconsultation.WaitingRoomId);
 

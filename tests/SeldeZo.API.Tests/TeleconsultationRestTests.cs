@@ -1,0 +1,101 @@
+using System;
+using System.Net;
+using System.Threading.Tasks;
+using Dapper;
+using Xunit;
+using static SeldeZo.API.Tests.TeleconsultationTests;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// Teleconsultation jobs that rest on a clinical record, payments, the mobile app, the SignalR hubs and the payment
+    /// callback queue, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501)
+    /// and rows of their own (ids 2511 on).
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class TeleconsultationRestTests
+    {
+        private readonly ApiHostFixture fixture;
+        private readonly TeleconsultationTests teleconsultations;
+
+        public TeleconsultationRestTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+            teleconsultations = new TeleconsultationTests(fixture);
+        }
+
+        /// <summary>
+        /// The clinical record of a teleconsultation: its appointment (2511) with the encounter in specialty 2501 and the
+        /// doctor's SOAP (2511, by Dr. Rui Matos of organization 2511), linked in M1PATIENT.Teleconsultation.
+        /// </summary>
+        private static void AddClinicalRecord(System.Data.SqlClient.SqlConnection connection, int teleconsultationId)
+        {
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 2511)
+BEGIN
+    INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_utente, Inicio, Fim) VALUES ('25000000-0000-0000-0000-000000000711', 0, 2511, '25000000-0000-0000-0000-000000000101', '2026-12-13 10:00', '2026-12-13 10:15');
+    INSERT INTO CLI_CONTACTOS_UTENTES (Pk, Data, Pk_marcacao, Pk_Utente, Tipo_contacto, Estado_contacto, Sys_deleted, Pk_especialidade) VALUES ('25000000-0000-0000-0000-000000000721', '2026-12-13 10:00', '25000000-0000-0000-0000-000000000711', '25000000-0000-0000-0000-000000000101', 1, 1, 0, 2501);
+    SET IDENTITY_INSERT ORG_ORGANIZACOES ON;
+    INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Nome, M1SysClKey, Tipo_organizacao) VALUES ('25000000-0000-0000-0000-000000000011', 0, '25000000-0000-0000-0000-0000000000aa', 'Hospital 25', 2511, '25000000-0000-0000-0000-0000000000bb');
+    SET IDENTITY_INSERT ORG_ORGANIZACOES OFF;
+    SET IDENTITY_INSERT ORG_PESSOAS ON;
+    INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa, Titulo, Nome_abreviado) VALUES ('25000000-0000-0000-0000-000000000311', 0, 2511, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000011', '25000000-0000-0000-0000-0000000000cc', 1, 'Dr.', 'Rui Matos');
+    SET IDENTITY_INSERT ORG_PESSOAS OFF;
+    INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000211', '25000000-0000-0000-0000-000000000311', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-0000000000aa', 0);
+    INSERT INTO CLI_INTERVINIENTES_CONTACTOS_UTENTES (Pk, Pk_utilizador, Pk_contacto, Pk_utente, M1SysClKey, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000731', '25000000-0000-0000-0000-000000000211', '25000000-0000-0000-0000-000000000721', '25000000-0000-0000-0000-000000000101', 2511, 0);
+END
+INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, PkSOAP, M1SysInsertDate) VALUES (@teleconsultationId, 0, 2511, 2511, @now);",
+                new { teleconsultationId, now = DateTime.Now });
+        }
+
+        private async Task<(int AppUserId, int DeviceId)> RegisteredAppUserAsync()
+        {
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var registered = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
+                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })));
+            return (appUserId, registered.GetProperty("deviceId").GetInt32());
+        }
+
+        [StandInFact]
+        public async Task TheTeleconsultationNotificationsAreBuiltFromItsClinicalRecord()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            AddClinicalRecord(connection, teleconsultationId);
+            var app = fixture.CreateClient("app");
+            async Task<System.Text.Json.JsonElement> Get(string version, string notification) =>
+                await ModelAsync(await app.GetAsync($"/api/{version}/apps/notifications.{notification}?teleconsultationId={teleconsultationId}&deviceId={deviceId}"));
+
+            foreach (var version in new[] { "v2", "v3" })
+            {
+                var cancel = await Get(version, "cancelTeleconsultation");
+                var finish = await Get(version, "finishTeleconsultation");
+                var canCheckIn = await Get(version, "patientCanCheckIn");
+                var inWaitingRoom = await Get(version, "patientInWaitingRoom");
+                var video = await Get(version, "videoCall");
+
+                Assert.Equal(("Clinica Geral", 2511L), (cancel.GetProperty("specialtyName").GetString(), cancel.GetProperty("appointmentId").GetInt64()));
+                Assert.Equal(("Dr. Rui Matos", "Ana Teleconsulta", "Clinica Geral"), (finish.GetProperty("doctorName").GetString(), finish.GetProperty("patientName").GetString(), finish.GetProperty("specialtyName").GetString()));
+                Assert.Equal((teleconsultationId, 2501), (canCheckIn.GetProperty("teleconsultationId").GetInt32(), canCheckIn.GetProperty("specialtyId").GetInt32()));
+                Assert.Equal(("Ana Teleconsulta", 15), (inWaitingRoom.GetProperty("patientName").GetString(), inWaitingRoom.GetProperty("slotDuration").GetInt32()));
+                Assert.Equal(("Dr. Rui Matos", "Hospital 25", "room-25"), (video.GetProperty("doctorName").GetString(), video.GetProperty("organizationName").GetString(), video.GetProperty("videoCallRoomId").GetString()));
+            }
+        }
+
+        [StandInFact]
+        public async Task ANotificationOfAnUnknownDeviceOrOfATeleconsultationWithoutAnAppointmentIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var app = fixture.CreateClient("app");
+
+            var device = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.finishTeleconsultation?teleconsultationId={teleconsultationId}&deviceId=259999"), HttpStatusCode.UnprocessableEntity);
+            var encounter = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.finishTeleconsultation?teleconsultationId={teleconsultationId}&deviceId={deviceId}"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("259999", device.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+            Assert.Equal("Error building notification", encounter.GetProperty("message").GetString());
+        }
+    }
+}
