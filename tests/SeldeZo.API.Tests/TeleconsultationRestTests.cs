@@ -97,5 +97,35 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
             Assert.Equal("259999", device.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
             Assert.Equal("Error building notification", encounter.GetProperty("message").GetString());
         }
+
+        [StandInFact]
+        public async Task APaymentIsSimulatedForTheTeleconsultationProcedureOfTheWaitingRoomsSpecialty()
+        {
+            using var connection = teleconsultations.Open();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM M1LIST.SchedulingSpecialtyClinicalProcedureLink WHERE PkSpecialty = 2501)
+BEGIN
+    INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Codigo, Nome, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000811', 2511, 'TC01', 'Teleconsulta de Clinica Geral', 0);
+    INSERT INTO M1LIST.SchedulingSpecialtyClinicalProcedureLink (PkSpecialty, PkTeleconsultationClinicalProcedure, M1SysDeleted) VALUES (2501, 2511, 0);
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000111', 2511, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 250011, 'Rita Seguro', '1985-03-02', 1, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+    SET IDENTITY_INSERT CT_SISTEMAS_SAUDE ON;
+    INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) VALUES (2511, 0, 'Seguro 25', 0, 1);
+    SET IDENTITY_INSERT CT_SISTEMAS_SAUDE OFF;
+    SET IDENTITY_INSERT CLI_SISTEMAS_SAUDE_UTENTES ON;
+    INSERT INTO CLI_SISTEMAS_SAUDE_UTENTES (Pk, Pk_utente, Pk_sistema_saude, Entidade_preferencial, Sys_deleted, M1SysClKey) VALUES ('25000000-0000-0000-0000-000000000821', '25000000-0000-0000-0000-000000000111', 2511, 1, 0, 2511);
+    SET IDENTITY_INSERT CLI_SISTEMAS_SAUDE_UTENTES OFF;
+    INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000831', 2511, 0);
+    INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Data_inicio, Sys_deleted, Pk_sistema_saude_utente) VALUES ('25000000-0000-0000-0000-000000000841', '25000000-0000-0000-0000-000000000111', '25000000-0000-0000-0000-000000000831', '2020-01-01', 0, 2511);
+END");
+            var appUserId = await teleconsultations.PairedAppUserAsync(2511, "250011");
+
+            var payment = await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation").PostAsync("/api/v3/scheduling/teleconsultations.payments.simulate", Json(new { appUserId, waitingRoomId = 2501 })));
+
+            var claim = connection.QuerySingle<(string Code, int Entity, int Patient)>(@"SELECT c.BillingClinicalProcedureCode, c.PkEntity, c.PkPatient FROM M1TELECONSULTATION.TeleconsultationPayment p
+INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsultationClaim WHERE p.Pk = @id", new { id = payment.GetProperty("id").GetInt32() });
+            Assert.Equal(("TC01", 2511, 2511), claim);
+            Assert.Equal(0m, payment.GetProperty("totalAmount").GetDecimal());
+        }
     }
 }

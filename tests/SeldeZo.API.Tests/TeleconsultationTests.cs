@@ -92,14 +92,14 @@ END");
         internal static StringContent Json(object body) => new StringContent(JsonSerializer.Serialize(body), Encoding.UTF8, "application/json");
 
         /// <summary>The patient's app user (process number), made through the DS API and paired with the patient.</summary>
-        internal async Task<int> PairedAppUserAsync()
+        internal async Task<int> PairedAppUserAsync(int patientId = Id, string processNumber = ProcessNumber)
         {
             var ds = fixture.CreateClient("ds.apps.appusers.manage");
-            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = ProcessNumber, identifierType = 2 }));
+            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = processNumber, identifierType = 2 }));
             var appUserId = created.StatusCode == HttpStatusCode.OK
                 ? (await ModelAsync(created)).GetProperty("id").GetInt32()
-                : (await ModelAsync(await ds.GetAsync($"/api/ds/v1/apps/appUsers.get?patientIdentifier={ProcessNumber}&identifierType=2"))).GetProperty("id").GetInt32();
-            await ModelAsync(await ds.PostAsync("/api/ds/v1/apps/appUsers.pair", Json(new { patientId = Id, appUserId })));
+                : (await ModelAsync(await ds.GetAsync($"/api/ds/v1/apps/appUsers.get?patientIdentifier={processNumber}&identifierType=2"))).GetProperty("id").GetInt32();
+            await ModelAsync(await ds.PostAsync("/api/ds/v1/apps/appUsers.pair", Json(new { patientId, appUserId })));
             return appUserId;
         }
 
