@@ -127,5 +127,43 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal(("TC01", 2511, 2511), claim);
             Assert.Equal(0m, payment.GetProperty("totalAmount").GetDecimal());
         }
+
+        [StandInFact]
+        public async Task ThePatientCreatesATeleconsultationForNowFromTheAppAndSeesItListed()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = 2501 })));
+            var paymentId = (await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })))).GetProperty("id").GetInt32();
+            var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
+
+            var created = await ModelAsync(await app.PostAsync("/api/v1/mobile/scheduling/teleconsultations.create",
+                Json(new { waitingRoomId = 2501, channel = 0, paymentId, creationMotivesIds = new[] { 2501 }, countries = new string[0], deviceId })));
+            var listed = await ModelAsync(await app.GetAsync("/api/v1/mobile/scheduling/teleconsultations.list"));
+
+            var id = created.GetProperty("id").GetInt32();
+            Assert.Equal(paymentId, connection.QuerySingle<int>("SELECT PkTeleconsultationPayment FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @id AND PkAppUser = @appUserId", new { id, appUserId }));
+            Assert.Contains(listed.EnumerateArray(), x => x.GetProperty("id").GetInt32() == id && x.GetProperty("teleconsultationEventMotiveIds")[0].GetInt32() == 2501 && x.GetProperty("specialty").GetProperty("name").GetString() == "Clinica Geral");
+        }
+
+        [StandInFact]
+        public async Task AnAppTeleconsultationOnAnUnknownPaymentOrDeviceIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
+            async Task<System.Text.Json.JsonElement> Create(int paymentId, int device) => await ModelAsync(await app.PostAsync("/api/v1/mobile/scheduling/teleconsultations.create",
+                Json(new { waitingRoomId = 2501, channel = 0, paymentId, creationMotivesIds = new[] { 2501 }, countries = new string[0], deviceId = device })), HttpStatusCode.UnprocessableEntity);
+
+            var payment = await Create(259999, deviceId);
+            var device = await Create(259999, 259999);
+
+            Assert.Equal("Payment doesn't exist", payment.GetProperty("details")[0].GetProperty("description").GetString());
+            Assert.Equal("Device doesn't exist", device.GetProperty("details")[1].GetProperty("description").GetString());
+        }
     }
 }
+

@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using API.Services.Responses;
 using MediatR;
+using SeldeZo.Domain.Scheduling.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 
 namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.ListAppUserActiveTeleconsultations
@@ -22,6 +23,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.ListApp
         public async Task<ServiceResponseWithSuccess<List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>>> Handle(ListAppUserActiveTeleconsultationsQuery request, CancellationToken cancellationToken)
         {
             var teleconsultations = await teleconsultationsRepository.GetActiveByAppUserAsync(request.AppUserId);
+            // Each carries its waiting room's specialty, as the teleconsultation's info does.
+            foreach (var teleconsultation in teleconsultations)
+                teleconsultation.SetSpecialty(Specialty.Load(teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyId, teleconsultation.TeleconsultationWaitingRoom.SpecialtyLink.SpecialtyName));
 
             return ServiceResponseWithSuccess<List<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>>.Success(teleconsultations);
         }

@@ -1,12 +1,13 @@
 using System.Linq;
 using AutoMapper;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.CreateTeleconsultationForNow;
 using SeldeZo.Contracts.Mobile.V1.Models.Scheduling.Teleconsultations;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 
 namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mappings
 {
     /// <summary>
-    /// AutoMapper profile turning a teleconsultation domain model into the mobile teleconsultation info contract.
+    /// AutoMapper profile turning a teleconsultation domain model into the mobile teleconsultation info and list contracts, and a created one into its identifier.
     /// </summary>
     public class TeleconsultationInfoMobileProfile : Profile
     {
@@ -23,6 +24,17 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mapping
 
             CreateMap<Domain.Scheduling.Models.Specialty, TeleconsultationInfoSpecialty>();
             CreateMap<TeleconsultationWaitingRoom, TeleconsultationInfotWaitingRoom>();
+            CreateMap<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, ListTeleconsultationResult>()
+                .ForMember(dest => dest.AppointmentId, opt => opt.MapFrom(src => src.ClinicalTeleconsultation.AppointmentId))
+                .ForMember(dest => dest.TeleconsultationEventMotiveIds, opt => opt.MapFrom(src => src.TeleconsultationCreationMotives.Select(x => x.MotiveId)))
+                .ForMember(dest => dest.TeleconsultationCountries, opt => opt.MapFrom(src => src.TeleconsultationTravelCountries.Select(x => x.Country.CodeISO3166)))
+                .ForMember(dest => dest.Amount, opt => opt.MapFrom(src => src.TeleconsultationPayment.PaymentAmount))
+                .ForMember(dest => dest.TeleconsultationClaimId, opt => opt.MapFrom(src => src.TeleconsultationPayment.TeleconsultationClaimId))
+                .ForMember(dest => dest.WaitingRoom, opt => opt.MapFrom(src => src.TeleconsultationWaitingRoom));
+            CreateMap<Domain.Scheduling.Models.Specialty, ListTeleconsultationResultSpecialty>();
+            CreateMap<TeleconsultationWaitingRoom, ListTeleconsultationResultWaitingRoom>();
+            CreateMap<TeleconsultationIdentifier, CreatedTeleconsultation>()
+                .ForMember(dest => dest.Id, opt => opt.MapFrom(src => src.TeleconsultationId));
         }
     }
 }
