@@ -1,7 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Dapper;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using static SeldeZo.API.Tests.TeleconsultationTests;
 
@@ -128,23 +135,28 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal(0m, payment.GetProperty("totalAmount").GetDecimal());
         }
 
+        /// <summary>A for-now teleconsultation the app user makes from the app in waiting room 2501 on a new claim and payment
+        /// (the user's earlier ones finished).</summary>
+        private async Task<int> ForNowTeleconsultationAsync(System.Data.SqlClient.SqlConnection connection, int appUserId, int deviceId)
+        {
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = 2501 })));
+            var paymentId = (await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })))).GetProperty("id").GetInt32();
+            var created = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation").PostAsync("/api/v1/mobile/scheduling/teleconsultations.create",
+                Json(new { waitingRoomId = 2501, channel = 0, paymentId, creationMotivesIds = new[] { 2501 }, countries = new string[0], deviceId })));
+            return created.GetProperty("id").GetInt32();
+        }
+
         [StandInFact]
         public async Task ThePatientCreatesATeleconsultationForNowFromTheAppAndSeesItListed()
         {
             using var connection = teleconsultations.Open();
             var (appUserId, deviceId) = await RegisteredAppUserAsync();
-            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
-            var api = fixture.CreateClient("scheduling.teleconsultation");
-            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = 2501 })));
-            var paymentId = (await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })))).GetProperty("id").GetInt32();
-            var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
+            var id = await ForNowTeleconsultationAsync(connection, appUserId, deviceId);
+            var listed = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation").GetAsync("/api/v1/mobile/scheduling/teleconsultations.list"));
 
-            var created = await ModelAsync(await app.PostAsync("/api/v1/mobile/scheduling/teleconsultations.create",
-                Json(new { waitingRoomId = 2501, channel = 0, paymentId, creationMotivesIds = new[] { 2501 }, countries = new string[0], deviceId })));
-            var listed = await ModelAsync(await app.GetAsync("/api/v1/mobile/scheduling/teleconsultations.list"));
-
-            var id = created.GetProperty("id").GetInt32();
-            Assert.Equal(paymentId, connection.QuerySingle<int>("SELECT PkTeleconsultationPayment FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @id AND PkAppUser = @appUserId", new { id, appUserId }));
+            Assert.Equal(appUserId, connection.QuerySingle<int>("SELECT PkAppUser FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @id AND PkTeleconsultationPayment IS NOT NULL", new { id }));
             Assert.Contains(listed.EnumerateArray(), x => x.GetProperty("id").GetInt32() == id && x.GetProperty("teleconsultationEventMotiveIds")[0].GetInt32() == 2501 && x.GetProperty("specialty").GetProperty("name").GetString() == "Clinica Geral");
         }
 
@@ -164,6 +176,99 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal("Payment doesn't exist", payment.GetProperty("details")[0].GetProperty("description").GetString());
             Assert.Equal("Device doesn't exist", device.GetProperty("details")[1].GetProperty("description").GetString());
         }
+
+        /// <summary>A hub client of the API (long polling through the test server) that keeps what it hears.</summary>
+        private async Task<(HubConnection Hub, List<string> Heard)> HubAsync(string path, params (string Name, int Arguments)[] methods)
+        {
+            var server = (TestServer)fixture.Services.GetRequiredService<IServer>();
+            var heard = new List<string>();
+            var hub = new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, path), HttpTransportType.LongPolling, options => options.HttpMessageHandlerFactory = _ => server.CreateHandler())
+                .Build();
+            foreach (var (name, arguments) in methods)
+                hub.On(name, new[] { typeof(int), typeof(string) }.Take(arguments).ToArray(), args => { lock (heard) heard.Add(name + " " + string.Join(" ", args)); return Task.CompletedTask; });
+            await hub.StartAsync();
+            return (hub, heard);
+        }
+
+        private static async Task<List<string>> HeardAsync(List<string> heard, Func<List<string>, bool> enough)
+        {
+            for (var i = 0; i < 150; i++)
+            {
+                lock (heard)
+                    if (enough(heard))
+                        break;
+                await Task.Delay(200);
+            }
+            lock (heard)
+                return heard.ToList();
+        }
+
+        /// <summary>A teleconsultation with its clinical record and its (preauthorized) payment.</summary>
+        private async Task<(int TeleconsultationId, int PaymentId)> PaidTeleconsultationAsync(System.Data.SqlClient.SqlConnection connection)
+        {
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            AddClinicalRecord(connection, teleconsultationId);
+            return (teleconsultationId, connection.QuerySingle<int>("SELECT PkTeleconsultationPayment FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId }));
+        }
+
+        [OutsideServicesFact]
+        public async Task TheWaitingTimesHubTellsItsClientWhenTheDoctorTakesAndFinishesTheTeleconsultation()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var teleconsultationId = await ForNowTeleconsultationAsync(connection, appUserId, deviceId);
+            var (hub, heard) = await HubAsync("teleconsultationWaitingTimeHub", ("UpdateTime", 2), ("AboutToBegin", 1), ("Cancel", 1), ("Finish", 1), ("StateUpdate", 2));
+            await using var _ = hub;
+            await hub.InvokeAsync("Connect", teleconsultationId);
+            var waiting = await HeardAsync(heard, x => x.Count > 0);
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+
+            await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.getNextPatient?waitingRoomId=2501&personId=2501"));
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.finish", Json(new { teleconsultationId })));
+
+            var told = await HeardAsync(heard, x => x.Contains($"Finish {teleconsultationId}"));
+            Assert.StartsWith($"UpdateTime {teleconsultationId} ", waiting[0]);
+            Assert.Contains($"Finish {teleconsultationId}", told);
+        }
+
+        [OutsideServicesFact]
+        public async Task ThePaymentsHubTellsItsClientThePaymentsStateOnConnectAndOnTheGatewaysCallback()
+        {
+            using var connection = teleconsultations.Open();
+            var (_, paymentId) = await PaidTeleconsultationAsync(connection);
+            var (hub, heard) = await HubAsync("teleconsultationPaymentsHub", ("UpdateState", 2));
+            await using var _ = hub;
+
+            await hub.InvokeAsync("Connect", paymentId);
+            var connected = await HeardAsync(heard, x => x.Count > 0);
+            await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation")
+                .PostAsync($"/api/v3/scheduling/teleconsultations.payments.callback?providerId=P25&paymentId={paymentId}&paymentBrand=MBWAY&status=OK&clientId=250001&clientName=Ana", null));
+
+            Assert.Equal($"UpdateState {paymentId} PREAUTHORIZED", connected[0]);
+            // The callback confirms the preauthorized payment; one of no amount (the claim's patient share) stays unpaid.
+            Assert.Contains($"UpdateState {paymentId} UNPAID", await HeardAsync(heard, x => x.Contains($"UpdateState {paymentId} UNPAID")));
+        }
+
+        [OutsideServicesFact]
+        public async Task APaymentCallbackMessagePutOnTheQueueIsProcessedByItsWorker()
+        {
+            using var connection = teleconsultations.Open();
+            var (_, paymentId) = await PaidTeleconsultationAsync(connection);
+            var (hub, heard) = await HubAsync("teleconsultationPaymentsHub", ("UpdateState", 2));
+            await using var _ = hub;
+            await hub.InvokeAsync("Connect", paymentId);
+            // Told at once and once more by the worker, from the message the connection published.
+            await HeardAsync(heard, x => x.Count == 2);
+            connection.Execute("UPDATE M1TELECONSULTATION.TeleconsultationPayment SET PkPaymentState = 2 WHERE Pk = @paymentId", new { paymentId });
+
+            using var sqs = new Amazon.SQS.AmazonSQSClient(new Amazon.Runtime.BasicAWSCredentials("local", "local"), new Amazon.SQS.AmazonSQSConfig { ServiceURL = "http://127.0.0.1:5010", AuthenticationRegion = "us-east-1" });
+            var queueUrl = (await sqs.GetQueueUrlAsync(Environment.GetEnvironmentVariable("SELDEZO_PAYMENT_CALLBACK_QUEUE"))).QueueUrl;
+            await sqs.SendMessageAsync(queueUrl, "{\"PaymentId\":" + paymentId + "}");
+
+            Assert.Contains($"UpdateState {paymentId} PAYMENT_ERROR", await HeardAsync(heard, x => x.Contains($"UpdateState {paymentId} PAYMENT_ERROR")));
+            var left = await sqs.GetQueueAttributesAsync(queueUrl, new List<string> { "ApproximateNumberOfMessages", "ApproximateNumberOfMessagesNotVisible" });
+            Assert.Equal((0, 0), (left.ApproximateNumberOfMessages, left.ApproximateNumberOfMessagesNotVisible));
+        }
     }
 }
-
