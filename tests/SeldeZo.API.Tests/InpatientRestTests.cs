@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Dapper;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// The rest of the inpatient area's jobs on the rows of InpatientHospital: the patient's free-text request refused
+    /// before it reaches the analyzer, the handy device's activities and patient information, the patient app's own
+    /// medication, the worker's occupation dates, an execution an extension reports. Keys 284xx.
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class InpatientRestTests
+    {
+        private readonly ApiHostFixture fixture;
+
+        public InpatientRestTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private SqlConnection Seed()
+        {
+            _ = fixture.Services;
+            InpatientHospital.Seed(fixture.ConnectionString);
+            InpatientHospital.SeedPatientApp(fixture.ConnectionString);
+            return new SqlConnection(fixture.ConnectionString);
+        }
+
+        private static async Task<string> Ok(Task<HttpResponseMessage> call)
+        {
+            var response = await call;
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, response.RequestMessage.RequestUri + ": " + (int)response.StatusCode + " " + body);
+            return body;
+        }
+
+        private static async Task<string> Refused(Task<HttpResponseMessage> call)
+        {
+            var response = await call;
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.UnprocessableEntity, response.RequestMessage.RequestUri + ": " + (int)response.StatusCode + " " + body);
+            return body;
+        }
+
+        [StandInFact]
+        public async Task AFreeTextRequestOfAnAppUserWithNoPatientIsRefused()
+        {
+            Seed().Dispose();
+            var client = fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = "28499" }, "inpatient.patient");
+
+            var body = await Refused(client.PostAsync("/api/v3/inpatient/patient.setTextRequest", InpatientHospital.Json(new { text = "Quero agua" })));
+
+            Assert.Contains("Invalid patient", body);
+        }
+
+        [StandInFact]
+        public async Task AFreeTextRequestOfAPatientWhoIsNotStayingIsRefused()
+        {
+            using (var connection = Seed())
+                connection.Execute(@"DELETE FROM CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS WHERE Pk_internamento = @Stay;
+DELETE FROM M1PATIENT.ClinicalEpisode WHERE Pk = @Stay;
+DELETE FROM CLI_INTERNAMENTOS_UTENTES WHERE Pk = @Stay;", new { InpatientHospital.Stay });
+
+            var body = await Refused(fixture.CreateClient(InpatientHospital.PatientClaims, "inpatient.patient")
+                .PostAsync("/api/v3/inpatient/patient.setTextRequest", InpatientHospital.Json(new { text = "Quero agua" })));
+
+            Assert.Contains("No inpatient is active in the selected bed", body);
+        }
+
+        [StandInFact]
+        public async Task TheHandyDeviceReadsThePatientsInformationWithTheAddress()
+        {
+            using (var connection = Seed())
+                connection.Execute("UPDATE CLI_UTENTES SET Morada_rua = N'Rua das Flores', Morada_porta = N'28', Morada_andar = N'2 Esq', Morada_CP = N'1000-028', Morada_Localidade = N'Lisboa' WHERE Pk = @Patient", new { InpatientHospital.Patient });
+
+            var body = await Ok(fixture.CreateClient(InpatientHospital.PatientClaims, "mobile").GetAsync($"/api/v1/mobile/handy.getPatientInformation?patientId={InpatientHospital.PatientId}"));
+
+            Assert.Contains("Joao Vinte Oito", body);
+            Assert.Contains("Rua das Flores", body);
+        }
+
+        [StandInFact]
+        public async Task TheHandyDevicesActivitiesAreEnteredAndLeft()
+        {
+            Seed().Dispose();
+            var client = fixture.CreateClient(InpatientHospital.UserClaims, "m1");
+            var groupId = InpatientHospital.Key(401);
+
+            await Ok(client.PostAsync("/api/v1/m1/handyActivities.textInput", InpatientHospital.Json(new { groupId })));
+            await Ok(client.PostAsync("/api/v1/m1/handyActivities.imageInput", InpatientHospital.Json(new { groupId })));
+            await Ok(client.PostAsync("/api/v1/m1/handyActivities.patientInformation", InpatientHospital.Json(new { groupId, patientId = InpatientHospital.PatientId })));
+            await Ok(client.PostAsync("/api/v1/m1/handyActivities.leave", InpatientHospital.Json(new { groupId })));
+        }
+
+        [StandInFact]
+        public async Task TheHandysPatientInformationOfAnUnknownPatientIsRefused()
+        {
+            Seed().Dispose();
+
+            var body = await Refused(fixture.CreateClient(InpatientHospital.UserClaims, "m1")
+                .PostAsync("/api/v1/m1/handyActivities.patientInformation", InpatientHospital.Json(new { groupId = InpatientHospital.Key(401), patientId = 28499 })));
+
+            Assert.Contains("28499", body);
+        }
+
+        [StandInFact]
+        public async Task AnExtensionReportsAJobsExecution()
+        {
+            int jobId;
+            using (var connection = Seed())
+                jobId = connection.QuerySingle<int>(@"IF NOT EXISTS (SELECT 1 FROM M1SYSTEMSCHEDULER.Job WHERE Code = 'Rest28Extension')
+INSERT INTO M1SYSTEMSCHEDULER.Job (M1SysDeleted, Code, LastExecutionCompleted, IsActive, CronExpression, PkJobAgent) VALUES (0, 'Rest28Extension', 0, 0, '0 3 * * *', 3);
+SELECT Pk FROM M1SYSTEMSCHEDULER.Job WHERE Code = 'Rest28Extension'");
+            var start = DateTime.Today.AddHours(3);
+
+            await Ok(fixture.CreateClient("extension").PostAsync("/api/v3/extensability/jobs.addExecution",
+                InpatientHospital.Json(new { jobId, startDate = start, endDate = start.AddMinutes(5), isExecutionCompleted = true })));
+
+            using var check = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal((start, start.AddMinutes(5), true), check.QuerySingle<(DateTime, DateTime, bool)>(
+                "SELECT LastExecutionStart, LastExecutionEnd, LastExecutionCompleted FROM M1SYSTEMSCHEDULER.Job WHERE Pk = @jobId", new { jobId }));
+        }
+        private static async Task<JToken> Model(Task<HttpResponseMessage> call) => JObject.Parse(await Ok(call))["model"];
+
+        /// <summary>The patient's current occupation, started 30 days ago at a new company's establishment; gives the
+        /// professional state it was added with.</summary>
+        private async Task<string> CurrentOccupation(HttpClient client)
+        {
+            const string Api = "/api/v3/occupationalHealthcare/";
+            using (var connection = Seed())
+                connection.Execute(@"DELETE FROM MT_HISTORICO_ESTABELECIMENTOS_UTENTES WHERE Pk_utente = @Patient;
+DELETE FROM CLI_HISTORIA_PROFISSIONAL_UTENTES WHERE Pk_utente = @Patient;", new { InpatientHospital.Patient });
+            var run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var organizationId = (int)await Model(client.PostAsync(Api + "organizations.create", InpatientHospital.Json(new { code = "R" + run, name = "Empresa R" + run })));
+            var establishmentPk = (string)await Model(client.PostAsync(Api + "organizations.addEstablishment", InpatientHospital.Json(new { organizationId, code = "RE" + run, name = "Oficina" })));
+            var occupationPk = (string)await Model(client.PostAsync(Api + "professionalOccupations.create", InpatientHospital.Json(new { code = "RO" + run, name = "Soldador" })));
+            var categoryPk = (string)await Model(client.PostAsync(Api + "professionalCategories.create", InpatientHospital.Json(new { name = "Categoria R" + run })));
+            var statePk = (string)await Model(client.PostAsync(Api + "professionalStates.create", InpatientHospital.Json(new { code = "RS" + run, name = "Contratado" })));
+            await Ok(client.PostAsync(Api + "patientProfessionalHistory.addOccupation", InpatientHospital.Json(new
+            {
+                patientId = InpatientHospital.PatientId, establishmentPk, professionalOccupationPk = occupationPk, professionalCategoryPk = categoryPk,
+                professionalStatePk = statePk, startDate = DateTime.Today.AddDays(-30),
+            })));
+            return statePk;
+        }
+
+        private (DateTime? Start, DateTime? End) Establishment()
+        {
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            return connection.QuerySingle<(DateTime?, DateTime?)>("SELECT Data_inicio, Data_fim FROM MT_HISTORICO_ESTABELECIMENTOS_UTENTES WHERE Pk_utente = @Patient", new { InpatientHospital.Patient });
+        }
+
+        [StandInFact]
+        public async Task AWorkersCurrentOccupationEnds()
+        {
+            var client = fixture.CreateClient(InpatientHospital.UserClaims, "administrator");
+            var statePk = await CurrentOccupation(client);
+
+            await Ok(client.PostAsync("/api/v3/occupationalHealthcare/patientProfessionalHistory.endCurrentOccupation",
+                InpatientHospital.Json(new { patientId = InpatientHospital.PatientId, endDate = DateTime.Today, professionalStatePk = statePk })));
+
+            Assert.Equal(DateTime.Today, Establishment().End);
+        }
+
+        [StandInFact]
+        public async Task AWorkersCurrentOccupationAndEstablishmentStartOnAnotherDay()
+        {
+            var client = fixture.CreateClient(InpatientHospital.UserClaims, "administrator");
+            await CurrentOccupation(client);
+            var changeDate = DateTime.Today.AddDays(-20);
+
+            await Ok(client.PostAsync("/api/v3/occupationalHealthcare/patientProfessionalHistory.changeCurrentOccupationDate",
+                InpatientHospital.Json(new { patientId = InpatientHospital.PatientId, changeDate, changeBackward = false })));
+            await Ok(client.PostAsync("/api/v3/occupationalHealthcare/patientProfessionalHistory.changeCurrentEstablishmentDate",
+                InpatientHospital.Json(new { patientId = InpatientHospital.PatientId, changeDate, changeBackward = false })));
+
+            Assert.Equal(changeDate, Establishment().Start);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal(changeDate, connection.QuerySingle<DateTime?>("SELECT Data_admissao_funcao FROM CLI_UTENTES WHERE Pk = @Patient", new { InpatientHospital.Patient }));
+        }
+
+        [StandInFact]
+        public async Task AnOccupationOfAnUnknownStateDoesNotEnd()
+        {
+            var client = fixture.CreateClient(InpatientHospital.UserClaims, "administrator");
+            await CurrentOccupation(client);
+
+            await Refused(client.PostAsync("/api/v3/occupationalHealthcare/patientProfessionalHistory.endCurrentOccupation",
+                InpatientHospital.Json(new { patientId = InpatientHospital.PatientId, endDate = DateTime.Today, professionalStatePk = InpatientHospital.Key(499) })));
+
+            Assert.Null(Establishment().End);
+        }
+
+        /// <summary>A prescription issued to the patient of InpatientHospital, whose app (app user 28001) manages it.</summary>
+        private long Prescription()
+        {
+            using var connection = Seed();
+            var (prescription, drug) = (InpatientHospital.Key(410), InpatientHospital.Key(411));
+            connection.Execute(@"DELETE FROM M1PATIENT.PatientManagedDrugPrescriptionPause WHERE PkPatientManagedDrugPrescription IN (SELECT Pk FROM M1PATIENT.PatientManagedDrugPrescription WHERE PkPatient = @PatientId);
+DELETE FROM M1PATIENT.PatientManagedDrugPrescriptionSchedule WHERE PkPatientManagedDrugPrescription IN (SELECT Pk FROM M1PATIENT.PatientManagedDrugPrescription WHERE PkPatient = @PatientId);
+DELETE FROM M1PATIENT.PatientManagedDrugPrescription WHERE PkPatient = @PatientId;
+DELETE FROM ViewCLI_RECEITAS_ELECTRONICAS_UTENTES WHERE Pk_receita = @prescription;
+DELETE FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;
+DELETE FROM CLI_RECEITAS_UTENTES WHERE Pk = @prescription;
+INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_utente, Pk_utilizador_emissor) VALUES (@prescription, 0, 0, @Patient, @User);
+INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, Pk_utente, Sys_deleted, Cronica, Pk_receita, Descricao, Forma_galenica, Descricao_posologia, Duracao_tratamento, Quantidade, Data_prescricao)
+    VALUES (@drug, @Patient, 0, 0, @prescription, N'Brufen 28', N'tablet', N'1 every 12 hours', 5, 10, @today);
+INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_electronica_PEM, PIN_receita, PIN_direito_opcao) VALUES (@prescription, N'PEM28', N'2828', N'8282');",
+                new { InpatientHospital.PatientId, InpatientHospital.Patient, InpatientHospital.User, prescription, drug, today = DateTime.Today });
+            return connection.QuerySingle<long>("SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug", new { drug });
+        }
+
+        private HttpClient MedicationClient() => fixture.CreateClient(InpatientHospital.PatientClaims, "mobile.prescriptions.medication");
+
+        [StandInFact]
+        public async Task ThePatientSchedulesTheMedicationAndPausesIt()
+        {
+            var id = Prescription();
+            var client = MedicationClient();
+
+            var scheduled = await Ok(client.PostAsync("/api/v1/mobile/prescriptions/medication.schedule",
+                InpatientHospital.Json(new { id, periodicityDays = 1, durationDays = 5, takingHours = new[] { "08:00:00", "20:00:00" } })));
+            Assert.Contains("Brufen 28", scheduled);
+            await Ok(client.PostAsync("/api/v1/mobile/prescriptions/medication.changeState", InpatientHospital.Json(new { id, medicationState = "PAUSED" })));
+
+            Assert.Contains("Brufen 28", await Ok(client.GetAsync("/api/v1/mobile/prescriptions/medication.listCurrent")));
+        }
+
+        [StandInFact]
+        public async Task AMedicationThePatientNeverScheduledCannotBePaused()
+        {
+            var id = Prescription();
+
+            await Refused(MedicationClient().PostAsync("/api/v1/mobile/prescriptions/medication.changeState", InpatientHospital.Json(new { id, medicationState = "PAUSED" })));
+        }
+    }
+}
