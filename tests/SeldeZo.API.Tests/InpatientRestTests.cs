@@ -240,5 +240,42 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
 
             await Refused(MedicationClient().PostAsync("/api/v1/mobile/prescriptions/medication.changeState", InpatientHospital.Json(new { id, medicationState = "PAUSED" })));
         }
+        [StandInFact]
+        public async Task AScheduledSurgeryIsMovedToAnotherTimeAndUnscheduled()
+        {
+            const string Surgeries = "/api/v3/operatingRoom/surgeries.";
+            var rows = LegacyClinicalAndBillingTests.Rows.Create(fixture);
+            var patient = rows.Patient("Rui Bloco");
+            int episode = rows.SurgeryEpisode(patient);
+            var operatingRoom = rows.OperatingRoomAgenda();
+            rows.SurgeryRequest(episode, patient.Pk, rows.ClinicalProcedure("CIR.028", "Appendectomy"), operatingRoom);
+            var client = rows.Client("operatingRoom.surgery");
+            using var connection = rows.Open();
+            // Moving an appointment needs a user who reaches the agendas of the organization.
+            connection.Execute("UPDATE ORG_UTILIZADORES SET Acesso_todas_agendas = 1 WHERE Pk = @UserPk", new { rows.UserPk });
+            var start = DateTime.Today.AddDays(2).AddHours(9);
+            var appointmentId = (long)(await Model(client.PostAsync(Surgeries + "schedule",
+                InpatientHospital.Json(new { patientId = patient.Id, episodeId = episode, startDateTime = start, duration = 60, pkScheduleOwner = operatingRoom }))))["id"];
+
+            await Ok(client.PostAsync(Surgeries + "reschedule",
+                InpatientHospital.Json(new { appointmentId, episodeId = episode, startDateTime = start.AddHours(4), duration = 60, pkScheduleOwner = operatingRoom })));
+            Assert.Equal(start.AddHours(4), connection.QuerySingle<DateTime>("SELECT Inicio FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId", new { appointmentId }));
+
+            await Ok(client.PostAsync(Surgeries + "unschedule", InpatientHospital.Json(new { episodeId = episode })));
+            Assert.Null(connection.QuerySingle<Guid?>("SELECT Pk_marcacao FROM CLI_EPISODIOS_CIRURGICOS WHERE M1SysClKey = @episode", new { episode }));
+            Assert.True(connection.QuerySingle<bool>("SELECT Sys_deleted FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId", new { appointmentId }));
+        }
+
+        [StandInFact]
+        public async Task ASurgeryWithNoAppointmentCannotBeUnscheduledNorMoved()
+        {
+            var rows = LegacyClinicalAndBillingTests.Rows.Create(fixture);
+            int episode = rows.SurgeryEpisode();
+            var client = rows.Client("operatingRoom.surgery");
+
+            await Refused(client.PostAsync("/api/v3/operatingRoom/surgeries.unschedule", InpatientHospital.Json(new { episodeId = episode })));
+            await Refused(client.PostAsync("/api/v3/operatingRoom/surgeries.reschedule",
+                InpatientHospital.Json(new { appointmentId = 28499L, episodeId = episode, startDateTime = DateTime.Today.AddDays(2), duration = 60, pkScheduleOwner = InpatientHospital.Key(499) })));
+        }
     }
 }

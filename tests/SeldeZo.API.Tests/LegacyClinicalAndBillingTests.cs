@@ -284,7 +284,7 @@ namespace SeldeZo.API.Tests
 
         /// <summary>The rows a test inserts: an organization with a user (whose token the client carries), patients,
         /// professionals, episodes and documents.</summary>
-        private sealed class Rows
+        internal sealed class Rows
         {
             private readonly ApiHostFixture fixture;
             private readonly Guid installation = Guid.NewGuid();
