@@ -277,5 +277,36 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
             await Refused(client.PostAsync("/api/v3/operatingRoom/surgeries.reschedule",
                 InpatientHospital.Json(new { appointmentId = 28499L, episodeId = episode, startDateTime = DateTime.Today.AddDays(2), duration = 60, pkScheduleOwner = InpatientHospital.Key(499) })));
         }
+        [StandInFact]
+        public async Task AnExamsResultIsSentToTheSharingService()
+        {
+            var rows = LegacyClinicalAndBillingTests.Rows.Create(fixture);
+            var patient = rows.Patient("Ines Exame");
+            var (requisition, details) = rows.ElectronicExamRequisition(1);
+            int procedure = LegacyClinicalAndBillingTests.Rows.Next();
+            using var connection = rows.Open();
+            connection.Execute(@"UPDATE CLI_UTENTES SET Num_nacional = 280000028 WHERE Pk = @Pk;
+INSERT INTO M1PATIENT.ViewPNBElectronicExamRequests (ExamRequestId, ExamRequestDetailId, PatientClinicalProcedureId, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientNationalHealthNumber,
+    RequestIdentifier, RequestDate, OrganizationId, PrescriptionProviderCode, PrescriptionProviderName, PrescriptionPlaceCode, PrescriptionPlaceDescription, IXROLIXId, ClinicalProcedureCode, ClinicalProcedureName,
+    ConventionAreaCode, MediaFileId, MediaFileName, MediaFileContent, ResultConclusion, RowNumber)
+VALUES (@requisition, @detail, @procedure, @Id, 28, N'Ines Exame', '1980-05-06', 280000028, N'REQ28', @today, @organization, N'P28', N'Centro 28', N'L28', N'Lisboa', N'IX28', N'M28', N'Hemograma',
+    N'A', @file, N'hemograma.pdf', @content, N'Normal', 1);",
+                new { patient.Pk, patient.Id, requisition, detail = details[0], procedure, today = DateTime.Today, organization = rows.OrganizationId, file = Guid.NewGuid(), content = new byte[] { 37, 80, 68, 70 } });
+
+            await Ok(rows.Client("m1.prescription.electronicexams").PostAsync("/api/v1/m1/prescription/electronicExams.sendResults",
+                InpatientHospital.Json(new { patientId = patient.Id, patientClinicalProcedureId = procedure, organizationId = rows.OrganizationId })));
+
+            Assert.Equal(2, connection.QuerySingle<int>("SELECT PkPNBSubmissionState FROM M1PATIENT.ElectronicExamRequestImportDetail WHERE Pk = @detail", new { detail = details[0] }));
+        }
+
+        [StandInFact]
+        public async Task AnExamsResultOfAPatientWithNoNationalHealthNumberIsNotSent()
+        {
+            var rows = LegacyClinicalAndBillingTests.Rows.Create(fixture);
+            var patient = rows.Patient("Ines Sem Numero");
+
+            await Refused(rows.Client("m1.prescription.electronicexams").PostAsync("/api/v1/m1/prescription/electronicExams.sendResults",
+                InpatientHospital.Json(new { patientId = patient.Id, patientClinicalProcedureId = 28499, organizationId = rows.OrganizationId })));
+        }
     }
 }
