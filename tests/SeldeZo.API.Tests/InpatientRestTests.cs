@@ -308,5 +308,20 @@ VALUES (@requisition, @detail, @procedure, @Id, 28, N'Ines Exame', '1980-05-06',
             await Refused(rows.Client("m1.prescription.electronicexams").PostAsync("/api/v1/m1/prescription/electronicExams.sendResults",
                 InpatientHospital.Json(new { patientId = patient.Id, patientClinicalProcedureId = 28499, organizationId = rows.OrganizationId })));
         }
+        [StandInFact]
+        public async Task AVersion2RequestFromTheBedIsAcceptedAndCompleted()
+        {
+            Seed().Dispose();
+
+            await Ok(fixture.CreateClient(InpatientHospital.PatientClaims, "inpatient.patient").PostAsync("/api/v2/inpatient/patient.setPredefinedRequest",
+                InpatientHospital.Json(new { requestId = 28001, bedId = InpatientHospital.BedId })));
+            var professional = fixture.CreateClient(InpatientHospital.UserClaims, "inpatient.professional");
+            var requestId = (int)(await Model(professional.GetAsync($"/api/v2/inpatient/professional.listPatientRequests?inpatientAreaId={InpatientHospital.AreaId}")))[0]["requestId"];
+            await Ok(professional.PostAsync("/api/v2/inpatient/professional.acceptPatientRequest", InpatientHospital.Json(new { requestId })));
+            await Ok(professional.PostAsync("/api/v2/inpatient/professional.completePatientRequest", InpatientHospital.Json(new { requestId })));
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.NotNull(connection.QuerySingle<DateTime?>("SELECT EndDate FROM M1PATIENT.PatientRequest WHERE Pk = @requestId", new { requestId }));
+        }
     }
 }
