@@ -87,13 +87,14 @@ DELETE FROM CLI_INTERNAMENTOS_UTENTES WHERE Pk = @Stay;", new { InpatientHospita
         }
 
         [StandInFact]
-        public async Task TheHandyDevicesActivitiesAreEnteredAndLeft()
+        public async Task TheHandyDevicesActivitiesAreEnteredAnsweredAndLeft()
         {
             Seed().Dispose();
             var client = fixture.CreateClient(InpatientHospital.UserClaims, "m1");
             var groupId = InpatientHospital.Key(401);
 
             await Ok(client.PostAsync("/api/v1/m1/handyActivities.textInput", InpatientHospital.Json(new { groupId })));
+            await Ok(fixture.CreateClient(InpatientHospital.PatientClaims, "mobile").PostAsync("/api/v1/mobile/handy.submitText", InpatientHospital.Json(new { groupId, text = "Tenho frio" })));
             await Ok(client.PostAsync("/api/v1/m1/handyActivities.imageInput", InpatientHospital.Json(new { groupId })));
             await Ok(client.PostAsync("/api/v1/m1/handyActivities.patientInformation", InpatientHospital.Json(new { groupId, patientId = InpatientHospital.PatientId })));
             await Ok(client.PostAsync("/api/v1/m1/handyActivities.leave", InpatientHospital.Json(new { groupId })));
