@@ -11,9 +11,10 @@ using Xunit;
 namespace SeldeZo.API.Tests
 {
     /// <summary>
-    /// The rest of the inpatient area's jobs on the rows of InpatientHospital: the patient's free-text request refused
-    /// before it reaches the analyzer, the handy device's activities and patient information, the patient app's own
-    /// medication, the worker's occupation dates, an execution an extension reports. Keys 284xx.
+    /// The rest of the inpatient area's jobs, on the rows of InpatientHospital or of the legacy tests: the patient's
+    /// free-text request refused before it reaches the analyzer, the handy device's activities and patient information,
+    /// the patient app's own medication, the worker's occupation dates, an execution an extension reports, a surgery
+    /// moved and unscheduled, an exam's result sent for sharing, a version 2 request from the bed. Keys 284xx.
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class InpatientRestTests
