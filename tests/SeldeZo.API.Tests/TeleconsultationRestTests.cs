@@ -270,5 +270,22 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             var left = await sqs.GetQueueAttributesAsync(queueUrl, new List<string> { "ApproximateNumberOfMessages", "ApproximateNumberOfMessagesNotVisible" });
             Assert.Equal((0, 0), (left.ApproximateNumberOfMessages, left.ApproximateNumberOfMessagesNotVisible));
         }
+
+        [StandInFact]
+        public async Task ACompletedSurveyOfTheTeleconsultationsPatientIsToldToItsEventsHubAndAnUnknownPatientIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            var (hub, heard) = await HubAsync("teleconsultationEventsHub", ("SurveyCompleted", 0));
+            await using var _ = hub;
+            await hub.InvokeAsync("Connect", teleconsultationId);
+            var api = fixture.CreateClient();
+
+            await ModelAsync(await api.GetAsync($"/api/v3/scheduling/teleconsultations.setSurveyCompleted?teleconsultationId={teleconsultationId}&patientPk=25000000-0000-0000-0000-000000000101"));
+            var unknown = await ModelAsync(await api.GetAsync($"/api/v3/scheduling/teleconsultations.setSurveyCompleted?teleconsultationId={teleconsultationId}&patientPk=25000000-0000-0000-0000-000000009999"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(new[] { "SurveyCompleted " }, await HeardAsync(heard, x => x.Count > 0));
+            Assert.Equal("Patient doesn't exist", unknown.GetProperty("details")[0].GetProperty("description").GetString());
+        }
     }
 }

@@ -142,10 +142,9 @@ namespace SeldeZo.Database.Repositories.Patients
 
         public async Task<Patient> GetByPkAsync(Guid pkPatient)
         {
-            // FindAsync returns null for an unknown Pk, and the next line then throws instead of
-            // returning null as GetByIdAsync does.
+            // Null for an unknown Pk, as GetByIdAsync answers.
             var patient = await this.dbContext.CliUtentes.FindAsync(pkPatient);
-            return await GetByIdAsync(patient.M1SysClKey);
+            return patient == null ? null : await GetByIdAsync(patient.M1SysClKey);
         }
 
         public async Task UpdateAsync(Patient patient, long userId)
