@@ -287,5 +287,29 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal(new[] { "SurveyCompleted " }, await HeardAsync(heard, x => x.Count > 0));
             Assert.Equal("Patient doesn't exist", unknown.GetProperty("details")[0].GetProperty("description").GetString());
         }
+
+        [StandInFact]
+        public async Task TheLanguageTheUserSetsForAnInpatientAreaIsTheSelectedOneAndAnUnknownLanguageIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_AREAS_INTERNAMENTO WHERE M1SysClKey = 2511)
+BEGIN
+    SET IDENTITY_INSERT CLI_AREAS_INTERNAMENTO ON;
+    INSERT INTO CLI_AREAS_INTERNAMENTO (Pk, M1SysClKey, Nome, Activa, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000911', 2511, 'Piso 25', 1, 0);
+    SET IDENTITY_INSERT CLI_AREAS_INTERNAMENTO OFF;
+    SET IDENTITY_INSERT SYS_LINGUAGENS ON;
+    INSERT INTO SYS_LINGUAGENS (Pk, Codigo, Descricao, Activa) VALUES (2511, 'pt-PT', 'Portugues', 1), (2512, 'en-GB', 'English', 1);
+    SET IDENTITY_INSERT SYS_LINGUAGENS OFF;
+    INSERT INTO M1ORGANIZATION.InpatientWardPersonLink (PkInpatientArea, PkPerson, PkLanguage, M1SysDeleted) VALUES (2511, 2501, 2511, 0);
+END");
+            var app = fixture.CreateClient("app.inpatient");
+
+            await ModelAsync(await app.PostAsync("/api/v3/apps/appsManagement.inpatient.setLanguage", Json(new { inpatientAreaId = 2511, languageId = 2512 })));
+            var selected = await ModelAsync(await app.GetAsync("/api/v3/apps/appsManagement.inpatient.getSelectedLanguage?inpatientAreaId=2511"));
+            var unknown = await ModelAsync(await app.PostAsync("/api/v3/apps/appsManagement.inpatient.setLanguage", Json(new { inpatientAreaId = 2511, languageId = 2599 })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal((2512, "en-GB"), (selected.GetProperty("id").GetInt32(), selected.GetProperty("code").GetString()));
+            Assert.Equal("2599", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
     }
 }
