@@ -311,5 +311,32 @@ END");
             Assert.Equal((2512, "en-GB"), (selected.GetProperty("id").GetInt32(), selected.GetProperty("code").GetString()));
             Assert.Equal("2599", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
         }
+
+        [StandInFact]
+        public async Task AnEventOfTheCallIsRecordedOnTheTeleconsultation()
+        {
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+
+            await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation").PostAsync("/api/v3/scheduling/teleconsultations.generateEvent",
+                Json(new { teleconsultationId, teleconsultationEventType = 1, personIdentifier = new { id = "250001", idType = 2 }, personName = "Dr. Rui Matos" })));
+
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @teleconsultationId AND PkEventType = 1", new { teleconsultationId }));
+        }
+
+        [StandInFact]
+        public async Task ARelativesAppUserIsAddedToTheVideoCallAndAnUnknownOneIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, _) = await RegisteredAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.addPersonToCall", Json(new { teleconsultationId, personIdentifier = new { id = "250001", idType = 2 }, personName = "Ana" })));
+            var unknown = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.addPersonToCall", Json(new { teleconsultationId, personIdentifier = new { id = "259999", idType = 2 }, personName = "Rui" })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @teleconsultationId AND PkAppUser = @appUserId", new { teleconsultationId, appUserId }));
+            Assert.Equal("259999", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace SeldeZo.Database.Repositories.Scheduling
                                         .Where(x => x.Person.M1SysClKey == personId)
                                         .FirstOrDefaultAsync();
 
-            return Person.Load(queryResult.Person.Pk,
+            return queryResult == null ? null : Person.Load(queryResult.Person.Pk,
                                queryResult.Person.M1SysClKey,
                                queryResult.Person.Nome,
                                queryResult.OrganizationId,

@@ -11,6 +11,8 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation.Mappings
             // by-patient query each declare their own Identifier type.
             CreateMap<Identifier, Application.Services.Scheduling.Teleconsultation.Command.CreateTeleconsultationTriage.Identifier>();
             CreateMap<Identifier, Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationTriagesByPatient.Identifier>();
+            CreateMap<Identifier, Application.Services.Scheduling.Teleconsultation.Command.AddPersonToCall.Identifier>();
+            CreateMap<Identifier, Application.Services.Scheduling.Teleconsultation.Command.Obsolete.GenerateEvents.Identifier>();
         }
     }
 }

@@ -97,7 +97,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // late reports are rejected here without writing anything.
                 if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
-                    logger.LogWarning("Couldn't register patient call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    logger.LogWarning("Couldn't register patient call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientAnswerCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientAnswerCallCommandErrorCode>(RegisterPatientAnswerCallCommandErrorCode.invalid_teleconsultation_state));
                 }
 

@@ -96,7 +96,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // state returns an error with no argument, after all earlier checks have passed.
                 if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
-                    logger.LogWarning("Couldn't register error call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    logger.LogWarning("Couldn't register error call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientErrorCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientErrorCallCommandErrorCode>(RegisterPatientErrorCallCommandErrorCode.invalid_teleconsultation_state));
                 }
 

@@ -98,7 +98,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // state returns invalid_teleconsultation_state.
                 if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
-                    this.logger.LogWarning("Couldn't register patient hung up call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    this.logger.LogWarning("Couldn't register patient hung up call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientHangupCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientHangupCallCommandErrorCode>(RegisterPatientHangupCallCommandErrorCode.invalid_teleconsultation_state));
                 }
 

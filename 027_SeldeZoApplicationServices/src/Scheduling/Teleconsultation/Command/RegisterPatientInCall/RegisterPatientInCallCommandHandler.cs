@@ -98,7 +98,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // invalid_teleconsultation_state without detail text.
                 if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
-                    this.logger.LogWarning("Couldn't register patient in call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    this.logger.LogWarning("Couldn't register patient in call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientInCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientInCallCommandErrorCode>(RegisterPatientInCallCommandErrorCode.invalid_teleconsultation_state));
                 }
 

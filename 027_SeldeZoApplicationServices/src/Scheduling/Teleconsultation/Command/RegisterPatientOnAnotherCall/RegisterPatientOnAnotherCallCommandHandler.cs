@@ -100,7 +100,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // invalid_teleconsultation_state response implies the ids themselves were valid.
                 if (teleconsultation.State != TeleconsultationState.IN_CONSULTATION)
                 {
-                    this.logger.LogWarning("Couldn't register patient received call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    this.logger.LogWarning("Couldn't register patient received call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientOnAnotherCallCommandErrorCode>.Error(new ServiceErrorDetail<RegisterPatientOnAnotherCallCommandErrorCode>(RegisterPatientOnAnotherCallCommandErrorCode.invalid_teleconsultation_state));
                 }
 

@@ -91,7 +91,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // whenever the earlier validation already failed.
                 if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION)
                 {
-                    logger.LogWarning("Couldn't register patient received call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    logger.LogWarning("Couldn't register patient received call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientReceiveCallCommandErrorCode>.Error(
                         new ServiceErrorDetail<RegisterPatientReceiveCallCommandErrorCode>(RegisterPatientReceiveCallCommandErrorCode.invalid_teleconsultation_state));
                 }

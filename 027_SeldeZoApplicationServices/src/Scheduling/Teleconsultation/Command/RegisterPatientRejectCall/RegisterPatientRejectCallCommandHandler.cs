@@ -91,7 +91,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // state returns invalid_teleconsultation_state without saving.
                 if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION)
                 {
-                    logger.LogWarning("Couldn't register patient rejected call because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    logger.LogWarning("Couldn't register patient rejected call because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientRejectCallCommandErrorCode>.Error(
                         new ServiceErrorDetail<RegisterPatientRejectCallCommandErrorCode>(RegisterPatientRejectCallCommandErrorCode.invalid_teleconsultation_state));
                 }

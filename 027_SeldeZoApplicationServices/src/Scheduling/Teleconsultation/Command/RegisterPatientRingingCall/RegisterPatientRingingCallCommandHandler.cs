@@ -92,7 +92,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Regis
                 // its own single error, never combined with the others.
                 if (teleconsultation.State != Domain.Scheduling.Teleconsultation.Models.Enums.TeleconsultationState.IN_CONSULTATION)
                 {
-                    logger.LogWarning("Couldn't register call ringing because teleconsultation state is {TeleconsultationState}}", teleconsultation.State);
+                    logger.LogWarning("Couldn't register call ringing because teleconsultation state is {TeleconsultationState}", teleconsultation.State);
                     return ServiceResponseWithVoidOrError<RegisterPatientRingingCallCommandErrorCode>.Error(
                         new ServiceErrorDetail<RegisterPatientRingingCallCommandErrorCode>(RegisterPatientRingingCallCommandErrorCode.invalid_teleconsultation_state));
                 }
