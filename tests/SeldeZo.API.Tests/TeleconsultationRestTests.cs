@@ -338,5 +338,22 @@ END");
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @teleconsultationId AND PkAppUser = @appUserId", new { teleconsultationId, appUserId }));
             Assert.Equal("259999", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
         }
+
+        [StandInFact]
+        public async Task TheAppRegistersTheCallRingingInAConsultationAndOutOfOneItIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
+            Task<System.Net.Http.HttpResponseMessage> Ringing() => app.PostAsync("/api/v1/mobile/scheduling/teleconsultations.registerPatientRingingCall", Json(new { teleconsultationId, deviceId }));
+
+            var waiting = await ModelAsync(await Ringing(), HttpStatusCode.UnprocessableEntity);
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 2 WHERE Pk = @teleconsultationId", new { teleconsultationId });
+            await ModelAsync(await Ringing());
+
+            Assert.Equal("Teleconsultation is in an invalid state", waiting.GetProperty("details")[0].GetProperty("description").GetString());
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @teleconsultationId AND PkDevice = @deviceId", new { teleconsultationId, deviceId }));
+        }
     }
 }
