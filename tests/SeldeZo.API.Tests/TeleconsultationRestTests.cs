@@ -355,5 +355,18 @@ END");
             Assert.Equal("Teleconsultation is in an invalid state", waiting.GetProperty("details")[0].GetProperty("description").GetString());
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @teleconsultationId AND PkDevice = @deviceId", new { teleconsultationId, deviceId }));
         }
+
+        [StandInFact]
+        public async Task ThePatientOfAnAppointmentIsPutInThePlacesWaitingRoom()
+        {
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            AddClinicalRecord(connection, teleconsultationId);
+
+            await ModelAsync(await fixture.CreateClient("scheduling.waitingRoom").PostAsync("/api/v3/scheduling/waitingRooms.insertPatient",
+                Json(new { patientId = 2501, appointmentId = 2511, schedulePk = "25000000-0000-0000-0000-000000000601", scheduleType = 2, forcedOrder = 0 })));
+
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_SALAS_ESPERA WHERE Pk_marcacao = '25000000-0000-0000-0000-000000000711' AND Pk_local = '25000000-0000-0000-0000-000000000601'"));
+        }
     }
 }
