@@ -325,7 +325,7 @@ END");
         }
 
         [StandInFact]
-        public async Task ARelativesAppUserIsAddedToTheVideoCallAndAnUnknownOneIsAHandledError()
+        public async Task ARelativesAppUserIsAddedToTheVideoCallAndListedAndAnUnknownOneIsAHandledError()
         {
             using var connection = teleconsultations.Open();
             var (appUserId, _) = await RegisteredAppUserAsync();
@@ -335,7 +335,11 @@ END");
             await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.addPersonToCall", Json(new { teleconsultationId, personIdentifier = new { id = "250001", idType = 2 }, personName = "Ana" })));
             var unknown = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.addPersonToCall", Json(new { teleconsultationId, personIdentifier = new { id = "259999", idType = 2 }, personName = "Rui" })), HttpStatusCode.UnprocessableEntity);
 
-            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @teleconsultationId AND PkAppUser = @appUserId", new { teleconsultationId, appUserId }));
+            foreach (var version in new[] { "v2", "v3" })
+            {
+                var participants = await ModelAsync(await api.GetAsync($"/api/{version}/scheduling/teleconsultations.video.getParticipants?teleconsultationId={teleconsultationId}"));
+                Assert.Equal("250001", participants.EnumerateArray().Single().GetProperty("twilioIdentifier").GetString());
+            }
             Assert.Equal("259999", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
         }
 

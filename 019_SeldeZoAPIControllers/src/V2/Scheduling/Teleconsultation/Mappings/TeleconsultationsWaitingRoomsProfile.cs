@@ -46,6 +46,8 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation.Mappings
     {
         public TeleconsultationVideoParticipantProfile()
         {
+            CreateMap<Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationVideoParticipants.Identifier, Contracts.V2.Models.PatientAdministration.Identifier>();
+
             // Only the participant identifier needs an explicit rename, and every other member
             // maps by name.
             CreateMap<Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationVideoParticipants.TeleconsultationVideoParticipant, Contracts.V2.Models.Scheduling.Teleconsultation.TeleconsultationVideoParticipant>()
