@@ -15,8 +15,9 @@ using static SeldeZo.API.Tests.TeleconsultationTests;
 namespace SeldeZo.API.Tests
 {
     /// <summary>
-    /// Teleconsultation jobs that rest on a clinical record, payments, the mobile app, the SignalR hubs and the payment
-    /// callback queue, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501)
+    /// Teleconsultation jobs: notifications built from a clinical record, the simulated payment, the app's create, list and
+    /// call events, the SignalR hubs, the payment callback queue, call events and participants, the waiting room and the
+    /// inpatient app's language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501)
     /// and rows of their own (ids 2511 on).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
