@@ -5,7 +5,13 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
+using System.Text;
 using Dapper;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -15,7 +21,8 @@ namespace SeldeZo.API.Tests
     /// Scheduling jobs beside SchedulingBillingTests, on its rows (ids 2701) and on these (ids 2731…, keys 2731xxxx-…,
     /// inserted once): an organization whose installation row is missing with a user and a person, patient-app users
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
-    /// its summary, a prescribed drug with its document, another issued document).
+    /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701, a
+    /// phone appointment and an Active Directory domain.
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class SchedulingRestTests
@@ -52,8 +59,15 @@ INSERT INTO CLI_DOCUMENTOS_EMITIDOS (Pk, M1SysClKey, Pk_utente, Nome_documento, 
 INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_contacto, Utilizador_ins, Pedido_renovacao_recusado, Estado_info, Pk_documento) VALUES (@k7, 0, 0, @contact, 2701, 0, 1, @k5);
 INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, M1SysClKey, Pk_utente, Sys_deleted, Pk_receita, Descricao, Pk_medicamento, Id_molecula, Forma_galenica, Descricao_posologia) VALUES
     (@k8, 2731, @patient, 0, @k7, N'Paracetamol 2731', 2731, 27, N'Tablet', N'1 every 8 hours');
-INSERT INTO SIMPOSIUMTERAPEUTICO.Syn_Medicamento (Pk, Dose_comprimido) VALUES (2731, N'500 mg');",
-                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k99 = Key(99),
+INSERT INTO SIMPOSIUMTERAPEUTICO.Syn_Medicamento (Pk, Dose_comprimido) VALUES (2731, N'500 mg');
+INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Data_inicio, Sys_deleted, M1SysClKey) VALUES (@k9, @patient, @plan, 2701, '2020-01-01', 0, 2731);
+INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_agenda, Pk_utente, Pk_organizacao, Inicio, Fim, Pk_estado_presenca_utente, Tipo_contacto, Pk_pessoa)
+VALUES (@k10, 0, 2731, @doctor, @patient, @organization, '2030-01-11 10:00', '2030-01-11 10:30', 1, 4, @doctor);
+SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain ON;
+INSERT INTO M1LIST.ActiveDirectoryDomain (Pk, M1SysDeleted, Name, Address) VALUES (2731, 0, N'dc2731', N'LDAP://dc2731');
+SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;",
+                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k99 = Key(99),
+                              plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2),
                               user = SchedulingBillingRows.Key(3), contact = SchedulingBillingRows.Key(12), patient = SchedulingBillingRows.Key(8) });
                 inserted = true;
             }
@@ -107,5 +121,135 @@ INSERT INTO SIMPOSIUMTERAPEUTICO.Syn_Medicamento (Pk, Dose_comprimido) VALUES (2
             Assert.Equal(("Paracetamol 2731", "500 mg", 2731), ((string)drug["name"], (string)drug["dose"], (int)drug["documentId"]));
             Assert.Equal(new[] { "Sick note 2731" }, details["documents"].Select(x => (string)x["name"]));
         }
+
+        [StandInFact]
+        public async Task AUsersNameAndActiveDirectoryAccountsAreUpdatedAndItsLastProfileKept()
+        {
+            const string manage = "/api/v3/healthProfessionals/manage.";
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "healthProfessional.manage", "healthProfessional.read");
+            var suffix = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var personId = (int)(await ModelAsync(await client.PostAsync(manage + "createPerson", Json(new
+            {
+                name = "Eva Trinta " + suffix, shortName = "Eva", gender = "FEMALE", organizationId = SchedulingBillingRows.OrganizationId,
+                personTypeId = SchedulingBillingRows.PersonType, organicUnitIds = new[] { SchedulingBillingRows.OrganicUnitId }, isActive = true
+            }))))["personId"];
+            var userId = (long)(await ModelAsync(await client.PostAsync(manage + "createUser", Json(new
+            {
+                personId, username = "eva" + suffix, password = "Secret.27", userAccountRelation = new { isMainAccount = true }, userProfileIds = new[] { SchedulingBillingRows.UserProfileId }
+            }))))["userId"];
+
+            await ModelAsync(await client.PostAsync(manage + "updateUser", Json(new { id = userId, username = "eva.t" + suffix, userAccountRelation = new { isMainAccount = true, mainAccountId = (long?)null } })));
+            await ModelAsync(await client.PostAsync(manage + "activeDirectory.add", Json(new { userId, activeDirectoryConfiguration = new[] { new { sid = "S-1-5-2731", ldap = "LDAP://dc2731", username = "eva", activeDirectoryId = 2731 } } })));
+            await ModelAsync(await client.PostAsync(manage + "activeDirectory.update", Json(new { userId, activeDirectoryConfigurations = new[] { new { activeDirectoryId = 2731, username = "eva.t" } } })));
+
+            var user = (await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={personId}")))["user"];
+            Assert.Equal("eva.t" + suffix, (string)user["username"]);
+            Assert.Equal(("eva.t", 2731), ((string)user["userActiveDirectoryConfiguration"].Single()["username"], (int)user["userActiveDirectoryConfiguration"].Single()["activeDirectoryId"]));
+            await ModelAsync(await client.PostAsync(manage + "activeDirectory.remove", Json(new { userId, activeDirectoryIds = new[] { 2731 } })));
+            Assert.Empty((await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={personId}")))["user"]["userActiveDirectoryConfiguration"]);
+            // a user keeps one profile at least
+            Assert.Equal("3", await ErrorCodeAsync(await client.PostAsync(manage + "userProfiles.remove", Json(new { userId, profileIds = new[] { SchedulingBillingRows.UserProfileId } }))));
+        }
+
+        [StandInFact]
+        public async Task AUserIsCreatedOnlyForAPerson()
+        {
+            const string manage = "/api/v3/healthProfessionals/manage.";
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "healthProfessional.manage");
+
+            // invalid_person_id
+            Assert.Equal("1", await ErrorCodeAsync(await client.PostAsync(manage + "createUser", Json(new
+            {
+                personId = 2799, username = "nobody2799", password = "Secret.27", userAccountRelation = new { isMainAccount = true }, userProfileIds = new[] { SchedulingBillingRows.UserProfileId }
+            }))));
+        }
+
+        [StandInFact]
+        public async Task APartnerOrganizationIsAddedUpdatedAndRemoved()
+        {
+            const string partners = "/api/v3/configuration/partnerOrganizations.";
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "organization.partnerOrganization");
+            var code = "P" + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+            var id = (int)(await ModelAsync(await client.PostAsync(partners + "add", Json(new { code, name = "Partner 2731" }))))["id"];
+            await ModelAsync(await client.PostAsync(partners + "update", Json(new { partnerOrganizationId = id, name = "Partner 2731 B" })));
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal((code, "Partner 2731 B", false), connection.QuerySingle<(string, string, bool)>("SELECT Code, Name, M1SysDeleted FROM M1LIST.PartnerOrganization WHERE Pk = @id", new { id }));
+
+            await ModelAsync(await client.PostAsync(partners + "remove", Json(new { id })));
+            Assert.Equal(0, connection.ExecuteScalar<int>("SELECT COUNT(*) FROM M1LIST.PartnerOrganization WHERE Pk = @id", new { id }));
+        }
+
+        [StandInFact]
+        public async Task ASlotTypeIsLinkedToATicketSeriesOnce()
+        {
+            const string configuration = "/api/v1/m1/ticketSystem/configuration.";
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.ticket.system");
+            var link = Json(new { ticketSerieId = 2702, slotTypeId = 2701 });
+
+            await ModelAsync(await client.PostAsync(configuration + "addSlotTypeTicketSerie", link));
+            // already_exists
+            Assert.Equal("3", await ErrorCodeAsync(await client.PostAsync(configuration + "addSlotTypeTicketSerie", Json(new { ticketSerieId = 2702, slotTypeId = 2701 }))));
+            await ModelAsync(await client.PostAsync(configuration + "removeSlotTypeTicketSerie", Json(new { ticketSerieId = 2702, slotTypeId = 2701 })));
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal(0, connection.ExecuteScalar<int>("SELECT COUNT(*) FROM ORG_SERIES_SENHAS_QUIOSQUES_TIPOS_SLOT_MARCACOES WHERE Pk_serie_quiosque = @serie", new { serie = SchedulingBillingRows.Key(16) }));
+        }
+
+        [StandInFact]
+        public async Task AWallScreenHearsItsConfigurationAndPatientListChange()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.wall");
+            var server = (TestServer)fixture.Services.GetRequiredService<IServer>();
+            var heard = new List<string>();
+            await using var hub = new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, "wallHub"), HttpTransportType.LongPolling, options => options.HttpMessageHandlerFactory = _ => server.CreateHandler())
+                .Build();
+            hub.On<string>("ConfigurationUpdate", code => { lock (heard) heard.Add("configuration " + code); });
+            hub.On<string>("PatientListUpdate", location => { lock (heard) heard.Add("patients " + location); });
+            await hub.StartAsync();
+            await hub.InvokeAsync("Connect", "ER27");
+
+            await ModelAsync(await client.PostAsync("/api/v1/m1/wall/activities.sendConfigurationUpdate", new StringContent("\"ER27\"", Encoding.UTF8, "application/json")));
+            await ModelAsync(await client.PostAsync("/api/v1/m1/wall/activities.sendPatientListUpdate", Json(new { groupName = "ER27", pkLocation = "2731" })));
+
+            for (var i = 0; i < 100 && Heard().Length < 2; i++)
+                await Task.Delay(100);
+            Assert.Equal(new[] { "configuration ER27", "patients 2731" }, Heard().OrderBy(x => x));
+
+            string[] Heard()
+            {
+                lock (heard)
+                    return heard.ToArray();
+            }
+        }
+
+        [StandInFact]
+        public async Task APhoneAppointmentIsFinishedAndItsCancelledCallGivesUp()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "scheduling.appointment", "m1.scheduling.appointment");
+
+            await ModelAsync(await client.PostAsync("/api/v3/scheduling/appointments.finish", Json(new { appointmentId = 2731 })));
+            await ModelAsync(await client.PostAsync("/api/v1/m1/scheduling/appointments.cancelSOAPAppointment", Json(new { appointmentId = 2731, cancelReasonId = 1 })));
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            // GaveUp: no attempts are configured, so the first cancelled call closes the appointment
+            Assert.Equal(9, connection.ExecuteScalar<int>("SELECT Pk_estado_presenca_utente FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 2731"));
+            // invalid_appointment
+            Assert.Equal("1", await ErrorCodeAsync(await client.PostAsync("/api/v3/scheduling/appointments.finish", Json(new { appointmentId = 2799 }))));
+        }
+
+        [StandInFact]
+        public async Task AClaimIsSimulatedForAnAppUsersPlanAndCancelled()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_appuser_id"] = "2731" }, "ds.billing.claims");
+
+            var claim = await ModelAsync(await client.PostAsync("/api/ds/v1/billing/claims.simulate", Json(new
+            {
+                organizationId = SchedulingBillingRows.OrganizationId, patientHealthPlanId = 2731, clinicalProcedureId = SchedulingBillingRows.ClinicalProcedureId
+            })));
+            await ModelAsync(await client.PostAsync("/api/ds/v1/billing/claims.cancel", Json(new { claimId = (int)claim["id"] })));
+        }
+
+        private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
     }
 }

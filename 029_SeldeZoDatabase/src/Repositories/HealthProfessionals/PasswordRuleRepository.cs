@@ -35,8 +35,11 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
             // Each rule is added only when its setting is present, so an organization with no
             // settings gets an empty list.
             var rules = new List<IPasswordRule>();
-            // Assumes the organization exists; FirstOrDefaultAsync yields null for an unknown id
-            // and the property read would then throw.
+            // An unknown organization (a person that was not found) has no rules.
+            if (rulesResult == null)
+            {
+                return rules;
+            }
             if (rulesResult.Tamanho_minimo_password_utilizadores != null)
             {
                 rules.Add(new PasswordTooSmall(rulesResult.Tamanho_minimo_password_utilizadores.Value));

@@ -90,6 +90,12 @@ namespace SeldeZo.Application.Services.HealthProfessional.Query.GetHealthProfess
         public UserAccountRelation UserAccountRelation { get; set; }
         public List<int> UserProfileIds { get; set; }
         public List<UserActiveDirectoryConfiguration> UserActiveDirectoryConfiguration { get; set; }
+
+        public void Mapping(Profile profile)
+        {
+            profile.CreateMap<Domain.HealthProfessionals.Models.User, User>()
+                .ForMember(x => x.UserActiveDirectoryConfiguration, opt => opt.MapFrom(x => x.ActiveDirectoryConfiguration));
+        }
     }
 
     public class UserAccountRelation : IMapFrom<Domain.HealthProfessionals.Models.UserAccountRelation>
