@@ -22,7 +22,7 @@ namespace SeldeZo.API.Tests
     /// inserted once): an organization whose installation row is missing with a user and a person, patient-app users
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
     /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701, a
-    /// phone appointment and an Active Directory domain.
+    /// phone appointment, an Active Directory domain and a user profile.
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class SchedulingRestTests
@@ -65,8 +65,9 @@ INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_agenda, Pk_ute
 VALUES (@k10, 0, 2731, @doctor, @patient, @organization, '2030-01-11 10:00', '2030-01-11 10:30', 1, 4, @doctor);
 SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain ON;
 INSERT INTO M1LIST.ActiveDirectoryDomain (Pk, M1SysDeleted, Name, Address) VALUES (2731, 0, N'dc2731', N'LDAP://dc2731');
-SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;",
-                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k99 = Key(99),
+SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;
+INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k11, N'Nurses 2731', N'N2731', 0, 2731);",
+                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k99 = Key(99),
                               plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2),
                               user = SchedulingBillingRows.Key(3), contact = SchedulingBillingRows.Key(12), patient = SchedulingBillingRows.Key(8) });
                 inserted = true;
@@ -123,7 +124,7 @@ SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;",
         }
 
         [StandInFact]
-        public async Task AUsersNameAndActiveDirectoryAccountsAreUpdatedAndItsLastProfileKept()
+        public async Task AUsersNameDirectoryAccountsAndProfilesAreUpdatedAndItsLastProfileKept()
         {
             const string manage = "/api/v3/healthProfessionals/manage.";
             var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "healthProfessional.manage", "healthProfessional.read");
@@ -147,6 +148,9 @@ SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;",
             Assert.Equal(("eva.t", 2731), ((string)user["userActiveDirectoryConfiguration"].Single()["username"], (int)user["userActiveDirectoryConfiguration"].Single()["activeDirectoryId"]));
             await ModelAsync(await client.PostAsync(manage + "activeDirectory.remove", Json(new { userId, activeDirectoryIds = new[] { 2731 } })));
             Assert.Empty((await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={personId}")))["user"]["userActiveDirectoryConfiguration"]);
+            await ModelAsync(await client.PostAsync(manage + "userProfiles.add", Json(new { userId, profileIds = new[] { 2731 } })));
+            Assert.Equal(new[] { SchedulingBillingRows.UserProfileId, 2731 }, (await ModelAsync(await client.GetAsync($"/api/v3/healthProfessionals.getByPerson?personId={personId}")))["user"]["userProfileIds"].Select(x => (int)x).OrderBy(x => x));
+            await ModelAsync(await client.PostAsync(manage + "userProfiles.remove", Json(new { userId, profileIds = new[] { 2731 } })));
             // a user keeps one profile at least
             Assert.Equal("3", await ErrorCodeAsync(await client.PostAsync(manage + "userProfiles.remove", Json(new { userId, profileIds = new[] { SchedulingBillingRows.UserProfileId } }))));
         }
@@ -239,7 +243,7 @@ SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;",
         }
 
         [StandInFact]
-        public async Task AClaimIsSimulatedForAnAppUsersPlanAndCancelled()
+        public async Task AClaimIsSimulatedForAnAppUsersPlanCancelledAndCreated()
         {
             var client = Client(new Dictionary<string, object> { ["m1_appuser_id"] = "2731" }, "ds.billing.claims");
 
@@ -248,6 +252,11 @@ SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;",
                 organizationId = SchedulingBillingRows.OrganizationId, patientHealthPlanId = 2731, clinicalProcedureId = SchedulingBillingRows.ClinicalProcedureId
             })));
             await ModelAsync(await client.PostAsync("/api/ds/v1/billing/claims.cancel", Json(new { claimId = (int)claim["id"] })));
+            var created = await ModelAsync(await client.PostAsync("/api/ds/v1/billing/claims.create", Json(new
+            {
+                appUserId = 2731, organizationId = SchedulingBillingRows.OrganizationId, financialEntityId = SchedulingBillingRows.FinancialEntityId, clinicalProcedureId = SchedulingBillingRows.ClinicalProcedureId
+            })));
+            Assert.NotEqual((int)claim["id"], (int)created["id"]);
         }
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
