@@ -22,7 +22,7 @@ namespace SeldeZo.API.Tests
     /// inserted once): an organization whose installation row is missing with a user and a person, patient-app users
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
     /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701, a
-    /// phone appointment, an Active Directory domain and a user profile.
+    /// phone appointment, an Active Directory domain, a user profile and a waiting room.
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class SchedulingRestTests
@@ -66,6 +66,9 @@ VALUES (@k10, 0, 2731, @doctor, @patient, @organization, '2030-01-11 10:00', '20
 SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain ON;
 INSERT INTO M1LIST.ActiveDirectoryDomain (Pk, M1SysDeleted, Name, Address) VALUES (2731, 0, N'dc2731', N'LDAP://dc2731');
 SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;
+SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
+INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2731, 0, N'Room 2731', '2731', 0, 0, 15, 5, 3);
+SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
 INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k11, N'Nurses 2731', N'N2731', 0, 2731);",
                         new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k99 = Key(99),
                               plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2),
@@ -257,6 +260,21 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
                 appUserId = 2731, organizationId = SchedulingBillingRows.OrganizationId, financialEntityId = SchedulingBillingRows.FinancialEntityId, clinicalProcedureId = SchedulingBillingRows.ClinicalProcedureId
             })));
             Assert.NotEqual((int)claim["id"], (int)created["id"]);
+        }
+
+        [StandInFact]
+        public async Task AnAppUserCreatesAClaimInAWaitingRoomAndItsPayment()
+        {
+            const string claims = "/api/v1/mobile/billing/claims.";
+            var client = Client(new Dictionary<string, object> { ["m1_appuser_id"] = "2731" }, "mobile.billing.claims");
+            var claim = new { organizationId = SchedulingBillingRows.OrganizationId, waitingRoomId = 2731, patientHealthPlanId = 2731, clinicalProcedureId = SchedulingBillingRows.ClinicalProcedureId };
+
+            var simulated = await ModelAsync(await client.PostAsync(claims + "payments.simulate", Json(claim)));
+            var created = await ModelAsync(await client.PostAsync(claims + "create", Json(claim)));
+            var payment = await ModelAsync(await client.PostAsync(claims + "payments.create", Json(new { teleconsultationClaimId = (int)created["id"] })));
+            // PREAUTHORIZED: the insurer covers it all, nothing is left for the patient to pay
+            Assert.Equal((0m, 4), ((decimal)simulated["totalAmount"], (int)simulated["paymentState"]));
+            Assert.Equal(4, (int)payment["paymentState"]);
         }
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
