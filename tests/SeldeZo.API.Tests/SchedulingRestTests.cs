@@ -21,7 +21,7 @@ namespace SeldeZo.API.Tests
     /// Scheduling jobs beside SchedulingBillingTests, on its rows (ids 2701) and on these (ids 2731…, keys 2731xxxx-…,
     /// inserted once): an organization whose installation row is missing with a user and a person, patient-app users
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
-    /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701, a
+    /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701 with its insurer, a
     /// phone appointment, an Active Directory domain, a user profile and a waiting room.
     /// </summary>
     [Collection(ApiHostCollection.Name)]
@@ -60,7 +60,10 @@ INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_con
 INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, M1SysClKey, Pk_utente, Sys_deleted, Pk_receita, Descricao, Pk_medicamento, Id_molecula, Forma_galenica, Descricao_posologia) VALUES
     (@k8, 2731, @patient, 0, @k7, N'Paracetamol 2731', 2731, 27, N'Tablet', N'1 every 8 hours');
 INSERT INTO SIMPOSIUMTERAPEUTICO.Syn_Medicamento (Pk, Dose_comprimido) VALUES (2731, N'500 mg');
-INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Data_inicio, Sys_deleted, M1SysClKey) VALUES (@k9, @patient, @plan, 2701, '2020-01-01', 0, 2731);
+SET IDENTITY_INSERT CLI_SISTEMAS_SAUDE_UTENTES ON;
+INSERT INTO CLI_SISTEMAS_SAUDE_UTENTES (Pk, Pk_utente, Pk_sistema_saude, Num_beneficiario, Sys_deleted, M1SysClKey) VALUES (@k12, @patient, 2701, N'B2731', 0, 2731);
+SET IDENTITY_INSERT CLI_SISTEMAS_SAUDE_UTENTES OFF;
+INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Pk_sistema_saude_utente, Data_inicio, Sys_deleted, M1SysClKey) VALUES (@k9, @patient, @plan, 2701, 2731, '2020-01-01', 0, 2731);
 INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_agenda, Pk_utente, Pk_organizacao, Inicio, Fim, Pk_estado_presenca_utente, Tipo_contacto, Pk_pessoa)
 VALUES (@k10, 0, 2731, @doctor, @patient, @organization, '2030-01-11 10:00', '2030-01-11 10:30', 1, 4, @doctor);
 SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain ON;
@@ -70,7 +73,7 @@ SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
 INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2731, 0, N'Room 2731', '2731', 0, 0, 15, 5, 3);
 SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
 INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k11, N'Nurses 2731', N'N2731', 0, 2731);",
-                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k99 = Key(99),
+                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k12 = Key(12), k99 = Key(99),
                               plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2),
                               user = SchedulingBillingRows.Key(3), contact = SchedulingBillingRows.Key(12), patient = SchedulingBillingRows.Key(8) });
                 inserted = true;
@@ -275,6 +278,30 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
             // PREAUTHORIZED: the insurer covers it all, nothing is left for the patient to pay
             Assert.Equal((0m, 4), ((decimal)simulated["totalAmount"], (int)simulated["paymentState"]));
             Assert.Equal(4, (int)payment["paymentState"]);
+        }
+
+        [StandInFact]
+        public async Task AKioskIsFoundByItsComputerWithItsSeries()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "kiosk");
+
+            var kiosk = await ModelAsync(await client.GetAsync("/api/v3/kiosk/ticketSystems.info?computerName=KIOSK27"));
+            Assert.Equal((SchedulingBillingRows.TicketSystemId, SchedulingBillingRows.OrganizationId), ((int)kiosk["id"], (int)kiosk["organizationId"]));
+            var series = await ModelAsync(await client.GetAsync($"/api/v3/kiosk/ticketSystems.listSeries?ticketSystemId={SchedulingBillingRows.TicketSystemId}&serieType=all"));
+            Assert.Equal(new[] { 2701, 2702 }, series.Select(x => (int)x["id"]).OrderBy(x => x));
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, (await client.GetAsync("/api/v3/kiosk/ticketSystems.info?computerName=NONE27")).StatusCode);
+        }
+
+        [StandInFact]
+        public async Task APatientsAppointmentsAndHealthPlansAreListed()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "scheduling.appointment");
+            var patient = "patientId=" + SchedulingBillingRows.PatientId;
+
+            Assert.Contains(await ModelAsync(await client.GetAsync("/api/v3/scheduling/appointments.listFutureByPatient?" + patient)), x => (int)x["id"] == SchedulingBillingRows.AppointmentId);
+            Assert.Contains(await ModelAsync(await client.GetAsync("/api/v3/scheduling/appointments.listAllByPatient?" + patient)), x => (int)x["id"] == SchedulingBillingRows.AppointmentId);
+            var plan = (await ModelAsync(await client.GetAsync("/api/v3/scheduling/appointments.vacancySearch.listHealthPlansByPatient?" + patient))).Single();
+            Assert.Equal((2731, "Plan 27", "Insurer 27", "B2731"), ((int)plan["id"], (string)plan["healthPlanName"], (string)plan["financialEntityName"], (string)plan["beneficiaryNumber"]));
         }
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
