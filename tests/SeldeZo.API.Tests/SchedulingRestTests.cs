@@ -22,7 +22,8 @@ namespace SeldeZo.API.Tests
     /// inserted once): an organization whose installation row is missing with a user and a person, patient-app users
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
     /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701 with its insurer, a
-    /// phone appointment, an Active Directory domain, a user profile and a waiting room.
+    /// phone appointment, an Active Directory domain, a user profile, a waiting room and the
+    /// wall procedures of the organization (patients, metrics, vitals).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class SchedulingRestTests
@@ -72,6 +73,11 @@ SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;
 SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
 INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2731, 0, N'Room 2731', '2731', 0, 0, 15, 5, 3);
 SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+EXEC(N'CREATE PROCEDURE [M1WALL].[SpPatients2731] @organizationId int, @pkSections nvarchar(max) AS
+    SELECT u.M1SysClKey AS PatientId, u.Nome AS Name, @pkSections AS Sections FROM ORG_ORGANIZACOES o INNER JOIN CLI_UTENTES u ON u.Pk_organizacao = o.Pk WHERE o.M1SysClKey = @organizationId');
+EXEC(N'CREATE PROCEDURE [M1WALL].[SpMetrics2731] @organizationId int, @pkSections nvarchar(max) AS
+    SELECT N''Waiting'' AS FieldName, u.M1SysClKey AS PatientId FROM ORG_ORGANIZACOES o INNER JOIN CLI_UTENTES u ON u.Pk_organizacao = o.Pk WHERE o.M1SysClKey = @organizationId');
+EXEC(N'CREATE PROCEDURE [M1WALL].[SpVitals2731] @organizationId int, @patientId int AS SELECT N''120/80'' AS BP, @patientId AS PatientId');
 INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k11, N'Nurses 2731', N'N2731', 0, 2731);",
                         new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k12 = Key(12), k99 = Key(99),
                               plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2),
@@ -302,6 +308,22 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
             Assert.Contains(await ModelAsync(await client.GetAsync("/api/v3/scheduling/appointments.listAllByPatient?" + patient)), x => (int)x["id"] == SchedulingBillingRows.AppointmentId);
             var plan = (await ModelAsync(await client.GetAsync("/api/v3/scheduling/appointments.vacancySearch.listHealthPlansByPatient?" + patient))).Single();
             Assert.Equal((2731, "Plan 27", "Insurer 27", "B2731"), ((int)plan["id"], (string)plan["healthPlanName"], (string)plan["financialEntityName"], (string)plan["beneficiaryNumber"]));
+        }
+
+        [StandInFact]
+        public async Task AWallListsThePatientsMetricsAndDetailTheOrganizationsProceduresGive()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.wall");
+            var wall = $"/api/v1/m1/wall.{{0}}?organizationId={SchedulingBillingRows.OrganizationId}&pkSections={SchedulingBillingRows.Key(21)}&spName=M1WALL.";
+
+            var patient = (await ModelAsync(await client.GetAsync(string.Format(wall, "listPatients") + "SpPatients2731"))).Single();
+            Assert.Equal((SchedulingBillingRows.PatientId, "Joao Vinte", SchedulingBillingRows.Key(21).ToString()), ((int)patient["PatientId"], (string)patient["Name"], (string)patient["Sections"]));
+            var metric = (await ModelAsync(await client.GetAsync(string.Format(wall, "listMetrics") + "SpMetrics2731")))["entries"].Single();
+            Assert.Equal(("Waiting", SchedulingBillingRows.PatientId), ((string)metric["fieldName"], (int)metric["patientId"]));
+            var vitals = (JProperty)(await ModelAsync(await client.GetAsync($"/api/v1/m1/wall.getPatientDetail?organizationId={SchedulingBillingRows.OrganizationId}&spNames=M1WALL.SpVitals2731&patientId={SchedulingBillingRows.PatientId}"))).First;
+            Assert.Equal("120/80", (string)vitals.Value.Single()["BP"]);
+            // invalid_sp
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, (await client.GetAsync(string.Format(wall, "listPatients") + "SpNone2731")).StatusCode);
         }
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
