@@ -23,7 +23,8 @@ namespace SeldeZo.API.Tests
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
     /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701 with its insurer, a
     /// phone appointment, an Active Directory domain, a user profile, a waiting room and the
-    /// wall procedures of the organization (patients, metrics, vitals).
+    /// wall procedures of the organization (patients, metrics, vitals), a
+    /// professional with a photo and a place of organic unit 2701.
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class SchedulingRestTests
@@ -78,9 +79,14 @@ EXEC(N'CREATE PROCEDURE [M1WALL].[SpPatients2731] @organizationId int, @pkSectio
 EXEC(N'CREATE PROCEDURE [M1WALL].[SpMetrics2731] @organizationId int, @pkSections nvarchar(max) AS
     SELECT N''Waiting'' AS FieldName, u.M1SysClKey AS PatientId FROM ORG_ORGANIZACOES o INNER JOIN CLI_UTENTES u ON u.Pk_organizacao = o.Pk WHERE o.M1SysClKey = @organizationId');
 EXEC(N'CREATE PROCEDURE [M1WALL].[SpVitals2731] @organizationId int, @patientId int AS SELECT N''120/80'' AS BP, @patientId AS PatientId');
+INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Nome_abreviado, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa, Fotografia)
+VALUES (@k13, 0, N'Luis Trinta', N'Luis', 2732, @installation, @organization, @organization, 1, 0xFFD8FF2731);
+SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO ON;
+INSERT INTO ORG_LOCAIS_ORGANIZACAO (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Nome, Pk_unidade_organica, Bloco_operatorio) VALUES (@k14, 0, 2731, @organization, N'Room 27 A', @unit, 0);
+SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO OFF;
 INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k11, N'Nurses 2731', N'N2731', 0, 2731);",
-                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k12 = Key(12), k99 = Key(99),
-                              plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2),
+                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k12 = Key(12), k13 = Key(13), k14 = Key(14), k99 = Key(99),
+                              plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2), installation = SchedulingBillingRows.Key(1), unit = SchedulingBillingRows.Key(21),
                               user = SchedulingBillingRows.Key(3), contact = SchedulingBillingRows.Key(12), patient = SchedulingBillingRows.Key(8) });
                 inserted = true;
             }
@@ -296,6 +302,9 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
             var series = await ModelAsync(await client.GetAsync($"/api/v3/kiosk/ticketSystems.listSeries?ticketSystemId={SchedulingBillingRows.TicketSystemId}&serieType=all"));
             Assert.Equal(new[] { 2701, 2702 }, series.Select(x => (int)x["id"]).OrderBy(x => x));
             Assert.Equal(HttpStatusCode.UnprocessableEntity, (await client.GetAsync("/api/v3/kiosk/ticketSystems.info?computerName=NONE27")).StatusCode);
+            var m1 = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.ticket.system");
+            var configuration = await ModelAsync(await m1.GetAsync("/api/v1/m1/ticketSystem/configuration.info?computerName=kiosk27"));
+            Assert.Equal(("KIOSK27", SchedulingBillingRows.OrganizationId), ((string)configuration["name"], (int)configuration["intOrganizationId"]));
         }
 
         [StandInFact]
@@ -324,6 +333,25 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
             Assert.Equal("120/80", (string)vitals.Value.Single()["BP"]);
             // invalid_sp
             Assert.Equal(HttpStatusCode.UnprocessableEntity, (await client.GetAsync(string.Format(wall, "listPatients") + "SpNone2731")).StatusCode);
+        }
+
+        [StandInFact]
+        public async Task AProfessionalsPhotoIsGiven()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "healthProfessional.read");
+
+            var photo = await client.GetAsync("/api/v3/healthProfessionals.getPhoto?personId=2732");
+            Assert.Equal(HttpStatusCode.OK, photo.StatusCode);
+            Assert.Equal(new byte[] { 0xFF, 0xD8, 0xFF, 0x27, 0x31 }, await photo.Content.ReadAsByteArrayAsync());
+        }
+
+        [StandInFact]
+        public async Task AWallsSectorsAreTheOrganicUnitsWithTheirPlaces()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.wall");
+
+            var sector = (await ModelAsync(await client.GetAsync($"/api/v1/m1/wall/configuration.listSectors?organizationId={SchedulingBillingRows.OrganizationId}&listTypeId=3"))).Single();
+            Assert.Equal(("Cardiology unit 27", "Room 27 A"), ((string)sector["name"], (string)sector["sections"].Single()["name"]));
         }
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");

@@ -16,5 +16,12 @@ namespace SeldeZo.Application.Services.TicketSystem.Query.GetTicketSystemConfigu
         public double? ToleranceTime { get; set; }
         public string HealthCareCenterCode { get; set; }
         public string HealthCareCenterExtensionCode { get; set; }
+
+        // The names the handler's query gives these columns.
+        public string AutomaticTicketSystemName { set => Name = value; }
+        public string ClinicName { set => LocationName = value; }
+        public bool SinusPlugin { set => UseSinusSystem = value; }
+        public string MedicalCentreId { set => HealthCareCenterCode = value; }
+        public string ExtMedicalCentreId { set => HealthCareCenterExtensionCode = value; }
     }
 }
