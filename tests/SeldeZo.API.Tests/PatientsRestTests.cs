@@ -80,5 +80,34 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
             Assert.True(response.StatusCode == HttpStatusCode.OK, body);
             Assert.Contains("Amoxicillin 26", body);
         }
+
+        [StandInFact]
+        public async Task AnUnknownPatientsUpdateIsAnInvalidPatient()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+
+            foreach (var route in new[] { "/api/v3/patients/manage.update", "/api/v2/patientAdministration/patients.update" })
+            {
+                var response = await client.PostAsync(route, Json(new { patientId = 2_699_999, name = "Nobody 26" }));
+                var body = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == (HttpStatusCode)422, route + " " + body);
+                Assert.Contains("Patient doesn't exist or is inaccessible", body);
+            }
+        }
+
+        /// <summary>System.Drawing reads the image through libgdiplus here.</summary>
+        [StandInFact]
+        public async Task APhotoIsSetAndRead()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, _, _) = await PatientsTests.CreatePatientAsync(client);
+            var png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC");
+
+            var response = await client.PostAsync("/api/v3/patients/manage.setPhoto",
+                new MultipartFormDataContent { { new StringContent(id.ToString()), "PatientId" }, { new ByteArrayContent(png), "File", "photo.png" } });
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, await response.Content.ReadAsStringAsync());
+            Assert.Equal(png, await client.GetByteArrayAsync($"/api/v3/patients.getPhoto?patientId={id}"));
+        }
     }
 }
