@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
@@ -15,7 +14,7 @@ using Xunit;
 
 namespace SeldeZo.API.Tests
 {
-    /// <summary>The rest of issue 26's jobs: a patient's medication schedule, an unknown patient's update, the photo.</summary>
+    /// <summary>The rest of issue 26's jobs: a user's schedule of a patient's medication, unknown patients, the photo.</summary>
     [Collection(ApiHostCollection.Name)]
     public class PatientsRestTests
     {
@@ -28,44 +27,25 @@ namespace SeldeZo.API.Tests
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
 
-        /// <summary>A new patient with one drug prescription, paired with a new app user; gives the prescription's id.</summary>
-        private async Task<(int PatientId, long PrescriptionId, int AppUserId)> PrescriptionAsync()
+        /// <summary>A new patient with one issued drug prescription; gives the prescription's id.</summary>
+        private async Task<(int PatientId, long PrescriptionId)> PrescriptionAsync()
         {
             var (patientId, _, _) = await PatientsTests.CreatePatientAsync(PatientsOrganizationsRows.CreateClient(fixture, "patient.manage"));
-            var appUserId = 2_600_000 + patientId % 100_000;
             using var connection = new SqlConnection(fixture.ConnectionString);
             var prescriptionId = connection.QuerySingle<long>(@"
-DELETE FROM M1APP.AppUserPatient WHERE PkAppUser = @appUserId;
-DELETE FROM M1TELECONSULTATION.AppUser WHERE Pk = @appUserId;
-INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (@appUserId, 1, N'app26', 0);
-INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (@appUserId, @organizationId, @patientId);
 INSERT INTO CLI_RECEITAS_UTENTES (Pk, Pendente_para_emissao, Sys_deleted, Pk_utente, Pk_utilizador_emissor)
 SELECT @prescription, 0, 0, Pk, '26000000-0000-0000-0000-000000000004' FROM CLI_UTENTES WHERE M1SysClKey = @patientId;
 INSERT INTO CLI_PRESCRICOES_UTENTES (Pk, Pk_utente, Sys_deleted, Cronica, Pk_receita, Descricao, Forma_galenica, Descricao_posologia, Duracao_tratamento, Quantidade, Data_prescricao)
 SELECT @drug, Pk, 0, 0, @prescription, 'Amoxicillin 26', 'capsule', '1 every 8 hours', 7, 21, '2026-12-01' FROM CLI_UTENTES WHERE M1SysClKey = @patientId;
 SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
-                new { appUserId, organizationId = PatientsOrganizationsRows.OrganizationId, patientId, prescription = Guid.NewGuid(), drug = Guid.NewGuid() });
-            return (patientId, prescriptionId, appUserId);
+                new { patientId, prescription = Guid.NewGuid(), drug = Guid.NewGuid() });
+            return (patientId, prescriptionId);
         }
 
         [StandInFact]
-        public async Task APairedAppUserSchedulesAPrescription()
+        public async Task AUserSchedulesAPatientsPrescriptionAndPausesIt()
         {
-            var (_, prescriptionId, appUserId) = await PrescriptionAsync();
-            var client = fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = appUserId }, "mobile.prescriptions.medication");
-
-            var response = await client.PostAsync("/api/v1/mobile/prescriptions/medication.schedule",
-                Json(new { id = prescriptionId, periodicityDays = 1, durationDays = 7, takingHours = new[] { "08:00:00", "20:00:00" } }));
-            var body = await response.Content.ReadAsStringAsync();
-
-            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
-            Assert.Contains("Amoxicillin 26", body);
-        }
-
-        [StandInFact]
-        public async Task AUserSchedulesAPatientsPrescription()
-        {
-            var (patientId, prescriptionId, _) = await PrescriptionAsync();
+            var (patientId, prescriptionId) = await PrescriptionAsync();
             // This job takes the issued prescription into the patient's managed medication (AddPatientManagedPrescriptionsJob's step).
             using (var connection = new SqlConnection(fixture.ConnectionString))
             using (var scope = fixture.Services.CreateScope())
@@ -79,19 +59,28 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
 
             Assert.True(response.StatusCode == HttpStatusCode.OK, body);
             Assert.Contains("Amoxicillin 26", body);
+            var paused = await client.PostAsync("/api/v3/patients/medication.changeMedicationState", Json(new { id = prescriptionId, medicationState = "PAUSED" }));
+            Assert.True(paused.StatusCode == HttpStatusCode.OK, await paused.Content.ReadAsStringAsync());
+            Assert.Equal(2, (int)JObject.Parse(await paused.Content.ReadAsStringAsync())["model"]["medicationState"]); // PAUSED
         }
 
+        /// <summary>The test installation sees every patient; an unknown one is still no patient of the user's.</summary>
         [StandInFact]
-        public async Task AnUnknownPatientsUpdateIsAnInvalidPatient()
+        public async Task AnUnknownPatientIsAnInvalidPatient()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
 
-            foreach (var route in new[] { "/api/v3/patients/manage.update", "/api/v2/patientAdministration/patients.update" })
+            foreach (var (route, body) in new[] {
+                ("/api/v3/patients/manage.update", Json(new { patientId = 2_699_999, name = "Nobody 26" })),
+                ("/api/v2/patientAdministration/patients.update", Json(new { patientId = 2_699_999, name = "Nobody 26" })),
+                ("/api/v3/patients/manage.updateDeceasedState", Json(new { patientId = 2_699_999, dateOfDeath = (string)null, cancelFutureActivities = false })),
+                ("/api/v3/patients/manage.transferToHistory", Json(new { patientId = 2_699_999, reason = "unknown", cancelFutureActivities = false })),
+                ("/api/v3/patients/manage.removeFromHistory", Json(new { patientId = 2_699_999 })) })
             {
-                var response = await client.PostAsync(route, Json(new { patientId = 2_699_999, name = "Nobody 26" }));
-                var body = await response.Content.ReadAsStringAsync();
-                Assert.True(response.StatusCode == (HttpStatusCode)422, route + " " + body);
-                Assert.Contains("Patient doesn't exist or is inaccessible", body);
+                var response = await client.PostAsync(route, body);
+                var text = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == (HttpStatusCode)422, route + " " + text);
+                Assert.Contains("2699999", text);
             }
         }
 

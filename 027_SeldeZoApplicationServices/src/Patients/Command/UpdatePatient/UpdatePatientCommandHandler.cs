@@ -69,9 +69,6 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
         return ServiceResponseWithVoidOrError<UpdatePatientCommandErrorCode>.Error("The request has some invalid data", requestErrors.ToArray());
       
       var patient = await patientsRepository.GetByIdAsync(request.PatientId);
-      // An installation that sees every patient lets an unknown id through the access check.
-      if (patient == null)
-        return ServiceResponseWithVoidOrError<UpdatePatientCommandErrorCode>.Error("The request has some invalid data", new ServiceErrorDetail<UpdatePatientCommandErrorCode>(UpdatePatientCommandErrorCode.invalid_patient, request.PatientId.ToString()));
       
       // Bit flags start empty. Each applied change ORs in the checks the validator must run, so
       // fields the request leaves alone are not re-validated.
