@@ -98,5 +98,57 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
             Assert.True(response.StatusCode == HttpStatusCode.OK, await response.Content.ReadAsStringAsync());
             Assert.Equal(png, await client.GetByteArrayAsync($"/api/v3/patients.getPhoto?patientId={id}"));
         }
+
+        [StandInFact]
+        public async Task APatientIsCreatedAndUpdatedThroughThePublicAndDsRoutes()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "public.patient.manage", "ds.patient.manage");
+            var (id, name, _) = await PatientsTests.CreatePatientAsync(client, "/api/v1/public/patients/manage.create");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+
+            foreach (var (route, newName) in new[] { ("/api/v1/public/patients/manage.update", name + " public"), ("/api/ds/v1/patients.update", name + " ds") })
+            {
+                var response = await client.PostAsync(route, Json(new { patientId = id, name = newName }));
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + await response.Content.ReadAsStringAsync());
+                Assert.Equal(newName, connection.QuerySingle<string>("SELECT Nome FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id }));
+            }
+        }
+
+        /// <summary>The DS route gives no process number, and the code requires one whatever the organization's numbering.</summary>
+        [StandInFact]
+        public async Task ADsCreateNeedsAProcessNumber()
+        {
+            var response = await PatientsOrganizationsRows.CreateClient(fixture, "ds.patient.manage").PostAsync("/api/ds/v1/patients.create",
+                Json(new { name = "DS 26", dateOfBirth = "1980-05-04", gender = "FEMALE", organizationId = PatientsOrganizationsRows.OrganizationId }));
+
+            Assert.Equal((HttpStatusCode)422, response.StatusCode);
+            Assert.Contains("Process number is required", await response.Content.ReadAsStringAsync());
+        }
+
+        [StandInFact]
+        public async Task AHealthPlanIsUpdatedThroughThePublicAndDsRoutes()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.manage", "ds.patient.manage");
+            var (id, _, _) = await PatientsTests.CreatePatientAsync(client);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"
+INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) SELECT 2660, 0, 'Insurer 26', 0, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Codigo = 2660);
+INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Codigo, Sys_deleted, Pk_organizacao, Activo)
+SELECT '26000000-0000-0000-0000-000000000061', 2661, 'Plan 26', 'P26', 0, @organizationPk, 1 WHERE NOT EXISTS (SELECT 1 FROM CLI_PLANOS_SAUDE WHERE M1SysClKey = 2661);
+INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SELECT 2661, 2660 WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.ViewHealthPlanEntityLink WHERE PkHealthPlan = 2661);",
+                new { organizationPk = PatientsOrganizationsRows.OrganizationPk });
+            var added = await client.PostAsync("/api/v1/public/patients/manage.addPatientHealthPlan",
+                Json(new { healthPlanId = 2661, patientId = id, beneficiaryNumber = "C26", startDate = "2026-01-01", financialEntityId = 2660, isMainFinancialEntity = true }));
+            Assert.True(added.StatusCode == HttpStatusCode.OK, await added.Content.ReadAsStringAsync());
+            var plan = connection.QuerySingle<int>("SELECT psu.M1SysClKey FROM CLI_PLANOS_SAUDE_UTENTES psu INNER JOIN CLI_UTENTES u ON u.Pk = psu.Pk_utente WHERE u.M1SysClKey = @id", new { id });
+
+            foreach (var (route, number) in new[] { ("/api/v1/public/patients/manage.updatePatientHealthPlan", "C27"), ("/api/ds/v1/patients.updatdraraTroPlan", "C28") })
+            {
+                var response = await client.PostAsync(route, Json(new { id = plan, patientId = id, beneficiaryNumber = number }));
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + await response.Content.ReadAsStringAsync());
+                Assert.Equal(number, connection.QuerySingle<string>(
+                    "SELECT s.Num_beneficiario FROM CLI_PLANOS_SAUDE_UTENTES p INNER JOIN CLI_SISTEMAS_SAUDE_UTENTES s ON s.M1SysClKey = p.Pk_sistema_saude_utente WHERE p.M1SysClKey = @plan", new { plan }));
+            }
+        }
     }
 }
