@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
@@ -7,6 +8,10 @@ using System.Text;
 using System.Threading.Tasks;
 using Dapper;
 using MediatR;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using SeldeZo.Application.Services.Prescription.Medication.Command.AddPatientMedication;
 using Newtonsoft.Json.Linq;
@@ -149,6 +154,38 @@ INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SEL
                 Assert.Equal(number, connection.QuerySingle<string>(
                     "SELECT s.Num_beneficiario FROM CLI_PLANOS_SAUDE_UTENTES p INNER JOIN CLI_SISTEMAS_SAUDE_UTENTES s ON s.M1SysClKey = p.Pk_sistema_saude_utente WHERE p.M1SysClKey = @plan", new { plan }));
             }
+        }
+
+        /// <summary>A text and an image reach the bed's handy device in its hub group; what is no image is refused.</summary>
+        [StandInFact]
+        public async Task TheHandyDeviceGetsTheTextAndImageSubmittedToIt()
+        {
+            var client = fixture.CreateClient("mobile");
+            var server = (TestServer)fixture.Services.GetRequiredService<IServer>();
+            var (groupId, texts, images) = (Guid.NewGuid(), new List<string>(), new List<byte[]>());
+            await using var hub = new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, "handyHub"), HttpTransportType.LongPolling, options =>
+                {
+                    options.HttpMessageHandlerFactory = _ => server.CreateHandler();
+                    options.AccessTokenProvider = () => Task.FromResult(client.DefaultRequestHeaders.Authorization.Parameter);
+                })
+                .Build();
+            hub.On<string>("SubmitText", text => { lock (texts) texts.Add(text); });
+            hub.On<byte[]>("SubmitImage", image => { lock (images) images.Add(image); });
+            await hub.StartAsync();
+            await hub.InvokeAsync("Connect", groupId);
+            var png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC");
+            MultipartFormDataContent Image(byte[] bytes) => new MultipartFormDataContent { { new StringContent(groupId.ToString()), "GroupId" }, { new ByteArrayContent(bytes), "Image", "bed.png" } };
+
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v1/mobile/handy.submitText", Json(new { text = "Water please 26", groupId }))).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v1/mobile/handy.submitImage", Image(png))).StatusCode);
+            var refused = await client.PostAsync("/api/v1/mobile/handy.submitImage", Image(Encoding.ASCII.GetBytes("not an image")));
+
+            for (var i = 0; i < 50 && (texts.Count == 0 || images.Count == 0); i++)
+                await Task.Delay(100);
+            Assert.Equal("Water please 26", Assert.Single(texts));
+            Assert.NotEmpty(Assert.Single(images));
+            Assert.Equal((HttpStatusCode)422, refused.StatusCode);
         }
     }
 }
