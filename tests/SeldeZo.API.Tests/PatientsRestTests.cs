@@ -32,6 +32,19 @@ namespace SeldeZo.API.Tests
 
         private static StringContent Json(object body) => new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json");
 
+        /// <summary>A patient-app client of a new app user paired with the patient.</summary>
+        private HttpClient AppClient(int patientId)
+        {
+            var appUserId = 2_600_000 + patientId % 100_000;
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"DELETE FROM M1APP.AppUserPatient WHERE PkAppUser = @appUserId;
+DELETE FROM M1TELECONSULTATION.AppUser WHERE Pk = @appUserId;
+INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (@appUserId, 1, N'app26', 0);
+INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (@appUserId, @organizationId, @patientId);",
+                    new { appUserId, organizationId = PatientsOrganizationsRows.OrganizationId, patientId });
+            return fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = appUserId }, "mobile.patients.read");
+        }
+
         /// <summary>A new patient with one issued drug prescription; gives the prescription's id.</summary>
         private async Task<(int PatientId, long PrescriptionId)> PrescriptionAsync()
         {
@@ -89,11 +102,11 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
             }
         }
 
-        /// <summary>System.Drawing reads the image through libgdiplus here.</summary>
+        /// <summary>System.Drawing reads the image through libgdiplus here. The patient app reads the photo of its paired patient.</summary>
         [StandInFact]
-        public async Task APhotoIsSetAndRead()
+        public async Task APhotoIsSetAndReadOnEveryRoute()
         {
-            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read", "mobile");
             var (id, _, _) = await PatientsTests.CreatePatientAsync(client);
             var png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC");
 
@@ -101,7 +114,9 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
                 new MultipartFormDataContent { { new StringContent(id.ToString()), "PatientId" }, { new ByteArrayContent(png), "File", "photo.png" } });
 
             Assert.True(response.StatusCode == HttpStatusCode.OK, await response.Content.ReadAsStringAsync());
-            Assert.Equal(png, await client.GetByteArrayAsync($"/api/v3/patients.getPhoto?patientId={id}"));
+            foreach (var route in new[] { "/api/v3/patients.getPhoto", "/api/v2/patientAdministration/patients.getPhoto", "/api/v1/mobile/handy.getPatientPhoto" })
+                Assert.Equal(png, await client.GetByteArrayAsync($"{route}?patientId={id}"));
+            Assert.Equal(png, await AppClient(id).GetByteArrayAsync("/api/v1/mobile/patients.getPhoto"));
         }
 
         [StandInFact]
@@ -131,7 +146,7 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
         }
 
         [StandInFact]
-        public async Task AHealthPlanIsUpdatedThroughThePublicAndDsRoutes()
+        public async Task AHealthPlanIsUpdatedThroughThePublicAndDsRoutesAndItsEntityListedToThePatientApp()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.manage", "ds.patient.manage");
             var (id, _, _) = await PatientsTests.CreatePatientAsync(client);
@@ -154,6 +169,8 @@ INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SEL
                 Assert.Equal(number, connection.QuerySingle<string>(
                     "SELECT s.Num_beneficiario FROM CLI_PLANOS_SAUDE_UTENTES p INNER JOIN CLI_SISTEMAS_SAUDE_UTENTES s ON s.M1SysClKey = p.Pk_sistema_saude_utente WHERE p.M1SysClKey = @plan", new { plan }));
             }
+            var entities = JObject.Parse(await AppClient(id).GetStringAsync("/api/v1/mobile/patients.listFinancialEntities"))["model"];
+            Assert.Equal((2660, "Insurer 26"), ((int)Assert.Single(entities)["id"], (string)entities[0]["name"]));
         }
 
         /// <summary>A text and an image reach the bed's handy device in its hub group; what is no image is refused.</summary>
