@@ -61,7 +61,7 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
         }
 
         [StandInFact]
-        public async Task AUserSchedulesAPatientsPrescriptionAndPausesIt()
+        public async Task AUserSchedulesPausesAndCancelsAPatientsPrescription()
         {
             var (patientId, prescriptionId) = await PrescriptionAsync();
             // This job takes the issued prescription into the patient's managed medication (AddPatientManagedPrescriptionsJob's step).
@@ -80,6 +80,9 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
             var paused = await client.PostAsync("/api/v3/patients/medication.changeMedicationState", Json(new { id = prescriptionId, medicationState = "PAUSED" }));
             Assert.True(paused.StatusCode == HttpStatusCode.OK, await paused.Content.ReadAsStringAsync());
             Assert.Equal(2, (int)JObject.Parse(await paused.Content.ReadAsStringAsync())["model"]["medicationState"]); // PAUSED
+            var cancelled = await client.PostAsync("/api/v3/patients/medication.changeMedicationState", Json(new { id = prescriptionId, medicationState = "CANCELLED" }));
+            Assert.True(cancelled.StatusCode == HttpStatusCode.OK, await cancelled.Content.ReadAsStringAsync());
+            Assert.Contains("Amoxicillin 26", await client.GetStringAsync($"/api/v3/patients/medication.listFinishedMedication?patientId={patientId}"));
         }
 
         /// <summary>The test installation sees every patient; an unknown one is still no patient of the user's.</summary>
