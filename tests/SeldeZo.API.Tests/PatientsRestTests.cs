@@ -207,5 +207,40 @@ INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SEL
             Assert.NotEmpty(Assert.Single(images));
             Assert.Equal((HttpStatusCode)422, refused.StatusCode);
         }
+
+        [StandInFact]
+        public async Task TheSystemListsOfPlacesAndPatientAndSurgeryDataReadTheirTables()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "organization.read");
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"
+INSERT INTO STD_TIPOS_ANESTESIAS (Pk, Nome, Sys_deleted, M1SysClKey) SELECT '26000000-0000-0000-0000-000000000071', 'Anesthesia 26', 0, 2671 WHERE NOT EXISTS (SELECT 1 FROM STD_TIPOS_ANESTESIAS WHERE M1SysClKey = 2671);
+INSERT INTO STD_ESCOLARIDADE (Pk, Nome, Codigo, Sys_deleted) SELECT '26000000-0000-0000-0000-000000000072', 'Education 26', 'E26', 0 WHERE NOT EXISTS (SELECT 1 FROM STD_ESCOLARIDADE WHERE Codigo = 'E26');
+INSERT INTO STD_TIPOS_DOCUMENTOS_IDENTIFICACAO (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) SELECT '26000000-0000-0000-0000-000000000073', 'Document 26', 'D26', 0, 2673 WHERE NOT EXISTS (SELECT 1 FROM STD_TIPOS_DOCUMENTOS_IDENTIFICACAO WHERE M1SysClKey = 2673);
+INSERT INTO STD_ESTADOS_CIVIS (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) SELECT '26000000-0000-0000-0000-000000000074', 'Married 26', 'M26', 0, 2674 WHERE NOT EXISTS (SELECT 1 FROM STD_ESTADOS_CIVIS WHERE M1SysClKey = 2674);
+INSERT INTO M1LIST.SurgeryMicrobialContaminationClassification (Name, M1SysDeleted) SELECT 'Clean 26', 0 WHERE NOT EXISTS (SELECT 1 FROM M1LIST.SurgeryMicrobialContaminationClassification WHERE Name = 'Clean 26');
+INSERT INTO M1LIST.SurgeryType (Name, M1SysDeleted) SELECT 'Elective 26', 0 WHERE NOT EXISTS (SELECT 1 FROM M1LIST.SurgeryType WHERE Name = 'Elective 26');
+INSERT INTO CT_DISTRITOS (Codigo_agrupado, Nome, Sys_deleted) SELECT 'D2626', 'District 26', 0 WHERE NOT EXISTS (SELECT 1 FROM CT_DISTRITOS WHERE Codigo_agrupado = 'D2626');
+INSERT INTO CT_CONCELHOS (Codigo_distrito, Codigo_agrupado, Nome, Sys_deleted)
+SELECT Codigo, 'C2626', 'County 26', 0 FROM CT_DISTRITOS WHERE Codigo_agrupado = 'D2626' AND NOT EXISTS (SELECT 1 FROM CT_CONCELHOS WHERE Codigo_agrupado = 'C2626');
+INSERT INTO CT_FREGUESIAS (Codigo_distrito, Codigo_concelho, Codigo_agrupado, Nome, Sys_deleted)
+SELECT Codigo_distrito, Codigo_concelho, 'F2626', 'Parish 26', 0 FROM CT_CONCELHOS WHERE Codigo_agrupado = 'C2626' AND NOT EXISTS (SELECT 1 FROM CT_FREGUESIAS WHERE Codigo_agrupado = 'F2626');");
+
+            foreach (var (route, name) in new[] {
+                ("/api/v3/shared/systemLists.listAnesthesiaTypes", "Anesthesia 26"), ("/api/v3/shared/systemLists.listEducationLevels", "Education 26"),
+                ("/api/v2/shared/systemLists.listIdentificationDocumentTypes", "Document 26"), ("/api/v3/shared/systemLists.listMaritalStatus", "Married 26"),
+                ("/api/v3/shared/systemLists.listSurgeryMicrobialContaminationClassification", "Clean 26"), ("/api/v3/shared/systemLists.listSurgeryTypes", "Elective 26"),
+                ("/api/v3/shared/systemLists.listDistricts", "District 26"), ("/api/v3/shared/systemLists.listCounties?districtCode=D2626", "County 26"),
+                ("/api/v2/shared/systemLists.listParishes?countyCode=C2626", "Parish 26") })
+            {
+                var response = await client.GetAsync(route);
+                var body = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + body);
+                Assert.Contains(JObject.Parse(body)["model"], x => (string)x["name"] == name);
+            }
+            var unknown = await client.GetAsync("/api/v3/shared/systemLists.listCounties?districtCode=D2699");
+            Assert.Equal((HttpStatusCode)422, unknown.StatusCode);
+            Assert.Contains("D2699", await unknown.Content.ReadAsStringAsync());
+        }
     }
 }
