@@ -242,5 +242,39 @@ SELECT Codigo_distrito, Codigo_concelho, 'F2626', 'Parish 26', 0 FROM CT_CONCELH
             Assert.Equal((HttpStatusCode)422, unknown.StatusCode);
             Assert.Contains("D2699", await unknown.Content.ReadAsStringAsync());
         }
+
+        [StandInFact]
+        public async Task TheSystemListsOfCountriesBodyPartsProceduresAndSpecialtiesReadTheirTables()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "organization.read", "m1", "mobile.systemLists");
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"
+INSERT INTO M1SYSTEM.APIResource (M1SysDeleted, Path) SELECT 0, 'flags/x6.png' WHERE NOT EXISTS (SELECT 1 FROM M1SYSTEM.APIResource WHERE Path = 'flags/x6.png');
+INSERT INTO CT_PAISES (Descricao, Codigo_ISO3166, Sys_deleted, Pk_recurso_API_bandeira)
+SELECT 'Country 26', 'X6', 0, Pk FROM M1SYSTEM.APIResource WHERE Path = 'flags/x6.png' AND NOT EXISTS (SELECT 1 FROM CT_PAISES WHERE Codigo_ISO3166 = 'X6');
+INSERT INTO M1LIST.CountryPhoneCode (M1SysDeleted, PkCountry, Code) SELECT 0, Codigo, '2626' FROM CT_PAISES WHERE Codigo_ISO3166 = 'X6' AND NOT EXISTS (SELECT 1 FROM M1LIST.CountryPhoneCode WHERE Code = '2626');
+INSERT INTO STD_PARTES_CORPO_HUMANO (Pk, M1SysClKey, Nome, Sys_deleted) SELECT '26000000-0000-0000-0000-000000000076', 2676, 'Knee 26', 0 WHERE NOT EXISTS (SELECT 1 FROM STD_PARTES_CORPO_HUMANO WHERE M1SysClKey = 2676);
+INSERT INTO ViewSTD_CLASSIFICACOES_ACTOS_CLINICOS (Pk, Nome, Activa_para_pesquisa) SELECT 2618, 'Classification 26', 1 WHERE NOT EXISTS (SELECT 1 FROM ViewSTD_CLASSIFICACOES_ACTOS_CLINICOS WHERE Pk = 2618);
+INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Codigo, Nome, Sys_deleted, K, Pk_classificacao)
+SELECT '26000000-0000-0000-0000-000000000077', 2677, 'P26', 'Procedure 26', 0, 1.5, 2618 WHERE NOT EXISTS (SELECT 1 FROM CLI_ACTOS_CLINICOS WHERE M1SysClKey = 2677);
+INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) SELECT '26000000-0000-0000-0000-000000000078', 'Dermatology 26', 0, 2678 WHERE NOT EXISTS (SELECT 1 FROM STD_ESPECIALIDADES WHERE M1SysClKey = 2678);");
+
+            foreach (var (route, name) in new[] {
+                ("/api/v3/shared/systemLists.listCountries", "Country 26"), ("/api/v1/mobile/shared/systemLists.listCountries", "Country 26"),
+                ("/api/v3/shared/systemLists.listHumanBodyParts", "Knee 26"),
+                ("/api/v3/shared/systemLists.listClinicalProcedures?clinicalProcedureClassificationId=2618", "Procedure 26"),
+                ("/api/v1/public/shared/systemLists.listClinicalProcedures?clinicalProcedureClassificationId=2618", "Procedure 26"),
+                ("/api/v2/shared/systemLists.listSpecialties", "Dermatology 26"), ("/api/v1/public/shared/systemLists.listSpecialties", "Dermatology 26") })
+            {
+                var response = await client.GetAsync(route);
+                var body = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + body);
+                Assert.Contains(JObject.Parse(body)["model"], x => (string)x["name"] == name);
+            }
+            var country = JObject.Parse(await client.GetStringAsync("/api/v1/mobile/shared/systemLists.listCountries"))["model"].Single(x => (string)x["code"] == "X6");
+            Assert.Equal(("2626", "flags/x6.png"), ((string)country["callingCodes"].Single(), (string)country["flagPath"]));
+            var unknown = await client.GetAsync("/api/v3/shared/systemLists.listClinicalProcedures?clinicalProcedureClassificationId=2699");
+            Assert.Equal((HttpStatusCode)422, unknown.StatusCode);
+        }
     }
 }
