@@ -276,5 +276,34 @@ INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) SELECT '26000
             var unknown = await client.GetAsync("/api/v3/shared/systemLists.listClinicalProcedures?clinicalProcedureClassificationId=2699");
             Assert.Equal((HttpStatusCode)422, unknown.StatusCode);
         }
+
+        /// <summary>The organizations listed are the active hospitals under a group the user reaches.</summary>
+        [StandInFact]
+        public async Task TheOrganizationsAndAnOrganizationsHealthProfessionalsAreListed()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "organization.read", "public.organization.read", "ds.organization.read");
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute(@"
+INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Codigo, Nome, M1SysClKey, Tipo_organizacao, Activa, Sup)
+SELECT '26000000-0000-0000-0000-000000000032', 0, '26000000-0000-0000-0000-000000000001', '2632', 'Hospital 26', 2632, 'FC40CA52-13D4-42C4-A498-C4D3CA2B6A95', 1, @organizationPk
+WHERE NOT EXISTS (SELECT 1 FROM ORG_ORGANIZACOES WHERE M1SysClKey = 2632);
+INSERT INTO ORG_PESSOAS_ACESSO_ORGANIZACOES (Pk, Pk_pessoa, Pk_organizacao)
+SELECT '26000000-0000-0000-0000-000000000033', '26000000-0000-0000-0000-000000000003', '26000000-0000-0000-0000-000000000032' WHERE NOT EXISTS (SELECT 1 FROM ORG_PESSOAS_ACESSO_ORGANIZACOES WHERE Pk = '26000000-0000-0000-0000-000000000033');",
+                    new { organizationPk = PatientsOrganizationsRows.OrganizationPk });
+
+            foreach (var route in new[] { "/api/v3/organizations.list", "/api/v2/shared/systemLists.listOrganizations", "/api/v1/public/organizations.list", "/api/ds/v1/organizations.list" })
+            {
+                var response = await client.GetAsync(route);
+                var body = await response.Content.ReadAsStringAsync();
+                Assert.True(response.StatusCode == HttpStatusCode.OK, route + " " + body);
+                Assert.Contains(JObject.Parse(body)["model"], x => (string)x["name"] == "Hospital 26");
+            }
+            var professionals = await client.GetAsync($"/api/v3/organizations.listHealthProfessionals?organizationId={PatientsOrganizationsRows.OrganizationId}");
+            var text = await professionals.Content.ReadAsStringAsync();
+            Assert.True(professionals.StatusCode == HttpStatusCode.OK, text);
+            Assert.Contains("User 26", text);
+            Assert.Contains("user26", text);
+            Assert.Equal((HttpStatusCode)422, (await client.GetAsync("/api/v3/organizations.listHealthProfessionals?organizationId=2699")).StatusCode);
+        }
     }
 }
