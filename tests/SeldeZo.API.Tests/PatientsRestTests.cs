@@ -305,5 +305,19 @@ SELECT '26000000-0000-0000-0000-000000000033', '26000000-0000-0000-0000-00000000
             Assert.Contains("user26", text);
             Assert.Equal((HttpStatusCode)422, (await client.GetAsync("/api/v3/organizations.listHealthProfessionals?organizationId=2699")).StatusCode);
         }
+
+        /// <summary>On issue 27's rows: an organization offering a specialty for in-person visits.</summary>
+        [StandInFact]
+        public async Task TheDsSpecialtiesOfAnOrganizationAreItsVisitSpecialties()
+        {
+            var client = SchedulingBillingRows.CreateClient(fixture, "ds.organization.read");
+
+            var response = await client.GetAsync($"/api/ds/v1/organizations.listSpecialties?organizationId={SchedulingBillingRows.OrganizationId}");
+            var body = await response.Content.ReadAsStringAsync();
+
+            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
+            Assert.Contains(JObject.Parse(body)["model"], x => (int)x["id"] == SchedulingBillingRows.SpecialtyId);
+            Assert.Empty(JObject.Parse(await client.GetStringAsync("/api/ds/v1/organizations.listSpecialties?organizationId=2699"))["model"]);
+        }
     }
 }
