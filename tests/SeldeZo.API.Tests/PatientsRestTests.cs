@@ -19,7 +19,7 @@ using Xunit;
 
 namespace SeldeZo.API.Tests
 {
-    /// <summary>The rest of issue 26's jobs: a user's schedule of a patient's medication, unknown patients, the photo.</summary>
+    /// <summary>The rest of issue 26's jobs: a user's schedule of a patient's medication, unknown patients, the photo, the public and DS routes, the handy device, system and organization lists.</summary>
     [Collection(ApiHostCollection.Name)]
     public class PatientsRestTests
     {
