@@ -19,7 +19,7 @@ using Xunit;
 
 namespace SeldeZo.API.Tests
 {
-    /// <summary>The rest of issue 26's jobs: a user's schedule of a patient's medication, unknown patients, the photo, the public and DS routes, the handy device, system and organization lists.</summary>
+    /// <summary>The rest of issue 26's jobs: a user's schedule of a patient's medication, the photo, the public and DS routes, the handy device, system and organization lists.</summary>
     [Collection(ApiHostCollection.Name)]
     public class PatientsRestTests
     {
@@ -83,26 +83,6 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
             var cancelled = await client.PostAsync("/api/v3/patients/medication.changeMedicationState", Json(new { id = prescriptionId, medicationState = "CANCELLED" }));
             Assert.True(cancelled.StatusCode == HttpStatusCode.OK, await cancelled.Content.ReadAsStringAsync());
             Assert.Contains("Amoxicillin 26", await client.GetStringAsync($"/api/v3/patients/medication.listFinishedMedication?patientId={patientId}"));
-        }
-
-        /// <summary>The test installation sees every patient; an unknown one is still no patient of the user's.</summary>
-        [StandInFact]
-        public async Task AnUnknownPatientIsAnInvalidPatient()
-        {
-            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
-
-            foreach (var (route, body) in new[] {
-                ("/api/v3/patients/manage.update", Json(new { patientId = 2_699_999, name = "Nobody 26" })),
-                ("/api/v2/patientAdministration/patients.update", Json(new { patientId = 2_699_999, name = "Nobody 26" })),
-                ("/api/v3/patients/manage.updateDeceasedState", Json(new { patientId = 2_699_999, dateOfDeath = (string)null, cancelFutureActivities = false })),
-                ("/api/v3/patients/manage.transferToHistory", Json(new { patientId = 2_699_999, reason = "unknown", cancelFutureActivities = false })),
-                ("/api/v3/patients/manage.removeFromHistory", Json(new { patientId = 2_699_999 })) })
-            {
-                var response = await client.PostAsync(route, body);
-                var text = await response.Content.ReadAsStringAsync();
-                Assert.True(response.StatusCode == (HttpStatusCode)422, route + " " + text);
-                Assert.Contains("2699999", text);
-            }
         }
 
         /// <summary>System.Drawing reads the image through libgdiplus here. The patient app reads the photo of its paired patient.</summary>

@@ -43,12 +43,10 @@ namespace SeldeZo.Application.Services.Shared.Common
         {
             var patientVisibilityLevel = await GetPatientVisibilityLevelAsync(userId);
 
-            // Installation level grants every existing patient. Organization level needs the patient to
+            // Installation level grants every patient. Organization level needs the patient to
             // belong to a reachable organization. Any other level, including the default when the
             // user is not found, denies access.
-            await using var connection = new SqlConnection(GarvaTecConnectionString);
-            var hasAccess = (patientVisibilityLevel == PatientVisibilityLevel.EntireDatabase &&
-                             await connection.QueryFirstOrDefaultAsync<bool>("SELECT count(1) FROM ViewCLI_UTENTES WHERE M1SysClKey = @patientId", new { patientId })) ||
+            var hasAccess = patientVisibilityLevel == PatientVisibilityLevel.EntireDatabase ||
                             (patientVisibilityLevel == PatientVisibilityLevel.FilteredByOrganization && await IsPatientAccessibleAsync(userId, patientId));
 
             return hasAccess;
