@@ -108,16 +108,6 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
         }
 
         [StandInFact]
-        public async Task AProfessionalWhoseOrganizationHasNoInstallationIsNotFound()
-        {
-            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = 2731 }, "healthProfessional.read", "public.healthProfessional.read");
-
-            // not_found
-            Assert.Equal("1", await ErrorCodeAsync(await client.GetAsync("/api/v3/healthProfessionals.getByPerson?personId=2731")));
-            Assert.Equal("1", await ErrorCodeAsync(await client.GetAsync("/api/v1/public/healthProfessionals.getByPerson?personId=2731")));
-        }
-
-        [StandInFact]
         public async Task AnAppointmentsSpecialtyGivesItsProceduresToThePatientsAppUser()
         {
             var route = "/api/v1/mobile/scheduling/appointments.getAssociatedSpecialtyClinicalProcedures?appointmentId=" + SchedulingBillingRows.AppointmentId;

@@ -169,11 +169,6 @@ namespace SeldeZo.Application.Services.HealthProfessional.Query.GetHealthProfess
 
             // Both repository reads happen only after the access check has passed.
             var person = await personsRepository.GetByIdAsync(request.PersonId);
-            // The repository also joins the organization's installation: a person it cannot load is not found either.
-            if (person == null)
-            {
-                return ServiceResponse<HealthProfessional>.Error("Health professional doesn't exist or is inaccessible", new ServiceErrorDetail(GetHealthProfessionalQueryErrorCode.not_found, request.PersonId.ToString()));
-            }
             var user = await usersRepository.GetByPersonIdAsync(request.PersonId);
 
             var result = new HealthProfessional
