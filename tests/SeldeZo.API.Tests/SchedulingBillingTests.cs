@@ -125,7 +125,7 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
             this.fixture = fixture;
         }
 
-        private static async Task<JToken> ModelAsync(HttpResponseMessage response)
+        internal static async Task<JToken> ModelAsync(HttpResponseMessage response)
         {
             var body = await response.Content.ReadAsStringAsync();
             Assert.True(response.StatusCode == HttpStatusCode.OK, body);
@@ -133,7 +133,7 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
         }
 
         /// <summary>The code of the first error detail of a 422 answer (the number of the contract's error code).</summary>
-        private static async Task<string> ErrorCodeAsync(HttpResponseMessage response)
+        internal static async Task<string> ErrorCodeAsync(HttpResponseMessage response)
         {
             var body = await response.Content.ReadAsStringAsync();
             Assert.True(response.StatusCode == HttpStatusCode.UnprocessableEntity, body);

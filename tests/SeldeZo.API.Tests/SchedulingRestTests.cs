@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static SeldeZo.API.Tests.SchedulingBillingTests;
 
 namespace SeldeZo.API.Tests
 {
@@ -91,20 +92,6 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
                 inserted = true;
             }
             return fixture.CreateClient(claims, scopes);
-        }
-
-        private static async Task<JToken> ModelAsync(HttpResponseMessage response)
-        {
-            var body = await response.Content.ReadAsStringAsync();
-            Assert.True(response.StatusCode == HttpStatusCode.OK, body);
-            return JObject.Parse(body)["model"];
-        }
-
-        private static async Task<string> ErrorCodeAsync(HttpResponseMessage response)
-        {
-            var body = await response.Content.ReadAsStringAsync();
-            Assert.True(response.StatusCode == HttpStatusCode.UnprocessableEntity, body);
-            return (string)JObject.Parse(body).SelectToken("details[0].code");
         }
 
         [StandInFact]
