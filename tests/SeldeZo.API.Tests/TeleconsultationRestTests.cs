@@ -16,8 +16,8 @@ namespace SeldeZo.API.Tests
 {
     /// <summary>
     /// Teleconsultation jobs: notifications built from a clinical record, the simulated payment, the app's create, list and
-    /// call events, the SignalR hubs, the payment callback queue, call events and participants, the waiting room and the
-    /// inpatient app's language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501)
+    /// call events, the SignalR hubs, the payment callback queue, call events and participants, the waiting room, the
+    /// reschedule of a scheduled teleconsultation and the inpatient app's language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501)
     /// and rows of their own (ids 2511 on).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
@@ -372,6 +372,26 @@ END");
                 Json(new { patientId = 2501, appointmentId = 2511, schedulePk = "25000000-0000-0000-0000-000000000601", scheduleType = 2, forcedOrder = 0 })));
 
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_SALAS_ESPERA WHERE Pk_marcacao = '25000000-0000-0000-0000-000000000711' AND Pk_local = '25000000-0000-0000-0000-000000000601'"));
+        }
+
+        [StandInFact]
+        public async Task AScheduledTeleconsultationIsRescheduledToAVacancyOfTheAgenda()
+        {
+            // A scheduled teleconsultation on its own appointment (2521) in the place's agenda, its patient not yet arrived.
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 2521)
+    INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_utente, Pk_agenda, Pk_estado_presenca_utente, Inicio, Fim) VALUES ('25000000-0000-0000-0000-000000000751', 0, 2521, '25000000-0000-0000-0000-000000000101', '25000000-0000-0000-0000-000000000601', 1, '2027-01-04 09:00', '2027-01-04 09:15');
+UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationType = 1 WHERE Pk = @teleconsultationId;
+INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, M1SysInsertDate) VALUES (@teleconsultationId, 0, 2521, @now);",
+                new { teleconsultationId, now = DateTime.Now });
+
+            var rescheduled = await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation").PostAsync("/api/v3/scheduling/teleconsultations.reschedule",
+                Json(new { teleconsultationId, vacancy = new { scheduleOwners = new[] { "25000000-0000-0000-0000-000000000601" }, startDateTime = "2027-01-05T07:40:00", endDateTime = "2027-01-05T07:55:00" } })));
+
+            Assert.Equal((teleconsultationId, 2521), (rescheduled.GetProperty("id").GetInt32(), rescheduled.GetProperty("appointmentId").GetInt32()));
+            Assert.Equal(new DateTime(2027, 1, 5, 7, 40, 0), connection.QuerySingle<DateTime>("SELECT Inicio FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 2521"));
         }
     }
 }
