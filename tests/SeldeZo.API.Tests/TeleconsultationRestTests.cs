@@ -17,8 +17,9 @@ namespace SeldeZo.API.Tests
     /// <summary>
     /// Teleconsultation jobs: notifications built from a clinical record, the simulated payment, the app's create, list and
     /// call events, the SignalR hubs, the payment callback queue, call events and participants, the waiting room, the
-    /// reschedule of a scheduled teleconsultation and the inpatient app's language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501)
-    /// and rows of their own (ids 2511 on).
+    /// pairing of the app's patient by a pairing code, the reschedule of a scheduled teleconsultation and the inpatient app's
+    /// language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501) and rows of
+    /// their own (ids 2511 on).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class TeleconsultationRestTests
@@ -372,6 +373,54 @@ END");
                 Json(new { patientId = 2501, appointmentId = 2511, schedulePk = "25000000-0000-0000-0000-000000000601", scheduleType = 2, forcedOrder = 0 })));
 
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_SALAS_ESPERA WHERE Pk_marcacao = '25000000-0000-0000-0000-000000000711' AND Pk_local = '25000000-0000-0000-0000-000000000601'"));
+        }
+
+        /// <summary>
+        /// Patient 2521 (process number 250021) with her main mobile contact, and the app's call for a pairing code for her
+        /// from a new device with the mobile number given.
+        /// </summary>
+        private async Task<System.Net.Http.HttpResponseMessage> GeneratePairingCodeAsync(System.Data.SqlClient.SqlConnection connection, string mobileNumber)
+        {
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM CLI_UTENTES WHERE M1SysClKey = 2521)
+BEGIN
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('25000000-0000-0000-0000-000000000121', 2521, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 250021, 'Rita Emparelhada', '1985-02-03', 1, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+END
+INSERT INTO M1PATIENT.ContactInformation (M1SysDeleted, PkPatient, PkPersonContactType, IsMainContact, ContactInformation)
+SELECT 0, 2521, 1, 1, '+351912345621' WHERE NOT EXISTS (SELECT 1 FROM M1PATIENT.ContactInformation WHERE PkPatient = 2521);
+INSERT INTO M1ORGANIZATION.DefinitionValue (M1SysDeleted, PkDefinition, Value) SELECT 0, 65816, '50' WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.DefinitionValue WHERE PkDefinition = 65816);");
+            return await fixture.CreateClient("mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.generatePairingCode", Json(new
+            {
+                patientIdentifier = "250021", identifierType = 2, patientMobileCountryCallingCode = "+351", patientMobileNumber = mobileNumber, deviceType = 2,
+                applicationBundleId = "pt.seldezo.app25", deviceName = "phone2521", notificationSystemIdentifier = "fcm-2521", pushKitNotificationSystemIdentifier = "pushkit-2521"
+            }));
+        }
+
+        [StandInFact]
+        public async Task ThePatientAskingForAPairingCodeIsPairedWithTheAppUserOfItsDeviceAndIsItsAssociatedPatient()
+        {
+            using var connection = teleconsultations.Open();
+            await ModelAsync(await GeneratePairingCodeAsync(connection, "912345621"));
+            var (appUserId, deviceId) = connection.QueryFirst<(int, int)>(@"SELECT u.Pk, l.PkDevice FROM M1TELECONSULTATION.AppUser u
+JOIN M1TELECONSULTATION.AppUserDeviceLink l ON l.PkAppUser = u.Pk JOIN M1TELECONSULTATION.Device d ON d.Pk = l.PkDevice WHERE u.AppUserIdentifier = '250021' AND d.NotificationSystemId = 'fcm-2521' ORDER BY l.Pk DESC");
+
+            var paired = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.pairPatientWithPairingCode", Json(new { deviceId })));
+
+            var patient = await ModelAsync(await fixture.CreateClient("app").GetAsync("/api/v3/apps/appUsers.findAssociatedPatient?appUserId=" + appUserId));
+            Assert.Equal("Rita Emparelhada", paired.GetProperty("patientName").GetString());
+            Assert.Equal((2521, "Rita Emparelhada"), (patient.GetProperty("id").GetInt32(), patient.GetProperty("name").GetString()));
+        }
+
+        [StandInFact]
+        public async Task APairingCodeAskedWithAMobileNumberThatIsNotThePatientsIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+
+            var mismatch = await ModelAsync(await GeneratePairingCodeAsync(connection, "912345699"), (HttpStatusCode)422);
+
+            Assert.Equal(("Patient contact mismatch", "+351912345699"), (mismatch.GetProperty("details")[0].GetProperty("description").GetString(), mismatch.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
         }
 
         [StandInFact]

@@ -14,3 +14,14 @@ AS
 SELECT *
 FROM [dbo].[ORG_SALAS_ESPERA];
 GO
+
+-- The pairing-code definition the apps' pairing reads (DefinitionsService); its value is each site's.
+SET IDENTITY_INSERT [M1SYSTEM].[Definition] ON;
+INSERT INTO [M1SYSTEM].[Definition] ([Pk], [Name], [Description], [PkValueType], [M1SysDeleted]) VALUES
+    (65816, N'ActivationCodeMaxNumber', N'Pairing codes a device may request a day', 2, 0);
+SET IDENTITY_INSERT [M1SYSTEM].[Definition] OFF;
+GO
+
+-- A pairing message's sent date is the database's (PairingMessageConfiguration: generated on add and update).
+ALTER TABLE [M1TELECONSULTATION].[PairingMessage] ADD CONSTRAINT [DF_PairingMessage_M1SysInsertDate] DEFAULT GETDATE() FOR [M1SysInsertDate];
+GO
