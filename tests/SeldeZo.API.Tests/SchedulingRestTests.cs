@@ -75,6 +75,7 @@ SET IDENTITY_INSERT M1LIST.ActiveDirectoryDomain OFF;
 SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
 INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2731, 0, N'Room 2731', '2731', 0, 0, 15, 5, 3);
 SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 2731, 2701, N'Specialty 2731');
 EXEC(N'CREATE PROCEDURE [M1WALL].[SpPatients2731] @organizationId int, @pkSections nvarchar(max) AS
     SELECT u.M1SysClKey AS PatientId, u.Nome AS Name, @pkSections AS Sections FROM ORG_ORGANIZACOES o INNER JOIN CLI_UTENTES u ON u.Pk_organizacao = o.Pk WHERE o.M1SysClKey = @organizationId');
 EXEC(N'CREATE PROCEDURE [M1WALL].[SpMetrics2731] @organizationId int, @pkSections nvarchar(max) AS
