@@ -20,7 +20,7 @@ namespace SeldeZo.API.Tests
 {
     /// <summary>
     /// Scheduling jobs beside SchedulingBillingTests, on its rows (ids 2701) and on these (ids 2731…, keys 2731xxxx-…,
-    /// inserted once): an organization whose installation row is missing with a user and a person, patient-app users
+    /// inserted once): patient-app users
     /// paired with patient 2701 and with another patient, and the clinical record of appointment 2701 (a SOAP note with
     /// its summary, a prescribed drug with its document, another issued document), a health plan of patient 2701 with its insurer, a
     /// phone appointment, an Active Directory domain, a user profile, a waiting room and the
@@ -48,11 +48,8 @@ namespace SeldeZo.API.Tests
             lock (Gate)
             {
                 using var connection = new SqlConnection(fixture.ConnectionString);
-                if (!inserted && connection.ExecuteScalar<int>("SELECT COUNT(*) FROM ORG_ORGANIZACOES WHERE Pk = @pk", new { pk = Key(1) }) == 0)
+                if (!inserted && connection.ExecuteScalar<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.AppUser WHERE Pk = 2731") == 0)
                     connection.Execute(@"
-INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Nome, M1SysClKey, Tipo_organizacao, Activa) VALUES (@k1, 0, @k99, N'Clinic 2731', 2731, @k1, 1);
-INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Nome_abreviado, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa) VALUES (@k2, 0, N'Rui Trinta', N'Rui', 2731, @k99, @k1, @k1, 1);
-INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Username, SQL_username, Sys_deleted) VALUES (@k3, @k2, @k1, @k99, N'user2731', 2731, 0);
 INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (2731, 1, N'app2731', 0), (2732, 1, N'app2732', 0);
 INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (2731, 2701, 2701), (2732, 2701, 2799);
 INSERT INTO CLI_INTERVINIENTES_CONTACTOS_UTENTES (Pk, Pk_utilizador, Pk_contacto, Pk_utente, M1SysClKey, Sys_deleted, Data_ins) VALUES (@k4, @user, @contact, @patient, 2731, 0, '2030-01-10 10:05');
@@ -87,7 +84,7 @@ SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO ON;
 INSERT INTO ORG_LOCAIS_ORGANIZACAO (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Nome, Pk_unidade_organica, Bloco_operatorio) VALUES (@k14, 0, 2731, @organization, N'Room 27 A', @unit, 0);
 SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO OFF;
 INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) VALUES (@k11, N'Nurses 2731', N'N2731', 0, 2731);",
-                        new { k1 = Key(1), k2 = Key(2), k3 = Key(3), k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k12 = Key(12), k13 = Key(13), k14 = Key(14), k99 = Key(99),
+                        new { k4 = Key(4), k5 = Key(5), k6 = Key(6), k7 = Key(7), k8 = Key(8), k9 = Key(9), k10 = Key(10), k11 = Key(11), k12 = Key(12), k13 = Key(13), k14 = Key(14),
                               plan = SchedulingBillingRows.Key(9), doctor = SchedulingBillingRows.Doctor, organization = SchedulingBillingRows.Key(2), installation = SchedulingBillingRows.Key(1), unit = SchedulingBillingRows.Key(21),
                               user = SchedulingBillingRows.Key(3), contact = SchedulingBillingRows.Key(12), patient = SchedulingBillingRows.Key(8) });
                 inserted = true;
