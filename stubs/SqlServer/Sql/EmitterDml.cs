@@ -78,7 +78,7 @@ namespace SqlServerStandIn.Sql
         public string Insert(InsertStmt st, Scope outer, List<ResultColumnInfo> outCols)
         {
             var target = ResolveTable(st.Target, outer);
-            if (target.IsView && target.Object != null) throw new SqlError(4405, "View or function '" + target.Name + "' is not updatable by this server.");
+            if (target.IsView && target.Object != null) return Insert(IntoViewTable(st, target.Object), outer, outCols);
             var sb = new StringBuilder();
             var cteScope = new Scope { Parent = outer };
             if (st.Ctes != null && st.Ctes.Count > 0) sb.Append(Ctes(st.Ctes, cteScope)).Append(' ');
@@ -123,6 +123,26 @@ namespace SqlServerStandIn.Sql
             }
             sb.Append(Returning(st.Output, sc, outCols, target));
             return sb.ToString();
+        }
+
+        /// <summary>As SQL Server does, an INSERT into a view that shows plain columns of one table goes into that
+        /// table; the table's columns the view leaves out take their defaults.</summary>
+        static InsertStmt IntoViewTable(InsertStmt st, DbObject view)
+        {
+            var cv = Parser.ParseBatch(view.Definition).OfType<CreateViewStmt>().FirstOrDefault();
+            if (cv?.Query.Body is SelectCore core && core.From.Count == 1 && core.From[0] is NamedTable table && !core.Distinct
+                && core.Top == null && core.GroupBy.Count == 0 && core.Items.All(i => i.E is ColumnExpr))
+            {
+                var names = cv.Columns ?? core.Items.Select(i => i.Alias ?? ((ColumnExpr)i.E).Name).ToList();
+                var cols = (st.Columns ?? names).Select(c =>
+                {
+                    int k = names.FindIndex(n => n.Equals(c, StringComparison.OrdinalIgnoreCase));
+                    if (k < 0) throw new SqlError(207, "Invalid column name '" + c + "'.");
+                    return ((ColumnExpr)core.Items[k].E).Name;
+                }).ToList();
+                return new InsertStmt { Ctes = st.Ctes, Target = table.Name, Columns = cols, Values = st.Values, Select = st.Select, DefaultValues = st.DefaultValues, Output = st.Output };
+            }
+            throw new SqlError(4405, "View or function '" + view.Name + "' is not updatable by this server.");
         }
 
         public string DefaultSql(ColumnModel col, Scope sc)
