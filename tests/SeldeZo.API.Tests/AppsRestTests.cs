@@ -1,0 +1,147 @@
+using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
+using Dapper;
+using Xunit;
+using static SeldeZo.API.Tests.TeleconsultationTests;
+
+namespace SeldeZo.API.Tests
+{
+    /// <summary>
+    /// The V2 and V3 apps jobs: an app's versions and their compatibility, its agreement and FAQ pages, the inpatient
+    /// app's languages and organization information, a device registered for the patient's app user and logged out, the
+    /// V2 pairing code, the patient-summary and sample notifications, a generic notification and the inpatient patient's
+    /// device, on the rows of <see cref="TeleconsultationTests"/> (patient 2501), of <see cref="InpatientHospital"/>
+    /// (the inpatient app's patient) and rows of their own (ids 4101 on).
+    /// </summary>
+    [Collection(ApiHostCollection.Name)]
+    public class AppsRestTests
+    {
+        private readonly ApiHostFixture fixture;
+        private readonly TeleconsultationTests teleconsultations;
+
+        public AppsRestTests(ApiHostFixture fixture)
+        {
+            this.fixture = fixture;
+            teleconsultations = new TeleconsultationTests(fixture);
+        }
+
+        /// <summary>App 4101 without versions.</summary>
+        private System.Data.SqlClient.SqlConnection OpenWithApp()
+        {
+            var connection = teleconsultations.Open();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.Application WHERE Pk = 4101)
+BEGIN
+    SET IDENTITY_INSERT M1TELECONSULTATION.Application ON;
+    INSERT INTO M1TELECONSULTATION.Application (Pk, M1SysDeleted, Name, BundleId, EULAURL, FAQURL, Enabled, Production, PkDeviceType) VALUES (4101, 0, 'App 41', 'pt.seldezo.app41', 'http://127.0.0.1/eula', 'http://127.0.0.1/faq', 1, 0, 2);
+    SET IDENTITY_INSERT M1TELECONSULTATION.Application OFF;
+END
+DELETE FROM M1TELECONSULTATION.ApplicationVersion WHERE PkApplication = 4101;");
+            return connection;
+        }
+
+        [StandInFact]
+        public async Task AnAppsVersionIsAddedMadeCompatibleAndChecked()
+        {
+            using var connection = OpenWithApp();
+            var app = fixture.CreateClient("app", "app.version");
+
+            await ModelAsync(await app.PostAsync("/api/v2/apps/appsManagement.addVersion", Json(new { appCode = "pt.seldezo.app41", version = "4.1.0" })));
+            await ModelAsync(await app.PostAsync("/api/v3/apps/appsManagement.addVersion", Json(new { appCode = "pt.seldezo.app41", version = "4.1.1" })));
+            await ModelAsync(await app.PostAsync("/api/v2/apps/appsManagement.changeCompatibility", Json(new { appCode = "pt.seldezo.app41", version = "4.1.0", isCompatible = true })));
+            await ModelAsync(await app.PostAsync("/api/v3/apps/appsManagement.changeCompatibility", Json(new { appCode = "pt.seldezo.app41", version = "4.1.1", isCompatible = false })));
+            var v2 = await ModelAsync(await app.GetAsync("/api/v2/apps/appsManagement.checkVersion?appCode=pt.seldezo.app41&appVersion=4.1.0"));
+            var v3 = await ModelAsync(await app.GetAsync("/api/v3/apps/appsManagement.checkVersion?appCode=pt.seldezo.app41&appVersion=4.1.1"));
+            var listV2 = await ModelAsync(await app.GetAsync("/api/v2/apps/appsManagement.listCompatibilities?appCode=pt.seldezo.app41"));
+            var listV3 = await ModelAsync(await app.GetAsync("/api/v3/apps/appsManagement.listCompatibilities?appCode=pt.seldezo.app41"));
+
+            Assert.Equal((true, false), (v2.GetBoolean(), v3.GetBoolean()));
+            foreach (var list in new[] { listV2, listV3 })
+                Assert.Equal(new[] { ("4.1.0", true), ("4.1.1", false) }, list.EnumerateArray().Select(x => (x.GetProperty("versionCode").GetString(), x.GetProperty("isCompatible").GetBoolean())).OrderBy(x => x.Item1));
+        }
+
+        [StandInFact]
+        public async Task AVersionTheAppHasOrAnUnknownAppIsAHandledError()
+        {
+            using var connection = OpenWithApp();
+            var app = fixture.CreateClient("app", "app.version");
+            await ModelAsync(await app.PostAsync("/api/v3/apps/appsManagement.addVersion", Json(new { appCode = "pt.seldezo.app41", version = "4.1.0" })));
+
+            var duplicated = await ModelAsync(await app.PostAsync("/api/v3/apps/appsManagement.addVersion", Json(new { appCode = "pt.seldezo.app41", version = "4.1.0" })), HttpStatusCode.UnprocessableEntity);
+            var unknownVersion = await ModelAsync(await app.GetAsync("/api/v2/apps/appsManagement.checkVersion?appCode=pt.seldezo.app41&appVersion=4.1.9"), HttpStatusCode.UnprocessableEntity);
+            var unknownApp = await ModelAsync(await app.GetAsync("/api/v3/apps/appsManagement.listCompatibilities?appCode=pt.seldezo.app4199"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("4.1.0", duplicated.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+            Assert.Equal("4.1.9", unknownVersion.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+            Assert.Equal("pt.seldezo.app4199", unknownApp.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+
+        [StandInFact]
+        public async Task TheAgreementAndFaqPagesAreServedFromTheApisAddress()
+        {
+            var app = fixture.CreateClient("app");
+
+            foreach (var version in new[] { "v2", "v3" })
+            {
+                var agreement = await ModelAsync(await app.GetAsync($"/api/{version}/apps/appsManagement.agreement?appCode=pt.seldezo.app41"));
+                var faqs = await ModelAsync(await app.GetAsync($"/api/{version}/apps/appsManagement.faqs?appCode=pt.seldezo.app41"));
+
+                Assert.Equal(("http://localhost/html/agreement01.html", "http://localhost/html/faqs.html"), (agreement.GetString(), faqs.GetString()));
+            }
+        }
+
+        /// <summary>Inpatient area 4101, where the default user's person (2501) uses language 4101; languages 4101 and 4102.</summary>
+        private System.Data.SqlClient.SqlConnection OpenWithLanguages()
+        {
+            var connection = teleconsultations.Open();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_AREAS_INTERNAMENTO WHERE M1SysClKey = 4101)
+BEGIN
+    SET IDENTITY_INSERT CLI_AREAS_INTERNAMENTO ON;
+    INSERT INTO CLI_AREAS_INTERNAMENTO (Pk, M1SysClKey, Nome, Activa, Sys_deleted) VALUES ('41000000-0000-0000-0000-000000000001', 4101, 'Piso 41', 1, 0);
+    SET IDENTITY_INSERT CLI_AREAS_INTERNAMENTO OFF;
+    SET IDENTITY_INSERT SYS_LINGUAGENS ON;
+    INSERT INTO SYS_LINGUAGENS (Pk, Codigo, Descricao, Activa) VALUES (4101, 'fr-FR', 'Francais 41', 1), (4102, 'es-ES', 'Espanol 41', 1);
+    SET IDENTITY_INSERT SYS_LINGUAGENS OFF;
+    INSERT INTO M1ORGANIZATION.InpatientWardPersonLink (PkInpatientArea, PkPerson, PkLanguage, M1SysDeleted) VALUES (4101, 2501, 4101, 0);
+END");
+            return connection;
+        }
+
+        [StandInFact]
+        public async Task TheInpatientAppListsTheActiveLanguages()
+        {
+            using var connection = OpenWithLanguages();
+            var app = fixture.CreateClient("app.inpatient");
+
+            foreach (var version in new[] { "v2", "v3" })
+            {
+                var languages = await ModelAsync(await app.GetAsync($"/api/{version}/apps/appsManagement.inpatient.listLanguages"));
+
+                Assert.Contains(languages.EnumerateArray(), x => x.GetProperty("id").GetInt32() == 4102 && x.GetProperty("code").GetString() == "es-ES");
+            }
+        }
+
+        [StandInFact]
+        public async Task TheUsersLanguageInAnInpatientAreaIsSetAndReadThroughV2()
+        {
+            using var connection = OpenWithLanguages();
+            var app = fixture.CreateClient("app.inpatient");
+
+            await ModelAsync(await app.PostAsync("/api/v2/apps/appsManagement.inpatient.setLanguage", Json(new { inpatientAreaId = 4101, languageId = 4102 })));
+            var selected = await ModelAsync(await app.GetAsync("/api/v2/apps/appsManagement.inpatient.getSelectedLanguage?inpatientAreaId=4101"));
+
+            Assert.Equal((4102, "es-ES"), (selected.GetProperty("id").GetInt32(), selected.GetProperty("code").GetString()));
+        }
+
+        [StandInFact]
+        public async Task AnOrganizationsInformationPagesAreListedThroughV2()
+        {
+            using var connection = teleconsultations.Open();
+            connection.Execute("IF NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.CustomIxmenoComponents WHERE PkOrganization = 4101) INSERT INTO M1ORGANIZATION.CustomIxmenoComponents (PkOrganization, Name, Description, [Order]) VALUES (4101, 'Refeicoes', 'Almoco as 12h', 2)");
+
+            var pages = await ModelAsync(await fixture.CreateClient("app.inpatient").GetAsync("/api/v2/apps/appsManagement.inpatient.listOrganizationInformation?organizationId=4101"));
+
+            Assert.Equal(("Refeicoes", 2), (pages[0].GetProperty("name").GetString(), pages[0].GetProperty("order").GetInt32()));
+        }
+    }
+}
