@@ -143,5 +143,150 @@ END");
 
             Assert.Equal(("Refeicoes", 2), (pages[0].GetProperty("name").GetString(), pages[0].GetProperty("order").GetInt32()));
         }
+
+        private static object Device(string name, string bundleId = "pt.seldezo.app25") => new
+        {
+            patientIdentifiers = new[] { new { id = "250001", idType = 2 } }, patientIdentifier = new { id = "250001", idType = 2 }, appUserIdentifier = "250001", appUserIdentifierType = 2,
+            deviceType = 2, deviceName = name, notificationSystemIdentifier = "fcm-" + name, pushKitNotificationSystemIdentifier = "fcm-" + name, deviceInfo = "Android 14", applicationBundleId = bundleId
+        };
+
+        /// <summary>The device's pairing activated and logged on, as the pairing by code leaves it.</summary>
+        private static void LogOn(System.Data.SqlClient.SqlConnection connection, int appUserId, int deviceId) =>
+            connection.Execute("UPDATE M1TELECONSULTATION.AppUserDeviceLink SET IsActive = 1, IsLoggedOn = 1 WHERE PkAppUser = @appUserId AND PkDevice = @deviceId", new { appUserId, deviceId });
+
+        private static bool IsLoggedOn(System.Data.SqlClient.SqlConnection connection, int appUserId, int deviceId) =>
+            connection.QuerySingle<bool>("SELECT IsLoggedOn FROM M1TELECONSULTATION.AppUserDeviceLink WHERE PkAppUser = @appUserId AND PkDevice = @deviceId", new { appUserId, deviceId });
+
+        [StandInFact]
+        public async Task TheAppUsersDeviceIsRegisteredAndLoggedOut()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var app = teleconsultations.AppUserClient(appUserId, "app");
+
+            var v2 = (await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.register", Json(Device("phone4101")))))[0];
+            var v3 = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.register", Json(Device("phone4102"))));
+            var v3AppUser = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.registerAppUser", Json(Device("phone4103"))));
+            LogOn(connection, appUserId, v2.GetProperty("deviceId").GetInt32());
+            LogOn(connection, appUserId, v3.GetProperty("deviceId").GetInt32());
+            await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.logout", Json(new { notificationSystemIdentifier = "fcm-phone4101", pushKitNotificationSystemIdentifier = "fcm-phone4101", appUserIds = new[] { appUserId } })));
+            await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.logout", Json(new { notificationSystemIdentifier = "fcm-phone4102", pushKitNotificationSystemIdentifier = "fcm-phone4102", appUserIds = new[] { appUserId } })));
+
+            Assert.Equal((appUserId, 2501, "250001"), (v2.GetProperty("id").GetInt32(), v2.GetProperty("patientId").GetInt32(), v2.GetProperty("patientIdentifier").GetProperty("id").GetString()));
+            Assert.Equal((appUserId, "2501"), (v3.GetProperty("id").GetInt32(), v3.GetProperty("entityId").GetString()));
+            Assert.Equal((appUserId, 2501), (v3AppUser.GetProperty("id").GetInt32(), v3AppUser.GetProperty("patientId").GetInt32()));
+            Assert.False(IsLoggedOn(connection, appUserId, v2.GetProperty("deviceId").GetInt32()));
+            Assert.False(IsLoggedOn(connection, appUserId, v3.GetProperty("deviceId").GetInt32()));
+        }
+
+        [StandInFact]
+        public async Task AnotherAppUsersLogoutIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+
+            var response = await teleconsultations.AppUserClient(appUserId, "app").PostAsync("/api/v3/apps/appUsers.logout", Json(new { notificationSystemIdentifier = "fcm-phone4101", appUserIds = new[] { appUserId + 1 } }));
+
+            Assert.Equal("unauthorized_access", (await ModelAsync(response, HttpStatusCode.UnprocessableEntity)).GetProperty("details")[0].GetProperty("code").GetString());
+        }
+
+        [StandInFact]
+        public async Task AV2PairingCodeIsGeneratedForTheAppUsersDevice()
+        {
+            using var connection = teleconsultations.Open();
+            connection.Execute("INSERT INTO M1ORGANIZATION.DefinitionValue (M1SysDeleted, PkDefinition, Value) SELECT 0, 65816, '50' WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.DefinitionValue WHERE PkDefinition = 65816)");
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var app = teleconsultations.AppUserClient(appUserId, "app");
+            var deviceId = (await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.register", Json(Device("phone4104")))))[0].GetProperty("deviceId").GetInt32();
+            connection.Execute("UPDATE M1TELECONSULTATION.AppUserDeviceLink SET ActivationCode = NULL, ActivationCodeNumber = 0 WHERE PkAppUser = @appUserId AND PkDevice = @deviceId", new { appUserId, deviceId });
+
+            await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.generatePairingCode", Json(new { appUserId, patientId = 2501, deviceId })));
+
+            var link = connection.QuerySingle<(string Code, int Number)>("SELECT ActivationCode, ActivationCodeNumber FROM M1TELECONSULTATION.AppUserDeviceLink WHERE PkAppUser = @appUserId AND PkDevice = @deviceId", new { appUserId, deviceId });
+            Assert.False(string.IsNullOrEmpty(link.Code));
+            Assert.Equal(1, link.Number);
+        }
+
+        [StandInFact]
+        public async Task AV2PairingCodeForAnUnknownDeviceIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+
+            var response = await teleconsultations.AppUserClient(appUserId, "app").PostAsync("/api/v2/apps/appUsers.generatePairingCode", Json(new { appUserId, patientId = 2501, deviceId = 4100999 }));
+
+            Assert.Equal("4100999", (await ModelAsync(response, HttpStatusCode.UnprocessableEntity)).GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+
+        [StandInFact]
+        public async Task ThePatientSummaryChangedNotificationNamesTheTeleconsultationAndItsPatient()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var deviceId = (await ModelAsync(await teleconsultations.AppUserClient(appUserId, "app").PostAsync("/api/v3/apps/appUsers.register", Json(Device("phone4105"))))).GetProperty("deviceId").GetInt32();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var app = fixture.CreateClient("app");
+
+            foreach (var version in new[] { "v2", "v3" })
+            {
+                var summary = await ModelAsync(await app.GetAsync($"/api/{version}/apps/notifications.patientSummaryChanged?teleconsultationId={teleconsultationId}&deviceId={deviceId}"));
+
+                Assert.Equal((teleconsultationId, "250001"), (summary.GetProperty("teleconsultationId").GetInt32(), summary.GetProperty("patientIdentifier").GetString()));
+            }
+        }
+
+        [StandInFact]
+        public async Task AGenericNotificationIsCreatedForTheAppUsersDevicesOfTheAppsTakingItsType()
+        {
+            using var connection = OpenWithApp();
+            connection.Execute("INSERT INTO M1TELECONSULTATION.ApplicationNotificationType (M1SysDeleted, PkApplication, PkNotificationType) SELECT 0, 4101, 11 WHERE NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.ApplicationNotificationType WHERE PkApplication = 4101 AND PkNotificationType = 11)");
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var deviceId = (await ModelAsync(await teleconsultations.AppUserClient(appUserId, "app").PostAsync("/api/v3/apps/appUsers.register", Json(Device("phone4106", "pt.seldezo.app41"))))).GetProperty("deviceId").GetInt32();
+            LogOn(connection, appUserId, deviceId);
+            connection.Execute("DELETE FROM M1TELECONSULTATION.Notification WHERE PkDevice = @deviceId", new { deviceId });
+
+            await ModelAsync(await fixture.CreateClient("app").PostAsync("/api/v3/apps/notifications.createGeneric", Json(new { notificationType = 11, appUserId, notificationData = 4101, genericId = "4102" })));
+
+            var notification = connection.QuerySingle<(int Type, string Data, int GenericId)>("SELECT PkNotificationType, NotificationData, GenericId FROM M1TELECONSULTATION.Notification WHERE PkDevice = @deviceId", new { deviceId });
+            Assert.Equal((11, "4101", 4102), notification);
+        }
+
+        [StandInFact]
+        public async Task TheV3PatientRequestAndMedicationNotificationSamplesAreServed()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var deviceId = (await ModelAsync(await teleconsultations.AppUserClient(appUserId, "app").PostAsync("/api/v3/apps/appUsers.register", Json(Device("phone4107"))))).GetProperty("deviceId").GetInt32();
+            var app = fixture.CreateClient("app");
+
+            foreach (var sample in new[] { "acceptPatientRequest", "sendPatientRequestMessage", "newPatientRequest", "addPatientMedication", "takePatientMedicationAlert" })
+                Assert.Equal(System.Text.Json.JsonValueKind.Object, (await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.{sample}?deviceId={deviceId}"))).ValueKind);
+        }
+
+        [StandInFact]
+        public async Task TheInpatientPatientsAppRegistersItsDevice()
+        {
+            InpatientHospital.Seed(fixture.ConnectionString);
+            InpatientHospital.SeedPatientApp(fixture.ConnectionString);
+            using var connection = teleconsultations.Open();
+            var app = fixture.CreateClient(InpatientHospital.PatientClaims, "app.inpatient", "patientApp");
+
+            var v2 = await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.inpatient.registerPatient", Json(new { deviceType = 1, notificationSystemIdentifier = "fcm-inpatient4101" })));
+            var v3 = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.inpatient.registerPatient", Json(new { deviceType = 1, notificationSystemIdentifier = "fcm-inpatient4102" })));
+
+            var devices = connection.Query<(int Id, int PatientId)>("SELECT Pk, PkPatient FROM M1PATIENT.PatientApplicationDevice WHERE NotificationSystemIdentifier IN ('fcm-inpatient4101', 'fcm-inpatient4102') ORDER BY NotificationSystemIdentifier").ToList();
+            Assert.Equal(new[] { (v2.GetProperty("deviceId").GetInt32(), InpatientHospital.PatientId), (v3.GetProperty("deviceId").GetInt32(), InpatientHospital.PatientId) }, devices);
+        }
+
+        [StandInFact]
+        public async Task AnInpatientAppUserWithoutAPatientIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = connection.QuerySingle<int>(@"INSERT INTO M1TELECONSULTATION.AppUser (PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (1, N'app4101', 0); SELECT CAST(SCOPE_IDENTITY() AS int)");
+
+            var response = await teleconsultations.AppUserClient(appUserId, "app.inpatient", "patientApp").PostAsync("/api/v3/apps/appUsers.inpatient.registerPatient", Json(new { deviceType = 1, notificationSystemIdentifier = "fcm-inpatient4103" }));
+
+            Assert.Equal("Patient has not been paired", (await ModelAsync(response, HttpStatusCode.UnprocessableEntity)).GetProperty("details")[0].GetProperty("description").GetString());
+        }
     }
 }
