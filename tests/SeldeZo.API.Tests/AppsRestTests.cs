@@ -288,5 +288,62 @@ END");
 
             Assert.Equal("Patient has not been paired", (await ModelAsync(response, HttpStatusCode.UnprocessableEntity)).GetProperty("details")[0].GetProperty("description").GetString());
         }
+
+        /// <summary>
+        /// Organization 4101 sending the pairing code by SMS (template 4101), its patients 4101 (process number 410001, with
+        /// a mobile number) and 4102 (410002, without), and the daily pairing-code limit.
+        /// </summary>
+        private System.Data.SqlClient.SqlConnection OpenWithPairingBySms()
+        {
+            var connection = teleconsultations.Open();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM ORG_ORGANIZACOES WHERE M1SysClKey = 4101)
+BEGIN
+    SET IDENTITY_INSERT ORG_ORGANIZACOES ON;
+    INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Nome, M1SysClKey, Tipo_organizacao) VALUES ('41000000-0000-0000-0000-000000000011', 0, '25000000-0000-0000-0000-0000000000aa', 'Hospital 41', 4101, '25000000-0000-0000-0000-0000000000bb');
+    SET IDENTITY_INSERT ORG_ORGANIZACOES OFF;
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES
+        ('41000000-0000-0000-0000-000000000101', 4101, '25000000-0000-0000-0000-0000000000aa', '41000000-0000-0000-0000-000000000011', 410001, 'Joana Sms', '1991-04-01', 1, 0),
+        ('41000000-0000-0000-0000-000000000102', 4102, '25000000-0000-0000-0000-0000000000aa', '41000000-0000-0000-0000-000000000011', 410002, 'Luis Sem Telemovel', '1992-05-02', 0, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+    INSERT INTO M1PATIENT.ContactInformation (M1SysDeleted, PkPatient, PkPersonContactType, IsMainContact, ContactInformation) VALUES (0, 4101, 1, 1, '+351912345641');
+    INSERT INTO M1SYSTEM.ViewCommunicationServiceMessageTemplate (Pk, Name, Title, Contents, IsSMSTemplate, Code, M1SysDeleted) VALUES (4101, 'Codigo', 'Codigo', '[PATIENT_NAME], o seu codigo', 1, 'PAIRING41', 0);
+    INSERT INTO M1TELECONSULTATION.CommunicationRule (M1SysDeleted, PkCommunicationType, PkCommunicationStep, PkCommunicationServiceMessageTemplate, IsActive, PkOrganization) VALUES (0, 2, 2, 4101, 1, 4101);
+END
+INSERT INTO M1ORGANIZATION.DefinitionValue (M1SysDeleted, PkDefinition, Value) SELECT 0, 65816, '50' WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.DefinitionValue WHERE PkDefinition = 65816);");
+            return connection;
+        }
+
+        private static object PairingCodeRequest(string processNumber, string name) => new
+        {
+            patientIdentifier = processNumber, identifierType = 2, deviceType = 2, deviceName = name, notificationSystemIdentifier = "fcm-" + name,
+            pushKitNotificationSystemIdentifier = "fcm-" + name, deviceInfo = "Android 14", applicationBundleId = "pt.seldezo.app25"
+        };
+
+        [StandInFact]
+        public async Task AV3PairingCodeIsSentByTheOrganizationsSmsAndKeptOnThePatientsAppUserDevice()
+        {
+            using var connection = OpenWithPairingBySms();
+            connection.Execute("UPDATE M1TELECONSULTATION.AppUserDeviceLink SET ActivationCode = NULL, ActivationCodeNumber = 0 WHERE PkAppUser IN (SELECT Pk FROM M1TELECONSULTATION.AppUser WHERE AppUserIdentifier = '410001')");
+
+            await ModelAsync(await fixture.CreateClient("app").PostAsync("/api/v3/apps/appUsers.generatePairingCode", Json(PairingCodeRequest("410001", "phone4108"))));
+
+            var code = connection.QuerySingle<string>(@"SELECT l.ActivationCode FROM M1TELECONSULTATION.AppUserDeviceLink l JOIN M1TELECONSULTATION.AppUser u ON u.Pk = l.PkAppUser
+JOIN M1TELECONSULTATION.Device d ON d.Pk = l.PkDevice WHERE u.AppUserIdentifier = '410001' AND d.NotificationSystemId = 'fcm-phone4108'");
+            Assert.False(string.IsNullOrEmpty(code));
+        }
+
+        [StandInFact]
+        public async Task AV3PairingCodeForAPatientWithoutMobileOrForAnUnknownPatientIsAHandledError()
+        {
+            using var connection = OpenWithPairingBySms();
+            var app = fixture.CreateClient("app");
+
+            var withoutMobile = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.generatePairingCode", Json(PairingCodeRequest("410002", "phone4109"))), HttpStatusCode.UnprocessableEntity);
+            var unknown = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.generatePairingCode", Json(PairingCodeRequest("410099", "phone4109"))), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(("Patient doesn't have contact", "410002"), (withoutMobile.GetProperty("details")[0].GetProperty("description").GetString(), withoutMobile.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
+            Assert.Equal("410099", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
     }
 }
