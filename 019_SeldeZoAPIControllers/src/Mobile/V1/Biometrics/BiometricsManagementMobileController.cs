@@ -87,7 +87,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Biometrics
                             ValueRestriction = new ListAvailableBiometricResultValueRestriction()
                             {
                                 MinNumericValue = 0,
-                                MaxNumericValue = maximumHeight,
+                                MaxNumericValue = maximumWeight,
                                 ValueType = ListAvailableBiometricResultValueType.NUMERIC
                             }
                         },
