@@ -48,15 +48,32 @@ END");
                 Json(new { deviceName = device, notificationSystemIdentifier = "fcm-" + device, applicationBundleId = "pt.seldezo.app44" }))))
             .GetProperty("deviceId").GetInt32();
 
+        /// <summary>The patient's app user (process number 440001), made through the DS API.</summary>
+        private async Task<int> PatientAppUserAsync()
+        {
+            var ds = fixture.CreateClient("ds.apps.appusers.manage");
+            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = "440001", identifierType = 2 }));
+            return created.StatusCode == HttpStatusCode.OK
+                ? (await ModelAsync(created)).GetProperty("id").GetInt32()
+                : (await ModelAsync(await ds.GetAsync("/api/ds/v1/apps/appUsers.get?patientIdentifier=440001&identifierType=2"))).GetProperty("id").GetInt32();
+        }
+
+        /// <summary>A user's app user (user id 4401), inserted where the database has none.</summary>
+        private static int UserAppUser(System.Data.SqlClient.SqlConnection connection) => connection.QuerySingle<int>(@"
+IF NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND AppUserIdentifier = '4401')
+    INSERT INTO M1TELECONSULTATION.AppUser (PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (8, '4401', 0);
+SELECT Pk FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND AppUserIdentifier = '4401'");
+
+        /// <summary>The codes and first invalid values of a handled error.</summary>
+        private static async Task<(int, string)[]> ErrorsAsync(HttpResponseMessage response) =>
+            (await ModelAsync(response, HttpStatusCode.UnprocessableEntity)).GetProperty("details").EnumerateArray()
+            .Select(x => (x.GetProperty("code").GetInt32(), x.GetProperty("invalidData")[0].GetString())).ToArray();
+
         [StandInFact]
         public async Task TheAppPairsItsPatientWithItsDevice()
         {
             using var connection = Open();
-            var ds = fixture.CreateClient("ds.apps.appusers.manage");
-            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = "440001", identifierType = 2 }));
-            var appUserId = created.StatusCode == HttpStatusCode.OK
-                ? (await ModelAsync(created)).GetProperty("id").GetInt32()
-                : (await ModelAsync(await ds.GetAsync("/api/ds/v1/apps/appUsers.get?patientIdentifier=440001&identifierType=2"))).GetProperty("id").GetInt32();
+            var appUserId = await PatientAppUserAsync();
             var app = teleconsultations.AppUserClient(appUserId, "mobile.app");
             var deviceId = await RegisterAsync(app, "phone4401");
 
@@ -69,10 +86,7 @@ END");
         public async Task AUserPairsWithItsDeviceAndLogsOut()
         {
             using var connection = Open();
-            var appUserId = connection.QuerySingle<int>(@"SELECT Pk FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND AppUserIdentifier = '4401'
-UNION ALL SELECT -1 WHERE NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND AppUserIdentifier = '4401')");
-            if (appUserId < 0)
-                appUserId = connection.QuerySingle<int>("INSERT INTO M1TELECONSULTATION.AppUser (PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (8, '4401', 0); SELECT CAST(SCOPE_IDENTITY() AS int)");
+            var appUserId = UserAppUser(connection);
             var app = teleconsultations.AppUserClient(appUserId, "mobile.app");
             var deviceId = await RegisterAsync(app, "phone4402");
 
@@ -81,6 +95,27 @@ UNION ALL SELECT -1 WHERE NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.AppUser W
 
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.AppUserAppUser WHERE PkAppUser = @appUserId", new { appUserId }));
             Assert.False(connection.QuerySingle<bool>("SELECT IsLoggedOn FROM M1TELECONSULTATION.AppUserDeviceLink WHERE PkAppUser = @appUserId AND PkDevice = @deviceId", new { appUserId, deviceId }));
+        }
+
+        [StandInFact]
+        public async Task PairingAnUnknownPatientOrDeviceOrAsTheWrongKindOfAppUserIsAHandledError()
+        {
+            using var connection = Open();
+            var patientApp = teleconsultations.AppUserClient(await PatientAppUserAsync(), "mobile.app");
+            var userApp = teleconsultations.AppUserClient(UserAppUser(connection), "mobile.app");
+            var deviceId = await RegisterAsync(patientApp, "phone4403");
+
+            var unknownPatient = await ErrorsAsync(await patientApp.PostAsync("/api/v1/mobile/apps/appUsers.pairPatient", Json(new { patientId = 4499, deviceId })));
+            var unknownDevice = await ErrorsAsync(await patientApp.PostAsync("/api/v1/mobile/apps/appUsers.pairPatient", Json(new { patientId = 4401, deviceId = 449999 })));
+            var userPairsPatient = await ModelAsync(await userApp.PostAsync("/api/v1/mobile/apps/appUsers.pairPatient", Json(new { patientId = 4401, deviceId })), HttpStatusCode.UnprocessableEntity);
+            var userUnknownDevice = await ErrorsAsync(await userApp.PostAsync("/api/v1/mobile/apps/appUsers.pairUser", Json(new { deviceId = 449999 })));
+            var patientPairsUser = await ModelAsync(await patientApp.PostAsync("/api/v1/mobile/apps/appUsers.pairUser", Json(new { deviceId })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(new[] { (1, "4499") }, unknownPatient);
+            Assert.Equal(new[] { (2, "449999") }, unknownDevice);
+            Assert.Equal(3, userPairsPatient.GetProperty("details")[0].GetProperty("code").GetInt32());
+            Assert.Equal(new[] { (1, "449999") }, userUnknownDevice);
+            Assert.Equal(2, patientPairsUser.GetProperty("details")[0].GetProperty("code").GetInt32());
         }
 
         [StandInFact]
@@ -97,6 +132,25 @@ UNION ALL SELECT -1 WHERE NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.AppUser W
 
             Assert.False(check.GetProperty("isCompatible").GetBoolean());
             Assert.Contains(listed.EnumerateArray(), x => (x.GetProperty("appCode").GetString(), x.GetProperty("versionCode").GetString(), x.GetProperty("isCompatible").GetBoolean()) == ("pt.seldezo.app44", version, false));
+        }
+
+        [StandInFact]
+        public async Task UnknownAppsAndVersionsAndADuplicatedVersionAreHandledErrors()
+        {
+            using var connection = Open();
+            var app = fixture.CreateClient("mobile.app", "app.version");
+
+            var check = await ErrorsAsync(await app.GetAsync("/api/v1/mobile/apps/appsManagement.checkVersion?applicationBundleId=pt.seldezo.app4499&applicationVersion=9.9"));
+            var list = await ErrorsAsync(await app.GetAsync("/api/v1/mobile/apps/appsManagement.listCompatibilities?appCode=pt.seldezo.app4499"));
+            var add = await ErrorsAsync(await app.PostAsync("/api/v1/mobile/apps/appsManagement.addVersion", Json(new { appCode = "pt.seldezo.app4499", version = "9.9" })));
+            var duplicated = await ErrorsAsync(await app.PostAsync("/api/v1/mobile/apps/appsManagement.addVersion", Json(new { appCode = "pt.seldezo.app44", version = "4.4.0" })));
+            var change = await ErrorsAsync(await app.PostAsync("/api/v1/mobile/apps/appsManagement.changeCompatibility", Json(new { appCode = "pt.seldezo.app4499", version = "9.9", isCompatible = true })));
+
+            Assert.Equal(new[] { (1, "pt.seldezo.app4499"), (2, "9.9") }, check);
+            Assert.Equal(new[] { (1, "pt.seldezo.app4499") }, list);
+            Assert.Equal(new[] { (1, "pt.seldezo.app4499") }, add);
+            Assert.Equal(new[] { (2, "4.4.0") }, duplicated);
+            Assert.Equal(new[] { (1, "pt.seldezo.app4499"), (2, "9.9") }, change);
         }
 
         [StandInFact]
@@ -152,6 +206,19 @@ UNION ALL SELECT -1 WHERE NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.AppUser W
 
             Assert.True(created.StatusCode == HttpStatusCode.OK || created.StatusCode == HttpStatusCode.UnprocessableEntity, await created.Content.ReadAsStringAsync());
             Assert.True(found.GetProperty("id").GetInt32() > 0);
+        }
+
+        [StandInFact]
+        public async Task APublicAppUserCreatedTwiceOrUnknownIsAHandledError()
+        {
+            var api = fixture.CreateClient("public.apps.appusers.manage");
+            await api.PostAsync("/api/v1/public/apps/appUsers.create", Json(new { patientIdentifier = "4402", identifierType = 1 }));
+
+            var twice = await ErrorsAsync(await api.PostAsync("/api/v1/public/apps/appUsers.create", Json(new { patientIdentifier = "4402", identifierType = 1 })));
+            var unknown = await ErrorsAsync(await api.GetAsync("/api/v1/public/apps/appUsers.get?patientIdentifier=4499&identifierType=1"));
+
+            Assert.Equal(new[] { (1, "4402") }, twice);
+            Assert.Equal(new[] { (1, "4499") }, unknown);
         }
 
         [StandInFact]
