@@ -17,7 +17,7 @@ namespace SeldeZo.API.Tests
     /// <summary>
     /// Teleconsultation jobs: notifications built from a clinical record, the simulated payment, the app's create, list and
     /// call events, the SignalR hubs, the payment callback queue, call events and participants, the waiting room, the
-    /// pairing of the app's patient by a pairing code, the reschedule of a scheduled teleconsultation and the inpatient app's
+    /// pairing of the app's patient by a pairing code and by the V2 and V3 pair jobs, the reschedule of a scheduled teleconsultation and the inpatient app's
     /// language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501) and rows of
     /// their own (ids 2511 on).
     /// </summary>
@@ -396,6 +396,57 @@ INSERT INTO M1ORGANIZATION.DefinitionValue (M1SysDeleted, PkDefinition, Value) S
                 patientIdentifier = "250021", identifierType = 2, patientMobileCountryCallingCode = "+351", patientMobileNumber = mobileNumber, deviceType = 2,
                 applicationBundleId = "pt.seldezo.app25", deviceName = "phone2521", notificationSystemIdentifier = "fcm-2521", pushKitNotificationSystemIdentifier = "pushkit-2521"
             }));
+        }
+
+        /// <summary>
+        /// A patient of its own (process number 250000 + the last digits of its id), its app user made through the DS API
+        /// and a device that app user registered, not yet paired with the patient.
+        /// </summary>
+        private async Task<(int AppUserId, int DeviceId)> UnpairedAppUserAsync(System.Data.SqlClient.SqlConnection connection, int patientId)
+        {
+            var processNumber = (250000 + patientId % 100).ToString();
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM CLI_UTENTES WHERE M1SysClKey = @patientId)
+BEGIN
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (NEWID(), @patientId, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', @processNumber, 'Sara Pareada', '1990-04-05', 1, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+END", new { patientId, processNumber });
+            var ds = fixture.CreateClient("ds.apps.appusers.manage");
+            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = processNumber, identifierType = 2 }));
+            var appUserId = (await ModelAsync(created.StatusCode == HttpStatusCode.OK ? created
+                : await ds.GetAsync($"/api/ds/v1/apps/appUsers.get?patientIdentifier={processNumber}&identifierType=2"))).GetProperty("id").GetInt32();
+            var registered = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
+                Json(new { deviceName = "phone" + patientId, notificationSystemIdentifier = "fcm-" + patientId, applicationBundleId = "pt.seldezo.app25" })));
+            return (appUserId, registered.GetProperty("deviceId").GetInt32());
+        }
+
+        [StandInFact]
+        public async Task TheV2PairOfAnAppUsersDeviceMakesThePatientItsAssociatedPatient()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await UnpairedAppUserAsync(connection, 2522);
+            var app = fixture.CreateClient("app");
+
+            await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.pairPatient", Json(new { patientId = 2522, appUserId, deviceId })));
+
+            var patient = await ModelAsync(await app.GetAsync("/api/v3/apps/appUsers.findAssociatedPatient?appUserId=" + appUserId));
+            Assert.Equal((2522, "Sara Pareada"), (patient.GetProperty("id").GetInt32(), patient.GetProperty("name").GetString()));
+        }
+
+        [StandInFact]
+        public async Task TheV3PairTakesOnlyThePatientTheAppUsersIdentifierNames()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId) = await UnpairedAppUserAsync(connection, 2523);
+            var app = fixture.CreateClient("app");
+
+            var other = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.pair", Json(new { entityId = "2501", appUserId, deviceId })), (HttpStatusCode)422);
+            await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.pair", Json(new { entityId = "2523", appUserId, deviceId })));
+
+            var patient = await ModelAsync(await app.GetAsync("/api/v3/apps/appUsers.findAssociatedPatient?appUserId=" + appUserId));
+            Assert.Equal(("Entity doesn't exist", "2501"), (other.GetProperty("details")[0].GetProperty("description").GetString(), other.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
+            Assert.Equal(2523, patient.GetProperty("id").GetInt32());
         }
 
         [StandInFact]
