@@ -11,7 +11,7 @@ namespace SeldeZo.API.Tests
     /// The V2 and V3 apps jobs: an app's versions and their compatibility, its agreement and FAQ pages, the inpatient
     /// app's languages and organization information, a device registered for the patient's app user and logged out, the
     /// V2 pairing code, the patient-summary and sample notifications, a generic notification and the inpatient patient's
-    /// device, on the rows of <see cref="TeleconsultationTests"/> (patient 2501), of <see cref="InpatientHospital"/>
+    /// device, a relative paired by its stay's code, on the rows of <see cref="TeleconsultationTests"/> (patient 2501), of <see cref="InpatientHospital"/>
     /// (the inpatient app's patient) and rows of their own (ids 4101 on).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
@@ -344,6 +344,34 @@ JOIN M1TELECONSULTATION.Device d ON d.Pk = l.PkDevice WHERE u.AppUserIdentifier 
 
             Assert.Equal(("Patient doesn't have contact", "410002"), (withoutMobile.GetProperty("details")[0].GetProperty("description").GetString(), withoutMobile.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
             Assert.Equal("410099", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+
+        [StandInFact]
+        public async Task ARelativePairsWithAnInpatientsStayByItsCodeAndAnUnknownCodeIsAHandledError()
+        {
+            // Patient 4103 of organization 4101 in a stay whose relative's contact has the code P41FAMILY.
+            using var connection = OpenWithPairingBySms();
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_UTENTES WHERE M1SysClKey = 4103)
+BEGIN
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('41000000-0000-0000-0000-000000000103', 4103, '25000000-0000-0000-0000-0000000000aa', '41000000-0000-0000-0000-000000000011', 410003, 'Ines Internada', '1950-06-07', 1, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+    INSERT INTO CLI_INTERNAMENTOS_UTENTES (Pk, Pk_utente, Sys_deleted, Data_inicio, Apenas_reservada, Pk_organizacao) VALUES ('41000000-0000-0000-0000-000000000201', '41000000-0000-0000-0000-000000000103', 0, GETDATE(), 0, '41000000-0000-0000-0000-000000000011');
+    INSERT INTO CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS (Pk, Pk_utente, Sys_deleted, Pk_internamento, Data_inicio) VALUES ('41000000-0000-0000-0000-000000000202', '41000000-0000-0000-0000-000000000103', 0, '41000000-0000-0000-0000-000000000201', GETDATE());
+    INSERT INTO M1PATIENT.InpatientEpisodeExternalContact (M1SysDeleted, M1SysInsertDate, M1SysInsertUser, M1SysRecordState, PkInpatientEpisode, PkPatientExternalContact, ReceiveClinicalUpdates, ContactVerified, ValidationCode)
+        VALUES (0, GETDATE(), 1, 1, '41000000-0000-0000-0000-000000000201', '41000000-0000-0000-0000-000000000203', 1, 0, N'P41FAMILY');
+END");
+            var app = fixture.CreateClient("app.inpatient");
+            object Request(string code) => new { pairingCode = code, deviceType = 2, applicationVersion = "4.1.0", applicationBundleId = "pt.seldezo.app25", deviceName = "phone4110", notificationSystemIdentifier = "fcm-phone4110" };
+
+            var v2 = await ModelAsync(await app.PostAsync("/api/v2/apps/appUsers.inpatient.pairFamilyMember", Json(Request("P41FAMILY"))));
+            var v3 = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.inpatient.pairFamilyMember", Json(Request("P41FAMILY"))));
+            var unknown = await ModelAsync(await app.PostAsync("/api/v3/apps/appUsers.inpatient.pairFamilyMember", Json(Request("P41NONE"))), HttpStatusCode.UnprocessableEntity);
+
+            foreach (var paired in new[] { v2, v3 })
+                Assert.Equal((4101, 4103, "Ines Internada"), (paired.GetProperty("organizationId").GetInt32(), paired.GetProperty("patientId").GetInt32(), paired.GetProperty("patientName").GetString()));
+            Assert.Equal(4103, connection.QuerySingle<int>("SELECT p.PkPatient FROM M1TELECONSULTATION.AppUserPatient p JOIN M1TELECONSULTATION.AppUser u ON u.Pk = p.PkAppUser WHERE u.AppUserIdentifier = '4103'"));
+            Assert.Equal("Invalid pairing code", unknown.GetProperty("message").GetString());
         }
     }
 }

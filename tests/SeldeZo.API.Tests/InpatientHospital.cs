@@ -82,7 +82,7 @@ INSERT INTO CLI_SALAS_INTERNAMENTO (Pk, M1SysClKey, Nome, Numero, Pk_area_intern
 INSERT INTO CLI_CAMAS_INTERNAMENTO (Pk, M1SysClKey, Numero, Descricao, Pk_sala, Activa, Sys_deleted) VALUES (@Bed, 28001, N'C1', N'Cama 1', @Room, 1, 0);
 INSERT INTO CLI_CAMAS_INTERNAMENTO (Pk, M1SysClKey, Numero, Descricao, Pk_sala, Activa, Sys_deleted) VALUES (@FreeBed, 28002, N'C2', N'Cama 2', @Room, 1, 0);
 INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (@Patient, 28001, @Installation, @Organization, 28001, N'Joao Vinte Oito', '1950-02-03', 1, 0);
-INSERT INTO CLI_INTERNAMENTOS_UTENTES (Pk, Pk_utente, Sys_deleted, Data_inicio, Apenas_reservada, Pk_organizacao) VALUES (@Stay, @Patient, 0, DATEADD(DAY, -2, GETDATE()), 0, 28001);
+INSERT INTO CLI_INTERNAMENTOS_UTENTES (Pk, Pk_utente, Sys_deleted, Data_inicio, Apenas_reservada, Pk_organizacao) VALUES (@Stay, @Patient, 0, DATEADD(DAY, -2, GETDATE()), 0, @Organization);
 INSERT INTO M1PATIENT.ClinicalEpisode (Pk, M1SysDeleted, PkPatient, StartDate, PkOrganization) VALUES (@Stay, 0, 28001, DATEADD(DAY, -2, GETDATE()), 28001);
 INSERT INTO CLI_LOCALIZACOES_UTENTE_DURANTE_INTERNAMENTOS (Pk, Pk_utente, Sys_deleted, Pk_internamento, Pk_area_internamento, Pk_sala_internamento, Pk_cama_internamento, Data_inicio) VALUES (@Location, @Patient, 0, @Stay, @Area, @Room, @Bed, DATEADD(DAY, -2, GETDATE()));", keys);
         }

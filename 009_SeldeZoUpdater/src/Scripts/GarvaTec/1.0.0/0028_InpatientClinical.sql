@@ -4,7 +4,7 @@
 
 -- Inpatient episodes: dates, reservation, origin, organization and diagnoses.
 ALTER TABLE [CLI_INTERNAMENTOS_UTENTES] ADD [Data_inicio] datetime2 NULL, [Data_fim] datetime2 NULL, [Data_prevista_fim] datetime2 NULL,
-    [Apenas_reservada] bit NULL, [Pk_proveniencia_internamento] uniqueidentifier NULL, [Pk_organizacao] int NULL,
+    [Apenas_reservada] bit NULL, [Pk_proveniencia_internamento] uniqueidentifier NULL, [Pk_organizacao] uniqueidentifier NULL,
     [Pk_diagnostico1] uniqueidentifier NULL, [Pk_diagnostico2] uniqueidentifier NULL, [Pk_diagnostico3] uniqueidentifier NULL,
     [Medico_responsavel] uniqueidentifier NULL;
 GO

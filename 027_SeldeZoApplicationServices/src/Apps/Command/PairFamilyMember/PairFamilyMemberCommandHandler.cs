@@ -82,7 +82,8 @@ namespace SeldeZo.Application.Services.Apps.Command.PairFamilyMember
             await unitOfWork.CommitAsync();
 
             // The patient id, as a string, serves as the app user identifier with type Patient.
-            // The two null arguments take no values from this request.
+            // The two null arguments take no values from this request; the request's device type
+            // serves a device registered without an application bundle id.
             var registerResult = await appUsersService.RegisterAsync(new Common.Models.Obsolete.RegisterObsolete(
                 hospitalizePatientsResult.IdPatient.ToString(),
                 Domain.Apps.Models.Enums.AppUserIdentifierType.PATIENT_ID,
@@ -91,7 +92,7 @@ namespace SeldeZo.Application.Services.Apps.Command.PairFamilyMember
                 null,
                 null,
                 request.ApplicationBundleId
-            ));
+            ) { DeviceType = request.DeviceType });
 
             if (registerResult.HasError)
             {
