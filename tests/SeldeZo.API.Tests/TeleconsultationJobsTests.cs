@@ -8,6 +8,11 @@ using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Dapper;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using static SeldeZo.API.Tests.TeleconsultationTests;
 
@@ -235,14 +240,15 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
             var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
             var api = Api();
 
-            var joined = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.video.addParticipant", Json(new { teleconsultationId = id, participantId = 4201, participantType = 0 })));
-            var identities = new List<string> { Identity(joined.GetString()) };
+            var identities = new List<string>();
+            foreach (var version in new[] { "v2", "v3" })
+                identities.Add(Identity((await ModelAsync(await api.PostAsync($"/api/{version}/scheduling/teleconsultations.video.addParticipant", Json(new { teleconsultationId = id, participantId = 4201, participantType = 0 })))).GetString()));
             foreach (var version in new[] { "v2", "v3" })
                 foreach (var type in new[] { 0, 1 })
                     identities.Add(Identity((await ModelAsync(await api.GetAsync($"/api/{version}/scheduling/teleconsultations.video.getToken?tokenType={type}&participantId={(type == 0 ? 4201 : 2501)}"))).GetString()));
             var unknown = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.video.getToken?tokenType=0&participantId=4299"), HttpStatusCode.UnprocessableEntity);
 
-            Assert.Equal(new[] { "42000000-0000-0000-0000-000000000301", "42000000-0000-0000-0000-000000000301", "25000000-0000-0000-0000-000000000101", "42000000-0000-0000-0000-000000000301", "25000000-0000-0000-0000-000000000101" }, identities);
+            Assert.Equal(new[] { "42000000-0000-0000-0000-000000000301", "42000000-0000-0000-0000-000000000301", "42000000-0000-0000-0000-000000000301", "25000000-0000-0000-0000-000000000101", "42000000-0000-0000-0000-000000000301", "25000000-0000-0000-0000-000000000101" }, identities);
             Assert.Equal("Participant not found", unknown.GetProperty("message").GetString());
         }
 
@@ -479,18 +485,70 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
         }
 
         [StandInFact]
-        public async Task ACommunicationAndAnEventOfItAreMadeForTheTeleconsultation()
+        public async Task ACommunicationIsMadeForTheTeleconsultation()
         {
             using var connection = Open();
             var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
-            var api = Api();
 
             foreach (var version in new[] { "v2", "v3" })
             {
-                var created = await ModelAsync(await api.PostAsync($"/api/{version}/scheduling/teleconsultations.communications.create", Json(new { teleconsultationId = id, communicationMoment = 0 })));
-                var evt = await ModelAsync(await api.PostAsync($"/api/{version}/scheduling/teleconsultations.communications.createEvent", Json(new { teleconsultationId = id, teleconsultationState = 1 })));
-                Assert.Equal(("Operation was executed with success", "Operation was executed with success"), (created.GetProperty("message").GetString(), evt.GetProperty("message").GetString()));
+                var created = await ModelAsync(await Api().PostAsync($"/api/{version}/scheduling/teleconsultations.communications.create", Json(new { teleconsultationId = id, communicationMoment = 0 })));
+                Assert.Equal("Operation was executed with success", created.GetProperty("message").GetString());
             }
+        }
+
+        /// <summary>A client of one of the API's hubs (long polling through the test server), joined to the teleconsultation's
+        /// group, that keeps what it hears.</summary>
+        private async Task<(HubConnection Hub, List<string> Heard)> HubAsync(string path, int teleconsultationId, params (string Name, Type[] Arguments)[] methods)
+        {
+            var server = (TestServer)fixture.Services.GetRequiredService<IServer>();
+            var heard = new List<string>();
+            var hub = new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, path), HttpTransportType.LongPolling, options => options.HttpMessageHandlerFactory = _ => server.CreateHandler())
+                .Build();
+            foreach (var (name, arguments) in methods)
+                hub.On(name, arguments, args => { lock (heard) heard.Add(name + " " + string.Join(" ", args)); return Task.CompletedTask; });
+            await hub.StartAsync();
+            await hub.InvokeAsync("Connect", teleconsultationId);
+            return (hub, heard);
+        }
+
+        private static async Task<List<string>> HeardAsync(List<string> heard, Func<List<string>, bool> enough)
+        {
+            for (var i = 0; i < 100 && !enough(Copy()); i++)
+                await Task.Delay(200);
+            return Copy();
+            List<string> Copy() { lock (heard) return heard.ToList(); }
+        }
+
+        [StandInFact]
+        public async Task EachCommunicationEventIsToldToTheWaitingTimesHubAndTheAnsweredCallAndTheAddedPersonToTheEventsHub()
+        {
+            using var connection = Open();
+            var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
+            var one = new[] { typeof(int) };
+            var two = new[] { typeof(int), typeof(string) };
+            var (times, timesHeard) = await HubAsync("teleconsultationWaitingTimeHub", id, ("UpdateTime", two), ("AboutToBegin", one), ("Cancel", one), ("Finish", one));
+            await using var _ = times;
+            var (events, eventsHeard) = await HubAsync("teleconsultationEventsHub", id, ("AnswerCall", two), ("AddPerson", two));
+            await using var __ = events;
+            var api = Api();
+            await HeardAsync(timesHeard, x => x.Count > 0);
+            lock (timesHeard) timesHeard.Clear();
+
+            foreach (var (version, state) in new[] { ("v2", 1), ("v3", 2), ("v2", 4), ("v3", 3) })
+            {
+                SetState(connection, id, state);
+                await ModelAsync(await api.PostAsync($"/api/{version}/scheduling/teleconsultations.communications.createEvent", Json(new { teleconsultationId = id, teleconsultationState = state })));
+            }
+            SetState(connection, id, 2);
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.patientAnswerCall", Json(new { teleconsultationId = id, notificationSystemIdentifier = "fcm-42" })));
+            await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.addPersonToCall", Json(new { teleconsultationId = id, personIdentifier = new { id = "250001", idType = 2 }, personName = "Ana" })));
+
+            var told = await HeardAsync(timesHeard, x => x.Contains($"Finish {id}"));
+            Assert.Equal(new[] { "UpdateTime", $"AboutToBegin {id}", $"Cancel {id}", $"Finish {id}" }, told.Select(x => x.StartsWith("UpdateTime " + id) ? "UpdateTime" : x).Distinct());
+            Assert.Equal(new[] { $"AnswerCall {id} fcm-42", $"AddPerson {id} Ana" }, await HeardAsync(eventsHeard, x => x.Count >= 2));
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @id", new { id }));
         }
 
         [StandInFact]
@@ -557,17 +615,18 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
         }
 
         [StandInFact]
-        public async Task AV2AddedRelativeAndEventAreRecordedAndTheSurveyOfThePatientIsCompleted()
+        public async Task AV2EventIsRecordedAndTheSurveyOfThePatientIsCompleted()
         {
             using var connection = Open();
             var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
             var api = Api();
 
-            await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.addPersonToCall", Json(new { teleconsultationId = id, personIdentifier = new { id = "250001", idType = 2 }, personName = "Ana" })));
-            await ModelAsync(await api.GetAsync($"/api/v2/scheduling/teleconsultations.setSurveyCompleted?teleconsultationId={id}&patientPk=25000000-0000-0000-0000-000000000101"));
+            await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.generateEvent",
+                Json(new { teleconsultationId = id, teleconsultationEventType = 6, personIdentifier = new { id = "250001", idType = 2 }, personName = "Dr. Luis Vaz" })));
+            var survey = await ModelAsync(await api.GetAsync($"/api/v2/scheduling/teleconsultations.setSurveyCompleted?teleconsultationId={id}&patientPk=25000000-0000-0000-0000-000000000101"));
 
-            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @id", new { id }));
-            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @id AND PkEventType = 3", new { id }));
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @id AND PkEventType = 6", new { id }));
+            Assert.Equal("Operation was executed with success", survey.GetProperty("message").GetString());
         }
     }
 }
