@@ -38,7 +38,8 @@ namespace SeldeZo.API.Tests
 
         /// <summary>
         /// Doctor 4201 (Dr. Luis Vaz, with a photo) and his user, a leave (4201) and a cancel (4202) reason, the patient's
-        /// billing data and for-now waiting room 4201 of doctor 4201 in the specialty of room 2501.
+        /// billing data, waiting room 4201 of doctor 4201 in specialty 4201 with its teleconsultation procedure (TC42), and patient
+        /// 4201 (process number 420001) with her preferred health system (beneficiary 420001) and plan.
         /// </summary>
         private SqlConnection Open()
         {
@@ -56,9 +57,23 @@ BEGIN
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
     INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (4201, 0, 'Sala 42', '4201', 0, 0, '25000000-0000-0000-0000-000000000601', 20, 5, 3);
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
-    INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 4201, 2501, 'Clinica Geral');
+    INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES ('42000000-0000-0000-0000-000000000401', 'Pneumologia', 0, 4201);
+    INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 4201, 4201, 'Pneumologia');
     INSERT INTO M1TELECONSULTATION.PersonWaitingRoomLink (M1SysDeleted, PkPerson, PkWaitingRoom) VALUES (0, 4201, 4201);
-    INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 4201, 0);
+    INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 4201, 0), (0, 4201, 1);
+    INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Codigo, Nome, Sys_deleted) VALUES ('42000000-0000-0000-0000-000000000811', 4201, 'TC42', 'Teleconsulta de Pneumologia', 0);
+    INSERT INTO M1LIST.SchedulingSpecialtyClinicalProcedureLink (PkSpecialty, PkTeleconsultationClinicalProcedure, M1SysDeleted) VALUES (4201, 4201, 0);
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('42000000-0000-0000-0000-000000000101', 4201, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 420001, 'Rui Segurado', '1975-04-02', 0, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+    SET IDENTITY_INSERT CT_SISTEMAS_SAUDE ON;
+    INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) VALUES (4201, 0, 'Seguro 42', 0, 1);
+    SET IDENTITY_INSERT CT_SISTEMAS_SAUDE OFF;
+    SET IDENTITY_INSERT CLI_SISTEMAS_SAUDE_UTENTES ON;
+    INSERT INTO CLI_SISTEMAS_SAUDE_UTENTES (Pk, Pk_utente, Pk_sistema_saude, Entidade_preferencial, Num_beneficiario, Sys_deleted, M1SysClKey) VALUES ('42000000-0000-0000-0000-000000000821', '42000000-0000-0000-0000-000000000101', 4201, 1, '420001', 0, 4201);
+    SET IDENTITY_INSERT CLI_SISTEMAS_SAUDE_UTENTES OFF;
+    INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Sys_deleted) VALUES ('42000000-0000-0000-0000-000000000831', 4201, 'Plano 42', 0);
+    INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Data_inicio, Sys_deleted, Pk_sistema_saude_utente) VALUES ('42000000-0000-0000-0000-000000000841', '42000000-0000-0000-0000-000000000101', '42000000-0000-0000-0000-000000000831', '2020-01-01', 0, 4201);
 END
 IF NOT EXISTS (SELECT 1 FROM M1PATIENT.PatientBillingInfo WHERE PkPatient = '25000000-0000-0000-0000-000000000101')
     INSERT INTO M1PATIENT.PatientBillingInfo (PkPatient, TaxPayerNationalIdentifier, IsTaxPayerNationalIdentifierLocked, M1SysDeleted) VALUES ('25000000-0000-0000-0000-000000000101', '123456789', 0, 0);");
@@ -86,22 +101,29 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
 
         /// <summary>A for-now teleconsultation the V3 API makes for the app user in waiting room 2501 on a new claim and
         /// payment (the user's earlier ones finished).</summary>
-        private async Task<(int Id, int PaymentId)> ForNowAsync(SqlConnection connection, int appUserId)
+        private async Task<(int Id, int PaymentId)> ForNowAsync(SqlConnection connection, int appUserId, int waitingRoomId = 2501)
         {
             connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
             await DeviceAsync(appUserId);
             var api = fixture.CreateClient("scheduling.teleconsultation");
-            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = 2501 })));
-            var paymentId = (await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })))).GetProperty("id").GetInt32();
+            var paymentId = await PaymentAsync(appUserId, waitingRoomId);
             var created = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.createForNow",
-                Json(new { appUserId, waitingRoomId = 2501, observations = "Tosse", channel = 0, paymentId, creationMotivesIds = new[] { 2501 }, countries = new string[0] })));
+                Json(new { appUserId, waitingRoomId, observations = "Tosse", channel = 0, paymentId, creationMotivesIds = new[] { 2501 }, countries = new string[0] })));
             return (created.GetProperty("id").GetInt32(), paymentId);
+        }
+
+        /// <summary>A claim of the app user in the waiting room and its payment, through the V3 API.</summary>
+        private async Task<int> PaymentAsync(int appUserId, int waitingRoomId)
+        {
+            var api = fixture.CreateClient("scheduling.teleconsultation");
+            var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId })));
+            return (await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.create", Json(new { appUserId, teleconsultationClaimId = claim.GetProperty("id").GetInt32() })))).GetProperty("id").GetInt32();
         }
 
         /// <summary>The app user's device (phone42), registered from the app.</summary>
         private async Task<int> DeviceAsync(int appUserId) =>
             (await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
-                Json(new { deviceName = "phone42", notificationSystemIdentifier = "fcm-42", pushKitNotificationSystemIdentifier = "pushkit-42", applicationBundleId = "pt.seldezo.app25" })))).GetProperty("deviceId").GetInt32();
+                Json(new { deviceName = "phone42", notificationSystemIdentifier = $"fcm-42-{appUserId}", pushKitNotificationSystemIdentifier = $"pushkit-42-{appUserId}", applicationBundleId = "pt.seldezo.app25" })))).GetProperty("deviceId").GetInt32();
 
         /// <summary>A scheduled teleconsultation (not yet checked in) on appointment <paramref name="appointmentId"/>.</summary>
         private async Task<int> ScheduledAsync(SqlConnection connection, int appUserId, int appointmentId)
@@ -594,8 +616,8 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
                 var search = await ModelAsync(await api.GetAsync(p + "search?waitingRoomIds=4201"));
 
                 Assert.Equal((4201, "Sala 42"), (byPerson.EnumerateArray().Single().GetProperty("id").GetInt32(), byPerson[0].GetProperty("name").GetString()));
-                Assert.Contains(specialties.EnumerateArray(), x => x.GetProperty("specialtyId").GetInt32() == 2501 && x.GetProperty("roomIds").EnumerateArray().Any(r => r.GetInt32() == 4201));
-                Assert.Equal(2501, ofRoom.EnumerateArray().Single().GetProperty("specialtyId").GetInt32());
+                Assert.Contains(specialties.EnumerateArray(), x => x.GetProperty("specialtyName").GetString() == "Pneumologia" && x.GetProperty("roomIds").EnumerateArray().Single().GetInt32() == 4201);
+                Assert.Equal(4201, ofRoom.EnumerateArray().Single().GetProperty("specialtyId").GetInt32());
                 Assert.Equal((2, 3, expected), (byId.GetProperty("usersCount").GetInt32(), byId.GetProperty("patientsCount").GetInt32(), byId.GetProperty("expectedConsultationTime").GetDateTime()));
                 Assert.Equal((4201, 4201), (byCode.GetProperty("id").GetInt32(), search[0].GetProperty("id").GetInt32()));
             }
@@ -627,6 +649,51 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
 
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @id AND PkEventType = 6", new { id }));
             Assert.Equal("Operation was executed with success", survey.GetProperty("message").GetString());
+        }
+
+        [StandInFact]
+        public async Task TheInsuredPatientsPaymentIsSimulatedAndHerForNowTeleconsultationCreatedThroughV2()
+        {
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            await DeviceAsync(appUserId);
+            var api = Api();
+
+            var simulated = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.payments.simulate", Json(new { appUserId, waitingRoomId = 4201 })));
+            var created = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.create",
+                Json(new { appUserId, waitingRoomId = 4201, observations = "Falta de ar", channel = 0, paymentId = await PaymentAsync(appUserId, 4201), creationMotivesIds = new[] { 2501 }, countries = new string[0] })));
+
+            var claim = connection.QuerySingle<(string Code, int Entity, int Patient)>(@"SELECT c.BillingClinicalProcedureCode, c.PkEntity, c.PkPatient FROM M1TELECONSULTATION.TeleconsultationPayment p
+INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsultationClaim WHERE p.Pk = @id", new { id = simulated.GetProperty("id").GetInt32() });
+            Assert.Equal(("TC42", 4201, 4201), claim);
+            Assert.Equal((4201, appUserId, "Pneumologia"), (created.GetProperty("waitingRoomId").GetInt32(), created.GetProperty("appUserId").GetInt32(), created.GetProperty("specialty").GetProperty("name").GetString()));
+        }
+
+        [StandInFact]
+        public async Task TheInsuredPatientsTeleconsultationIsScheduledOnAVacancyThroughV3AndRescheduledThroughV2()
+        {
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            await DeviceAsync(appUserId);
+            // A day of its own in the place's agenda for each run.
+            var day = new DateTime(2027, 3, 1).AddDays(connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_MARCACOES_AGENDA WHERE Pk_utente = '42000000-0000-0000-0000-000000000101'"));
+            var api = Api();
+
+            var created = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.createScheduled", Json(new
+            {
+                appUserId, waitingRoomId = 4201, observations = "Falta de ar", paymentId = await PaymentAsync(appUserId, 4201), creationMotivesIds = new[] { 2501 }, countries = new string[0],
+                vacancy = new { scheduleOwners = new[] { "25000000-0000-0000-0000-000000000601" }, startDateTime = day.AddHours(9), endDateTime = day.AddHours(9.25) }
+            })));
+            var id = created.GetProperty("id").GetInt32();
+            var rescheduled = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.reschedule", Json(new
+            {
+                teleconsultationId = id, vacancy = new { scheduleOwners = new[] { "25000000-0000-0000-0000-000000000601" }, startDateTime = day.AddHours(10), endDateTime = day.AddHours(10.25) }
+            })));
+
+            Assert.Equal((id, 1), (rescheduled.GetProperty("id").GetInt32(), rescheduled.GetProperty("type").GetInt32()));
+            Assert.Equal(day.AddHours(10), connection.QuerySingle<DateTime>("SELECT Inicio FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId", new { appointmentId = rescheduled.GetProperty("appointmentId").GetInt32() }));
         }
     }
 }
