@@ -38,7 +38,8 @@ namespace SeldeZo.API.Tests
 
         /// <summary>
         /// Doctor 4201 (Dr. Luis Vaz, with a photo) and his user, a leave (4201) and a cancel (4202) reason, the patient's
-        /// billing data, waiting room 4201 of doctor 4201 in specialty 4201 with its teleconsultation procedure (TC42), and patient
+        /// billing data, waiting room 4201 of doctor 4201 in specialty 4201 with its teleconsultation procedure (TC42) and its place's
+        /// agenda (4201, organization 2501) open all day, and patient
         /// 4201 (process number 420001) with her preferred health system (beneficiary 420001) and plan.
         /// </summary>
         private SqlConnection Open()
@@ -55,8 +56,15 @@ BEGIN
     INSERT INTO M1TELECONSULTATION.TeleconsultationStateMotive (Pk, M1SysDeleted, PkTeleconsultationStateMotiveCategory, Name, Code, PkCommunicationStep) VALUES (4201, 0, 2, 'Sem rede', 'SEM_REDE', NULL), (4202, 0, 3, 'Melhorou', 'MELHOROU', 4);
     SET IDENTITY_INSERT M1TELECONSULTATION.TeleconsultationStateMotive OFF;
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
-    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (4201, 0, 'Sala 42', '4201', 0, 0, '25000000-0000-0000-0000-000000000601', 20, 5, 3);
+    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (4201, 0, 'Sala 42', '4201', 0, 0, '42000000-0000-0000-0000-000000000601', 20, 5, 3);
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+    SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO ON;
+    INSERT INTO ORG_LOCAIS_ORGANIZACAO (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Bloco_operatorio) VALUES ('42000000-0000-0000-0000-000000000601', 0, 4201, '25000000-0000-0000-0000-000000000001', 0);
+    SET IDENTITY_INSERT ORG_LOCAIS_ORGANIZACAO OFF;
+    INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao) VALUES ('42000000-0000-0000-0000-000000000601', 'Agenda 42', 2, '25000000-0000-0000-0000-000000000001');
+    INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Pk_especialidade, Sys_deleted)
+    SELECT NEWID(), 4201, '42000000-0000-0000-0000-000000000601', d.Day, '00:00', '23:59:59', 15, 'Teleconsulta', 4201, 0
+    FROM (SELECT 0 AS Day UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6) d;
     INSERT INTO STD_ESPECIALIDADES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES ('42000000-0000-0000-0000-000000000401', 'Pneumologia', 0, 4201);
     INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 4201, 4201, 'Pneumologia');
     INSERT INTO M1TELECONSULTATION.PersonWaitingRoomLink (M1SysDeleted, PkPerson, PkWaitingRoom) VALUES (0, 4201, 4201);
@@ -677,19 +685,21 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
             connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
             await DeviceAsync(appUserId);
-            // A day of its own in the place's agenda for each run.
+            // Her pairing in the organization of the place's agenda.
+            connection.Execute("IF NOT EXISTS (SELECT 1 FROM M1APP.AppUserPatient WHERE PkAppUser = @appUserId AND PkOrganization = 2501) INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (@appUserId, 2501, 4201)", new { appUserId });
+            // A day of its own in the agenda for each run.
             var day = new DateTime(2027, 3, 1).AddDays(connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_MARCACOES_AGENDA WHERE Pk_utente = '42000000-0000-0000-0000-000000000101'"));
             var api = Api();
 
             var created = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.createScheduled", Json(new
             {
                 appUserId, waitingRoomId = 4201, observations = "Falta de ar", paymentId = await PaymentAsync(appUserId, 4201), creationMotivesIds = new[] { 2501 }, countries = new string[0],
-                vacancy = new { scheduleOwners = new[] { "25000000-0000-0000-0000-000000000601" }, startDateTime = day.AddHours(9), endDateTime = day.AddHours(9.25) }
+                vacancy = new { scheduleOwners = new[] { "42000000-0000-0000-0000-000000000601" }, startDateTime = day.AddHours(9), endDateTime = day.AddHours(9.25) }
             })));
             var id = created.GetProperty("id").GetInt32();
             var rescheduled = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.reschedule", Json(new
             {
-                teleconsultationId = id, vacancy = new { scheduleOwners = new[] { "25000000-0000-0000-0000-000000000601" }, startDateTime = day.AddHours(10), endDateTime = day.AddHours(10.25) }
+                teleconsultationId = id, vacancy = new { scheduleOwners = new[] { "42000000-0000-0000-0000-000000000601" }, startDateTime = day.AddHours(10), endDateTime = day.AddHours(10.25) }
             })));
 
             Assert.Equal((id, 1), (rescheduled.GetProperty("id").GetInt32(), rescheduled.GetProperty("type").GetInt32()));
