@@ -163,9 +163,11 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
             await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.start", Json(new { teleconsultationId = id, soapId = 1 })));
             await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.finish", Json(new { teleconsultationId = id })));
             var info = await ModelAsync(await api.GetAsync("/api/v2/scheduling/teleconsultations.info?teleconsultationId=" + id));
+            var v3Info = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.info?teleconsultationId=" + id));
 
             Assert.Equal((id, 2), (next.GetProperty("id").GetInt32(), next.GetProperty("state").GetInt32()));
             Assert.Equal((id, "Clinica Geral"), (info.GetProperty("id").GetInt32(), info.GetProperty("specialty").GetProperty("name").GetString()));
+            Assert.Equal((id, 2501), (v3Info.GetProperty("id").GetInt32(), v3Info.GetProperty("waitingRoomId").GetInt32()));
             Assert.Equal(3, State(connection, id));
         }
 
@@ -508,9 +510,10 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
             }
             var associated = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.associate",
                 Json(new { hasConditionatedValues = false, clinicalProcedureCode = "TC42", patientValue = 0, entityValue = 10, claimId = "C4201", teleconsultationId = id, appUserId })));
-            var captured = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.capture",
-                Json(new { teleconsultationPaymentId = connection.QuerySingle<int>("SELECT PkTeleconsultationPayment FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @id", new { id }) })));
+            var paid = connection.QuerySingle<int>("SELECT PkTeleconsultationPayment FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @id", new { id });
+            await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.payments.capture", Json(new { teleconsultationPaymentId = paid })));
 
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationPayment WHERE Pk = @paid AND ConfirmationRequestDate IS NOT NULL", new { paid }));
             Assert.Equal(("C4201", 10m, true), (associated.GetProperty("claimIdentifier").GetString(), associated.GetProperty("totalAmount").GetDecimal(), associated.GetProperty("isFinalValue").GetBoolean()));
         }
 
@@ -582,7 +585,7 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
         }
 
         [StandInFact]
-        public async Task AFileIsAddedListedAndReadThroughV2()
+        public async Task AFileIsAddedThroughV2ListedAndRead()
         {
             using var connection = Open();
             var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
@@ -596,8 +599,10 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
                 { new StringContent(id.ToString()), "teleconsultationId" }, { new StringContent("exame-42"), "externalId" }, { pdf, "file", "analises.pdf" }
             }));
             var listed = await ModelAsync(await api.GetAsync("/api/v2/scheduling/teleconsultations.files.listByTeleconsultation?teleconsultationId=" + id));
+            var v3Listed = await ModelAsync(await api.GetAsync("/api/v3/scheduling/teleconsultations.files.listByTeleconsultation?teleconsultationId=" + id));
             var file = await ModelAsync(await api.GetAsync($"/api/v2/scheduling/teleconsultations.files.getByTeleconsultation?teleconsultationId={id}&fileId={listed[0].GetProperty("fileId").GetString()}"));
 
+            Assert.Equal(("analises.pdf", 15), (v3Listed[0].GetProperty("fileName").GetString(), v3Listed[0].GetProperty("fileLength").GetInt32()));
             Assert.Equal(("analises.pdf", "%PDF-1.4\n%%EOF\n"), (file.GetProperty("fileName").GetString(), Encoding.ASCII.GetString(Convert.FromBase64String(file.GetProperty("fileBase64").GetString()))));
         }
 
