@@ -710,5 +710,47 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal((id, 1), (rescheduled.GetProperty("id").GetInt32(), rescheduled.GetProperty("type").GetInt32()));
             Assert.Equal(day.AddHours(10), connection.QuerySingle<DateTime>("SELECT Inicio FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId", new { appointmentId = rescheduled.GetProperty("appointmentId").GetInt32() }));
         }
+
+        [StandInFact]
+        public async Task TheInsuredPatientsArrivedTeleconsultationAppointmentIsScheduledAsATeleconsultationThroughV2()
+        {
+            // Her arrived teleconsultation appointment (4221) in agenda 4201, paid by her plan, and the installation's
+            // waiting room for scheduled teleconsultations (setting ScheduleWaitingRoomId, 0).
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 4221)
+    INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Pk_utente, Pk_agenda, Pk_estado_presenca_utente, Tipo_contacto, Pk_plano_saude_responsavel_por_pagamento, Inicio, Fim)
+    VALUES ('42000000-0000-0000-0000-000000004221', 0, 4221, '25000000-0000-0000-0000-000000000001', '42000000-0000-0000-0000-000000000101', '42000000-0000-0000-0000-000000000601', 2, 6, '42000000-0000-0000-0000-000000000841', '2027-02-01 11:00', '2027-02-01 11:15');
+IF NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.WaitingRoom WHERE Pk = 0)
+BEGIN
+    SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
+    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (0, 0, 'Agendadas', '0', 0, 0, '42000000-0000-0000-0000-000000000601', 15, 5, 3);
+    SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+    INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 0, 4201, 'Pneumologia');
+    INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 0, 1);
+END");
+
+            await ModelAsync(await Api().PostAsync("/api/v2/scheduling/teleconsultations.schedule", Json(new { appointmentId = 4221, creationMotivesIds = new[] { 2501 } })));
+
+            var scheduled = connection.QuerySingle<(int AppUser, int Type, int WaitingRoom)>(@"SELECT t.PkAppUser, t.PkTeleconsultationType, t.PkWaitingRoom FROM M1TELECONSULTATION.Teleconsultation t
+INNER JOIN M1PATIENT.Teleconsultation pt ON pt.PkTeleconsultation = t.Pk WHERE pt.PkAppointment = 4221");
+            Assert.Equal((appUserId, 1, 0), scheduled);
+        }
+
+        [StandInFact]
+        public async Task SchedulingAnUnknownOrNotArrivedAppointmentIsAHandledError()
+        {
+            using var connection = Open();
+            var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
+            ClinicalRecord(connection, id, 4217);
+            var api = Api();
+
+            var unknown = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.schedule", Json(new { appointmentId = 4299, creationMotivesIds = new[] { 2501 } })), HttpStatusCode.UnprocessableEntity);
+            var notArrived = await ModelAsync(await api.PostAsync("/api/v2/scheduling/teleconsultations.schedule", Json(new { appointmentId = 4217, creationMotivesIds = new[] { 2501 } })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("4299", Error(unknown).GetProperty("invalidData")[0].GetString());
+            Assert.Equal("Invalid appointment state", Error(notArrived).GetProperty("description").GetString());
+        }
     }
 }
