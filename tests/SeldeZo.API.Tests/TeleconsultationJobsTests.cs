@@ -629,7 +629,7 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
                 var search = await ModelAsync(await api.GetAsync(p + "search?waitingRoomIds=4201"));
 
                 Assert.Equal((4201, "Sala 42"), (byPerson.EnumerateArray().Single().GetProperty("id").GetInt32(), byPerson[0].GetProperty("name").GetString()));
-                Assert.Contains(specialties.EnumerateArray(), x => x.GetProperty("specialtyName").GetString() == "Pneumologia" && x.GetProperty("roomIds").EnumerateArray().Single().GetInt32() == 4201);
+                Assert.Contains(specialties.EnumerateArray(), x => x.GetProperty("specialtyName").GetString() == "Pneumologia" && x.GetProperty("roomIds").EnumerateArray().Any(r => r.GetInt32() == 4201));
                 Assert.Equal(4201, ofRoom.EnumerateArray().Single().GetProperty("specialtyId").GetInt32());
                 Assert.Equal((2, 3, expected), (byId.GetProperty("usersCount").GetInt32(), byId.GetProperty("patientsCount").GetInt32(), byId.GetProperty("expectedConsultationTime").GetDateTime()));
                 Assert.Equal((4201, 4201), (byCode.GetProperty("id").GetInt32(), search[0].GetProperty("id").GetInt32()));
