@@ -8,7 +8,7 @@ using DomainRequirement = SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enum
 namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations.Mappings
 {
     /// <summary>
-    /// AutoMapper profile turning a teleconsultation domain model into the M1 teleconsultation info contract.
+    /// AutoMapper profile turning a teleconsultation domain model into the M1 teleconsultation info contract, its events, and a waiting room into a person's available waiting room.
     /// </summary>
     public class TeleconsultationInfoProfile : Profile
     {
@@ -40,6 +40,20 @@ namespace SeldeZo.API.Controllers.M1.V1.Scheduling.Teleconsultations.Mappings
                 .ForMember(dest => dest.Requirements, opt => opt.MapFrom(src => GetRequirements(src.Requirements)));
             CreateMap<TeleconsultationWaitingRoomSchedule, TeleconsultationInfoWaitingRoomSchedule>();
             CreateMap<TeleconsultationWaitingRoomSpecialtyLink, TeleconsultationInfoSpecialty>()
+                .ForMember(dest => dest.Id, opt => opt.MapFrom(src => src.SpecialtyId))
+                .ForMember(dest => dest.Name, opt => opt.MapFrom(src => src.SpecialtyName));
+
+            CreateMap<Application.Services.Scheduling.Teleconsultation.Query.GetTeleconsultationEvent.TeleconsultationEvent, Contracts.M1.V1.Models.Scheduling.Teleconsultations.TeleconsultationEvent>();
+            CreateMap<Application.Services.Scheduling.Teleconsultation.Query.Obsolete.GetEvent.TeleconsultationEvent, Contracts.M1.V1.Models.Scheduling.Teleconsultations.TeleconsultationEvent>();
+
+            CreateMap<TeleconsultationWaitingRoom, PersonAvailableTeleconsultationWaitingRoom>()
+                .ForMember(dest => dest.ExpectedConsultationTime, opt => opt.MapFrom(src => src.ExpectedDateTime))
+                .ForMember(dest => dest.UsersCount, opt => opt.MapFrom(src => src.PersonsCount))
+                .ForMember(dest => dest.TeleconsultationFormats, opt => opt.MapFrom(src => src.TeleconsultationFormat))
+                .ForMember(dest => dest.Specialty, opt => opt.MapFrom(src => src.SpecialtyLink))
+                .ForMember(dest => dest.Requirements, opt => opt.MapFrom(src => (PersonAvailableTeleconsultationWaitingRoomRequirement)GetRequirements(src.Requirements)));
+            CreateMap<TeleconsultationWaitingRoomSchedule, PersonAvailableTeleconsultationWaitingRoomSchedule>();
+            CreateMap<TeleconsultationWaitingRoomSpecialtyLink, PersonAvailableTeleconsultationWaitingRoomSpecialty>()
                 .ForMember(dest => dest.Id, opt => opt.MapFrom(src => src.SpecialtyId))
                 .ForMember(dest => dest.Name, opt => opt.MapFrom(src => src.SpecialtyName));
         }
