@@ -7,7 +7,7 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mappings
 {
     /// <summary>
-    /// AutoMapper profile turning a teleconsultation domain model into the mobile teleconsultation info and list contracts, and a created one into its identifier.
+    /// AutoMapper profile turning a teleconsultation domain model into the mobile teleconsultation info and list contracts, a created one into its identifier, and the event motives into the app's motives.
     /// </summary>
     public class TeleconsultationInfoMobileProfile : Profile
     {
@@ -23,6 +23,11 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations.Mapping
                 .ForMember(dest => dest.CurrentCallState, opt => opt.MapFrom(src => src.CurrentState));
 
             CreateMap<Domain.Scheduling.Models.Specialty, TeleconsultationInfoSpecialty>();
+            CreateMap<Application.Services.Scheduling.Teleconsultation.Query.GetEventMotives.TeleconsultationEventMotive, TeleconsultationEventMotive>()
+                .ForMember(dest => dest.EventType, opt => opt.MapFrom(src => (MotivesCategory)src.Category))
+                .ForMember(dest => dest.ImageResource, opt => opt.MapFrom(src => src.Image));
+            CreateMap<Application.Services.Scheduling.Teleconsultation.Query.GetEventMotives.MotiveImage, TeleconsultationImageResource>()
+                .ForMember(dest => dest.Name, opt => opt.MapFrom(src => src.FileName));
             CreateMap<TeleconsultationWaitingRoom, TeleconsultationInfotWaitingRoom>();
             CreateMap<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, ListTeleconsultationResult>()
                 .ForMember(dest => dest.AppointmentId, opt => opt.MapFrom(src => src.ClinicalTeleconsultation.AppointmentId))
