@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using System.Net;
@@ -12,8 +14,9 @@ namespace SeldeZo.API.Tests
 {
     /// <summary>
     /// The M1 and mobile teleconsultation jobs: waiting rooms of a person, motives, the doctor's and the app's call events,
-    /// files, the next patient, SOAP start and cancel, leaving, payment states, billing rules, specialty procedures and the
-    /// V2 waiting room of an appointment, on the rows of <see cref="TeleconsultationTests"/> (organization, patient, person and
+    /// files, the next patient, SOAP start and cancel, check-in and leaving, payment states, billing rules, specialty
+    /// procedures, the transfer and cancel of an appointment's teleconsultation, the summary event, notification samples,
+    /// the video pages and the V2 waiting room of an appointment, on the rows of <see cref="TeleconsultationTests"/> (organization, patient, person and
     /// waiting room 2501) and rows of their own (ids 4301 on).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
@@ -310,6 +313,100 @@ END", new { entity });
             Assert.Equal((teleconsultationId, "43000000-0000-0000-0000-000000000841", entity, "25000000-0000-0000-0000-000000000601"),
                 (rules.GetProperty("teleconsultationId").GetInt32(), rules.GetProperty("pkPatientHealthPlan").GetString(), rules.GetProperty("entityId").GetInt32(), rules.GetProperty("waitingRoomScheduleOwner").GetString()));
             Assert.Equal("439999", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+        [StandInFact]
+        public async Task TheTeleconsultationOfAnAppointmentIsTransferredToItsDateAndCancelledAndAnUnknownAppointmentIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 4302)
+    INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_utente, Pk_organizacao, Pk_agenda, Inicio, Fim, Tipo_contacto, Pk_estado_presenca_utente) VALUES ('43000000-0000-0000-0000-000000000712', 0, 4302, '25000000-0000-0000-0000-000000000101', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-000000000601', '2026-12-14 11:00', '2026-12-14 11:15', 6, 2);
+DELETE FROM M1PATIENT.Teleconsultation WHERE PkAppointment = 4302;
+INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, M1SysInsertDate) VALUES (@teleconsultationId, 0, 4302, GETDATE());
+UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationType = 1, PkTeleconsultationState = 0 WHERE Pk = @teleconsultationId;", new { teleconsultationId });
+            var m1 = M1Client();
+
+            await ModelAsync(await m1.PostAsync(M1 + "transfer", Json(new { appointmentId = 4302 })));
+            var date = connection.QuerySingle<DateTime>("SELECT Date FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId });
+            await ModelAsync(await m1.PostAsync(M1 + "cancel", Json(new { appointmentId = 4302 })));
+            var unknown = await ModelAsync(await m1.PostAsync(M1 + "cancel", Json(new { appointmentId = 4399 })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(new DateTime(2026, 12, 14, 11, 0, 0), date);
+            Assert.Equal(4, State(connection, teleconsultationId));
+            Assert.Equal("Appointment doesn't exist", unknown.GetProperty("details")[0].GetProperty("description").GetString());
+        }
+
+        [StandInFact]
+        public async Task TheAppChecksInWithThePaymentAndInTheRoomItIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var paymentId = connection.QuerySingle<int>("SELECT PkTeleconsultationPayment FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId });
+            var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
+
+            var inRoom = await ModelAsync(await app.PostAsync(Mobile + "checkIn", Json(new { teleconsultationId, channel = 1, paymentId })), HttpStatusCode.UnprocessableEntity);
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 6 WHERE Pk = @teleconsultationId", new { teleconsultationId });
+            await ModelAsync(await app.PostAsync(Mobile + "checkIn", Json(new { teleconsultationId, channel = 1, paymentId })));
+
+            Assert.Equal(1, inRoom.GetProperty("details")[0].GetProperty("code").GetInt32());
+            Assert.Equal(7, State(connection, teleconsultationId));
+            Assert.True(connection.QuerySingle<bool>("SELECT IsAudioOnly FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId }));
+        }
+
+        [StandInFact]
+        public async Task TheChangedSummaryOfATeleconsultationIsRecordedAsItsEventAndAnUnknownTeleconsultationIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            var m1 = M1Client();
+
+            await ModelAsync(await m1.PostAsync(M1 + "notifySummaryChanged", Json(new { teleconsultationId, teleconsultationEventType = 11 })));
+            var unknown = await ModelAsync(await m1.PostAsync(M1 + "notifySummaryChanged", Json(new { teleconsultationId = 439999, teleconsultationEventType = 11 })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(new[] { 11 }, Events(connection, teleconsultationId));
+            Assert.Equal("Teleconsultation doesn't exist", unknown.GetProperty("details")[0].GetProperty("description").GetString());
+        }
+
+        [StandInFact]
+        public async Task TheAppsNotificationSamplesAreServed()
+        {
+            var app = fixture.CreateClient("mobile.scheduling.teleconsultation");
+
+            foreach (var sample in new[] { "cancelTeleconsultation", "finishTeleconsultation", "patientCanCheckIn", "patientInWaitingRoom", "patientSummaryChanged", "videoCall", "missCheckIn", "lateCheckIn", "cancelledTeleconsultation", "unscheduleTeleconsultation" })
+                Assert.Equal(JsonValueKind.Number, (await ModelAsync(await app.GetAsync(Mobile + "notifications." + sample))).GetProperty("teleconsultationId").ValueKind);
+        }
+
+        [StandInFact]
+        public async Task TheDoctorsVideoPagesAreServedAndAnExternalCallWithoutAValidTokenGetsTheErrorPage()
+        {
+            using var connection = teleconsultations.Open();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            var m1 = M1Client();
+
+            var page = await m1.GetStringAsync(M1 + "web.getPage?teleconsultationId=" + teleconsultationId);
+            var unknown = await m1.GetStringAsync(M1 + "web.getPage?teleconsultationId=439999");
+            var preflight = await m1.GetStringAsync(M1 + "web.preflight");
+            var testRoom = await m1.GetStringAsync(M1 + "web.testRoom");
+            var external = await (await m1.PostAsync(M1 + "web.external", new FormUrlEncodedContent(new Dictionary<string, string> { ["teleconsultationId"] = teleconsultationId.ToString(), ["token"] = "not-a-token" }))).Content.ReadAsStringAsync();
+
+            Assert.Contains("<span id=\"room\">room-25</span>", page);
+            Assert.Contains("Camera and microphone check", preflight);
+            Assert.Contains("<h1>Test room</h1>", testRoom);
+            Assert.All(new[] { unknown, external }, x => Assert.Contains("not available", x));
+        }
+
+        [StandInFact]
+        public async Task TheAppReadsAWaitingRoomAndAnUnknownOneIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var app = teleconsultations.AppUserClient(await teleconsultations.PairedAppUserAsync(), "mobile.scheduling.teleconsultation");
+
+            var room = await ModelAsync(await app.GetAsync(Mobile + "waitingRooms.info?teleconsultationWaitingRoomId=2501"));
+            var unknown = await ModelAsync(await app.GetAsync(Mobile + "waitingRooms.info?teleconsultationWaitingRoomId=4399"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal(("Sala 25", 2501, "Clinica Geral"), (room.GetProperty("name").GetString(), room.GetProperty("specialtyId").GetInt32(), room.GetProperty("specialtyName").GetString()));
+            Assert.Equal("4399", unknown.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
         }
     }
 }
