@@ -45,21 +45,38 @@ namespace SeldeZo.API.Tests
         }
 
         /// <summary>
-        /// Appointment 4301 of patient 2501 at the place of waiting room 2501, its encounter in specialty 2501 and the doctor's
-        /// SOAP (4301); with a teleconsultation given, the SOAP is the teleconsultation's (M1PATIENT.Teleconsultation).
+        /// An appointment of the patient (key given; its id the next free one, as the legacy system gives them, so that the ids
+        /// it gives stay apart), with more columns if given; returns its id.
         /// </summary>
-        private static void AddAppointment(System.Data.SqlClient.SqlConnection connection, int? teleconsultationId = null)
+        private static long AddAppointment(System.Data.SqlClient.SqlConnection connection, string pk, string patientPk, DateTime start, string columns = "", string values = "")
         {
+            if (connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_MARCACOES_AGENDA WHERE Pk = @pk", new { pk }) == 0)
+            {
+                var id = connection.QuerySingle<long>("SELECT ISNULL(MAX(M1SysClKey), 0) + 1 FROM ORG_MARCACOES_AGENDA");
+                connection.Execute($"INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_utente, Inicio, Fim{columns}) VALUES (@pk, 0, @id, @patientPk, @start, @end{values})",
+                    new { pk, id, patientPk, start, end = start.AddMinutes(15) });
+            }
+            return connection.QuerySingle<long>("SELECT M1SysClKey FROM ORG_MARCACOES_AGENDA WHERE Pk = @pk", new { pk });
+        }
+
+        /// <summary>
+        /// An appointment of patient 2501 at the place of waiting room 2501, its encounter in specialty 2501 and the doctor's
+        /// SOAP (4301); with a teleconsultation given, the SOAP is the teleconsultation's (M1PATIENT.Teleconsultation). Returns
+        /// the appointment's id.
+        /// </summary>
+        private static long AddSoap(System.Data.SqlClient.SqlConnection connection, int? teleconsultationId = null)
+        {
+            var appointmentId = AddAppointment(connection, "43000000-0000-0000-0000-000000000711", "25000000-0000-0000-0000-000000000101", new DateTime(2026, 12, 13, 11, 0, 0));
             connection.Execute(@"
-IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 4301)
+IF NOT EXISTS (SELECT 1 FROM CLI_INTERVINIENTES_CONTACTOS_UTENTES WHERE M1SysClKey = 4301)
 BEGIN
-    INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_utente, Inicio, Fim) VALUES ('43000000-0000-0000-0000-000000000711', 0, 4301, '25000000-0000-0000-0000-000000000101', '2026-12-13 11:00', '2026-12-13 11:15');
     INSERT INTO CLI_CONTACTOS_UTENTES (Pk, Data, Pk_marcacao, Pk_Utente, Tipo_contacto, Estado_contacto, Sys_deleted, Pk_especialidade) VALUES ('43000000-0000-0000-0000-000000000721', '2026-12-13 11:00', '43000000-0000-0000-0000-000000000711', '25000000-0000-0000-0000-000000000101', 1, 1, 0, 2501);
     INSERT INTO CLI_INTERVINIENTES_CONTACTOS_UTENTES (Pk, Pk_utilizador, Pk_contacto, Pk_utente, M1SysClKey, Sys_deleted) VALUES ('43000000-0000-0000-0000-000000000731', '25000000-0000-0000-0000-000000000201', '43000000-0000-0000-0000-000000000721', '25000000-0000-0000-0000-000000000101', 4301, 0);
 END
 IF @teleconsultationId IS NOT NULL
-    INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, PkSOAP, M1SysInsertDate) VALUES (@teleconsultationId, 0, 4301, 4301, GETDATE());",
-                new { teleconsultationId });
+    INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, PkSOAP, M1SysInsertDate) VALUES (@teleconsultationId, 0, @appointmentId, 4301, GETDATE());",
+                new { teleconsultationId, appointmentId });
+            return appointmentId;
         }
 
         /// <summary>
@@ -80,6 +97,17 @@ IF @teleconsultationId IS NOT NULL
 
         private static int State(System.Data.SqlClient.SqlConnection connection, int teleconsultationId) =>
             connection.QuerySingle<int>("SELECT PkTeleconsultationState FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId });
+
+        /// <summary>Patient 4301 (process number 430001) of organization 2501.</summary>
+        private static void AddPatient(System.Data.SqlClient.SqlConnection connection)
+        {
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_UTENTES WHERE M1SysClKey = 4301)
+BEGIN
+    SET IDENTITY_INSERT CLI_UTENTES ON;
+    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('43000000-0000-0000-0000-000000000101', 4301, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 430001, 'Joana Plano', '1990-07-08', 1, 0);
+    SET IDENTITY_INSERT CLI_UTENTES OFF;
+END");
+        }
 
         private static int[] Events(System.Data.SqlClient.SqlConnection connection, int teleconsultationId) =>
             connection.Query<int>("SELECT PkEventType FROM M1TELECONSULTATION.TeleconsultationEvent WHERE PkTeleconsultation = @teleconsultationId ORDER BY Pk", new { teleconsultationId }).ToArray();
@@ -184,7 +212,7 @@ IF @teleconsultationId IS NOT NULL
         public async Task TheDoctorStartsATeleconsultationOnTheirSoapAndAnUnknownSoapIsAHandledError()
         {
             using var connection = teleconsultations.Open();
-            AddAppointment(connection);
+            AddSoap(connection);
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
             var m1 = M1Client();
 
@@ -235,12 +263,12 @@ END");
         {
             using var connection = teleconsultations.Open();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
-            AddAppointment(connection, teleconsultationId);
+            var appointmentId = AddSoap(connection, teleconsultationId);
             var m1 = M1Client();
 
             var appointment = await ModelAsync(await m1.GetAsync(M1 + "payments.getAppointmentPaymentState?pkAppointment=43000000-0000-0000-0000-000000000711"));
             var unknown = await ModelAsync(await m1.GetAsync(M1 + "payments.getAppointmentPaymentState?pkAppointment=43000000-0000-0000-0000-000000009999"), HttpStatusCode.UnprocessableEntity);
-            connection.Execute("IF NOT EXISTS (SELECT 1 FROM M1PATIENT.ClinicalEpisode WHERE Pk = '43000000-0000-0000-0000-000000000741') INSERT INTO M1PATIENT.ClinicalEpisode (Pk, M1SysDeleted, PkPatient, PkAppointment, StartDate, PkOrganization) VALUES ('43000000-0000-0000-0000-000000000741', 0, 2501, 4301, '2026-12-13 11:00', 2501)");
+            connection.Execute("IF NOT EXISTS (SELECT 1 FROM M1PATIENT.ClinicalEpisode WHERE Pk = '43000000-0000-0000-0000-000000000741') INSERT INTO M1PATIENT.ClinicalEpisode (Pk, M1SysDeleted, PkPatient, PkAppointment, StartDate, PkOrganization) VALUES ('43000000-0000-0000-0000-000000000741', 0, 2501, @appointmentId, '2026-12-13 11:00', 2501)", new { appointmentId });
             var episode = await ModelAsync(await m1.GetAsync(M1 + "payments.getEpisodePaymentState?pkEpisode=43000000-0000-0000-0000-000000000741"));
 
             Assert.Equal((1, 1), (appointment.GetProperty("paymentState").GetInt32(), episode.GetProperty("paymentState").GetInt32()));
@@ -274,28 +302,27 @@ END");
         }
 
         [StandInFact]
-        public async Task ThePatientOfAnAppointmentIsPutInThePlacesWaitingRoomThroughV2()
+        public async Task ThePatientOfAnAppointmentIsPutInThePlacesWaitingRoomThroughV2Once()
         {
             using var connection = teleconsultations.Open();
-            AddAppointment(connection);
-            connection.Execute("DELETE FROM ORG_SALAS_ESPERA WHERE Pk_marcacao = '43000000-0000-0000-0000-000000000711'");
+            AddPatient(connection);
+            var appointmentId = AddAppointment(connection, "43000000-0000-0000-0000-000000000713", "43000000-0000-0000-0000-000000000101", new DateTime(2026, 12, 13, 12, 0, 0));
+            connection.Execute("DELETE FROM ORG_SALAS_ESPERA WHERE Pk_utente = '43000000-0000-0000-0000-000000000101'");
+            var client = fixture.CreateClient("scheduling.waitingRoom");
+            Task<HttpResponseMessage> Insert() => client.PostAsync("/api/v2/scheduling/waitingRooms.insertPatient",
+                Json(new { patientId = 4301, appointmentId, schedulePk = "25000000-0000-0000-0000-000000000601", scheduleType = 2, forcedOrder = 0 }));
 
-            await ModelAsync(await fixture.CreateClient("scheduling.waitingRoom").PostAsync("/api/v2/scheduling/waitingRooms.insertPatient",
-                Json(new { patientId = 2501, appointmentId = 4301, schedulePk = "25000000-0000-0000-0000-000000000601", scheduleType = 2, forcedOrder = 0 })));
+            await ModelAsync(await Insert());
+            await ModelAsync(await Insert());
 
-            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_SALAS_ESPERA WHERE Pk_marcacao = '43000000-0000-0000-0000-000000000711' AND Pk_local = '25000000-0000-0000-0000-000000000601'"));
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_SALAS_ESPERA WHERE Pk_marcacao = '43000000-0000-0000-0000-000000000713' AND Pk_local = '25000000-0000-0000-0000-000000000601'"));
         }
 
         [StandInFact]
         public async Task TheBillingRulesOfATeleconsultationComeFromItsPatientsHealthPlanAndAnUnknownTeleconsultationIsAHandledError()
         {
             using var connection = teleconsultations.Open();
-            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_UTENTES WHERE M1SysClKey = 4301)
-BEGIN
-    SET IDENTITY_INSERT CLI_UTENTES ON;
-    INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES ('43000000-0000-0000-0000-000000000101', 4301, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', 430001, 'Joana Plano', '1990-07-08', 1, 0);
-    SET IDENTITY_INSERT CLI_UTENTES OFF;
-END");
+            AddPatient(connection);
             var appUserId = await teleconsultations.PairedAppUserAsync(4301, "430001");
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             var entity = connection.QuerySingle<int>(@"SELECT tc.PkEntity FROM M1TELECONSULTATION.Teleconsultation t JOIN M1TELECONSULTATION.TeleconsultationPayment tp ON tp.Pk = t.PkTeleconsultationPayment
@@ -319,17 +346,17 @@ END", new { entity });
         {
             using var connection = teleconsultations.Open();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
-            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 4302)
-    INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_utente, Pk_organizacao, Pk_agenda, Inicio, Fim, Tipo_contacto, Pk_estado_presenca_utente) VALUES ('43000000-0000-0000-0000-000000000712', 0, 4302, '25000000-0000-0000-0000-000000000101', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-000000000601', '2026-12-14 11:00', '2026-12-14 11:15', 6, 2);
-DELETE FROM M1PATIENT.Teleconsultation WHERE PkAppointment = 4302;
-INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, M1SysInsertDate) VALUES (@teleconsultationId, 0, 4302, GETDATE());
-UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationType = 1, PkTeleconsultationState = 0 WHERE Pk = @teleconsultationId;", new { teleconsultationId });
+            var appointmentId = AddAppointment(connection, "43000000-0000-0000-0000-000000000712", "25000000-0000-0000-0000-000000000101", new DateTime(2026, 12, 14, 11, 0, 0),
+                ", Pk_organizacao, Pk_agenda, Tipo_contacto, Pk_estado_presenca_utente", ", '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-000000000601', 6, 2");
+            connection.Execute(@"DELETE FROM M1PATIENT.Teleconsultation WHERE PkAppointment = @appointmentId;
+INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppointment, M1SysInsertDate) VALUES (@teleconsultationId, 0, @appointmentId, GETDATE());
+UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationType = 1, PkTeleconsultationState = 0 WHERE Pk = @teleconsultationId;", new { teleconsultationId, appointmentId });
             var m1 = M1Client();
 
-            await ModelAsync(await m1.PostAsync(M1 + "transfer", Json(new { appointmentId = 4302 })));
+            await ModelAsync(await m1.PostAsync(M1 + "transfer", Json(new { appointmentId })));
             var date = connection.QuerySingle<DateTime>("SELECT Date FROM M1TELECONSULTATION.Teleconsultation WHERE Pk = @teleconsultationId", new { teleconsultationId });
-            await ModelAsync(await m1.PostAsync(M1 + "cancel", Json(new { appointmentId = 4302 })));
-            var unknown = await ModelAsync(await m1.PostAsync(M1 + "cancel", Json(new { appointmentId = 4399 })), HttpStatusCode.UnprocessableEntity);
+            await ModelAsync(await m1.PostAsync(M1 + "cancel", Json(new { appointmentId })));
+            var unknown = await ModelAsync(await m1.PostAsync(M1 + "cancel", Json(new { appointmentId = 4399999 })), HttpStatusCode.UnprocessableEntity);
 
             Assert.Equal(new DateTime(2026, 12, 14, 11, 0, 0), date);
             Assert.Equal(4, State(connection, teleconsultationId));
