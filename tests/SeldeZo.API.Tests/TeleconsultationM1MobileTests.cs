@@ -175,7 +175,7 @@ END");
         }
 
         [StandInFact]
-        public async Task AFileTheAppAddsIsDeletedByTheDoctor()
+        public async Task AFileTheAppAddsIsReadAndDeletedByTheDoctorAndThenIsAHandledError()
         {
             using var connection = teleconsultations.Open();
             var appUserId = await teleconsultations.PairedAppUserAsync();
@@ -189,8 +189,13 @@ END");
                 { new StringContent(teleconsultationId.ToString()), "teleconsultationId" }, { pdf, "file", "analise.pdf" }
             }));
             var fileId = connection.QuerySingle<int>("SELECT Pk FROM M1TEMPORARY.TeleconsultationFileUpload WHERE PkTeleconsultation = @teleconsultationId", new { teleconsultationId });
-            await ModelAsync(await M1Client().PostAsync(M1 + "files.deleteByTeleconsultation", Json(new { teleconsultationId, fileId = fileId.ToString() })));
+            var m1 = M1Client();
+            var file = await ModelAsync(await m1.GetAsync($"{M1}files.getByTeleconsultation?teleconsultationId={teleconsultationId}&fileId={fileId}"));
+            await ModelAsync(await m1.PostAsync(M1 + "files.deleteByTeleconsultation", Json(new { teleconsultationId, fileId = fileId.ToString() })));
+            var deleted = await ModelAsync(await m1.GetAsync($"{M1}files.getByTeleconsultation?teleconsultationId={teleconsultationId}&fileId={fileId}"), HttpStatusCode.UnprocessableEntity);
 
+            Assert.Equal(("analise.pdf", "%PDF-1.4\n%%EOF\n"), (file.GetProperty("fileName").GetString(), Encoding.ASCII.GetString(Convert.FromBase64String(file.GetProperty("fileBase64").GetString()))));
+            Assert.Equal("File doesn't exist", deleted.GetProperty("details")[0].GetProperty("description").GetString());
             Assert.Equal(0, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TEMPORARY.TeleconsultationFileUpload WHERE Pk = @fileId", new { fileId }));
         }
 
@@ -209,18 +214,22 @@ END");
             Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationEvaluation WHERE PkTeleconsultation = @teleconsultationId", new { teleconsultationId }));
         }
         [StandInFact]
-        public async Task TheDoctorStartsATeleconsultationOnTheirSoapAndAnUnknownSoapIsAHandledError()
+        public async Task TheDoctorStartsATeleconsultationOnTheirSoapAndFinishesItAndAnUnknownSoapIsAHandledError()
         {
             using var connection = teleconsultations.Open();
             AddSoap(connection);
-            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, await teleconsultations.PairedAppUserAsync());
+            var (_, _, teleconsultationId) = await ForNowInRoomAsync(connection);
             var m1 = M1Client();
+            await ModelAsync(await m1.PostAsync(M1 + "getNextTeleconsultation", Json(new { waitingRoomId = 2501, personId = 2501 })));
 
             var unknown = await ModelAsync(await m1.PostAsync(M1 + "start", Json(new { teleconsultationId, soapId = 4399 })), HttpStatusCode.UnprocessableEntity);
             await ModelAsync(await m1.PostAsync(M1 + "start", Json(new { teleconsultationId, soapId = 4301 })));
+            var soap = connection.QuerySingle<int>("SELECT PkSOAP FROM M1PATIENT.Teleconsultation WHERE PkTeleconsultation = @teleconsultationId", new { teleconsultationId });
+            await ModelAsync(await m1.PostAsync(M1 + "finish", Json(new { teleconsultationId })));
 
             Assert.Equal("SOAP doesn't exist", unknown.GetProperty("details")[0].GetProperty("description").GetString());
-            Assert.Equal(4301, connection.QuerySingle<int>("SELECT PkSOAP FROM M1PATIENT.Teleconsultation WHERE PkTeleconsultation = @teleconsultationId", new { teleconsultationId }));
+            Assert.Equal(4301, soap);
+            Assert.Equal(3, State(connection, teleconsultationId));
         }
 
         [StandInFact]
