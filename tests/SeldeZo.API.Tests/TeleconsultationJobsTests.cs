@@ -711,17 +711,16 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal(day.AddHours(10), connection.QuerySingle<DateTime>("SELECT Inicio FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId", new { appointmentId = rescheduled.GetProperty("appointmentId").GetInt32() }));
         }
 
-        [StandInFact]
-        public async Task TheInsuredPatientsArrivedTeleconsultationAppointmentIsScheduledAsATeleconsultationThroughV2()
+        /// <summary>
+        /// Her arrived teleconsultation appointment (<paramref name="appointmentId"/>) in agenda 4201, paid by her plan, and
+        /// the installation's waiting room for scheduled teleconsultations (setting ScheduleWaitingRoomId, 0).
+        /// </summary>
+        private static void ArrivedTeleconsultationAppointment(System.Data.SqlClient.SqlConnection connection, int appointmentId)
         {
-            // Her arrived teleconsultation appointment (4221) in agenda 4201, paid by her plan, and the installation's
-            // waiting room for scheduled teleconsultations (setting ScheduleWaitingRoomId, 0).
-            using var connection = Open();
-            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
             connection.Execute(@"
-IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 4221)
+IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId)
     INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Pk_utente, Pk_agenda, Pk_estado_presenca_utente, Tipo_contacto, Pk_plano_saude_responsavel_por_pagamento, Inicio, Fim)
-    VALUES ('42000000-0000-0000-0000-000000004221', 0, 4221, '25000000-0000-0000-0000-000000000001', '42000000-0000-0000-0000-000000000101', '42000000-0000-0000-0000-000000000601', 2, 6, '42000000-0000-0000-0000-000000000841', '2027-02-01 11:00', '2027-02-01 11:15');
+    VALUES (@key, 0, @appointmentId, '25000000-0000-0000-0000-000000000001', '42000000-0000-0000-0000-000000000101', '42000000-0000-0000-0000-000000000601', 2, 6, '42000000-0000-0000-0000-000000000841', '2027-02-01 11:00', '2027-02-01 11:15');
 IF NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.WaitingRoom WHERE Pk = 0)
 BEGIN
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
@@ -729,13 +728,40 @@ BEGIN
     SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
     INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 0, 4201, 'Pneumologia');
     INSERT INTO M1TELECONSULTATION.WaitingRoomTeleconsultationTypeLink (M1SysDeleted, PkWaitingRoom, PkTeleconsultationType) VALUES (0, 0, 1);
-END");
+END", new { appointmentId, key = new Guid("42000000-0000-0000-0000-00000000" + appointmentId.ToString("0000")) });
+        }
+
+        [StandInFact]
+        public async Task TheInsuredPatientsArrivedTeleconsultationAppointmentIsScheduledAsATeleconsultationThroughV2()
+        {
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
+            ArrivedTeleconsultationAppointment(connection, 4221);
 
             await ModelAsync(await Api().PostAsync("/api/v2/scheduling/teleconsultations.schedule", Json(new { appointmentId = 4221, creationMotivesIds = new[] { 2501 } })));
 
             var scheduled = connection.QuerySingle<(int AppUser, int Type, int WaitingRoom)>(@"SELECT t.PkAppUser, t.PkTeleconsultationType, t.PkWaitingRoom FROM M1TELECONSULTATION.Teleconsultation t
 INNER JOIN M1PATIENT.Teleconsultation pt ON pt.PkTeleconsultation = t.Pk WHERE pt.PkAppointment = 4221");
             Assert.Equal((appUserId, 1, 0), scheduled);
+        }
+
+        [StandInFact]
+        public async Task TheInsuredPatientsArrivedTeleconsultationAppointmentGetsItsTeleconsultationThroughM1()
+        {
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
+            // Appointment 4222's encounter in specialty 4201, whose teleconsultation procedure organization 2501 allows.
+            ArrivedTeleconsultationAppointment(connection, 4222);
+            connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM CLI_CONTACTOS_UTENTES WHERE Pk = '42000000-0000-0001-0000-000000004222')
+    INSERT INTO CLI_CONTACTOS_UTENTES (Pk, Data, Pk_marcacao, Pk_Utente, Tipo_contacto, Estado_contacto, Sys_deleted, Pk_especialidade) VALUES ('42000000-0000-0001-0000-000000004222', '2027-02-01 11:00', '42000000-0000-0000-0000-000000004222', '42000000-0000-0000-0000-000000000101', 1, 1, 0, 4201);
+IF NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.SchedulingSpecialtyClinicalProcedureOrganizationLink WHERE PkSchedulingSpecialtyClinicalProcedureLink = 4201)
+    INSERT INTO M1ORGANIZATION.SchedulingSpecialtyClinicalProcedureOrganizationLink (PkSchedulingSpecialtyClinicalProcedureLink, PkOrganization, AllowFaceToFaceAppointment, AllowTeleconsultation) VALUES (4201, 2501, 0, 1);");
+
+            await ModelAsync(await fixture.CreateClient("m1.scheduling.teleconsultation").PostAsync("/api/v1/m1/scheduling/teleconsultations.create", Json(new { appointmentId = 4222 })));
+
+            var created = connection.QuerySingle<(int AppUser, int Type, int WaitingRoom)>(@"SELECT t.PkAppUser, t.PkTeleconsultationType, t.PkWaitingRoom FROM M1TELECONSULTATION.Teleconsultation t
+INNER JOIN M1PATIENT.Teleconsultation pt ON pt.PkTeleconsultation = t.Pk WHERE pt.PkAppointment = 4222");
+            Assert.Equal((appUserId, 1, 0), created);
         }
 
         [StandInFact]
