@@ -48,16 +48,6 @@ END");
                 Json(new { deviceName = device, notificationSystemIdentifier = "fcm-" + device, applicationBundleId = "pt.seldezo.app44" }))))
             .GetProperty("deviceId").GetInt32();
 
-        /// <summary>The patient's app user (process number 440001), made through the DS API.</summary>
-        private async Task<int> PatientAppUserAsync()
-        {
-            var ds = fixture.CreateClient("ds.apps.appusers.manage");
-            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = "440001", identifierType = 2 }));
-            return created.StatusCode == HttpStatusCode.OK
-                ? (await ModelAsync(created)).GetProperty("id").GetInt32()
-                : (await ModelAsync(await ds.GetAsync("/api/ds/v1/apps/appUsers.get?patientIdentifier=440001&identifierType=2"))).GetProperty("id").GetInt32();
-        }
-
         /// <summary>A user's app user (user id 4401), inserted where the database has none.</summary>
         private static int UserAppUser(System.Data.SqlClient.SqlConnection connection) => connection.QuerySingle<int>(@"
 IF NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND AppUserIdentifier = '4401')
@@ -73,7 +63,7 @@ SELECT Pk FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND 
         public async Task TheAppPairsItsPatientWithItsDevice()
         {
             using var connection = Open();
-            var appUserId = await PatientAppUserAsync();
+            var appUserId = await teleconsultations.AppUserAsync("440001");
             var app = teleconsultations.AppUserClient(appUserId, "mobile.app");
             var deviceId = await RegisterAsync(app, "phone4401");
 
@@ -101,7 +91,7 @@ SELECT Pk FROM M1TELECONSULTATION.AppUser WHERE PkAppUserIdentifierType = 8 AND 
         public async Task PairingAnUnknownPatientOrDeviceOrAsTheWrongKindOfAppUserIsAHandledError()
         {
             using var connection = Open();
-            var patientApp = teleconsultations.AppUserClient(await PatientAppUserAsync(), "mobile.app");
+            var patientApp = teleconsultations.AppUserClient(await teleconsultations.AppUserAsync("440001"), "mobile.app");
             var userApp = teleconsultations.AppUserClient(UserAppUser(connection), "mobile.app");
             var deviceId = await RegisterAsync(patientApp, "phone4403");
 

@@ -36,14 +36,6 @@ namespace SeldeZo.API.Tests
 
         private HttpClient M1Client() => fixture.CreateClient("m1.scheduling.teleconsultation");
 
-        private async Task<(int AppUserId, int DeviceId)> RegisteredAppUserAsync()
-        {
-            var appUserId = await teleconsultations.PairedAppUserAsync();
-            var registered = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
-                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })));
-            return (appUserId, registered.GetProperty("deviceId").GetInt32());
-        }
-
         /// <summary>
         /// An appointment of the patient (key given; its id the next free one, as the legacy system gives them, so that the ids
         /// it gives stay apart), with more columns if given; returns its id.
@@ -85,7 +77,7 @@ IF @teleconsultationId IS NOT NULL
         /// </summary>
         private async Task<(int AppUserId, int DeviceId, int TeleconsultationId)> ForNowInRoomAsync(System.Data.SqlClient.SqlConnection connection)
         {
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
             var api = fixture.CreateClient("scheduling.teleconsultation");
             var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = 2501 })));
@@ -163,7 +155,7 @@ END");
         public async Task TheAppRegistersThePatientsCallEventsInAConsultation()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 2 WHERE Pk = @teleconsultationId", new { teleconsultationId });
             var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");

@@ -57,19 +57,11 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
                 new { teleconsultationId, now = DateTime.Now });
         }
 
-        private async Task<(int AppUserId, int DeviceId)> RegisteredAppUserAsync()
-        {
-            var appUserId = await teleconsultations.PairedAppUserAsync();
-            var registered = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
-                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })));
-            return (appUserId, registered.GetProperty("deviceId").GetInt32());
-        }
-
         [StandInFact]
         public async Task TheTeleconsultationNotificationsAreBuiltFromItsClinicalRecord()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             AddClinicalRecord(connection, teleconsultationId);
             var app = fixture.CreateClient("app");
@@ -96,7 +88,7 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
         public async Task ANotificationOfAnUnknownDeviceOrOfATeleconsultationWithoutAnAppointmentIsAHandledError()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             var app = fixture.CreateClient("app");
 
@@ -154,7 +146,7 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
         public async Task ThePatientCreatesATeleconsultationForNowFromTheAppAndSeesItListed()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var id = await ForNowTeleconsultationAsync(connection, appUserId, deviceId);
             var listed = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation").GetAsync("/api/v1/mobile/scheduling/teleconsultations.list"));
 
@@ -166,7 +158,7 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
         public async Task AnAppTeleconsultationOnAnUnknownPaymentOrDeviceIsAHandledError()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
             var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
             async Task<System.Text.Json.JsonElement> Create(int paymentId, int device) => await ModelAsync(await app.PostAsync("/api/v1/mobile/scheduling/teleconsultations.create",
@@ -218,7 +210,7 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
         public async Task TheWaitingTimesHubTellsItsClientWhenTheDoctorTakesAndFinishesTheTeleconsultation()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await ForNowTeleconsultationAsync(connection, appUserId, deviceId);
             var (hub, heard) = await HubAsync("teleconsultationWaitingTimeHub", ("UpdateTime", 2), ("AboutToBegin", 1), ("Cancel", 1), ("Finish", 1), ("StateUpdate", 2));
             await using var _ = hub;
@@ -330,7 +322,7 @@ END");
         public async Task ARelativesAppUserIsAddedToTheVideoCallAndListedAndAnUnknownOneIsAHandledError()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, _) = await RegisteredAppUserAsync();
+            var (appUserId, _) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             var api = fixture.CreateClient("scheduling.teleconsultation");
 
@@ -349,7 +341,7 @@ END");
         public async Task TheAppRegistersTheCallRingingInAConsultationAndOutOfOneItIsAHandledError()
         {
             using var connection = teleconsultations.Open();
-            var (appUserId, deviceId) = await RegisteredAppUserAsync();
+            var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             var app = teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation");
             Task<System.Net.Http.HttpResponseMessage> Ringing() => app.PostAsync("/api/v1/mobile/scheduling/teleconsultations.registerPatientRingingCall", Json(new { teleconsultationId, deviceId }));
@@ -412,10 +404,7 @@ BEGIN
     INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (NEWID(), @patientId, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', @processNumber, 'Sara Pareada', '1990-04-05', 1, 0);
     SET IDENTITY_INSERT CLI_UTENTES OFF;
 END", new { patientId, processNumber });
-            var ds = fixture.CreateClient("ds.apps.appusers.manage");
-            var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = processNumber, identifierType = 2 }));
-            var appUserId = (await ModelAsync(created.StatusCode == HttpStatusCode.OK ? created
-                : await ds.GetAsync($"/api/ds/v1/apps/appUsers.get?patientIdentifier={processNumber}&identifierType=2"))).GetProperty("id").GetInt32();
+            var appUserId = await teleconsultations.AppUserAsync(processNumber);
             var registered = await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
                 Json(new { deviceName = "phone" + patientId, notificationSystemIdentifier = "fcm-" + patientId, applicationBundleId = "pt.seldezo.app25" })));
             return (appUserId, registered.GetProperty("deviceId").GetInt32());

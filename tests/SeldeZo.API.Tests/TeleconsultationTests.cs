@@ -94,13 +94,28 @@ END");
         /// <summary>The patient's app user (process number), made through the DS API and paired with the patient.</summary>
         internal async Task<int> PairedAppUserAsync(int patientId = Id, string processNumber = ProcessNumber)
         {
+            var appUserId = await AppUserAsync(processNumber);
+            await ModelAsync(await fixture.CreateClient("ds.apps.appusers.manage").PostAsync("/api/ds/v1/apps/appUsers.pair", Json(new { patientId, appUserId })));
+            return appUserId;
+        }
+
+        /// <summary>The app user of the patient with the process number, made (or found, when it exists) through the DS API.</summary>
+        internal async Task<int> AppUserAsync(string processNumber)
+        {
             var ds = fixture.CreateClient("ds.apps.appusers.manage");
             var created = await ds.PostAsync("/api/ds/v1/apps/appUsers.create", Json(new { patientIdentifier = processNumber, identifierType = 2 }));
-            var appUserId = created.StatusCode == HttpStatusCode.OK
+            return created.StatusCode == HttpStatusCode.OK
                 ? (await ModelAsync(created)).GetProperty("id").GetInt32()
                 : (await ModelAsync(await ds.GetAsync($"/api/ds/v1/apps/appUsers.get?patientIdentifier={processNumber}&identifierType=2"))).GetProperty("id").GetInt32();
-            await ModelAsync(await ds.PostAsync("/api/ds/v1/apps/appUsers.pair", Json(new { patientId, appUserId })));
-            return appUserId;
+        }
+
+        /// <summary>The paired app user of patient 2501 and the device (phone25) it registered from the app.</summary>
+        internal async Task<(int AppUserId, int DeviceId)> RegisteredAppUserAsync()
+        {
+            var appUserId = await PairedAppUserAsync();
+            var registered = await ModelAsync(await AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
+                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })));
+            return (appUserId, registered.GetProperty("deviceId").GetInt32());
         }
 
         internal HttpClient AppUserClient(int appUserId, params string[] scopes)
@@ -124,9 +139,7 @@ VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1,
         public async Task AForNowTeleconsultationIsCreatedTakenByTheDoctorStartedAndFinished()
         {
             using var connection = Open();
-            var appUserId = await PairedAppUserAsync();
-            await ModelAsync(await AppUserClient(appUserId, "mobile.app").PostAsync("/api/v1/mobile/apps/appUsers.register",
-                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })));
+            var (appUserId, _) = await RegisteredAppUserAsync();
             connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
             var api = fixture.CreateClient("scheduling.teleconsultation");
             var claim = await ModelAsync(await api.PostAsync("/api/v3/scheduling/teleconsultations.claims.simulate", Json(new { appUserId, waitingRoomId = Id })));
@@ -300,10 +313,8 @@ VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1,
         public async Task TheNotificationSamplesAreServed()
         {
             using var connection = Open();
-            var appUserId = await PairedAppUserAsync();
+            var (appUserId, deviceId) = await RegisteredAppUserAsync();
             var app = AppUserClient(appUserId, "mobile.app");
-            var deviceId = (await ModelAsync(await app.PostAsync("/api/v1/mobile/apps/appUsers.register",
-                Json(new { deviceName = "phone25", notificationSystemIdentifier = "fcm-25", pushKitNotificationSystemIdentifier = "pushkit-25", applicationBundleId = "pt.seldezo.app25" })))).GetProperty("deviceId").GetInt32();
             var v3 = fixture.CreateClient("app");
 
             foreach (var sample in new[] { "addPatientMedication", "takePatientMedicationAlert", "createPatientReport", "newPatientRequest" })
