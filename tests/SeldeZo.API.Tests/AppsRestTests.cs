@@ -8,7 +8,7 @@ using static SeldeZo.API.Tests.TeleconsultationTests;
 namespace SeldeZo.API.Tests
 {
     /// <summary>
-    /// The V2 and V3 apps jobs: an app's versions and their compatibility, its agreement and FAQ pages, the inpatient
+    /// The V2 and V3 apps jobs: an app's versions and their compatibility (and V1's version check), its agreement and FAQ pages, the inpatient
     /// app's languages and organization information, a device registered for the patient's app user and logged out, the
     /// V2 pairing code, the patient-summary and sample notifications, a generic notification and the inpatient patient's
     /// device, a relative paired by its stay's code, on the rows of <see cref="TeleconsultationTests"/> (patient 2501), of <see cref="InpatientHospital"/>
@@ -74,6 +74,14 @@ DELETE FROM M1TELECONSULTATION.ApplicationVersion WHERE PkApplication = 4101;");
             Assert.Equal("4.1.0", duplicated.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
             Assert.Equal("4.1.9", unknownVersion.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
             Assert.Equal("pt.seldezo.app4199", unknownApp.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+
+        [StandInFact]
+        public async Task V1sVersionCheckOfAnUnknownAppGivesTheInvalidApplicationCode()
+        {
+            var unknownApp = await ModelAsync(await fixture.CreateClient("app").GetAsync("/api/v1/apps.checkVersion?appCode=pt.seldezo.app4199&appVersion=4.1.0"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal((1, "pt.seldezo.app4199"), (unknownApp.GetProperty("details")[0].GetProperty("code").GetInt32(), unknownApp.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
         }
 
         [StandInFact]

@@ -82,7 +82,9 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
             var client = Client();
 
             Has(await Ok(client.GetAsync(DayCare + $"listPatientHemodialysisEpisodes?pkPatient={InpatientHospital.Patient}&showDeletedEpisode=false")), Episode.ToString());
-            Has(await Ok(client.GetAsync(DayCare + $"getPatientInformation?patientId={InpatientHospital.PatientId}")), "\"movementName\":\"Admissao para continuar HD\"");
+            var header = await Ok(client.GetAsync(DayCare + $"getPatientInformation?patientId={InpatientHospital.PatientId}"));
+            Has(header, "\"movementName\":\"Admissao para continuar HD\"");
+            Has(header, $"\"patientId\":{InpatientHospital.PatientId},");
         }
 
         [StandInFact]

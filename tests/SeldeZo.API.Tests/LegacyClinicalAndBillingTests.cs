@@ -212,6 +212,21 @@ namespace SeldeZo.API.Tests
         }
 
         [StandInFact]
+        public async Task AReceiptOfAUserWithoutBillingRightsIsRefused()
+        {
+            var rows = Rows.Create(fixture);
+            int invoice = rows.Invoice(rows.Patient().Pk, "FT 2026/9", DateTime.Today, 10m, null).Id;
+            using (var connection = rows.Open())
+                connection.Execute("UPDATE ORG_UTILIZADORES SET Tem_acesso_todas_organizacoes_para_facturacao = NULL WHERE Pk = @UserPk", new { rows.UserPk });
+
+            var response = await rows.Client("public.billing").PostAsJsonAsync("/api/v1/public/billingPatient/documents.issueReceipt",
+                new { billingSequenceId = (int?)null, billingDocumentId = invoice, date = DateTime.Today, organizationID = rows.OrganizationId, organicUnitID = rows.OrganicUnit(), paymentMethod = 2 });
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal((int)BillingReceiptErrorCode.invalid_organization_id, ErrorCode(await response.Content.ReadAsStringAsync()));
+        }
+
+        [StandInFact]
         public async Task APatientsCustomFormIsAnsweredInTheDaysAmbulatoryEncounter()
         {
             var rows = Rows.Create(fixture);

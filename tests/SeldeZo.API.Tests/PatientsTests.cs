@@ -202,19 +202,19 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
             var (id, _, _) = await CreatePatientAsync(client);
             Guid pk;
             using (var connection = new SqlConnection(fixture.ConnectionString))
-                pk = connection.QuerySingle<Guid>("SELECT Pk FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id });
+                pk = connection.QuerySingle<Guid>("IF NOT EXISTS (SELECT 1 FROM M1LIST.HabitationConfortLevel WHERE Pk = 2601) INSERT INTO M1LIST.HabitationConfortLevel (Pk) VALUES (2601); SELECT Pk FROM CLI_UTENTES WHERE M1SysClKey = @id", new { id });
 
             StringContent Profile(int karnofsky) => Json(new
             {
                 pkPatient = pk, karnofskyPerformanceScaleId = karnofsky, partnerName = "Partner 26", partnerProfession = (string)null, habitationTypeId = (int?)null,
-                habitationConfortLevelId = (int?)null, freeTimeActivities = "Reading", socialResponse = (string)null, pkEducation = (Guid?)null,
+                habitationConfortLevelId = 2601, freeTimeActivities = "Reading", socialResponse = (string)null, pkEducation = (Guid?)null,
                 pkMaritalStatus = (Guid?)null, pkProfessionalStatus = (Guid?)null, pkProfession = (Guid?)null
             });
 
             var saved = await client.PostAsync("/api/v1/m1/patients.updateSociodemographicProfile", Profile(70));
             Assert.True(saved.StatusCode == HttpStatusCode.OK, await saved.Content.ReadAsStringAsync());
             var profile = JObject.Parse(await client.GetStringAsync($"/api/v1/m1/patients.getSociodemographicProfile?pkPatient={pk}"))["model"];
-            Assert.Equal((70, "Partner 26", "Reading"), ((int)profile["karnofskyPerformanceScaleId"], (string)profile["partnerName"], (string)profile["freeTimeActivities"]));
+            Assert.Equal((70, "Partner 26", "Reading", 2601), ((int)profile["karnofskyPerformanceScaleId"], (string)profile["partnerName"], (string)profile["freeTimeActivities"], (int)profile["habitationConfortLevelId"]));
 
             var invalid = await client.PostAsync("/api/v1/m1/patients.updateSociodemographicProfile", Profile(75));
             Assert.Equal((HttpStatusCode)422, invalid.StatusCode);

@@ -15,7 +15,7 @@ using static SeldeZo.API.Tests.TeleconsultationTests;
 namespace SeldeZo.API.Tests
 {
     /// <summary>
-    /// Teleconsultation jobs: notifications built from a clinical record, the simulated payment, the app's create, list and
+    /// Teleconsultation jobs: notifications built from a clinical record or without an appointment, the simulated payment, the app's create, list and
     /// call events, the SignalR hubs, the payment callback queue, call events and participants, the waiting room, the
     /// pairing of the app's patient by a pairing code and by the V2 and V3 pair jobs, the reschedule of a scheduled teleconsultation and the inpatient app's
     /// language, on the rows of <see cref="TeleconsultationTests"/> (organization, patient and waiting room 2501) and rows of
@@ -85,18 +85,32 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
         }
 
         [StandInFact]
-        public async Task ANotificationOfAnUnknownDeviceOrOfATeleconsultationWithoutAnAppointmentIsAHandledError()
+        public async Task ANotificationOfAnUnknownDeviceIsAHandledError()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, _) = await teleconsultations.RegisteredAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var app = fixture.CreateClient("app");
+
+            var device = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.finishTeleconsultation?teleconsultationId={teleconsultationId}&deviceId=259999"), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("259999", device.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
+        }
+
+        [StandInFact]
+        public async Task TheNotificationsOfATeleconsultationWithoutAnAppointmentAreBuiltWithoutASpecialty()
         {
             using var connection = teleconsultations.Open();
             var (appUserId, deviceId) = await teleconsultations.RegisteredAppUserAsync();
             var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
             var app = fixture.CreateClient("app");
 
-            var device = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.finishTeleconsultation?teleconsultationId={teleconsultationId}&deviceId=259999"), HttpStatusCode.UnprocessableEntity);
-            var encounter = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.finishTeleconsultation?teleconsultationId={teleconsultationId}&deviceId={deviceId}"), HttpStatusCode.UnprocessableEntity);
-
-            Assert.Equal("259999", device.GetProperty("details")[0].GetProperty("invalidData")[0].GetString());
-            Assert.Equal("Error building notification", encounter.GetProperty("message").GetString());
+            foreach (var version in new[] { "v2", "v3" })
+                foreach (var notification in new[] { "cancelTeleconsultation", "finishTeleconsultation", "patientCanCheckIn", "patientInWaitingRoom" })
+                {
+                    var model = await ModelAsync(await app.GetAsync($"/api/{version}/apps/notifications.{notification}?teleconsultationId={teleconsultationId}&deviceId={deviceId}"));
+                    Assert.Equal((teleconsultationId, "Sem especialidade"), (model.GetProperty("teleconsultationId").GetInt32(), model.GetProperty("specialtyName").GetString()));
+                }
         }
 
         [StandInFact]

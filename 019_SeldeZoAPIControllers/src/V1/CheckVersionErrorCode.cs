@@ -18,7 +18,7 @@ namespace SeldeZo.API.Controllers.V1
         /// App doesn't exist
         /// </summary>
         [Description("App doesn't exist")]
-        invalid_app = 1,
+        invalid_application = 1,
 
         /// <summary>        
         /// App version doesn't exist

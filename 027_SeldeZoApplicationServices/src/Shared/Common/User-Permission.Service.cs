@@ -185,7 +185,7 @@ namespace SeldeZo.Application.Services.Shared.Common
             // requested organization. The second branch adds 1 for each organization granted
             // explicitly. MAX is therefore 1 if either source grants access. With no rows, MAX is
             // NULL, which reads as false.
-            return await connection.QueryFirstOrDefaultAsync<bool>(
+            return await connection.QueryFirstOrDefaultAsync<bool?>(
                 $@"
             SELECT MAX(t.HasAccess)
             FROM (SELECT @{nameof(organizationId)} AS OrganizationId, u.Tem_acesso_todas_organizacoes_para_facturacao AS HasAccess
@@ -197,7 +197,7 @@ namespace SeldeZo.Application.Services.Shared.Common
                            INNER JOIN dbo.ORG_ORGANIZACOES_ACESSIVEIS_PARA_FACTURACAO oaf ON u.Pk = oaf.Pk_utilizador
                            INNER JOIN dbo.ORG_ORGANIZACOES oo ON oaf.Pk_organizacao = oo.Pk
                   WHERE u.SQL_username = @{nameof(userId)}) AS t
-            WHERE t.OrganizationId = @{nameof(organizationId)}", new {userId = userId, organizationId = organizationId});
+            WHERE t.OrganizationId = @{nameof(organizationId)}", new {userId = userId, organizationId = organizationId}) ?? false;
         }
 
         /// <summary>

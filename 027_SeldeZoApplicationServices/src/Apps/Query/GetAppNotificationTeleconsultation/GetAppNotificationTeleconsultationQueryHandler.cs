@@ -329,12 +329,10 @@ WHERE
                         else
                         {
                             var encountersResult = await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0);
-                            // First throws when the appointment has no encounters. The exception
-                            // ends in the outer catch, so no notification is returned.
-                            Encounter? encounter = encountersResult.First();
+                            Encounter? encounter = encountersResult.FirstOrDefault();
 
-                            // The placeholder specialty with Id 0 is kept when the encounter has
-                            // no specialty.
+                            // The placeholder specialty with Id 0 is kept when there is no encounter
+                            // or it has no specialty.
                             if(encounter?.Specialty != null)
                                 specialtyFinish = Specialty.Create(encounter.Specialty);
                         }
@@ -393,7 +391,7 @@ WHERE
                         else
                         {
                             var encounters = await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0);
-                            Encounter? encounter = encounters.First();
+                            Encounter? encounter = encounters.FirstOrDefault();
 
                             if(encounter?.Specialty != null)
                                 specialtyCheckIn = Specialty.Create(encounter.Specialty);
@@ -453,7 +451,7 @@ WHERE
                         else
                         {
                             var encounters = await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0);
-                            Encounter? encounter = encounters.First();
+                            Encounter? encounter = encounters.FirstOrDefault();
 
                             if(encounter?.Specialty != null)
                                 specialtyCheckInPreFilling1 = Specialty.Create(encounter.Specialty);
@@ -512,7 +510,7 @@ WHERE
                         else
                         {
                             var encounters = await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0);
-                            Encounter? encounter = encounters.First();
+                            Encounter? encounter = encounters.FirstOrDefault();
 
                             if(encounter?.Specialty != null)
                                 specialtyCheckInCancel = Specialty.Create(encounter.Specialty);

@@ -28,12 +28,12 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.GetHem
     }
 
     /// <summary>
-    /// Dapper maps columns by name regardless of case, so the StartDate column fills startDate;
-    /// PatientId is selected but has no property and is dropped.
+    /// Dapper maps columns by name regardless of case, so the StartDate column fills startDate.
     /// </summary>
     public class HemodialysisPatientInformationResult
     {
         public Guid PkEpisode { get; set; }
+        public int PatientId { get; set; }
         public int LastMovementId { get; set; }
         public DateTime LastMovementDate { get; set; }
         public string DoctorName { get; set; }
