@@ -77,11 +77,14 @@ DELETE FROM M1TELECONSULTATION.ApplicationVersion WHERE PkApplication = 4101;");
         }
 
         [StandInFact]
-        public async Task V1sVersionCheckOfAnUnknownAppGivesTheInvalidApplicationCode()
+        public async Task AVersionCheckOfAnUnknownAppGivesTheInvalidApplicationCode()
         {
-            var unknownApp = await ModelAsync(await fixture.CreateClient("app").GetAsync("/api/v1/apps.checkVersion?appCode=pt.seldezo.app4199&appVersion=4.1.0"), HttpStatusCode.UnprocessableEntity);
+            foreach (var path in new[] { "v1/apps.checkVersion", "v2/apps/appsManagement.checkVersion", "v3/apps/appsManagement.checkVersion" })
+            {
+                var unknownApp = await ModelAsync(await fixture.CreateClient("app").GetAsync($"/api/{path}?appCode=pt.seldezo.app4199&appVersion=4.1.0"), HttpStatusCode.UnprocessableEntity);
 
-            Assert.Equal((1, "pt.seldezo.app4199"), (unknownApp.GetProperty("details")[0].GetProperty("code").GetInt32(), unknownApp.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
+                Assert.Equal((1, "pt.seldezo.app4199"), (unknownApp.GetProperty("details")[0].GetProperty("code").GetInt32(), unknownApp.GetProperty("details")[0].GetProperty("invalidData")[0].GetString()));
+            }
         }
 
         [StandInFact]

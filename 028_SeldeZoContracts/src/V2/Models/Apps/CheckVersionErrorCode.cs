@@ -12,7 +12,7 @@ namespace SeldeZo.Contracts.V2.Models.Apps
         unknown_error,
 
         [Description("App doesn't exist")]
-        invalid_app,
+        invalid_application,
 
         [Description("App version doesn't exist")]
         invalid_version

@@ -17,7 +17,7 @@ namespace SeldeZo.Contracts.V3.Models.Apps
         /// App doesn't exist
         /// </summary>
         [Description("App doesn't exist")]
-        invalid_app,
+        invalid_application,
 
         /// <summary>
         /// App version doesn't exist
