@@ -57,10 +57,12 @@ namespace LegacySystem
 
         /// <summary>
         /// The episode's states: the surgery is done once a patient surgery is registered, authorized once it has an
-        /// appointment, consented once its team has a member.
+        /// appointment, consented once its team has a member. None for an episode that does not exist.
         /// </summary>
         public EstadoEpisodioCirurgico[] GetSurgeryStates(Guid pkEpisodio)
         {
+            if (Episode(pkEpisodio) == null)
+                return new EstadoEpisodioCirurgico[0];
             Guid? surgery = PatientSurgery(pkEpisodio);
             bool scheduled;
             using (var connection = SeldeZoDatabase.Open())

@@ -93,10 +93,12 @@ namespace LegacySystem
                     return result;
                 }
                 long id = connection.ExecuteScalar<long>("SELECT ISNULL(MAX(M1SysClKey), 0) + 1 FROM ORG_MARCACOES_AGENDA");
+                // The schedule owner person: the professional the call names, else the agenda's owner when that is a person.
                 connection.Execute(@"INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_agenda, Pk_utente, Pk_organizacao, Inicio, Fim, Pk_estado_presenca_utente,
-                        Tipo_contacto, Descricao, Pk_plano_saude_responsavel_por_pagamento, Pk_local_realizacao)
-                    VALUES (@pkAppointment, 0, @id, @pkScheduleOwner, @pkPatient, @pkOrganization, @startDateTime, @end, @presence, @contactType, @observations, @pkPatientHealthPlan, @pkPlaceOfRealisation)",
-                    new { pkAppointment, id, pkScheduleOwner, pkPatient, pkOrganization, startDateTime, end, presence = Agenda.NotArrived, contactType = (byte)appointmentContactType, observations, pkPatientHealthPlan, pkPlaceOfRealisation });
+                        Tipo_contacto, Descricao, Pk_plano_saude_responsavel_por_pagamento, Pk_local_realizacao, Pk_pessoa)
+                    VALUES (@pkAppointment, 0, @id, @pkScheduleOwner, @pkPatient, @pkOrganization, @startDateTime, @end, @presence, @contactType, @observations, @pkPatientHealthPlan, @pkPlaceOfRealisation,
+                        COALESCE((SELECT Pk FROM ORG_PESSOAS WHERE M1SysClKey = @professionalId), (SELECT Pk FROM ORG_PESSOAS WHERE Pk = @pkScheduleOwner)))",
+                    new { pkAppointment, id, pkScheduleOwner, pkPatient, pkOrganization, startDateTime, end, presence = Agenda.NotArrived, contactType = (byte)appointmentContactType, observations, pkPatientHealthPlan, pkPlaceOfRealisation, professionalId });
                 connection.Execute(@"INSERT INTO CLI_CONTACTOS_UTENTES (Pk, Data, Pk_marcacao, Pk_Utente, Tipo_contacto, Estado_contacto, Sys_deleted, Pk_especialidade)
                     VALUES (@pk, @startDateTime, @pkAppointment, @pkPatient, @contactType, 0, 0, @responsibleSpecialtyId)",
                     new { pk = Guid.NewGuid(), startDateTime, pkAppointment, pkPatient, contactType = (byte)appointmentContactType, responsibleSpecialtyId });

@@ -64,6 +64,15 @@ namespace SeldeZo.API.Tests
         }
 
         [StandInFact]
+        public async Task TheStateOfAnUnknownEpisodeIsRefused()
+        {
+            var response = await Rows.Create(fixture).Client("operatingRoom.surgery").GetAsync(Surgeries + "getState?episodeId=" + Rows.Next());
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal((int)GetSurgeryEpisodeStateErrorCode.invalid_episode, ErrorCode(await response.Content.ReadAsStringAsync()));
+        }
+
+        [StandInFact]
         public async Task ASurgeryIsScheduledInAnOperatingRoomsAgendaAndItsEpisodeTakesTheAppointment()
         {
             var rows = Rows.Create(fixture);

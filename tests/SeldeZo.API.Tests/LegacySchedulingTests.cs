@@ -15,8 +15,9 @@ namespace SeldeZo.API.Tests
     /// <summary>
     /// The rows of a hospital with one agenda that the legacy-system stand-in books on: an organization, a user who
     /// sees every patient and agenda of it, a patient with a (private-pay) health plan, a clinical procedure, and a doctor's agenda open every
-    /// day from 08:00 to 18:00 in 30-minute slots that offers the procedure. Ids and keys are 22xxx (issue 22); each
-    /// seeding first removes what an earlier run left.
+    /// day from 08:00 to 18:00 in 30-minute slots that offers the procedure, and the organization's rule that appointments
+    /// are not cancelled less than 12 hours ahead. Ids and keys are 22xxx (issue 22); each seeding first removes what an
+    /// earlier run left.
     /// </summary>
     public class LegacyHospital
     {
@@ -38,6 +39,7 @@ namespace SeldeZo.API.Tests
         public static readonly Guid ClinicalProcedure = Key(9);
         public static readonly Guid ScheduleOwner = Key(10);
         public static readonly Guid Doctor = Key(11);
+        public static readonly Guid CancellationRule = Key(12);
 
         /// <summary>Tomorrow at the hour (the agenda is open every day).</summary>
         public static DateTime Tomorrow(int hour) => DateTime.Today.AddDays(1).AddHours(hour);
@@ -49,7 +51,7 @@ namespace SeldeZo.API.Tests
         public static void Seed(string connectionString)
         {
             using var connection = new SqlConnection(connectionString);
-            var keys = new { Installation, Organization, User, Person, Doctor, Patient, OtherPatient, HealthPlan, PatientHealthPlan, ClinicalProcedure, ScheduleOwner };
+            var keys = new { Installation, Organization, User, Person, Doctor, Patient, OtherPatient, HealthPlan, PatientHealthPlan, ClinicalProcedure, ScheduleOwner, CancellationRule };
             connection.Execute(@"
 DELETE FROM CLI_CONTACTOS_UTENTES WHERE Pk_Utente IN (@Patient, @OtherPatient);
 DELETE FROM ORG_MARCACOES_AGENDA WHERE Pk_agenda = @ScheduleOwner OR Pk_utente IN (@Patient, @OtherPatient);
@@ -63,6 +65,7 @@ DELETE FROM CT_SISTEMAS_SAUDE WHERE Codigo = 22001;
 DELETE FROM CLI_UTENTES WHERE Pk IN (@Patient, @OtherPatient);
 DELETE FROM ORG_UTILIZADORES WHERE Pk IN (@User, @Doctor);
 DELETE FROM ORG_PESSOAS WHERE Pk IN (@Person, @ScheduleOwner);
+DELETE FROM ORG_REGRAS_AGENDA WHERE Pk_organizacao = @Organization;
 DELETE FROM ORG_ORGANIZACOES WHERE Pk = @Organization;
 DELETE FROM SYS_INSTALACOES WHERE Pk = @Installation;", keys);
             connection.Execute(@"
@@ -79,7 +82,8 @@ INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Sys_deleted) VALUES (@Health
 INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Data_inicio, Sys_deleted, M1SysClKey) VALUES (@PatientHealthPlan, @Patient, @HealthPlan, 22001, '2020-01-01', 0, 22001);
 INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Sys_deleted, Nome, Codigo) VALUES (@ClinicalProcedure, 22001, 0, N'Consulta 22', N'C22');
 INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao) VALUES (@ScheduleOwner, N'Agenda 22', 1, @Organization);
-INSERT INTO ORG_ACTOS_CLINICOS_AGENDA (Pk_agenda, Pk_acto_clinico) VALUES (@ScheduleOwner, @ClinicalProcedure);", keys);
+INSERT INTO ORG_ACTOS_CLINICOS_AGENDA (Pk_agenda, Pk_acto_clinico) VALUES (@ScheduleOwner, @ClinicalProcedure);
+INSERT INTO ORG_REGRAS_AGENDA (Pk, Pk_organizacao, Admite_desmarcacoes_fora_limite_horas, Limite_minimo_horas_desmarcacao) VALUES (@CancellationRule, @Organization, 2, 12);", keys);
             for (var day = 0; day < 7; day++)
             {
                 connection.Execute(@"INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Sys_deleted)
@@ -142,6 +146,15 @@ VALUES (@pk, @id, @ScheduleOwner, @day, '08:00', '18:00', 30, N'Consultas', 0)",
             var cancelled = await client.PostAsync(Appointments + "cancel", LegacyHospital.Json(new { appointmentId, cancelledBy = "PATIENT" }));
             Assert.True(cancelled.StatusCode == HttpStatusCode.OK, await cancelled.Content.ReadAsStringAsync());
             Assert.DoesNotContain("\"id\":" + appointmentId, await client.GetStringAsync(Appointments + "list?patientId=" + LegacyHospital.PatientId));
+        }
+
+        [StandInFact]
+        public async Task AnAppointmentBookedThroughTheApiHasItsOrganizationsCancelAdvanceTime()
+        {
+            var appointmentId = (long)(await SchedulingBillingTests.ModelAsync(await LegacyHospital.BookAsync(Client(), 10))).SelectToken("$..id");
+
+            var advance = await fixture.CreateClient(LegacyHospital.UserClaims, "scheduling.appointment").GetAsync("/api/v3/scheduling/appointments.getCancelAdvanceTime?appointmentId=" + appointmentId);
+            Assert.Equal(12, (int)await SchedulingBillingTests.ModelAsync(advance));
         }
 
         [StandInFact]

@@ -118,6 +118,16 @@ SELECT 0, N'Particular', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE 
         }
 
         [StandInFact]
+        public async Task APatientIsFoundByDateOfBirth()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, name, _) = await CreatePatientAsync(client);
+
+            var body = await client.GetStringAsync($"/api/v3/patients.search?name={Uri.EscapeDataString(name)}&dateOfBirth=1980-05-04&PageNumber=1&PageSize=10");
+            Assert.Equal(id, (int)JObject.Parse(body)["model"]["items"].Single()["id"]);
+        }
+
+        [StandInFact]
         public async Task APatientCreatedThroughV2GetsItsBillingRow()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");

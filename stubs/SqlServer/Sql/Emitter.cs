@@ -599,11 +599,14 @@ namespace SqlServerStandIn.Sql
                 case "!>": return "(" + l + " <= " + r + ")";
                 case "=": case "<>": case "<": case ">": case "<=": case ">=":
                     {
-                        // A date against a date with a time is compared as that type at midnight, as SQL Server does.
+                        // A date against a date with a time is compared as that type at midnight, and a character string
+                        // against a date or time is converted to that type, as SQL Server does.
                         var tl = TypeOf(b.L, sc);
                         var tr = TypeOf(b.R, sc);
                         if (tl?.Kind == SqlKind.Date && tr != null && tr.IsDate && tr.Kind != SqlKind.Date && tr.Kind != SqlKind.Time) l = "tsql_cast(" + l + ", " + Lit(tr.ToString()) + ")";
                         else if (tr?.Kind == SqlKind.Date && tl != null && tl.IsDate && tl.Kind != SqlKind.Date && tl.Kind != SqlKind.Time) r = "tsql_cast(" + r + ", " + Lit(tl.ToString()) + ")";
+                        else if (tl != null && tl.IsString && tr != null && tr.IsDate) l = "tsql_cast(" + l + ", " + Lit(tr.ToString()) + ")";
+                        else if (tr != null && tr.IsString && tl != null && tl.IsDate) r = "tsql_cast(" + r + ", " + Lit(tl.ToString()) + ")";
                         return "(" + l + " " + b.Op + " " + r + ")";
                     }
                 case "IS": case "IS NOT": return "(" + l + " " + b.Op + " " + r + ")";
