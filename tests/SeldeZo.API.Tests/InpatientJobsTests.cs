@@ -89,14 +89,27 @@ INSERT INTO M1SYSTEMSCHEDULER.Job (M1SysDeleted, Code, LastExecutionCompleted, I
         [StandInFact]
         public async Task TheMedicationAndElectronicExamJobsRunAndRecordTheirExecution()
         {
-            foreach (var code in new[] { "AddPatientManagedPrescriptionsJob", "PNBSyncingElectronicExamsResultsStatusJob", "PNPSendElectronicExamsResultsJob" })
-            {
-                var since = DateTime.Now.AddSeconds(-1);
+            // Two exam result lines to share: PNP sends each once, then PNB syncs their status.
+            var rows = LegacyClinicalAndBillingTests.Rows.Create(fixture);
+            var patient = rows.Patient();
+            var (_, details) = rows.ElectronicExamRequisition(2);
+            foreach (var detail in details)
+                rows.ElectronicExamResult(detail, patient.Id, LegacyClinicalAndBillingTests.Rows.Next());
 
-                fixture.Services.GetRequiredService<IBackgroundJobClient>().Enqueue<HangfireJobScheduler>(x => x.ScheduleRun(code, null));
+            // Each job twice: PNP runs again after PNB recorded the lines synced, when a line it sent again would await sync again.
+            for (var run = 0; run < 2; run++)
+                foreach (var code in new[] { "AddPatientManagedPrescriptionsJob", "PNPSendElectronicExamsResultsJob", "PNBSyncingElectronicExamsResultsStatusJob" })
+                {
+                    var since = DateTime.Now;
 
-                Assert.True(await ExecutionRecorded(code, since), code);
-            }
+                    fixture.Services.GetRequiredService<IBackgroundJobClient>().Enqueue<HangfireJobScheduler>(x => x.ScheduleRun(code, null));
+
+                    Assert.True(await ExecutionRecorded(code, since), code);
+                }
+
+            using var connection = Connection();
+            foreach (var detail in details)
+                Assert.Equal(new short[] { 3, 5 }, connection.Query<short>("SELECT PkElectronicExamRequestIntegrationState FROM M1PATIENT.ElectronicExamRequestImportDetailIntegrationState WHERE PkElectronicExamRequestImportDetail = @detail ORDER BY Pk", new { detail }));
         }
 
         [StandInFact]

@@ -284,16 +284,11 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
         {
             var rows = LegacyClinicalAndBillingTests.Rows.Create(fixture);
             var patient = rows.Patient("Ines Exame");
-            var (requisition, details) = rows.ElectronicExamRequisition(1);
+            var (_, details) = rows.ElectronicExamRequisition(1);
             int procedure = LegacyClinicalAndBillingTests.Rows.Next();
             using var connection = rows.Open();
-            connection.Execute(@"UPDATE CLI_UTENTES SET Num_nacional = 280000028 WHERE Pk = @Pk;
-INSERT INTO M1PATIENT.ViewPNBElectronicExamRequests (ExamRequestId, ExamRequestDetailId, PatientClinicalProcedureId, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientNationalHealthNumber,
-    RequestIdentifier, RequestDate, OrganizationId, PrescriptionProviderCode, PrescriptionProviderName, PrescriptionPlaceCode, PrescriptionPlaceDescription, IXROLIXId, ClinicalProcedureCode, ClinicalProcedureName,
-    ConventionAreaCode, MediaFileId, MediaFileName, MediaFileContent, ResultConclusion, RowNumber)
-VALUES (@requisition, @detail, @procedure, @Id, 28, N'Ines Exame', '1980-05-06', 280000028, N'REQ28', @today, @organization, N'P28', N'Centro 28', N'L28', N'Lisboa', N'IX28', N'M28', N'Hemograma',
-    N'A', @file, N'hemograma.pdf', @content, N'Normal', 1);",
-                new { patient.Pk, patient.Id, requisition, detail = details[0], procedure, today = DateTime.Today, organization = rows.OrganizationId, file = Guid.NewGuid(), content = new byte[] { 37, 80, 68, 70 } });
+            connection.Execute("UPDATE CLI_UTENTES SET Num_nacional = 280000028 WHERE Pk = @Pk", new { patient.Pk });
+            rows.ElectronicExamResult(details[0], patient.Id, procedure);
 
             await Ok(rows.Client("m1.prescription.electronicexams").PostAsync("/api/v1/m1/prescription/electronicExams.sendResults",
                 InpatientHospital.Json(new { patientId = patient.Id, patientClinicalProcedureId = procedure, organizationId = rows.OrganizationId })));

@@ -489,6 +489,20 @@ namespace SeldeZo.API.Tests
                 return (requisition, details);
             }
 
+            /// <summary>Makes a detail line the result of the patient's exam to share, pending submission (state 0): the request, exam, file
+            /// and conclusion the legacy system keeps of it.</summary>
+            public void ElectronicExamResult(int detail, int patient, int procedure)
+            {
+                using var connection = Open();
+                connection.Execute(@"UPDATE M1PATIENT.ElectronicExamRequestImportDetail SET PkPNBSubmissionState = 0 WHERE Pk = @detail;
+INSERT INTO M1PATIENT.PNBElectronicExamRequestData (ExamRequestDetailId, PatientClinicalProcedureId, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientNationalHealthNumber,
+    RequestIdentifier, RequestDate, OrganizationId, PrescriptionProviderCode, PrescriptionProviderName, PrescriptionPlaceCode, PrescriptionPlaceDescription, IXROLIXId, ClinicalProcedureCode, ClinicalProcedureName,
+    ConventionAreaCode, MediaFileId, MediaFileName, MediaFileContent, ResultConclusion)
+SELECT @detail, @procedure, M1SysClKey, Np, Nome, Data_n, Num_nacional, N'REQ28', @today, @OrganizationId, N'P28', N'Centro 28', N'L28', N'Lisboa', N'IX28', N'M28', N'Hemograma',
+    N'A', @file, N'hemograma.pdf', @content, N'Normal' FROM CLI_UTENTES WHERE M1SysClKey = @patient",
+                    new { detail, procedure, patient, today = DateTime.Today, OrganizationId, file = Guid.NewGuid(), content = new byte[] { 37, 80, 68, 70 } });
+            }
+
             public int SurgeryTeamRole(string name)
             {
                 using var connection = Open();

@@ -115,27 +115,33 @@ namespace SeldeZo.API.Tests
         }
 
         [OutsideServicesFact]
-        public async Task TheLabSendAndReceiveJobsPublishTheResultOfARequisition()
+        public async Task TheLabSendAndReceiveJobsSendEachRequisitionOnceAndPublishItsResult()
         {
-            var (requisitionId, procedurePk) = AddPendingRequisition("Maria Costa Silva", "APB01", "Biópsia cutânea");
-
-            await RunJob<AnatomicPathologySendExamRequisitionsJob>();
-
+            var requisitions = new[] { AddPendingRequisition("Maria Costa Silva", "APB01", "Biópsia cutânea"), AddPendingRequisition("Rui Lopes", "APB02", "Biópsia gástrica") };
             using var connection = new SqlConnection(fixture.ConnectionString);
-            var requisitionNumber = connection.QuerySingle<string>("SELECT Numero_sistema_externo FROM CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES WHERE M1SysClKey = @requisitionId", new { requisitionId });
-            var examNumber = connection.QuerySingle<string>("SELECT PkExternalRecord FROM M1INTEGRATION.ExternalConector_dbo_CLI_ACTOS_CLINICOS_UTENTES_Link WHERE PkExternalConector = 32 AND PkOriginalRecord = @procedurePk", new { procedurePk });
-            Assert.StartsWith("REQ", requisitionNumber);
-            Assert.StartsWith("AP", examNumber);
+            string Numbers() => string.Join(" ", requisitions.Select(x =>
+                connection.QuerySingle<string>("SELECT Numero_sistema_externo FROM CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES WHERE M1SysClKey = @RequisitionId", new { x.RequisitionId }) + "/" +
+                connection.QuerySingle<string>("SELECT PkExternalRecord FROM M1INTEGRATION.ExternalConector_dbo_CLI_ACTOS_CLINICOS_UTENTES_Link WHERE PkExternalConector = 32 AND PkOriginalRecord = @ProcedurePk", new { x.ProcedurePk })));
 
-            await RunJob<AnatomicPathologyReceiveExamResultsJob>();
+            // Three runs of both jobs: each requisition is sent once, so the numbers the lab gave it on the first run stay.
+            var numbers = new List<string>();
+            for (var run = 0; run < 3; run++)
+            {
+                await RunJob<AnatomicPathologySendExamRequisitionsJob>();
+                await RunJob<AnatomicPathologyReceiveExamResultsJob>();
+                numbers.Add(Numbers());
+            }
 
-            var procedure = connection.QuerySingle<(byte? State, string Results)>("SELECT Pk_estado_acto_clinico, Resultados FROM CLI_ACTOS_CLINICOS_UTENTES WHERE Pk = @procedurePk", new { procedurePk });
+            Assert.Matches(@"^REQ\d+/AP\d+ REQ\d+/AP\d+$", numbers[0]);
+            Assert.Equal(new[] { numbers[0], numbers[0] }, numbers.Skip(1));
+            var procedure = connection.QuerySingle<(byte? State, string Results)>("SELECT Pk_estado_acto_clinico, Resultados FROM CLI_ACTOS_CLINICOS_UTENTES WHERE Pk = @ProcedurePk", new { requisitions[0].ProcedurePk });
             Assert.Equal((byte)14, procedure.State);
             Assert.Contains("Biópsia cutânea", procedure.Results);
             Assert.Contains("Maria Costa Silva", procedure.Results);
             Assert.Contains("Ana Ribeiro", procedure.Results);
             Assert.Contains("Tecido", procedure.Results);
             Assert.Contains("Benigno", procedure.Results);
+            Assert.Contains("Rui Lopes", connection.QuerySingle<string>("SELECT Resultados FROM CLI_ACTOS_CLINICOS_UTENTES WHERE Pk = @ProcedurePk", new { requisitions[1].ProcedurePk }));
         }
 
         [OutsideServicesFact]
@@ -288,7 +294,7 @@ OUTPUT INSERTED.Pk VALUES (0, 'Pixel', @token, 2, @applicationId)", new { token,
             await scope.ServiceProvider.GetServices<IRecurrentJob>().OfType<TJob>().Single().Execute(Guid.NewGuid().ToString());
         }
 
-        /// <summary>A patient's exam requested on a requisition, as the pending-requisitions view shows it.</summary>
+        /// <summary>A patient's anatomic pathology exam requested on a requisition, with what the legacy system keeps of it (patient, doctor, sample).</summary>
         private (int RequisitionId, Guid ProcedurePk) AddPendingRequisition(string patientName, string examCode, string examName)
         {
             _ = fixture.Services;
@@ -304,18 +310,18 @@ VALUES (@requisitionPk, @requisitionId, @patientPk, @doctorPk, @encounterPk, NUL
             connection.Execute(@"INSERT INTO CLI_ACTOS_CLINICOS_UTENTES (Pk, Pk_utente, Data, Sys_deleted, M1SysClKey, Pk_requisicao, Pk_acto_clinico)
 VALUES (@procedurePk, @patientPk, @date, 0, @procedureId, @requisitionPk, @clinicalProcedurePk)",
                 new { procedurePk, patientPk, date = DateTime.Today, procedureId, requisitionPk, clinicalProcedurePk = Guid.NewGuid() });
-            connection.Execute(@"INSERT INTO M1PATIENT.ViewAnatomicPathologyPendingRequisition (RequisitionId, RequisitionNumber, RequisitionDate, RequisitionOperationCode,
-    PkPatientClinicalProcedure, PatientClinicalProcedureId, PatientRequisitionCode, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientGender,
+            connection.Execute(@"INSERT INTO M1PATIENT.AnatomicPathologyRequisitionData (RequisitionNumber, RequisitionDate, RequisitionOperationCode,
+    PkPatientClinicalProcedure, PatientRequisitionCode, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientGender,
     PatientTaxNumber, PatientNationalHealthServiceNumber, PatientDocumentIdentificationNumber, PatientAddressStreet, PatientAddressDistrictName, PatientAddressPostalCode,
     PatientContactPhone, PatientContactMobile, PatientContactEmail, EpisodeIdentifierNumber, EpisodeIdentifierType, FinancialEntityCode, FinancialEntityName,
     FinancialEntityBeneficiaryNumber, DoctorLicenseNumber, DoctorName, DoctorSpecialtyCode, DoctorSpecialtyName, ClinicalProcedureCode, ClinicalProcedureName,
     RequestQuantity, RequestIsUrgent, OrganizationId, OrganizationEntityCode, CollectSampleId, CollectSampleTypeCode, CollectSampleTypeName, CollectSampleDate,
     CollectSampleBodyLocation, DocumentReportId, DocumentReportTitle)
-VALUES (@requisitionId, @requisitionId, @date, 'NW', @procedurePk, @procedureId, @code, 1, 52011, @patientName, '1970-05-04', 0,
+VALUES (@requisitionId, @date, 'NW', @procedurePk, @code, 1, 52011, @patientName, '1970-05-04', 0,
     '123456789', 987654321, '11223344', 'Rua Direita 1', 'Lisboa', '1000-001', '211234567', '912345678', 'maria@example.org', 'E-1', 'CONSULTA', 'SNS', 'Serviço Nacional de Saúde',
     '987654321', 'M-4321', 'Ana Ribeiro', 'DERM', 'Dermatologia', @examCode, @examName,
     1, 0, 1, 'SELDEZO-LOCAL', 'S-1', 'TEC', 'Tecido', @date, 'Antebraço esquerdo', NULL, NULL)",
-                new { requisitionId, date = DateTime.Today, procedurePk, procedureId, code = "R-" + requisitionId, patientName, examCode, examName });
+                new { requisitionId, date = DateTime.Today, procedurePk, code = "R-" + requisitionId, patientName, examCode, examName });
             return (requisitionId, procedurePk);
         }
     }

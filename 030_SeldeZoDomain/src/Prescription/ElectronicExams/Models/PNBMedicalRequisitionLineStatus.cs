@@ -55,7 +55,7 @@ namespace SeldeZo.Domain.Prescription.ElectronicExams.Models
         /// Maps the remote state to an integration state. A cancelled line is judged by the local
         /// state instead of the remote one.
         /// </summary>
-        public ElectronicExamResultIntegrationState? GetElectronicExamResultIntegrationState(PNBSubmissionState localState)
+        public ElectronicExamResultIntegrationState? GetElectronicExamResultIntegrationState(PNBSubmissionState? localState)
         {
             // A synced line cancelled remotely while a cancel is pending locally is treated as
             // done.

@@ -105,7 +105,7 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Sync
                                     // The mapping compares the remote state with the locally
                                     // stored submission state; null means nothing changed and
                                     // nothing is written.
-                                    var electronicExamResultIntegrationState = medicalRequisitionLine.GetElectronicExamResultIntegrationState((PNBSubmissionState) electronicRequestDetail.PNBSubmissionState);
+                                    var electronicExamResultIntegrationState = medicalRequisitionLine.GetElectronicExamResultIntegrationState(electronicRequestDetail.PNBSubmissionState);
                                                         
                                     if (electronicExamResultIntegrationState != null)
                                     {
