@@ -13,8 +13,9 @@ namespace SeldeZo.API.Tests
 {
     /// <summary>
     /// The mobile (patient app) scheduling jobs through the API with a patient-grant token: app user 2790001 paired with
-    /// patient 2790001 of a hospital with one agenda open every day from 08:00 to 18:00 (keys 279xxx; each seeding first
-    /// removes what an earlier run left).
+    /// patient 2790001 of a hospital with one agenda open every day from 08:00 to 18:00, which the default user (of
+    /// <see cref="TeleconsultationTests"/>) has among its agendas (keys 279xxx; each seeding first removes what an earlier
+    /// run left).
     /// </summary>
     [Collection(ApiHostCollection.Name)]
     public class MobileSchedulingTests
@@ -26,7 +27,7 @@ namespace SeldeZo.API.Tests
         private const int ClinicalProcedureId = 2790001;
 
         private static readonly Guid Installation = Key(1), Organization = Key(2), Patient = Key(5), HealthPlan = Key(7),
-            PatientHealthPlan = Key(8), ClinicalProcedure = Key(9), ScheduleOwner = Key(10), Doctor = Key(11), User = Key(3);
+            PatientHealthPlan = Key(8), ClinicalProcedure = Key(9), ScheduleOwner = Key(10), Doctor = Key(11);
 
         private int DeviceId;
 
@@ -43,11 +44,11 @@ namespace SeldeZo.API.Tests
 
         private HttpClient Client()
         {
-            _ = fixture.Services;
-            using var connection = new SqlConnection(fixture.ConnectionString);
-            var keys = new { User, Installation, Organization, Patient, HealthPlan, PatientHealthPlan, ClinicalProcedure, ScheduleOwner, Doctor };
+            using var connection = new TeleconsultationTests(fixture).Open();
+            var keys = new { Installation, Organization, Patient, HealthPlan, PatientHealthPlan, ClinicalProcedure, ScheduleOwner, Doctor };
             connection.Execute(@"
 DELETE FROM ORG_MARCACOES_AGENDA WHERE Pk_agenda = @ScheduleOwner OR Pk_utente = @Patient;
+DELETE FROM ViewORG_AGENDAS_DISPONIVEIS_UTILIZADORES WHERE Pk_agenda = @ScheduleOwner;
 DELETE FROM ORG_ACTOS_CLINICOS_AGENDA WHERE Pk_agenda = @ScheduleOwner;
 DELETE FROM ORG_DEFINICOES_AGENDA WHERE Pk_agenda = @ScheduleOwner;
 DELETE FROM M1SYSTEM.ViewScheduleOwners WHERE Pk = @ScheduleOwner;
@@ -61,14 +62,13 @@ DELETE FROM M1TELECONSULTATION.Application WHERE Name = N'App 27';
 DELETE FROM M1APP.AppUserPatient WHERE PkAppUser = 2790001;
 DELETE FROM M1TELECONSULTATION.AppUser WHERE Pk = 2790001;
 DELETE FROM CLI_UTENTES WHERE Pk = @Patient;
-DELETE FROM ORG_UTILIZADORES WHERE Pk IN (@Doctor, @User);
+DELETE FROM ORG_UTILIZADORES WHERE Pk = @Doctor;
 DELETE FROM ORG_PESSOAS WHERE Pk = @ScheduleOwner;
 DELETE FROM ORG_ORGANIZACOES WHERE Pk = @Organization;
 DELETE FROM SYS_INSTALACOES WHERE Pk = @Installation;", keys);
             connection.Execute(@"
 INSERT INTO SYS_INSTALACOES (Pk, M1SysClKey, Nivel_visibilidade_utentes) VALUES (@Installation, 2790001, 1);
 INSERT INTO ORG_ORGANIZACOES (Pk, Sys_deleted, Pk_instalacao, Nome, M1SysClKey, Tipo_organizacao, Usa_sistema_acordos_pessoa_acto) VALUES (@Organization, 0, @Installation, N'Hospital 27', 2790001, @Organization, 1);
-INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Username, SQL_username, Sys_deleted, Acesso_todas_agendas) VALUES (@User, @ScheduleOwner, @Organization, @Installation, N'app27', 2790001, 0, 1);
 INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, Nome, Nome_abreviado, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa) VALUES (@ScheduleOwner, 0, N'Rita Vinte Sete', N'Dra. Rita', 2790002, @Installation, @Organization, @ScheduleOwner, 1);
 INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, Username, SQL_username, Sys_deleted, Tem_agenda_marcacoes) VALUES (@Doctor, @ScheduleOwner, @Organization, @Installation, N'doctor27', 2790002, 0, 1);
 INSERT INTO CLI_UTENTES (Pk, M1SysClKey, Pk_instalacao, Pk_organizacao, Np, Nome, Data_n, Sexo, Sys_deleted) VALUES (@Patient, 2790001, @Installation, @Organization, 2790001, N'Ana Vinte Sete', '1980-01-01', 0, 0);
@@ -79,14 +79,15 @@ INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Sys_deleted) VALUES (@Health
 INSERT INTO CLI_PLANOS_SAUDE_UTENTES (Pk, Pk_utente, Pk_plano_saude, Pk_entidade_plano_saude, Data_inicio, Sys_deleted, M1SysClKey) VALUES (@PatientHealthPlan, @Patient, @HealthPlan, 2790001, '2020-01-01', 0, 2790001);
 INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Sys_deleted, Nome, Codigo) VALUES (@ClinicalProcedure, 2790001, 0, N'Consulta 27', N'C27');
 INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao, Nome, Titulo) VALUES (@ScheduleOwner, N'Agenda 27', 1, @Organization, N'Rita Vinte Sete', N'Dra.');
-INSERT INTO ORG_ACTOS_CLINICOS_AGENDA (Pk_agenda, Pk_acto_clinico) VALUES (@ScheduleOwner, @ClinicalProcedure);", keys);
+INSERT INTO ORG_ACTOS_CLINICOS_AGENDA (Pk_agenda, Pk_acto_clinico) VALUES (@ScheduleOwner, @ClinicalProcedure);
+INSERT INTO ViewORG_AGENDAS_DISPONIVEIS_UTILIZADORES (Pk_utilizador, Pk_agenda) SELECT Pk, @ScheduleOwner FROM ORG_UTILIZADORES WHERE SQL_username = 1;", keys);
             var applicationId = connection.QuerySingle<int>("INSERT INTO M1TELECONSULTATION.Application (M1SysDeleted, Name, Enabled, Production, PkDeviceType) OUTPUT INSERTED.Pk VALUES (0, N'App 27', 1, 0, 2)");
             DeviceId = connection.QuerySingle<int>("INSERT INTO M1TELECONSULTATION.Device (M1SysDeleted, Name, NotificationSystemId, PkDeviceType, PkApplication) OUTPUT INSERTED.Pk VALUES (0, N'Pixel 27', N'fcm-27', 2, @applicationId)", new { applicationId });
             connection.Execute("INSERT INTO M1TELECONSULTATION.AppUserDeviceLink (M1SysDeleted, PkAppUser, PkDevice, IsLoggedOn, IsActive, ActivationCodeNumber) VALUES (0, 2790001, @DeviceId, 1, 1, 0)", new { DeviceId });
             for (var day = 0; day < 7; day++)
                 connection.Execute(@"INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Sys_deleted)
 VALUES (@pk, @id, @ScheduleOwner, @day, '08:00', '18:00', 30, N'Consultas', 0)", new { pk = Key(100 + day), id = 2790001 + day, ScheduleOwner, day });
-            return fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = AppUserId.ToString(), ["m1_user_id"] = "2790001" }, "mobile.scheduling.appointment");
+            return fixture.CreateClient(new Dictionary<string, object> { ["m1_appuser_id"] = AppUserId.ToString() }, "mobile.scheduling.appointment");
         }
 
         private static async Task<JToken> OkAsync(HttpResponseMessage response)

@@ -248,13 +248,7 @@ OUTPUT INSERTED.Pk VALUES (0, 'Pixel', @token, 2, @applicationId)", new { token,
                     .SendNotificationAsync(new AppNotification<NotificationNewPatientRequest>(appUserId, Domain.Apps.Models.Enums.NotificationType.NewPatientRequest, NotificationNewPatientRequest.Create(), NewId()));
 
             // The notification is sent by a background job: what the push service kept for the device.
-            using var push = new System.Net.Http.HttpClient();
-            var pushes = "[]";
-            for (var i = 0; i < 150 && pushes == "[]"; i++)
-            {
-                await Task.Delay(200);
-                pushes = await push.GetStringAsync("http://127.0.0.1:5011/devices/" + token);
-            }
+            var pushes = await PushesAsync(token, "\"service\":\"fcm\"");
             Assert.Contains("\"service\":\"fcm\"", pushes);
             Assert.Contains("\"sender\":\"id=24000000\"", pushes);
             Assert.Contains("\"notificationType\":7", pushes);
@@ -280,6 +274,20 @@ OUTPUT INSERTED.Pk VALUES (0, 'Pixel', @token, 2, @applicationId)", new { token,
             using var client = new System.Net.Http.HttpClient();
             (await client.PostAsync($"{endpoint}payments/{paymentId}/pay", null)).EnsureSuccessStatusCode();
             Assert.Equal("0", (await Confirm()).ErrorCode);
+        }
+
+        /// <summary>What the push service kept for the device token, once it holds <paramref name="expected"/> (a background
+        /// job sends the notifications).</summary>
+        internal static async Task<string> PushesAsync(string token, string expected)
+        {
+            using var push = new System.Net.Http.HttpClient();
+            var pushes = "[]";
+            for (var i = 0; i < 150 && !pushes.Contains(expected); i++)
+            {
+                await Task.Delay(200);
+                pushes = await push.GetStringAsync("http://127.0.0.1:5011/devices/" + token);
+            }
+            return pushes;
         }
 
         private async Task RunJob<TJob>() where TJob : RecurrentJobBase

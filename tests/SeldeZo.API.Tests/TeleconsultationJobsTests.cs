@@ -7,12 +7,14 @@ using System.Net.Http;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using API.RecurringJobs;
 using Dapper;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
+using SeldeZo.Infrastructure.Hangfire;
 using Xunit;
 using static SeldeZo.API.Tests.TeleconsultationTests;
 
@@ -366,6 +368,28 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
             }
 
             Assert.Equal(new[] { 6, 0, 6, 0, 5, 0, 0, 1, 0, 1, 4, 4 }, states);
+        }
+
+        [OutsideServicesFact]
+        public async Task TheCheckInJobsNotificationReachesThePushServiceForTheAppUsersDevice()
+        {
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var id = await ScheduledAsync(connection, appUserId, 4214);
+            var deviceId = await DeviceAsync(appUserId);
+            SetState(connection, id, 5, 1);
+            connection.Execute("UPDATE M1TELECONSULTATION.AppUserDeviceLink SET IsLoggedOn = 1 WHERE PkDevice = @deviceId", new { deviceId });
+            connection.Execute("INSERT INTO M1TELECONSULTATION.CommunicationRule (M1SysDeleted, PkCommunicationType, PkCommunicationStep, PkNotificationType, IsActive, PkOrganization) VALUES (0, 0, 1, 5, 1, 2501)");
+
+            using (var scope = fixture.Services.CreateScope())
+                await scope.ServiceProvider.GetServices<IRecurrentJob>().OfType<TeleconsultationCheckinJob>().Single().Execute(Guid.NewGuid().ToString());
+            connection.Execute("DELETE FROM M1TELECONSULTATION.CommunicationRule WHERE PkOrganization = 2501 AND PkCommunicationType = 0");
+
+            var notificationId = connection.QuerySingle<int>("SELECT Pk FROM M1TELECONSULTATION.Notification WHERE GenericId = @id AND PkDevice = @deviceId", new { id, deviceId });
+            var pushes = await OutsideServicesTests.PushesAsync($"fcm-42-{appUserId}", $"\"notificationId\":{notificationId},");
+            Assert.Contains($"\"notificationId\":{notificationId},", pushes);
+            Assert.Contains("\"title\":\"Check-in disponivel\"", pushes);
+            Assert.Equal(6, State(connection, id));
         }
 
         [StandInFact]

@@ -149,9 +149,10 @@ IF NOT EXISTS (SELECT 1 FROM [dbo].[Application] WHERE [ClientId] = 'local.clien
 GO
 
 -- A patient app for local runs: client_id local.patient.app, client_secret local-secret (the same hash), allowed the
--- patient grant (app_user_id gives the token its m1_appuser_id claim) and the scopes of the API's mobile endpoints.
+-- patient grant (app_user_id gives the token its m1_appuser_id claim), the scopes of the API's mobile endpoints and those
+-- of the V2/V3/DS endpoints that read the app user from the token.
 IF NOT EXISTS (SELECT 1 FROM [dbo].[Application] WHERE [ClientId] = 'local.patient.app')
     INSERT INTO [dbo].[Application] ([ClientId], [ClientSecret], [ClientType], [ConcurrencyToken], [ConsentType], [DisplayName], [Permissions])
     VALUES ('local.patient.app', 'AQAAAAEAACcQAAAAEFa8kBxcZ7kdmkkCCnUfIZ5e422Hqos5771cQ8fdQgQaPUvOFg5uGOt0yAPd7AHfqw==', 'confidential', 'local-patient-app', 'implicit', 'Local patient app',
-            '["ept:token","gt:patient","gt:refresh_token","scp:app.version","scp:mobile","scp:mobile.app","scp:mobile.billing.claims","scp:mobile.biometrics","scp:mobile.healthProfessional.read","scp:mobile.inpatient.organization","scp:mobile.inpatient.patient","scp:mobile.patients.read","scp:mobile.prescriptions.medication","scp:mobile.scheduling.appointment","scp:mobile.scheduling.teleconsultation","scp:mobile.systemLists"]');
+            '["ept:token","gt:patient","gt:refresh_token","scp:app","scp:app.inpatient","scp:app.version","scp:ds.billing.claims","scp:inpatient.patient","scp:mobile","scp:mobile.app","scp:mobile.billing.claims","scp:mobile.biometrics","scp:mobile.healthProfessional.read","scp:mobile.inpatient.organization","scp:mobile.inpatient.patient","scp:mobile.patients.read","scp:mobile.prescriptions.medication","scp:mobile.scheduling.appointment","scp:mobile.scheduling.teleconsultation","scp:mobile.systemLists","scp:patient.medication","scp:scheduling.appointment","scp:scheduling.teleconsultation"]');
 GO

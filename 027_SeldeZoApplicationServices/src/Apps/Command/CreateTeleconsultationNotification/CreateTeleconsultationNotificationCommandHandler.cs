@@ -129,6 +129,12 @@ namespace SeldeZo.Application.Services.Apps.Command.CreateTeleconsultationNotifi
             // receives only its id and looks it up by that id.
             await unitOfWork.CommitAsync();
 
+            // The push service sends the stored data as the push (as CommunicationsService stores it):
+            // the payload with its id and the notification type's title and body.
+            var type = await notificationTypesRepository.GetByIdAsync(request.NotificationType);
+            notification.NotificationData = JsonConvert.SerializeObject(notification.GetAppNotification(type.Subject, type.Body), new JsonSerializerSettings { ContractResolver = new DefaultContractResolver { NamingStrategy = new CamelCaseNamingStrategy() }, Formatting = Formatting.None, DateFormatString = "yyyy-MM-dd'T'HH:mm:ss.fffK", DateTimeZoneHandling = DateTimeZoneHandling.Local });
+            await unitOfWork.CommitAsync();
+
             // Delivery runs after the commit, so a failure here leaves a stored notification that
             // was not pushed.
             await pushNotificationsCenterService.ProcessNotificationAsync(notification.Id);
