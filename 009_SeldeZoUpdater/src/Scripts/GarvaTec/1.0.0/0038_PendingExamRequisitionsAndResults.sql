@@ -2,53 +2,11 @@
 -- system keeps of a requisition or result and no code here writes (patient, doctor, samples, file ...) is in a table
 -- the view joins.
 
--- A requisition's anatomic pathology exam, one row per sample.
-CREATE TABLE [M1PATIENT].[AnatomicPathologyRequisitionData] (
-    [PkPatientClinicalProcedure] uniqueidentifier NOT NULL,
-    [RequisitionNumber] bigint NOT NULL,
-    [RequisitionDate] datetime2 NOT NULL,
-    [RequisitionOperationCode] nvarchar(max) NULL,
-    [PatientRequisitionCode] nvarchar(max) NULL,
-    [PatientId] int NOT NULL,
-    [PatientProcessNumber] bigint NOT NULL,
-    [PatientName] nvarchar(max) NULL,
-    [PatientBirthDate] datetime2 NOT NULL,
-    [PatientGender] bit NOT NULL,
-    [PatientTaxNumber] nvarchar(max) NULL,
-    [PatientNationalHealthServiceNumber] bigint NULL,
-    [PatientDocumentIdentificationNumber] nvarchar(max) NULL,
-    [PatientAddressStreet] nvarchar(max) NULL,
-    [PatientAddressDistrictName] nvarchar(max) NULL,
-    [PatientAddressPostalCode] nvarchar(max) NULL,
-    [PatientContactPhone] nvarchar(max) NULL,
-    [PatientContactMobile] nvarchar(max) NULL,
-    [PatientContactEmail] nvarchar(max) NULL,
-    [EpisodeIdentifierNumber] nvarchar(max) NULL,
-    [EpisodeIdentifierType] nvarchar(max) NULL,
-    [FinancialEntityCode] nvarchar(max) NULL,
-    [FinancialEntityName] nvarchar(max) NULL,
-    [FinancialEntityBeneficiaryNumber] nvarchar(max) NULL,
-    [DoctorLicenseNumber] nvarchar(max) NULL,
-    [DoctorName] nvarchar(max) NULL,
-    [DoctorSpecialtyCode] nvarchar(max) NULL,
-    [DoctorSpecialtyName] nvarchar(max) NULL,
-    [ClinicalProcedureCode] nvarchar(max) NULL,
-    [ClinicalProcedureName] nvarchar(max) NULL,
-    [RequestQuantity] int NOT NULL,
-    [RequestIsUrgent] bit NOT NULL,
-    [OrganizationId] int NOT NULL,
-    [OrganizationEntityCode] nvarchar(max) NULL,
-    [CollectSampleId] nvarchar(max) NULL,
-    [CollectSampleTypeCode] nvarchar(max) NULL,
-    [CollectSampleTypeName] nvarchar(max) NULL,
-    [CollectSampleDate] datetime2 NOT NULL,
-    [CollectSampleBodyLocation] nvarchar(max) NULL,
-    [DocumentReportId] int NULL,
-    [DocumentReportTitle] nvarchar(max) NULL
-);
+-- A requisition's anatomic pathology exam, one row per sample: the plain table of 0001, less the keys the view takes
+-- from the requisition and the exam.
+EXEC sp_rename 'M1PATIENT.ViewAnatomicPathologyPendingRequisition', 'AnatomicPathologyRequisitionData';
 GO
-
-DROP TABLE [M1PATIENT].[ViewAnatomicPathologyPendingRequisition];
+ALTER TABLE [M1PATIENT].[AnatomicPathologyRequisitionData] DROP COLUMN [RequisitionId], [PatientClinicalProcedureId];
 GO
 
 -- Pending until the send job has stored the lab's requisition number and the exam's link (conector 32).
@@ -63,38 +21,10 @@ WHERE r.[Numero_sistema_externo] IS NULL
                   WHERE l.[PkExternalConector] = 32 AND l.[PkOriginalRecord] = a.[Pk]);
 GO
 
--- An exam request line's result to share.
-CREATE TABLE [M1PATIENT].[PNBElectronicExamRequestData] (
-    [ExamRequestDetailId] int NOT NULL,
-    [PatientClinicalProcedureId] int NOT NULL,
-    [PatientId] int NOT NULL,
-    [PatientProcessNumber] bigint NOT NULL,
-    [PatientName] nvarchar(max) NULL,
-    [PatientBirthDate] datetime2 NOT NULL,
-    [PatientNationalHealthNumber] bigint NULL,
-    [RequestIdentifier] nvarchar(max) NULL,
-    [RequestDate] datetime2 NOT NULL,
-    [ProfessionalId] int NULL,
-    [ProfessionalLicenseNumber] nvarchar(max) NULL,
-    [ProfessionalName] nvarchar(max) NULL,
-    [OrganizationId] int NOT NULL,
-    [PrescriptionProviderCode] nvarchar(max) NULL,
-    [PrescriptionProviderName] nvarchar(max) NULL,
-    [PrescriptionPlaceCode] nvarchar(max) NULL,
-    [PrescriptionPlaceDescription] nvarchar(max) NULL,
-    [IXROLIXId] nvarchar(max) NULL,
-    [ClinicalProcedureCode] nvarchar(max) NULL,
-    [ClinicalProcedureName] nvarchar(max) NULL,
-    [ConventionAreaCode] nvarchar(max) NULL,
-    [MediaFileId] uniqueidentifier NOT NULL,
-    [MediaFileName] nvarchar(max) NULL,
-    [MediaFileContent] varbinary(max) NULL,
-    [ResultConclusion] nvarchar(max) NULL,
-    CONSTRAINT [PK_PNBElectronicExamRequestData] PRIMARY KEY ([ExamRequestDetailId])
-);
+-- An exam request line's result to share: the plain table of 0001, less what the view takes from the line.
+EXEC sp_rename 'M1PATIENT.ViewPNBElectronicExamRequests', 'PNBElectronicExamRequestData';
 GO
-
-DROP TABLE [M1PATIENT].[ViewPNBElectronicExamRequests];
+ALTER TABLE [M1PATIENT].[PNBElectronicExamRequestData] DROP COLUMN [ExamRequestId], [RowNumber];
 GO
 
 -- PNP's list: the lines with a sync state (PNP clears it once it sent the line).
