@@ -8,7 +8,10 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using Dapper;
+using Database.Updater.Common.DbUpCustom;
 using Database.Updater.Common.Helpers;
+using DbUp;
+using DbUp.Engine;
 using Xunit;
 
 namespace Database.Updater.Common.Tests
@@ -91,6 +94,21 @@ namespace Database.Updater.Common.Tests
             using var connection = new SqlConnection(ConnectionString("GarvaTec"));
             var addresses = connection.Query<(string Property, string Value)>("M1SYSTEM.SpGetAPIServicesAddresses", commandType: System.Data.CommandType.StoredProcedure).ToList();
             Assert.Contains(("DalneLioUrl", "http://127.0.0.1:5001/"), addresses);
+        }
+
+        [Fact]
+        public void AScriptNameLongerThan100CharactersIsJournaledWholeAndNotRunAgain()
+        {
+            Assert.Equal(0, new UpdaterEngine(Assembly.Load("DalneLio.Updater"), SystemType.Identity, new[] { "identity", "-i", "DalneLio" }).Execute());
+            var script = new SqlScript(@"Identity\1.0.0\0003_" + new string('a', 120) + ".sql", "SELECT 1");
+            UpgradeEngine Engine() => DeployChanges.To
+                .DalneLio(ConnectionString("DalneLio"), SystemType.Identity, true, false, "Identity", DalneLioJournal.IdentityDatabaseSchema)
+                .WithScripts(script)
+                .Build();
+
+            Assert.True(Engine().PerformUpgrade().Successful);
+
+            Assert.Empty(Engine().GetScriptsToExecute());
         }
 
         private string[] Journal(string database, string sql)

@@ -39,7 +39,7 @@ namespace Database.Updater.Common.DbUpCustom
                             end;
 
                     insert into {base.FqSchemaTableName} (ScriptName, Applied, {systemTypeColumnName}, Version) 
-                    SELECT substring({scriptName}, charindex(@version, {scriptName}, 1) + len(@version) + 1, 100),
+                    SELECT substring({scriptName}, charindex(@version, {scriptName}, 1) + len(@version) + 1, len({scriptName})),
                            {applied},
                            {(short)systemType},
                            @version";
