@@ -101,10 +101,10 @@ namespace Database.Updater.Common.DbUpCustom
 					"\t\t\t\t\tfrom [DBO].systemversion sv where [Version] is null");
 			
 			// Drops everything up to the version folder and its trailing backslash.
-			// "Scripts\1.2.0\a.sql" becomes "a.sql". At most 100 characters are kept after the
+			// "Scripts\1.2.0\a.sql" becomes "a.sql". The whole rest of the name is kept after the
 			// cut.
 			scriptsList.Add("update sv set sv.ScriptName = \r\n" +
-					"\t\t\t\t\tsubstring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,100)\r\n" +
+					"\t\t\t\t\tsubstring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,len(scriptname))\r\n" +
 					"\t\t\t\t\tfrom [DBO].systemversion sv \r\n" +
 					"\t\t\t\t\twhere scriptname like '%\\'+[Version]+'\\%'");
 			

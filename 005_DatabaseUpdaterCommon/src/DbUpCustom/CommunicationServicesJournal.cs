@@ -102,9 +102,9 @@ namespace Database.Updater.Common.DbUpCustom
 					"\t\t\t\t\tfrom [SYSTEM].systemversion sv where [Version] is null");
 			
 			// Keeps only what follows "\version\", so "Scripts\3.1\b.sql" becomes "b.sql". The
-			// result is capped at 100 characters.
+			// whole rest of the name is kept.
 			scriptsList.Add("update sv set sv.ScriptName = \r\n" +
-					"\t\t\t\t\tsubstring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,100)\r\n" +
+					"\t\t\t\t\tsubstring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,len(scriptname))\r\n" +
 					"\t\t\t\t\tfrom [SYSTEM].systemversion sv \r\n" +
 					"\t\t\t\t\twhere scriptname like '%\\'+[Version]+'\\%'");
 			

@@ -144,7 +144,7 @@ namespace Database.Updater.Common.DbUpCustom
 		/// Steps that upgrade an older table without a Version column, in this order. The column is
 		/// added as nullable first. Version is then taken from the text between the first two
 		/// backslashes of ScriptName, so "x\1.2.0\a.sql" gives "1.2.0". The ScriptName prefix up to
-		/// and including the Version folder is stripped, leaving at most 100 characters. Rows still
+		/// and including the Version folder is stripped, keeping the whole rest. Rows still
 		/// without a Version are deleted. The column is then made NOT NULL. Duplicates are removed,
 		/// keeping the latest Applied per key. The unique index is built last, because it would
 		/// fail while duplicates remain. Each step is idempotent, so a rerun changes nothing.
@@ -159,7 +159,7 @@ namespace Database.Updater.Common.DbUpCustom
 						then substring(scriptname,charindex('\',scriptname,1)+1,charindex('\',scriptname,charindex('\',scriptname,1)+1)-charindex('\',scriptname,1)-1) else NULL end 
 					from [DBO].systemversion sv where [Version] is null",
 					@"update sv set sv.ScriptName = 
-					substring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,100)
+					substring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,len(scriptname))
 					from [DBO].systemversion sv 
 					where scriptname like '%\'+[Version]+'\%'",
 					@"DELETE FROM [DBO].systemversion  where [Version] is null",
@@ -191,7 +191,7 @@ namespace Database.Updater.Common.DbUpCustom
 										end 
 				from [M1IDENTITY].systemversion sv 
 				where [Version] is null",
-				@"update sv set sv.ScriptName = substring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,100)
+				@"update sv set sv.ScriptName = substring(scriptname,charindex([Version],scriptname,1)+len([Version])+1,len(scriptname))
 				from [M1IDENTITY].systemversion sv 
 				where scriptname like '%\'+[Version]+'\%'",
 				@"DELETE FROM [M1IDENTITY].systemversion  where [Version] is null",

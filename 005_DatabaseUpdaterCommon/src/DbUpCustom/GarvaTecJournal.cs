@@ -96,7 +96,7 @@ namespace Database.Updater.Common.DbUpCustom
 						then substring(scriptname, charindex('\',scriptname,1)+1,charindex('\',scriptname,charindex('\',scriptname,1)+1)-charindex('\',scriptname,1)-1) else NULL end 
 					from m1system.systemversion sv where [Version] is null",
 					@"update sv set sv.ScriptName =
-					substring(scriptname, charindex([Version], scriptname, 1) + len([Version]) + 1, 100)
+					substring(scriptname, charindex([Version], scriptname, 1) + len([Version]) + 1, len(scriptname))
 					from m1system.systemversion sv
 					where scriptname like '%\'+[Version]+'\%'",
 					@"DELETE FROM m1system.systemversion where [Version] is null",
