@@ -189,7 +189,11 @@ namespace Database.Updater.Common.Helpers
                 // This check raises an error if the same system, script name and version are
                 // already recorded, which stops a manual rerun from applying the script twice.
                 sb.AppendLine($"IF EXISTS (SELECT 1 FROM {schema}.{systemVersionTableName} WHERE {systemTypeColumnName} = {(short)systemType} AND ScriptName = '{script.NameNormalized}' AND [Version] = '{script.Version}')");
+                sb.AppendLine($"BEGIN");
                 sb.AppendLine($"RAISERROR('Este script já foi executado',16,1)");
+                sb.AppendLine($"IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION");
+                sb.AppendLine($"SET NOEXEC ON");
+                sb.AppendLine($"END");
                 sb.AppendLine($"GO");
                 // An empty script still produces the guard and the journal insert, so it is
                 // recorded as applied.
@@ -200,10 +204,13 @@ namespace Database.Updater.Common.Helpers
                 }
                 // The version row is inserted in the same file as the script, and inside the same
                 // transaction when the script is transactional.
+                if (!script.NameNormalized.Contains("[NOTRANSACTION]"))
+                    sb.AppendLine($"IF @@TRANCOUNT > 0");
                 sb.AppendLine($"INSERT INTO {schema}.{systemVersionTableName} ({systemTypeColumnName}, ScriptName, [Version]) VALUES ({(short)systemType}, '{script.NameNormalized}','{script.Version}')");
                 sb.AppendLine($"GO");
                 if (!script.NameNormalized.Contains("[NOTRANSACTION]"))
                     sb.AppendLine($"COMMIT TRANSACTION");
+                sb.AppendLine($"SET NOEXEC OFF");
 
                 using (var outputFile = File.CreateText(Path.Combine(scriptsDirectory.FullName, $"{count.ToString("0000")}_{script.Version}_{script.NameNormalized}")))
                 {
