@@ -151,11 +151,12 @@ namespace GarvaTec.LegacyServices
       };
 
       // Reads the new appointment key from the first row of DTMarcacoesAgendaTipo1 in the returned
-      // data set, so at least one row must be present. The column is read as text and parsed:
+      // data set; when there are no rows, Id stays null. The column is read as text and parsed:
       // "12345" gives Id 12345, while any non-numeric value leaves Id null and Success still
       // reflects the service.
-      dtoResult.Id = long.TryParse(
-        result.DSAppointment.DTMarcacoesAgendaTipo1.Rows[0]["M1SysClKey"].ToString(), out var parsedId) ? (long?)parsedId : null;
+      var appointmentRows = result.DSAppointment.DTMarcacoesAgendaTipo1.Rows;
+      dtoResult.Id = appointmentRows.Count > 0 && long.TryParse(
+        appointmentRows[0]["M1SysClKey"].ToString(), out var parsedId) ? (long?)parsedId : null;
 
       return dtoResult;
     }
