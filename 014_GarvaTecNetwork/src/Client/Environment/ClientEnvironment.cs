@@ -197,8 +197,8 @@ namespace GarvaTec.Network.Client.Environment
 
         /// <summary>
         /// When the system metric reports no remote session, the GlassSessionId registry value
-        /// decides. The result is true only if that value parses as a number equal to the given
-        /// session; if it is missing or not numeric, the result is false.
+        /// decides. The result is true only if that value parses as a number different from the
+        /// given session; if it is missing or not numeric, the result is false.
         /// </summary>
         public bool IsTsEnvironment(int? currentWindowsSession)
         {
@@ -211,9 +211,8 @@ namespace GarvaTec.Network.Client.Environment
                 int glassSessionId;
                 if (int.TryParse(glassSessionIdValue, out glassSessionId))
                 {
-                    // A null currentWindowsSession never equals a parsed int, so the result is
-                    // then false.
-                    return glassSessionId == currentWindowsSession;
+                    // A null currentWindowsSession gives false.
+                    return currentWindowsSession.HasValue && glassSessionId != currentWindowsSession;
                 }
             }
             return isTerm;
