@@ -52,18 +52,12 @@ namespace GarvaTec.NLU.LUIS
                         {
                             int index = -1;
 
-                            // A remainder of 999 chars or more is not searched, so it becomes the
+                            // A remainder no longer than maxLength is not searched, so it becomes the
                             // last chunk.
-                            if (text.Length < 999)
+                            if (text.Length > maxLength)
                             {
-                                int previousIndex = 499;
-                                index = text.IndexOf("。", previousIndex);
-
-                                while (index == -1 && previousIndex > 0)
-                                {
-                                    previousIndex--;
-                                    index = text.IndexOf("。", previousIndex);
-                                }
+                                int previousIndex = maxLength - 1;
+                                index = text.LastIndexOf('。', previousIndex);
                             }
 
                             if (index != -1)
