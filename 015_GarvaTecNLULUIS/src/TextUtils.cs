@@ -31,8 +31,12 @@ namespace GarvaTec.NLU.LUIS {
                             if (sb.Length > 0)
                                 result.Add(sb.ToString());
                             sb.Clear();
-                            // A single sentence longer than the limit is truncated; its remainder
-                            // is dropped.
+                            // A single sentence longer than the limit is split into pieces of
+                            // the limit size; the last piece starts the new chunk.
+                            while (maximumSize > 0 && text2.Length > maximumSize) {
+                                result.Add(text2.Substring(0, maximumSize));
+                                text2 = text2.Substring(maximumSize);
+                            }
                             sb.Append(text2.Substring(0, Math.Min(text2.Length, maximumSize)));
                         }
                     }
