@@ -27,10 +27,11 @@ namespace API.Configuration.Helpers.Swagger
             //See: https://github.com/domaindrivendev/Swashbuckle.AspNetCore/blob/master/Swashbuckle.AspNetCore.Filters/Examples/SecurityRequirementsOperationFilter.cs
             if (hasAuthorizeAttributes)
             {
-                // Responses.Add throws if another filter has already added 401 or 403 to this
-                // operation.
-                operation.Responses.Add("401", new OpenApiResponse {Description = "Unauthorized"});
-                operation.Responses.Add("403", new OpenApiResponse {Description = "Forbidden"});
+                // 401 and 403 are only added when not already declared for this operation.
+                if (!operation.Responses.ContainsKey("401"))
+                    operation.Responses.Add("401", new OpenApiResponse {Description = "Unauthorized"});
+                if (!operation.Responses.ContainsKey("403"))
+                    operation.Responses.Add("403", new OpenApiResponse {Description = "Forbidden"});
 
                 var oAuthScheme = new OpenApiSecurityScheme
                 {
