@@ -480,7 +480,7 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
         /// </summary>
         [HttpGet]
         [ActionName("getPatientInformation")]
-        [ProducesResponseType(typeof(HemodialysisHeaderPatientCurrentInfo), Status200OK)]
+        [ProducesResponseType(typeof(HemodialysisHeaderPatientCurrentInfoResponse), Status200OK)]
         [ProducesResponseType(typeof(HemodialysisPatientInformationErrorResponse), Status422UnprocessableEntity)]
         public async Task<IActionResult> GetHemodialysisHeaderPatientCurrentInfo([FromQuery][Required] int patientId)
         {
@@ -494,8 +494,8 @@ namespace SeldeZo.API.Controllers.M1.V1.DayCareHospital.Hemodialysis
                     .ToHttpResponse(diagnosticContext);
             }
 
-            // The declared 200 type is HemodialysisHeaderPatientCurrentInfo, while the returned
-            // wrapper is HemodialysisHeaderPatientCurrentInfoResponse.
+            // The declared 200 type is the returned wrapper,
+            // HemodialysisHeaderPatientCurrentInfoResponse.
             return new HemodialysisHeaderPatientCurrentInfoResponse(model: mapper.Map<HemodialysisHeaderPatientCurrentInfo>(result.Model))
                 .ToHttpResponse();
         }
