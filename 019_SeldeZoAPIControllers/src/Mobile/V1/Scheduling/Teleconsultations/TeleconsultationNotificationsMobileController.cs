@@ -324,12 +324,12 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Scheduling.Teleconsultations
         [HttpGet]
         [ActionName("unscheduleTeleconsultation")]
         [ProducesResponseType(typeof(
-            NotificationCancelledTeleconsultationResponse), 200)]
+            NotificationUnscheduleTeleconsultationResponse), 200)]
         public async Task<IActionResult> UnscheduleTeleconsultation()
         {
-            // The runtime body is the unschedule type, while the attribute above declares the
-            // cancelled-teleconsultation type. The API description therefore shows the cancelled
-            // shape for this action, so change both together if the payload matters to clients.
+            // The runtime body is the unschedule type, and the attribute above declares the
+            // same type. The API description therefore shows the unschedule shape for this
+            // action, so change both together if the payload changes.
             var response = new NotificationUnscheduleTeleconsultationResponse(
                 new NotificationUnscheduleTeleconsultation(), null);
             
