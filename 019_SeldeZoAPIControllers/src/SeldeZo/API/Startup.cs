@@ -220,10 +220,10 @@ namespace SeldeZo.API
                                                            {
                                                                // Credentials require an explicit origin because a
                                                                // wildcard origin is not allowed with
-                                                               // AllowCredentials. Only GET is permitted.
+                                                               // AllowCredentials. Only GET and POST are permitted.
                                                                policy.WithOrigins(wallOrigin)
                                                                      .AllowAnyHeader()
-                                                                     .WithMethods("GET")
+                                                                     .WithMethods("GET", "POST")
                                                                      .AllowCredentials();
                                                            });
                                      });
