@@ -202,6 +202,14 @@ END");
         }
 
         [StandInFact]
+        public async Task AV2LogoutWithNoAppUserIdsIsAHandledError()
+        {
+            var response = await fixture.CreateClient("app").PostAsync("/api/v2/apps/appUsers.logout", Json(new { notificationSystemIdentifier = "fcm-phone4101", appUserIds = new int[0] }));
+
+            await ModelAsync(response, HttpStatusCode.UnprocessableEntity);
+        }
+
+        [StandInFact]
         public async Task AV2PairingCodeIsGeneratedForTheAppUsersDevice()
         {
             using var connection = teleconsultations.Open();

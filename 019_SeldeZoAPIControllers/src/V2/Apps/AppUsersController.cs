@@ -98,8 +98,12 @@ namespace SeldeZo.API.Controllers.V2.Apps
         [ProducesResponseType(typeof(ErrorResponse), 422)]
         public async Task<IActionResult> LogoutAppUserDevice([FromBody, Required] LogoutAppUserDevice request)
         {
-            // Only the first entry of AppUserIds reaches the command. An empty list makes First()
-            // throw before anything is sent.
+            // Only the first entry of AppUserIds reaches the command; the handler then logs out
+            // every user linked to the device. An empty list is answered with 422 before anything
+            // is sent.
+            if (!request.AppUserIds.Any())
+                return new ErrorResponse("AppUserIds must hold at least one app user id").ToHttpResponse(diagnosticContext);
+
             var response = await mediator.Send(new LogoutAppUserDeviceCommand(request.NotificationSystemIdentifier, request.PushKitNotificationSystemIdentifier,
                 request.AppUserIds.First(), await appUserSession.TryGetAppUserIdAsync()));
 

@@ -330,10 +330,11 @@ namespace SeldeZo.API.Controllers.V3.Apps
             // notification system.
             var notificationSystemIdentifier = request.NotificationSystemIdentifier;
             var pushKitNotificationSystemIdentifier = request.PushKitNotificationSystemIdentifier;
-            // AppUserId wins when set; otherwise the first entry of AppUserIds is used, and
-            // First() throws when that list is empty, so a request must carry at least one of the
-            // two.
-            var appUserId = request.AppUserId ?? request.AppUserIds.First();
+            // AppUserId wins when set; otherwise the first entry of AppUserIds is used (an empty
+            // list is refused by its MinLength). A request with neither is answered with 422.
+            var appUserId = request.AppUserId ?? request.AppUserIds?.First();
+            if (appUserId == null)
+                return new ErrorResponse("AppUserId is required").ToHttpResponse(diagnosticContext);
             // The app user id from the body and the one from the session are sent separately; the
             // handler gets both.
             var appUserMappedId = await appUserSession.TryGetAppUserIdAsync();
@@ -341,7 +342,7 @@ namespace SeldeZo.API.Controllers.V3.Apps
                 new Application.Services.Apps.Command.Obsolete.LogoutAppUserDevice.LogoutAppUserDeviceCommand(
                     notificationSystemIdentifier,
                     pushKitNotificationSystemIdentifier,
-                    appUserId,
+                    appUserId.Value,
                     appUserMappedId));
 
             if (response.HasError)
