@@ -306,6 +306,17 @@ INSERT INTO ViewCLI_RECEITAS_ELECTRONICAS_UTENTES (Pk_receita, Numero_receita_el
                 InpatientHospital.Json(new { patientId = patient.Id, patientClinicalProcedureId = 28499, organizationId = rows.OrganizationId })));
         }
         [StandInFact]
+        public async Task AVersion2RequestFromTheBedWithoutAnAppUserIsForbidden()
+        {
+            Seed().Dispose();
+
+            var response = await fixture.CreateClient("inpatient.patient").PostAsync("/api/v2/inpatient/patient.setPredefinedRequest",
+                InpatientHospital.Json(new { requestId = 28001, bedId = InpatientHospital.BedId }));
+
+            Assert.Equal(HttpStatusCode.Forbidden, response.StatusCode);
+        }
+
+        [StandInFact]
         public async Task AVersion2RequestFromTheBedIsAcceptedAndCompleted()
         {
             Seed().Dispose();

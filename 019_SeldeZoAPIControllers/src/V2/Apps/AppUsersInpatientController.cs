@@ -75,11 +75,12 @@ namespace SeldeZo.API.Controllers.V2.Apps
         [ActionName("registerPatient")]
         [ProducesResponseType(typeof(RegisterPatientResponse), 200)]
         [ProducesResponseType(typeof(RegisterPatientErrorResponse), 422)]
+        [Authorize("patientApp")]
         public async Task<IActionResult> RegisterPatient(
             [FromBody][Required]RegisterPatient request)
         {
-            // The result is dereferenced with .Value without a check, so a caller with no app user
-            // id in the session makes this throw instead of returning a 422.
+            // The result is dereferenced with .Value without a check; the "patientApp" policy
+            // above guarantees a caller with an app user id in the session.
             var appUserId = await appUserSession.TryGetAppUserIdAsync();
             var result = await mediator.Send(new RegisterPatientCommand(appUserId.Value, userSession.GetUserId(), request.ExternalContactId, (SeldeZo.Domain.Apps.Models.Enums.DeviceType)request.DeviceType, request.NotificationSystemIdentifier));
             

@@ -183,13 +183,14 @@ namespace SeldeZo.API.Controllers.V2.Inpatient.Patient
         [ActionName("setPredefinedRequest")]
         [ProducesResponseType(typeof(SuccessResponse), 200)]
         [ProducesResponseType(typeof(SetPredefinedRequestErrorResponse), 422)]
+        [Authorize(Policy = "patientApp")]
         public async Task<IActionResult> SetPredefinedRequest([FromBody][Required] SetPredefinedRequest request)
         {
             var appUserId = await appUserSession.TryGetAppUserIdAsync();
 
-            // .Value throws if TryGetAppUserIdAsync returned null. Unlike its sibling actions,
-            // this one carries no "patientApp" policy of its own, so only the class-level policy
-            // applies before this point.
+            // .Value throws if TryGetAppUserIdAsync returned null. Like its sibling actions,
+            // this one carries its own "patientApp" policy, which applies together with the
+            // class-level policy before this point.
             var result = await mediator.Send(new SetPredefinedRequestCommand(appUserId!.Value, request.RequestId));
 
             if (result.HasError)
