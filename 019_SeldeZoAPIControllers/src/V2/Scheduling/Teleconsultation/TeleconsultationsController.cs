@@ -690,7 +690,6 @@ namespace SeldeZo.API.Controllers.V2.Scheduling.Teleconsultation
         /// </summary>
         [HttpPost]
         [ActionName("setCallError")]
-        [AllowAnonymous]
         [ProducesResponseType(typeof(ErrorCallResponse), 200)]
         [ProducesResponseType(typeof(ErrorCallErrorResponse), 422)]
         public async Task<IActionResult> ErrorCall([FromBody][Required] TeleconsultationErrorCall request)
