@@ -145,9 +145,8 @@ namespace SeldeZo.API.Controllers.V2.Shared.Definition
                     .ToHttpResponse(diagnosticContext);
             }
 
-            // The body uses the second-communication response type, so it has that type's shape
-            // and not the LimitTimeCanCheckIn type declared above.
-            return new ScheduleTeleconsultationAdvanceTimeSecondCommunicationCheckInResponse(definitionValue, definitionResult.Message)
+            // The body uses the LimitTimeCanCheckIn response type declared above, so it has that type's shape.
+            return new ScheduleTeleconsultationLimitTimeCanCheckInResponse(definitionValue, definitionResult.Message)
                 .ToHttpResponse();
         }
     }

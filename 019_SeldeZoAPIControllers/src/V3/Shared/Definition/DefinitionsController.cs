@@ -170,10 +170,9 @@ namespace SeldeZo.API.Controllers.V3.Shared.Definition
                 return new ErrorResponse("Definition value cannot be parsed", null).ToHttpResponse(diagnosticContext);
             }
 
-            // This builds the second communication response type, not the
-            // ScheduleTeleconsultationLimitTimeCanCheckInResponse declared in
+            // This builds the ScheduleTeleconsultationLimitTimeCanCheckInResponse declared in
             // ProducesResponseType, so the body shape follows that class.
-            return new ScheduleTeleconsultationAdvanceTimeSecondCommunicationCheckInResponse(seconds, result.Message).ToHttpResponse();
+            return new ScheduleTeleconsultationLimitTimeCanCheckInResponse(seconds, result.Message).ToHttpResponse();
         }
 
         /// <summary>
