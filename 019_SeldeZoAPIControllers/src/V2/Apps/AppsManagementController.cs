@@ -176,7 +176,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
         [ProducesResponseType(typeof(GetAgreementErrorResponse), 422)]
         public async Task<IActionResult> GetAgreement([FromQuery, Required] string appCode)
         {
-            return new GetAgreementResponse(new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}"), $"html/agreement01.html").ToString()).ToHttpResponse();
+            return new GetAgreementResponse(new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}/"), $"html/agreement01.html").ToString()).ToHttpResponse();
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace SeldeZo.API.Controllers.V2.Apps
         [ProducesResponseType(typeof(GetFaqsErrorResponse), 422)]
         public async Task<IActionResult> GetFaqs([FromQuery, Required] string appCode)
         {
-            return new GetFaqsResponse(new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}"), $"html/faqs.html").ToString()).ToHttpResponse();
+            return new GetFaqsResponse(new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}/"), $"html/faqs.html").ToString()).ToHttpResponse();
         }
     }
 }

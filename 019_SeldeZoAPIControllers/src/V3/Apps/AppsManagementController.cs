@@ -104,11 +104,11 @@ namespace SeldeZo.API.Controllers.V3.Apps
         public async Task<IActionResult> GetAgreement([Required] [FromQuery] string appCode)
         {
             // The base URI is built from scheme, host and PathBase so the link still resolves when
-            // the app is hosted under a sub-path; because the base has no trailing slash, a
-            // relative reference replaces its last segment, so "html/agreement01.html" lands
-            // beside PathBase's parent rather than inside it (e.g. base ".../api" gives
-            // ".../html/agreement01.html").
-            var url = new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}"), "html/agreement01.html").ToString();
+            // the app is hosted under a sub-path; the base ends with a trailing slash, so a
+            // relative reference is appended to it and "html/agreement01.html" lands
+            // inside PathBase (e.g. base ".../api/" gives
+            // ".../api/html/agreement01.html").
+            var url = new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}/"), "html/agreement01.html").ToString();
             return new GetAgreementResponse(url, "").ToHttpResponse();
         }
 
@@ -118,9 +118,9 @@ namespace SeldeZo.API.Controllers.V3.Apps
         [ProducesResponseType(typeof(GetFaqsErrorResponse), 422)]
         public async Task<IActionResult> GetFaqs([Required] [FromQuery] string appCode)
         {
-            // Same base-URI rule as the agreement link: with no trailing slash on the base,
-            // "html/faqs.html" replaces the last PathBase segment instead of being appended to it.
-            var url = new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}"), "html/faqs.html").ToString();
+            // Same base-URI rule as the agreement link: with a trailing slash on the base,
+            // "html/faqs.html" is appended to PathBase instead of replacing its last segment.
+            var url = new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}/"), "html/faqs.html").ToString();
             return new GetFaqsResponse(url, "").ToHttpResponse();
         }
 

@@ -95,7 +95,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
             diagnosticContext.SetRequest(new { applicationBundleId });
 
             return new GetAgreementResponse(
-                    new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}"),
+                    new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}/"),
                         "html/agreement01.html").ToString(), "")
                 .ToHttpResponse();
         }
@@ -111,7 +111,7 @@ namespace SeldeZo.API.Controllers.Mobile.V1.Apps
             // This uses the same base-URI rule as the agreement link, and the FAQ link likewise
             // ignores applicationBundleId.
             return new GetFaqsResponse(
-                    new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}"),
+                    new Uri(new Uri($"{Request.Scheme}://{Request.Host}{Request.PathBase}/"),
                         "html/faqs.html").ToString(), "")
                 .ToHttpResponse();
         }
