@@ -267,6 +267,10 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
             // The request is linked to the app user of the current session, not to anything sent
             // in the body. The body only selects which predefined request to send.
             int? appUserId = await appUserSession.TryGetAppUserIdAsync();
+            if (!appUserId.HasValue)
+            {
+                return Forbid();
+            }
             var response =
                 await mediator.Send(new SetPredefinedRequestCommand(appUserId.Value, request.RequestId));
 
@@ -292,6 +296,10 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
         public async Task<IActionResult> ListPredefinedRequestHistory()
         {
             int? appUserId = await appUserSession.TryGetAppUserIdAsync();
+            if (!appUserId.HasValue)
+            {
+                return Forbid();
+            }
             var response =
                 await mediator.Send(new ListPredefinedRequestHistoryQuery(appUserId.Value));
 
@@ -361,6 +369,7 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
         [HttpGet]
         [ProducesResponseType(typeof(ListInternmentRatingCategoriesResponse), StatusCodes.Status200OK)]
         [ActionName("listInternmentRatingCategories")]
+        [Authorize("patientApp")]
         public async Task<IActionResult> ListInternmentRatingCategories(
             [FromQuery][Required] int languageId)
         {
@@ -381,6 +390,7 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
         [ProducesResponseType(typeof(SuccessResponse), StatusCodes.Status200OK)]
         [ProducesResponseType(typeof(SetTextRequestErrorResponse), StatusCodes.Status422UnprocessableEntity)]
         [ActionName("setTextRequest")]
+        [Authorize("patientApp")]
         public async Task<IActionResult> SetTextRequest(
             [FromBody][Required] SetTextRequest request)
         {
@@ -410,6 +420,7 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
         [ProducesResponseType(typeof(SuccessResponse), StatusCodes.Status200OK)]
         [ProducesResponseType(typeof(RateInternmentRatingCategoryErrorResponse), StatusCodes.Status422UnprocessableEntity)]
         [ActionName("rateInternmentRatingCategory")]
+        [Authorize("patientApp")]
         public async Task<IActionResult> RateInternmentRatingCategory(
             [FromBody][Required] RateInternmentRatingCategory request)
         {
@@ -436,6 +447,7 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
         [ProducesResponseType(typeof(SuccessResponse), StatusCodes.Status200OK)]
         [ProducesResponseType(typeof(SetCallToBedRequestErrorResponse), StatusCodes.Status422UnprocessableEntity)]
         [ActionName("setCallToBedRequest")]
+        [Authorize("patientApp")]
         public async Task<IActionResult> SetCallToBedRequest()
         {
             int? appUserId = await appUserSession.TryGetAppUserIdAsync();
@@ -460,6 +472,7 @@ namespace SeldeZo.API.Controllers.V3.Inpatient.Patient
         [ProducesResponseType(typeof(SuccessResponse), StatusCodes.Status200OK)]
         [ProducesResponseType(typeof(SetUrgentRequestErrorResponse), StatusCodes.Status422UnprocessableEntity)]
         [ActionName("setUrgentRequest")]
+        [Authorize("patientApp")]
         public async Task<IActionResult> SetUrgentRequest()
         {
             int? appUserId = await appUserSession.TryGetAppUserIdAsync();
