@@ -638,7 +638,7 @@ namespace SeldeZo.API.Controllers.V3.Scheduling.Teleconsultation
         [ActionName("setCallError")]
         [ProducesResponseType(typeof(ErrorCallResponse), 200)]
         [ProducesResponseType(typeof(ErrorCallError), 422)]
-        [AllowAnonymous]
+        [Authorize("scheduling.teleconsultation")]
         public async Task<IActionResult> ErrorCall(
             [FromBody, Required] TeleconsultationErrorCall request)
         {
