@@ -56,7 +56,7 @@ namespace SeldeZo.Infrastructure.Tests
             Assert.Equal("REQ-1^GARVATEC", Segment(message, "OBR")[2]);
 
             var specimens = message.Split('\r').Where(x => x.StartsWith("SPM|")).Select(x => x.Split('|')).ToList();
-            Assert.Equal(new[] { "0", "1" }, specimens.Select(x => x[1]));
+            Assert.Equal(new[] { "1", "2" }, specimens.Select(x => x[1]));
             Assert.Equal("S1", specimens[0][2]);
             Assert.Equal("20300304080000", specimens[0][17]);
             Assert.Equal(17, specimens[0].Length - 1);

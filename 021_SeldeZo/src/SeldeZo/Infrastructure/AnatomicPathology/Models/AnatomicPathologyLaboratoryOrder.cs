@@ -164,9 +164,9 @@ namespace SeldeZo.Infrastructure.AnatomicPathology.Models
                 oml.GetORDER(0).OBSERVATION_REQUEST.GetOBSERVATION(0).OBX.GetObservationValue(0).Data = observationValue;
             }
 
-            // The counter is post-incremented, so specimens are numbered from 0 in list order: 0,
-            // 1, 2.
-            var idx = 0;
+            // The counter is post-incremented, so specimens are numbered from 1 in list order: 1,
+            // 2, 3.
+            var idx = 1;
             anatomicPathologyRequisition.CollectSamples.ForEach(x =>
             {
                 // Each sample adds one SPECIMEN group with exactly one CONTAINER. The container ID
