@@ -46,14 +46,13 @@ namespace SeldeZo.Infrastructure.Hangfire
         }
 
         /// <summary>
-        /// Only logs and returns at once; it does not call the base StopAsync, which is what
-        /// signals the stopping token.
+        /// Logs and then calls the base StopAsync, which is what signals the stopping token.
         /// </summary>
         public override Task StopAsync(CancellationToken stoppingToken)
         {
             this.logger.LogInformation("Agent Service is stopping.");
 
-            return Task.CompletedTask;
+            return base.StopAsync(stoppingToken);
         }
     }
 }
