@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Dapper;
 using Hangfire;
+using Hangfire.Storage;
 using MediatR;
 using SeldeZo.Application.Services.Prescription.Medication.Command.ChangeMedicationState;
 using SeldeZo.Application.Services.Prescription.Medication.Command.PatientAlertMedication;
@@ -86,14 +87,32 @@ namespace SeldeZo.Infrastructure.Hangfire
             }
         }
 
+        private static void RemoveJobsById(long patientDrugPrescriptionId)
+        {
+            RecurringJob.RemoveIfExists($"PatientManagedDrugPrescriptionFinish{patientDrugPrescriptionId}");
+            using (var connection = JobStorage.Current.GetConnection())
+            {
+                foreach (var job in connection.GetRecurringJobs().Where(j => j.Id.StartsWith($"MedicationAlert_{patientDrugPrescriptionId}_")))
+                {
+                    RecurringJob.RemoveIfExists(job.Id);
+                }
+            }
+        }
+
         public async Task ProcessAlert(long patientDrugPrescriptionId)
         {
             var patientDrugPrescription = await patientDrugPrescriptionRepository.GetByIdAsync(patientDrugPrescriptionId);
             if (patientDrugPrescription == null || patientDrugPrescription.PatientManagedDrugPrescriptions.Any() == false)
             {
-                // When the prescription is missing, a null is passed to RemoveJobs, which then
-                // throws on dereference.
-                this.RemoveJobs(patientDrugPrescription);
+                // When the prescription is missing, its jobs are removed by id.
+                if (patientDrugPrescription == null)
+                {
+                    RemoveJobsById(patientDrugPrescriptionId);
+                }
+                else
+                {
+                    this.RemoveJobs(patientDrugPrescription);
+                }
                 return;
             }
 
@@ -111,7 +130,14 @@ namespace SeldeZo.Infrastructure.Hangfire
             var patientDrugPrescription = await patientDrugPrescriptionRepository.GetByIdAsync(patientDrugPrescriptionId);
             if (patientDrugPrescription == null || patientDrugPrescription.PatientManagedDrugPrescriptions.Any() == false)
             {
-                this.RemoveJobs(patientDrugPrescription);
+                if (patientDrugPrescription == null)
+                {
+                    RemoveJobsById(patientDrugPrescriptionId);
+                }
+                else
+                {
+                    this.RemoveJobs(patientDrugPrescription);
+                }
                 return;
             }
 
