@@ -115,7 +115,7 @@ WHERE oma.Pk_estado_presenca_utente = 5
 
             // The delete must come before the shift. For example, with orders 1 to 5, removing
             // order 3 turns 4 and 5 into 3 and 4.
-            foreach (WaitingRoomPatient waitingRoomPatient in waitingRoomPatientsToRemove)
+            foreach (WaitingRoomPatient waitingRoomPatient in waitingRoomPatientsToRemove.OrderByDescending(p => p.OrderNumber))
             {
                 await connection.ExecuteAsync(@"delete from ORG_SALAS_ESPERA where Pk = @pkWaitingRoomPatient",
                     new { pkWaitingRoomPatient = waitingRoomPatient.WaitingRoomPatientPk });
