@@ -73,8 +73,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
                         }
                     }
 
-                    // Health-plan rejections apply only when the health-plan rule is set to No.
-                    if (report.validatesHealthPlanField == RulePermission1.No)
+                    // Health-plan rejections apply only when health-plan validation is enabled.
+                    if (report.validatesHealthPlanField == RulePermission1.Yes)
                     {
                         foreach (var pkClinicalProcedure in report.clinicalProceduresNotAllowedByHealthPlanField)
                         {
