@@ -109,5 +109,17 @@ namespace SeldeZo.Infrastructure.Tests
             Assert.Equal("tenant-1", server.Requests[1].Headers["__tenant"]);
             Assert.Equal(Domain.Prescription.ElectronicExams.Models.PNBSubmissionState.Synced, status.PNBSubmissionState);
         }
+
+        [Fact]
+        public async Task MW_results_token_refused_after_an_earlier_one_is_reported_as_refused()
+        {
+            using var server = new LocalHttpServer();
+            server.Reply(200, @"{""access_token"":""abc"",""token_type"":""Bearer"",""expires_in"":3600}");
+            server.Reply(400, @"{""error"":""invalid_grant""}");
+            var service = new MWResultsService(ApiSettings(server.BaseUrl + "/"), NullLogger<MWResultsService>.Instance);
+
+            Assert.True(await service.CanGetTokenAsync("user", "pass", "tenant-1"));
+            Assert.False(await service.CanGetTokenAsync("other", "wrong", "tenant-2"));
+        }
     }
 }

@@ -138,10 +138,10 @@ namespace SeldeZo.Infrastructure.MWResults
                     }
                     else
                     {
+                        token = null;
                         logger.LogError("Error getting access token");
                     }
-                // A failed request does not clear token. The result then depends on whatever token
-                // was already held.
+                // A failed request clears token, so the result reflects only this request.
                 return token is not null && !string.IsNullOrWhiteSpace(token.AccessToken);
             }
         }
