@@ -272,8 +272,9 @@ namespace SeldeZo.Infrastructure.Notifications
                                 {
                                     logger.LogError("Voip certificate not found: {thumbprintCertificate}", app.VoipCertificateThumbprint);
 
-                                    break;
                                 }
+                                else
+                                {
                                 // When several certificates match the thumbprint, the first is
                                 // used.
                                 X509Certificate2 voipReviewCertificate = voipCertCollection[0];
@@ -286,6 +287,7 @@ namespace SeldeZo.Infrastructure.Notifications
                                     ApnsNotificationType = Infrastructure.Notifications.Models.Apns.ApnsNotificationType.voip,
                                     ApplicationId = app.Id
                                 });
+                                }
 
                             }
 
