@@ -90,5 +90,16 @@ namespace SeldeZo.Infrastructure.Tests
             Assert.Equal(3, found.Model.ConsultationAttempts);
             Assert.Equal(GetRemoteWaitingRoomErrorCode.invalid_user_session, missing.Errors.Single().Code);
         }
+
+        [Fact]
+        public async Task Another_refused_room_read_is_an_other_error()
+        {
+            using var server = new LocalHttpServer();
+            server.Reply(200, @"{""success"":false,""message"":""room_closed""}");
+
+            var result = await Service(server.BaseUrl).GetRoomAppUserAsync(5, 42);
+
+            Assert.Equal(GetRemoteWaitingRoomErrorCode.other_error, result.Errors.Single().Code);
+        }
     }
 }

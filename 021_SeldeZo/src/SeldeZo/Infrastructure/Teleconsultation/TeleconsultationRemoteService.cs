@@ -107,12 +107,18 @@ namespace SeldeZo.Infrastructure.Teleconsultation
                         roomId: roomId,
                         appUserId: appUserId);
                 // Only the "user_sesion_not_found" message on an unsuccessful result is mapped to
-                // WaitingRoomNotExists. Any other unsuccessful result still falls through to the
-                // mapping below, where a null Data would throw rather than return an error.
+                // WaitingRoomNotExists. Any other unsuccessful result, or one missing Data or
+                // UserSession, is returned as other_error.
                 if (!result.Success.GetValueOrDefault() && result.Message == "user_sesion_not_found")
                 {
                     return ServiceResponseWithSuccessOrError<TeleconsultationWaitingRoomAppUser, GetRemoteWaitingRoomErrorCode>
                         .Error(new ServiceErrorDetail<GetRemoteWaitingRoomErrorCode>(GetRemoteWaitingRoomErrorCode.invalid_user_session));
+                }
+
+                if (!result.Success.GetValueOrDefault() || result.Data?.UserSession == null)
+                {
+                    return ServiceResponseWithSuccessOrError<TeleconsultationWaitingRoomAppUser, GetRemoteWaitingRoomErrorCode>
+                        .Error(new ServiceErrorDetail<GetRemoteWaitingRoomErrorCode>(GetRemoteWaitingRoomErrorCode.other_error));
                 }
 
                 var domainObject = mapper.Map<TeleconsultationWaitingRoomAppUser>(result.Data.UserSession);

@@ -325,9 +325,13 @@ namespace SeldeZo.Infrastructure.Teleconsultation.Obsolete
                     return ServiceResponse<TeleconsultationWaitingRoomPatient>.Error("User session is null", new ServiceErrorDetail("ERR001", "User session is null."));
                 }
 
-                // Data and UserSession are dereferenced without a Success or null check. Any other
-                // unsuccessful response, or a response missing these fields, throws
-                // NullReferenceException, and the ApiException handler does not catch it.
+                // Any other unsuccessful response, or a response missing Data or UserSession, is
+                // returned as an error carrying the remote message.
+                if (!(roomSessionResponse.Success ?? false) || roomSessionResponse.Data?.UserSession == null)
+                {
+                    return ServiceResponse<TeleconsultationWaitingRoomPatient>.Error(roomSessionResponse.Message);
+                }
+
                 var patient = mapper.Map<TeleconsultationWaitingRoomPatient>(roomSessionResponse.Data.UserSession);
 
                 // The mapped patient carries the caller's patientId, so the result identifies the
