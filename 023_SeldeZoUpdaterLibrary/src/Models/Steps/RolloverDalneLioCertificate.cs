@@ -125,9 +125,9 @@ namespace SeldeZoUpdater.Library.Models.Steps
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 // Tries the stored procedure first, then the APISettingValue table, then the
-                // SettingValue table. QueryFirst throws when the chosen query returns no row, and
-                // that exception leaves this step uncaught.
-                string thumbprint = conn.QueryFirst<string>(@"IF EXISTS (
+                // SettingValue table. When the chosen query returns no row, the certificate is
+                // treated as missing.
+                string thumbprint = conn.QueryFirstOrDefault<string>(@"IF EXISTS (
 		                                                                                SELECT *
 		                                                                                FROM sys.objects
 		                                                                                WHERE OBJECT_ID = OBJECT_ID(N'[SpGetCertificate]')
@@ -153,6 +153,11 @@ namespace SeldeZoUpdater.Library.Models.Steps
 		                                                                                EXEC ('SELECT Value FROM SettingValue WHERE [Group] = ''Certificate'' AND Property = ''SigningCertificateThumbprint''')
 	                                                                                END
                                                                                 END");
+
+                if (string.IsNullOrEmpty(thumbprint))
+                {
+                    return null;
+                }
 
                 return toolsCollection.CertificateTool.GetLocalMachineCertificateByThumbprint(thumbprint);
             }
