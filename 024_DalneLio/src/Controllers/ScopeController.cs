@@ -228,12 +228,36 @@ namespace DalneLio.Controllers
                     return UnprocessableEntity($"Scope \"{request.Name}\" already exists.");
             }
 
-            // Resources are replaced wholesale, not merged; renaming does not update client
-            // permissions that hold the old prefixed name.
+            // Resources are replaced wholesale, not merged; renaming also moves client
+            // permissions from the old prefixed name to the new one.
             exitingScope.Name = request.Name;
             exitingScope.Resources = JsonConvert.SerializeObject(request.Resources);
 
             await scopeManager.UpdateAsync(exitingScope);
+
+            if (scope != request.Name)
+            {
+                var oldScopeWithPrefix = OpenIddictConstants.Permissions.Prefixes.Scope + scope;
+                var newScopeWithPrefix = OpenIddictConstants.Permissions.Prefixes.Scope + request.Name;
+
+                var list = applicationManager.ListAsync();
+
+                var apps = await list.ToListAsync();
+
+                foreach (var application in apps)
+                {
+                    if (await applicationManager.HasPermissionAsync(application, oldScopeWithPrefix))
+                    {
+                        var permissions = await applicationManager.GetPermissionsAsync(application);
+
+                        var newPermissions = permissions.Replace(oldScopeWithPrefix, newScopeWithPrefix);
+
+                        application.Permissions = JsonConvert.SerializeObject(newPermissions);
+
+                        await applicationManager.UpdateAsync(application);
+                    }
+                }
+            }
 
             return Ok($"Scope \"{request.Name}\" was updated with success.");
         }
