@@ -19,9 +19,9 @@ namespace DalneLio.Dashboard.Services
         public DateTime ExpiresIn { get; set; }
 
         /// <summary>
-        /// The token counts as expired only once ExpiresIn is at least 10 seconds in the past. For
-        /// example, with an expiry of 12:00:00, this turns true at 12:00:10.
+        /// The token counts as expired once ExpiresIn is less than 10 seconds away. For
+        /// example, with an expiry of 12:00:00, this turns true at 11:59:50.
         /// </summary>
-        public bool IsExpired => ExpiresIn <= DateTime.Now.AddSeconds(-10);
+        public bool IsExpired => ExpiresIn <= DateTime.Now.AddSeconds(10);
     }
 }
