@@ -73,6 +73,16 @@ namespace DalneLio.Dashboard.Tests
         }
 
         [Fact]
+        public async Task AFailedRenewalOfAnExpiredTokenThrowsUnauthorized()
+        {
+            server.TokenLifetime = TimeSpan.FromMinutes(-1);
+            await apiService.AuthorizeAsync(server.Url, "dashboard", "dashboard-secret");
+            server.Dispose();
+
+            await Assert.ThrowsAsync<UnauthorizedTokenException>(() => apiService.GetGrantTypesAsync());
+        }
+
+        [Fact]
         public async Task AnErrorComesBackAsItsDescriptionAndARefusedTokenThrows()
         {
             server.Routes["GET /api/clients/nope"] = (404, "\"Client \\\"nope\\\" not found.\"");

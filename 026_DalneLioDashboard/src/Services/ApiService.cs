@@ -80,7 +80,7 @@ namespace DalneLio.Dashboard.Services
             {
                 IsSucccess = false,
                 ErrorDescription = response.ResponseStatus == ResponseStatus.Completed
-                                   ? response.Data.ErrorDescription
+                                   ? response.Data?.ErrorDescription ?? response.StatusDescription
                                    : response.ErrorMessage
             };
         }
@@ -90,8 +90,12 @@ namespace DalneLio.Dashboard.Services
         {
             // Runs before every API call, using the server and credentials stored by the last
             // AuthorizeAsync.
-            if (accessToken.IsExpired)
-                await AuthorizeAsync(dalneLioServer, clientId, clientSecret);
+            if (accessToken == null || accessToken.IsExpired)
+            {
+                var result = await AuthorizeAsync(dalneLioServer, clientId, clientSecret);
+                if (!result.IsSucccess)
+                    throw new UnauthorizedTokenException(result.ErrorDescription);
+            }
 
             // The header is added after the possible renewal, so it carries the current token.
             request.AddHeader("Authorization", $"Bearer {accessToken.Token}");
@@ -148,7 +152,7 @@ namespace DalneLio.Dashboard.Services
             // or array. When the request did not complete, the transport error message is used.
             return response.StatusDescription + ": " +
                    (response.ResponseStatus == ResponseStatus.Completed
-                    ? response.ContentType == "text/html"
+                    ? response.ContentType?.StartsWith("text/html", StringComparison.OrdinalIgnoreCase) == true
                       ? response.Content
                       : Newtonsoft.Json.JsonConvert.DeserializeObject<string>(response.Content)
                     : response.ErrorMessage);
