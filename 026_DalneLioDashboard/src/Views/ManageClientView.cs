@@ -173,7 +173,7 @@ public class ManageClientView : Form
     /// </summary>
     private void gridViewGrantTypes_CellValueChanging(object sender, CellValueChangedEventArgs e)
     {
-        if (e.Column != colIsCheckedGrantType) return;
+        if (e.Column != colIsCheckedGrantType || manageClient is null) return;
 
         var grantType = gridViewGrantTypes.GetRow(e.RowHandle) as CheckItemViewModel;
         if ((bool)e.Value)
@@ -188,6 +188,7 @@ public class ManageClientView : Form
     private void simpleButton1_Click(object sender, EventArgs e)
     {
         // A new GUID string becomes the secret. It is saved only when Save succeeds.
+        if (manageClient is null) return;
         manageClient.Secret = Guid.NewGuid().ToString();
     }
     private async void simpleButtonSave_Click(object sender, EventArgs e)
@@ -220,6 +221,7 @@ public class ManageClientView : Form
     }
     private bool ValidateMandatoryFields()
     {
+        if (manageClient is null) return false;
         var validationContext = new ValidationContext(manageClient);
         var validationResults = new List<ValidationResult>();
 
