@@ -25,6 +25,10 @@ namespace SeldeZo.Application.Services.Apps.Command.DisableDevice
         public async Task<ServiceResponse> Handle(DisableDeviceCommand request, CancellationToken cancellationToken)
         {
             var device = await devicesRepository.GetByNotificationSystemsAsync(request.DeviceToken, request.PushKitDeviceToken);
+            if (device == null)
+            {
+                return ServiceResponse.Success();
+            }
             var appUserDeviceLinks = await appUserDeviceLinkRepository.GetByDeviceAsync(device.Id);
             appUserDeviceLinks.ForEach(x => x.DoLogout());
             await unitOfWork.CommitAsync();
