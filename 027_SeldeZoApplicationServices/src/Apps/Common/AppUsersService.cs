@@ -408,12 +408,19 @@ namespace SeldeZo.Application.Services.Apps.Common
                     //  RULE: create teleconsultation info because we need to have motives
                     int financialEntityId;
                     // The financial entity comes from the appointment's health plan when it has
-                    // one. Otherwise the particular financial entity is used. First() throws if
-                    // that plan is not among the patient's loaded plans.
+                    // one. Otherwise the particular financial entity is used. The appointment is
+                    // skipped if that plan is not among the patient's loaded plans.
                     if (appointment.PkPatientHealthPlan.HasValue)
                     {
                         var patientHealthPlanId = await identifiersService.GetPatientHealthPlanIdByPkAsync(appointment.PkPatientHealthPlan.Value);
-                        financialEntityId = patient.HealthPlans.First(x => x.Id == patientHealthPlanId).FinancialEntityId;
+                        var patientHealthPlan = patient.HealthPlans.FirstOrDefault(x => x.Id == patientHealthPlanId);
+                        if (patientHealthPlan == null)
+                        {
+                            logger.LogWarning("Couldn't associate appointment {AppointmentId}: patient health plan not found", appointment.Id);
+                            continue;
+                        }
+
+                        financialEntityId = patientHealthPlan.FinancialEntityId;
                     }
                     else
                         financialEntityId = (await healthPlansService.GetParticularFinancialEntityAsync()).Id;

@@ -266,9 +266,16 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                 else
                 {
                     var patientHealthPlanId = await identifiersService.GetPatientHealthPlanIdByPkAsync(appointment.PkPatientHealthPlan.Value);
-                    // Throws if the patient no longer has the health plan referenced by the
-                    // appointment, since First has no fallback.
-                    healthPlanId = patient.HealthPlans.First(x => x.Id == patientHealthPlanId).FinancialEntityId;
+                    // Skips the appointment if the patient no longer has the health plan it
+                    // references.
+                    var patientHealthPlan = patient.HealthPlans.FirstOrDefault(x => x.Id == patientHealthPlanId);
+                    if (patientHealthPlan == null)
+                    {
+                        logger.LogWarning("Couldn't associate appointment {AppointmentId}: patient health plan not found", appointment.Id);
+                        continue;
+                    }
+
+                    healthPlanId = patientHealthPlan.FinancialEntityId;
                 }
 
                 var appointmentAssociatedSpecialty = await specialtyService.GetByAppointmentIdAsync(appointment.Id);

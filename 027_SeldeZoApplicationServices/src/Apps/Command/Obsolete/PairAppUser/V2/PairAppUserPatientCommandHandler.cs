@@ -214,9 +214,15 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                                     {
                                         var patientHealthPlanId = await this.identifiersService
                                             .GetPatientHealthPlanIdByPkAsync(appointment.PkPatientHealthPlan.Value);
-                                        idPlanoSaude = patient.HealthPlans
-                                            .First(x => x.Id == patientHealthPlanId)
-                                            .FinancialEntityId;
+                                        var patientHealthPlan = patient.HealthPlans
+                                            .FirstOrDefault(x => x.Id == patientHealthPlanId);
+                                        if (patientHealthPlan == null)
+                                        {
+                                            this.logger.LogWarning("Couldn't associate appointment {AppointmentId}: patient health plan not found", appointment.Id);
+                                            continue;
+                                        }
+
+                                        idPlanoSaude = patientHealthPlan.FinancialEntityId;
                                     }
 
                                     var appointmentSpecialty = await this.specialtyService.GetByAppointmentIdAsync(appointment.Id);
