@@ -427,8 +427,8 @@ namespace SeldeZo.Application.Services.Apps.Common
 
                     var associatedSpecialty = await specialtyService.GetByAppointmentIdAsync(appointment.Id);
                     ClinicalProcedure? specialty = null;
-                    // An unknown specialty only logs. A null procedure is still passed to the
-                    // claim simulation, which may then return null.
+                    // An unknown specialty only logs. The claim is still simulated, with an empty
+                    // procedure list, and may then return null.
                     if (associatedSpecialty == null || !associatedSpecialty.TeleconsultationClinicalProcedureId.HasValue)
                     {
                         logger.LogWarning("Couldn't simulate claim to appointment {AppointmentId}: Unknown specialty", appointment.Id);
@@ -439,7 +439,7 @@ namespace SeldeZo.Application.Services.Apps.Common
                     }
 
                     var claim = await teleconsultationClaimsService.SimulateClaim(appUser, appointment.Organization.Id, patient.Id, financialEntityId,
-                        new List<ClinicalProcedure?>(){ specialty }, waitingRoom, insertUser);
+                        specialty == null ? new List<ClinicalProcedure?>() : new List<ClinicalProcedure?>(){ specialty }, waitingRoom, insertUser);
                     // When no claim can be simulated the appointment is left without a
                     // teleconsultation, and it is retried on the next call.
                     if (claim == null)

@@ -281,8 +281,8 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                 var appointmentAssociatedSpecialty = await specialtyService.GetByAppointmentIdAsync(appointment.Id);
 
                 ClinicalProcedure clinicalProcedure = null;
-                // With an unknown specialty the claim is still simulated, but the procedure list
-                // holds a single null entry.
+                // With an unknown specialty the claim is still simulated, with an empty procedure
+                // list.
                 if (appointmentAssociatedSpecialty is null || appointmentAssociatedSpecialty.TeleconsultationClinicalProcedureId is null)
                 {
                     logger.LogWarning("Couldn't simulate claim to appointment {AppointmentId}: Unknown specialty", appointment.Id);
@@ -293,7 +293,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser
                 }
 
                 var teleconsultationClaim = await teleconsultationClaimsService.SimulateClaim(appUser, appointment.Organization.Id, patient.Id, healthPlanId,
-                    new List<ClinicalProcedure>() { clinicalProcedure }, scheduleWaitingRoom, request.InsertUser);
+                    clinicalProcedure == null ? new List<ClinicalProcedure>() : new List<ClinicalProcedure>() { clinicalProcedure }, scheduleWaitingRoom, request.InsertUser);
                 // A null simulation result skips this appointment without creating a payment or
                 // teleconsultation.
                 if (teleconsultationClaim == null)

@@ -239,7 +239,7 @@ namespace SeldeZo.Application.Services.Apps.Command.Obsolete.PairAppUser.V2
                                         appointment.Organization.Id,
                                         patient.Id,
                                         idPlanoSaude,
-                                        clinicalProcedure: new List<ClinicalProcedure> { clinicalProcedure },
+                                        clinicalProcedure: clinicalProcedure == null ? new List<ClinicalProcedure>() : new List<ClinicalProcedure> { clinicalProcedure },
                                         teleconsultationWaitingRoom,
                                         request.InsertUser);
 
