@@ -99,5 +99,22 @@ namespace SeldeZo.Application.Services.Tests.Part1.Apps
             Assert.Empty(program.Fake<ICommunicationsService>().Calls);
             Assert.Empty(program.Fake<IPairingMessagesRepository>().Calls);
         }
+
+        [Fact]
+        public async Task A_code_of_another_organization_still_pairs_the_patient_and_binds_its_credential()
+        {
+            var credential = new AppUserCredential(0, "hash", "salt");
+            program.Fake<IAppUsersRepository>().On(nameof(IAppUsersRepository.GetByIdAsync), _ => AppUser.Create(AppUserIdentifierType.PATIENT_TAX_NUMBER, "123456789"));
+            program.Fake<IPairingMessagesRepository>().On(nameof(IPairingMessagesRepository.GetLatestByAppUserDeviceAsync), _ => new PairingMessage(0, 99, "+351912345678", 5));
+            program.Fake<IAppUsersService>().On(nameof(IAppUsersService.PairPatientWithTransactionAsync), _ => ServiceResponseWithVoidOrError<PairPatientErrorCode>.Success());
+            program.Fake<IAppUserCredentialsRepository>().On(nameof(IAppUserCredentialsRepository.GetByIdAsync), _ => credential);
+            program.Fake<IAppUserPatientsRepository>();
+
+            var response = await program.Send(new Application.Services.Apps.Command.PairPatientWIthPairingCode.PairPatientWithPairingCodeCommand(0, 5, 1));
+
+            Assert.False(response.HasError);
+            Assert.Equal("Ana", response.Model.Name);
+            Assert.Equal(5, credential.DeviceId);
+        }
     }
 }

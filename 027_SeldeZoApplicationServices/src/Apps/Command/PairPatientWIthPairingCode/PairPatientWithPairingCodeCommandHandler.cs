@@ -151,10 +151,11 @@ namespace SeldeZo.Application.Services.Apps.Command.PairPatientWIthPairingCode
                 });
             }
 
-            // First throws when no matching patient belongs to the pairing message's organization.
+            // When no matching patient belongs to the pairing message's organization, the first paired patient is used.
             // The returned name and date of birth come from that patient, not from the patients
             // actually paired.
-            Domain.Patients.Models.Patient patientFromPairingCodeOrganization = matchingPatients.Model.First(x => x.OrganizationId == lastPairingMessage.OrganizationId);
+            Domain.Patients.Models.Patient patientFromPairingCodeOrganization = matchingPatients.Model.FirstOrDefault(x => x.OrganizationId == lastPairingMessage.OrganizationId)
+                ?? matchingPatients.Model.First(x => pairedPatients.Contains(x.Id));
 
             var credentials = await appUserCredentialsRepository.ListByAppUserIdDeviceIdAsync(appUser.Id, request.DeviceId);
 
