@@ -46,7 +46,7 @@ namespace SeldeZo.Application.Services.HealthProfessional.Query.SearchPerson
             StringBuilder sqlQueryIds = new StringBuilder(
                 @"DECLARE @first_id INT,@startRow int
                                                             SET ROWCOUNT @startRowIndex 
-                                                            SELECT @first_id = pes.M1SysClKey,@startRow = ROW_NUMBER() over (order by (select 1)) ");
+                                                            SELECT @first_id = pes.M1SysClKey,@startRow = ROW_NUMBER() over (order by pes.M1SysClKey) ");
 
             StringBuilder selectFieldsSql = new StringBuilder(
                             @"SELECT pes.M1SysClKey as Id

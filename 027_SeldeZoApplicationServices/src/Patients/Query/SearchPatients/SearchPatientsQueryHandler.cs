@@ -68,7 +68,7 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
             // gives a cap of 41, so @first_id ends on the 41st key in key order.
             StringBuilder SPSqlNoContador = new StringBuilder("DECLARE @first_id INT,@startRow int\r\n" +
                                                                         "SET ROWCOUNT @startRowIndex \r\n" +
-                                                                        "SELECT @first_id = u.M1SysClKey,@startRow = ROW_NUMBER() over (order by (select 1)) ");
+                                                                        "SELECT @first_id = u.M1SysClKey,@startRow = ROW_NUMBER() over (order by u.M1SysClKey) ");
 
             // Column list for the page query; the aliases must match SearchPatientResult property
             // names for Dapper to map them.

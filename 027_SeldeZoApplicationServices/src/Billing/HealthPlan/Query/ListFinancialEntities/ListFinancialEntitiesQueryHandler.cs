@@ -25,7 +25,7 @@ namespace SeldeZo.Application.Services.Billing.HealthPlan.Query.ListFinancialEnt
             // @first_id is declared INT, so Codigo has to fit that type.
             var sb1 = new StringBuilder(@"DECLARE @first_id INT, @startRow int;
                                                                 SET ROWCOUNT @startRowIndex 
-                                                                SELECT @first_id = vcss.Codigo, @startRow = ROW_NUMBER() OVER (ORDER BY (SELECT 1)) ");
+                                                                SELECT @first_id = vcss.Codigo, @startRow = ROW_NUMBER() OVER (ORDER BY vcss.Codigo) ");
             var sb2 = new StringBuilder(@"SELECT Id = vcss.Codigo,
                                                             Name = vcss.Descricao,
                                                             ExternalCode = vcss.Codigo_sistema_externo,

@@ -42,7 +42,7 @@ namespace SeldeZo.Application.Services.Billing.HealthPlan.Query.ListHealthPlans
 
             var sb1 = new StringBuilder(@"DECLARE @first_id INT, @startRow int;
                                                                 SET ROWCOUNT @startRowIndex 
-                                                                SELECT @first_id = cps.M1SysClKey, @startRow = ROW_NUMBER() OVER (ORDER BY (SELECT 1)) ");
+                                                                SELECT @first_id = cps.M1SysClKey, @startRow = ROW_NUMBER() OVER (ORDER BY cps.M1SysClKey) ");
             var sb2 = new StringBuilder(@"SELECT Id = cps.M1SysClKey,
                                                             Name = cps.Nome,
                                                             Code = cps.Codigo,

@@ -33,7 +33,7 @@ namespace SeldeZo.Application.Services.Configuration.PartnerOrganizations.Query.
                 // and SET ROWCOUNT 0 removes the cap before the count query.
                 var results = await connection.QueryMultipleAsync(@"DECLARE @first_id INT,@startRow int
                                             SET ROWCOUNT @startRowIndex 
-                                            SELECT @first_id = Pk ,@startRow = ROW_NUMBER() over (order by (select 1))
+                                            SELECT @first_id = Pk ,@startRow = ROW_NUMBER() over (order by Pk)
                                             FROM M1LIST.ViewPartnerOrganization
                                             ORDER BY Pk SET ROWCOUNT @maximumRows
                                             SELECT Pk as Id,

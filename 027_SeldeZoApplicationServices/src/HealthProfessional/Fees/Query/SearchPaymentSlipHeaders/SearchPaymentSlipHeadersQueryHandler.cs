@@ -27,7 +27,7 @@ namespace SeldeZo.Application.Services.HealthProfessional.Fees.Query.SearchPayme
             // matches.
             var idFirstRow = new StringBuilder(@"DECLARE @first_id INT,@startRow int
                                                             SET ROWCOUNT @startRowIndex 
-                                                            SELECT @first_id = f.M1SysClKey, @startRow = ROW_NUMBER() over (order by (select 1)) ");
+                                                            SELECT @first_id = f.M1SysClKey, @startRow = ROW_NUMBER() over (order by f.M1SysClKey) ");
             var selectStatement = new StringBuilder(@"select f.M1SysClKey as PaymentSlipId,
                                                             o.M1SysClKey as OrganizationId,
                                                             o.Codigo as OrganizationCode,
