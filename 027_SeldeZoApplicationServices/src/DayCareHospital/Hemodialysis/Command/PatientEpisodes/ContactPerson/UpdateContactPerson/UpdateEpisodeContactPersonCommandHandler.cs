@@ -106,14 +106,14 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.Pati
                 contactPerson.PkFamilyRelationship = request.PkFamilyRelationship.ModifiedValue;
             }
 
-            if (!string.IsNullOrEmpty(request.Occupation?.ModifiedValue))
+            if (request.Occupation != null)
             {
                 contactPerson.Occupation = request.Occupation.ModifiedValue;
             }
 
             contactPerson.IsCohabiting = request.IsCohabiting;
 
-            if (!string.IsNullOrEmpty(request.Notes?.ModifiedValue))
+            if (request.Notes != null)
             {
                 contactPerson.Notes = request.Notes.ModifiedValue;
             }
