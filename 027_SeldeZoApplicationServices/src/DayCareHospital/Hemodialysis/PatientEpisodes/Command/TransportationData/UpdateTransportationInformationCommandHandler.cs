@@ -78,7 +78,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
                         .invalid_transporter_email));
                 logger.LogInformation("Transporter email is longer than 100 characters", request.PkClinicalEpisode);
             }
-            else if (request.TransporterEmail != null && !new EmailAddressAttribute().IsValid(request.TransporterEmail.ModifiedValue))
+            else if (!string.IsNullOrEmpty(request.TransporterEmail?.ModifiedValue) && !new EmailAddressAttribute().IsValid(request.TransporterEmail.ModifiedValue))
             {
                 invalidRequestData.Add(new ServiceErrorDetail<UpdateTransportationInformationCommandErrorCode>(UpdateTransportationInformationCommandErrorCode
                         .invalid_transporter_email));
