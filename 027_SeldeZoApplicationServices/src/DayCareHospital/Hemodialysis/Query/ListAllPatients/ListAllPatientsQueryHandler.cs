@@ -47,7 +47,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListAl
 
             // The end is moved to the next day so that the SQL `< @endDate` covers all of the last
             // day. For example, an EndDate of 2020-01-10 00:00 becomes 2020-01-11, so an episode
-            // ending at 2020-01-10 18:00 is still included. This change is made on the request
+            // starting at 2020-01-10 18:00 is still included. This change is made on the request
             // object itself.
             request.EndDate = request.EndDate.AddDays(1);
 
@@ -55,8 +55,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListAl
 
             // row_number keeps only the newest station link of each episode, so each episode
             // yields one row even after it has been moved. An episode is included if it starts on
-            // or after startDate and either ends before the shifted endDate or is still open.
-            // Episodes that start after the range but are still open also pass this filter.
+            // or after startDate and before the shifted endDate, whether it is closed or still open.
             var sql = @"
                         SELECT ce.PkOrganization, sl.PkClinicalEpisode as PkEpisode, ce.PkPatient as PatientId, ut.Pk as PkPatient, ut.Data_n as DateOfBirth, ce.StartDate StartDate
                         , 
@@ -87,7 +86,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Query.ListAl
 
                         LEFT JOIN ORG_PESSOAS p on p.M1SysClKey = sl.PkPerson
                         where sl.PkDayCareEpisodeType = 2 AND ce.PkOrganization = @organizationId
-                                AND ce.StartDate >= @startDate AND (ce.endDate < @endDate OR ce.EndDate is null)
+                                AND ce.StartDate >= @startDate AND ce.StartDate < @endDate
                         order by psl.AreaName ASC
             ";
 
