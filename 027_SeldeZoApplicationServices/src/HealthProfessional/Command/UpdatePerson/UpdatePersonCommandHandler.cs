@@ -51,10 +51,11 @@ namespace SeldeZo.Application.Services.HealthProfessional.Command.UpdatePerson
             var person = await personsRepository.GetByIdAsync(request.Id);
 
             // The duplicate check runs only when both slots would end up holding a specialty. For
-            // each slot, the requested id is used if one is sent, otherwise the stored one. For
+            // each slot, the requested id is used if one is sent, otherwise the stored one unless the
+            // request removes that slot. For
             // example, a request setting main to 7 while the stored secondary is 7 is rejected.
-            if (((request.MainSpecialty != null && request.MainSpecialty.ModifiedValue.SpecialtyId != null) || person.MainSpecialty!= null)
-                 && ((request.SecondarySpecialty != null && request.SecondarySpecialty.ModifiedValue.SpecialtyId != null) || person.SecondarySpecialty != null))
+            if (((request.MainSpecialty != null && request.MainSpecialty.ModifiedValue.SpecialtyId != null) || (request.MainSpecialty == null && person.MainSpecialty != null))
+                 && ((request.SecondarySpecialty != null && request.SecondarySpecialty.ModifiedValue.SpecialtyId != null) || (request.SecondarySpecialty == null && person.SecondarySpecialty != null)))
             {
                 // A request value counts only when it carries a SpecialtyId. Otherwise the
                 // person's current specialty id is used.
