@@ -160,7 +160,7 @@ namespace SeldeZo.Application.Services.HealthProfessional.Command.UpdateUser
                 }
             }
 
-            if(request.Password != null)
+            if(request.Password != null && !string.IsNullOrEmpty(request.Password.ModifiedValue))
             {
                 var passwordRules = await passwordRuleRepository.GetByOrganizationAsync(auxQuery.organizationId, request.InsertUser);
                 
