@@ -86,8 +86,7 @@ namespace SeldeZo.Application.Services.HealthProfessional.Query.SearchPerson
                 string secondQueryConditions = string.Empty;
 
                 // RemoveEmptyEntries keeps repeated spaces from producing "%%" parameters; a name
-                // of only spaces yields "(()) OR (())", which leaves no condition inside the
-                // parentheses.
+                // of only spaces yields no words, so no name condition is appended.
                 string[] names = request.Name.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 firstQueryConditions += "(";
                 secondQueryConditions += "(";
@@ -110,7 +109,10 @@ namespace SeldeZo.Application.Services.HealthProfessional.Query.SearchPerson
                 firstQueryConditions += ")";
                 secondQueryConditions += ")";
 
-                sqlBodyQueryBuilder.Append("AND ((" + firstQueryConditions + ") OR (" + secondQueryConditions + ")) ");
+                if (names.Length > 0)
+                {
+                    sqlBodyQueryBuilder.Append("AND ((" + firstQueryConditions + ") OR (" + secondQueryConditions + ")) ");
+                }
             }
 
             if (!String.IsNullOrEmpty(request.EmployeeNumber))

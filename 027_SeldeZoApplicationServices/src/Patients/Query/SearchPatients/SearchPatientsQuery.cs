@@ -46,11 +46,11 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
         {
             get
             {
-                // Strings count only when they are non-empty, but whitespace counts as filled.
-                // Nullable values count when they are not null, so a ProcessNumber of 0 counts as
-                // filled.
+                // Strings count only when they are non-empty, but whitespace counts as filled,
+                // except in Name, which gives no search words. Nullable values count when they are
+                // not null, so a ProcessNumber of 0 counts as filled.
                 return DateOfBirth != null
-                    || !String.IsNullOrEmpty(Name)
+                    || !String.IsNullOrWhiteSpace(Name)
                     || ProcessNumber != null
                     || !String.IsNullOrEmpty(EmployeeNumber)
                     || !String.IsNullOrEmpty(IdentityDocumentNumber)

@@ -122,7 +122,7 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
                 SPParams.AddDynamicParams(new { processNumber = request.ProcessNumber });
             }
 
-            if (!string.IsNullOrEmpty(request.Name))
+            if (!string.IsNullOrWhiteSpace(request.Name))
             {
                 string QueryName = string.Empty;
                 string nameSearch = string.Empty;
@@ -141,8 +141,7 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
                         nameSearch += '\"' + item + "*\" AND ";
                     }
 
-                    // Strips the trailing " AND " (5 characters). A name made only of spaces
-                    // leaves nameSearch empty and this call throws.
+                    // Strips the trailing " AND " (5 characters).
                     nameSearch = nameSearch.Remove(nameSearch.Length - 5, 5);
 
                     SPParams.AddDynamicParams(new { name = nameSearch });
