@@ -84,12 +84,13 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Query.GetPatientsDetail
                                                     inpat.Data_inicio HospitalizationAdmissionDate,
                                                     inpat.Data_prevista_fim ExpectedDischargeDate,
                                                     CASE WHEN ceu.Pk IS NULL THEN CAST(0 AS BIT) ELSE CAST (1 AS BIT) END AllergiesExclusion,
+                                                    org.M1SysClKey OrganizationId,
                                                     dietPatient.Pk Id,
 													diet.Name Name,
-													dietPatient.Notes Observations,
-                                                    inpat.Pk_organizacao OrganizationId
+													dietPatient.Notes Observations
                                                     FROM ViewCLI_INTERNAMENTOS_UTENTES inpat
                                                     INNER JOIN ViewCLI_UTENTES pat ON pat.Pk = inpat.Pk_utente
+                                                    LEFT JOIN ViewORG_ORGANIZACOES org ON org.Pk = inpat.Pk_organizacao
 													LEFT JOIN ViewCT_PAISES pai ON pai.Codigo = pat.Nacionalidade
 													LEFT JOIN ViewSTD_PROVENIENCIAS_INTERNAMENTOS prov ON prov.Pk = inpat.Pk_proveniencia_internamento
                                                     LEFT JOIN M1PATIENT.ViewDiet dietPatient ON dietPatient.PkInpatientEpisode = inpat.Pk AND dietPatient.StartDate < GETDATE() AND (dietPatient.EndDate IS NULL OR dietPatient.EndDate > GETDATE()) 
