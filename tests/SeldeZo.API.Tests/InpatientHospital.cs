@@ -121,10 +121,10 @@ DELETE FROM SYS_PERFIS_UTILIZADORES WHERE Pk = @Profile;", keys);
 INSERT INTO M1TELECONSULTATION.AppUser (Pk, PkAppUserIdentifierType, AppUserIdentifier, M1SysDeleted) VALUES (28001, 1, N'app28', 0);
 INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (28001, 28001, 28001);
 INSERT INTO M1ORGANIZATION.PatientRequest (Pk, PkPatientRequestTemplate, PkOrganization, PatientDescription, PersonDescription, OrderSequence, RequiresConfirmation, IsEmergencyCall, IdealExecutionTimeInSeconds, IdealResponseTimeInSeconds, M1SysInactive) VALUES
-    (28001, 1, 28001, N'Quero agua', N'Agua para a cama', 1, 0, 0, 600, 60, 1),
-    (28002, 1002, 28001, N'Urgente', N'Pedido urgente', 2, 0, 1, 60, 30, 1),
-    (28003, 1000, 28001, N'Chamar', N'Chamada a cama', 3, 0, 0, 300, 60, 1),
-    (28004, 1001, 28001, N'Escrever', N'Pedido escrito', 4, 0, 0, 600, 60, 1);
+    (28001, 1, 28001, N'Quero agua', N'Agua para a cama', 1, 0, 0, 600, 60, 0),
+    (28002, 1002, 28001, N'Urgente', N'Pedido urgente', 2, 0, 1, 60, 30, 0),
+    (28003, 1000, 28001, N'Chamar', N'Chamada a cama', 3, 0, 0, 300, 60, 0),
+    (28004, 1001, 28001, N'Escrever', N'Pedido escrito', 4, 0, 0, 600, 60, 0);
 INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Sys_deleted, M1SysClKey) VALUES (@Profile, N'Enfermagem 28', 0, 28001);
 INSERT INTO M1ORGANIZATION.ProfilePatientRequestLink (PkPatientRequest, PkUserProfile, OrderSequence) VALUES (28001, 28001, 1), (28002, 28001, 1), (28003, 28001, 1), (28004, 28001, 1), (28001, 28001, 2);
 UPDATE ORG_UTILIZADORES SET Pk_perfil_utilizador1 = @Profile WHERE Pk = @User;

@@ -53,7 +53,7 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Query.ListPredefinedReq
                         LEFT JOIN M1ORGANIZATION.ViewPatientRequestLocalization loc ON req.Pk = loc.PkPatientRequest AND loc.PkLanguage = @languageId
                         INNER JOIN M1ORGANIZATION.ViewProfilePatientRequestLink pro ON req.Pk = pro.PkPatientRequest AND pro.OrderSequence = 1
                         INNER JOIN M1LIST.ViewPatientRequest lpr ON lpr.Pk = req.PkPatientRequestTemplate
-                        WHERE req.M1SysInactive = 1 AND lpr.M1SysInternal = 0 
+                        WHERE req.M1SysInactive = 0 AND lpr.M1SysInternal = 0 
                         AND req.PkOrganization = @organizationId";
 
             var connectionString = GarvaTecConnectionString;
