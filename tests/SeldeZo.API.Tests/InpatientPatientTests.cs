@@ -162,6 +162,14 @@ INNER JOIN M1PATIENT.InpatientEpisodeExternalContact c ON c.Pk = e.PkInpatientEp
         }
 
         [StandInFact]
+        public async Task ARatingWithNeitherAValueNorAnOpinionIsRefused()
+        {
+            var response = await PatientClient().PostAsync(Patient + "rateSharedInternment", InpatientHospital.Json(new { pairingCode = "P28SHARE" }));
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+        }
+
+        [StandInFact]
         public async Task AReportOfTheProfessionalReachesTheRelatives()
         {
             var professional = ProfessionalClient();

@@ -72,6 +72,10 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.RateSharedInter
             {
                evaluation = new InpatientEpisodeExternalContactEvaluation(request.Opinion); ;
             }
+            else
+            {
+                return ServiceResponse.Error(new ServiceErrorDetail(RateSharedInternmentErrorCode.invalid_rating));
+            }
 
             pairingCode.AddEvaluation(evaluation);
 
