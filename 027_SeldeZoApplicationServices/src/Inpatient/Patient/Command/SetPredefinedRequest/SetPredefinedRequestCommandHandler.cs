@@ -61,9 +61,9 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetPredefinedRe
             (Guid? inpatientEpisodeId, int? organizationId) = await patientInternmentService
                 .GetPatientInternmentOrganizationInfo(appUserPatient.PatientId);
 
-            // Rejects only when neither value was found; one of them being present is enough to
-            // continue.
-            if (inpatientEpisodeId == null && organizationId == null)
+            // Rejects when no organization was found, since it is needed to find the professionals
+            // to link and notify.
+            if (organizationId == null)
             {
                 return ServiceResponse.Error(new ServiceErrorDetail(SetPredefinedRequestErrorCode.no_organization_info_found));
             }
