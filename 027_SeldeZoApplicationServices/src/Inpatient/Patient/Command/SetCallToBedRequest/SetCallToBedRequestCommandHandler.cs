@@ -57,8 +57,9 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetCallToBedReq
                 (Guid? inpatientEpisodeId, int? organizationId) = await patientInternmentService
                 .GetPatientInternmentOrganizationInfo(appUserPatient.PatientId);
 
-                // Without a current internment there is no bed to call staff to.
-                if (inpatientEpisodeId == null)
+                // Without a current internment there is no bed to call staff to, and without its
+                // organization no staff to call.
+                if (inpatientEpisodeId == null || organizationId == null)
                 {
                     return ServiceResponseWithVoidOrError<SetCallToBedRequestCommandErrorCode>.Error(new ServiceErrorDetail<SetCallToBedRequestCommandErrorCode>(SetCallToBedRequestCommandErrorCode.no_inpatient_in_selected_bed));
                 }

@@ -97,8 +97,8 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetTextRequest
             var (pkInpatientEpisode, pkHealthUnitOrganization) =
                 await patientInternmentService.GetPatientInternmentOrganizationInfo(appUserPatient.PatientId);
 
-            // Rejected when neither the episode nor the organization is known.
-            if (!pkInpatientEpisode.HasValue && !pkHealthUnitOrganization.HasValue)
+            // Rejected when either the episode or the organization is not known.
+            if (!pkInpatientEpisode.HasValue || !pkHealthUnitOrganization.HasValue)
             {
                 return ServiceResponseWithVoidOrError<SetTextRequestErrorCode>.Error(
                     new ServiceErrorDetail<SetTextRequestErrorCode>(
