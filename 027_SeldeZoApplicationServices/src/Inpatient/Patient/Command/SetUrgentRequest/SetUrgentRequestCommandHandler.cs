@@ -76,8 +76,8 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Command.SetUrgentReques
             var (pkInpatientEpisode, pkHealthUnitOrganization) =
                     await patientInternmentService.GetPatientInternmentOrganizationInfo(appUserPatient.PatientId);
 
-            // Rejected when neither the episode nor the organization is known.
-            if (!pkInpatientEpisode.HasValue && !pkHealthUnitOrganization.HasValue)
+            // Rejected when either the episode or the organization is unknown.
+            if (!pkInpatientEpisode.HasValue || !pkHealthUnitOrganization.HasValue)
             {
                 return ServiceResponseWithVoidOrError<SetUrgentRequestCommandErrorCode>.Error(
                     new ServiceErrorDetail<SetUrgentRequestCommandErrorCode>(
