@@ -70,7 +70,7 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Common
             const short requestState = 1002;
 
             // If no request has this id, or it has no matching location or configuration rows,
-            // this yields null and the PatientInfo assignment below throws.
+            // this yields null and the notification is returned without patient info.
             var patientRequest = await connection.QueryFirstOrDefaultAsync<NewPatientRequest>($@"SELECT RequestId = pr.Pk,
                     BedDescription = cci.Descricao,
                     RequestDescription = opr.PersonDescription,
@@ -89,6 +89,8 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Common
                 WHERE M1SysClKey = @{nameof(patientId)}", new { patientId });
 
             notification.PatientRequest = patientRequest;
+            if (patientRequest == null)
+                return notification;
             // The patient lookup defaults to a null name and DateTime.MinValue when no
             // ViewCLI_UTENTES row matches, so the notification is still built with those values.
             notification.PatientRequest.PatientInfo = new NotificationNewPatientRequestPatientInfo()
