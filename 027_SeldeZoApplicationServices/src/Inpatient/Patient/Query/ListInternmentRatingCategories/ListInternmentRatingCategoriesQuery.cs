@@ -95,15 +95,14 @@ namespace SeldeZo.Application.Services.Inpatient.Patient.Query.ListInternmentRat
                     // value.
                     categories = results.OrderBy(c => c.Code).ToList();
 
-                    // Today's evaluations join on date only; the patient filter sits on the last
-                    // left join, so it does not restrict csp and evaluations of other patients on
-                    // the same day can supply TodayRating, possibly duplicating an item.
+                    // Today's evaluations are joined only when they belong to one of the patient's
+                    // internments, so only this patient's evaluations of the day can supply TodayRating.
                     var subCategories = (await connection.QueryAsync<ListInternmentRatingSubCategories>(@"SELECT csi.Pk RatingSubCategoryId, csi.Name RatingSubCategoryTitle, csi.QuestionText RatingSubCategoryDescription, csp.Evaluation TodayRating, csi.PkCustomerSatisfactionTopic RatingCategoryId
                                         FROM M1ORGANIZATION.ViewCustomerSatisfactionTopicItem csi 
                                         INNER JOIN M1ORGANIZATION.ViewCustomerSatisfactionTopicItemLocalization csl ON csl.PkCustomerSatisfactionTopicItem = csi.Pk AND csl.PkLanguage = @languageId AND csi.PkOrganization = @organizationId
                                         LEFT JOIN M1PATIENT.ViewCustomerSatisfactionEvaluation csp ON csp.PkCustomerSatisfactionTopicItem = csi.Pk AND CONVERT(date, csp.M1SysInsertDate) = CONVERT(date, getdate()) 
-                                        LEFT JOIN ViewCLI_INTERNAMENTOS_UTENTES ciu ON ciu.Pk = csp.PkInpatientEpisode 
-                                        LEFT JOIN ViewCLI_UTENTES cu ON cu.Pk = ciu.Pk_utente AND cu.M1SysClKey = @patientId",
+                                            AND csp.PkInpatientEpisode IN (SELECT ciu.Pk FROM ViewCLI_INTERNAMENTOS_UTENTES ciu 
+                                                INNER JOIN ViewCLI_UTENTES cu ON cu.Pk = ciu.Pk_utente WHERE cu.M1SysClKey = @patientId)",
                             new
                             {
                                 languageId = request.LanguageId,
