@@ -94,7 +94,7 @@ namespace SeldeZo.Application.Services.Kiosk.Query.Obsolete.ListTicketSeries
 
                     // A series can come back without a slot because of the left joins. Slots with
                     // no Name are left out, so such a series keeps an empty list.
-                    if (!string.IsNullOrWhiteSpace(ticketSerieSlot.Name))
+                    if (ticketSerieSlot != null && !string.IsNullOrWhiteSpace(ticketSerieSlot.Name))
                     {
                         ticketSerieEntry.TicketSerieSlots.Add(ticketSerieSlot);
                     }
