@@ -49,7 +49,7 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
                 {
                     // The match on the old start date must run before SetStartDate below; once the
                     // start moves, the periods that ended on it can no longer be found.
-                    foreach (var previous in establishmentHistory.Where(x => x.EndDate == item.StartDate))
+                    foreach (var previous in establishmentHistory.Where(x => !ReferenceEquals(x, item) && x.EndDate == item.StartDate))
                     {
                         previous.SetEndDate(request.ChangeDate);
                         await patientEstablishmentHistoryRepository.UpdateAsync(previous);

@@ -87,9 +87,9 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
                 if (request.GoBackward)
                 {
                     // Picks entries whose end date equals the current entry's start, that is the
-                    // one it followed. If the current entry has no start date, every open entry
-                    // matches instead, including itself.
-                    foreach (var occup in professionalOccupationHistory.Where(x => (x.EndDate == null && item.StartDate == null) || (x.EndDate != null && x.EndDate == item.StartDate)))
+                    // one it followed. If the current entry has no start date, every other open
+                    // entry matches instead.
+                    foreach (var occup in professionalOccupationHistory.Where(x => !ReferenceEquals(x, item) && ((x.EndDate == null && item.StartDate == null) || (x.EndDate != null && x.EndDate == item.StartDate))))
                     {
                         // Ending the prior entry on the new start date keeps the history
                         // contiguous with no gap or overlap.
