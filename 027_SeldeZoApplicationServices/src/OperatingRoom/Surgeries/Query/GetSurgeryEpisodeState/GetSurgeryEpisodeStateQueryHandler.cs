@@ -23,9 +23,8 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Query.GetSurgeryE
             // The argument order here is user first, then episode, unlike the other legacy calls.
             var legacyResponse =  await this.legacyservice.GetEpisodeStatesAsync(request.InsertUser, request.EpisodeId);
 
-            // An empty state list means the episode is unknown. A null result skips this check and
-            // would then fail on the FirstOrDefault calls below.
-            if(legacyResponse!= null && !legacyResponse.Any())
+            // An empty or null state list means the episode is unknown.
+            if(legacyResponse == null || !legacyResponse.Any())
             {
                 return ServiceResponse<SurgeryEpisodeState>.Error(new ServiceErrorDetail(GetSurgeryEpisodeStateQueryErrorCode.invalid_episode));
             }
