@@ -60,7 +60,12 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedicat
                     new ServiceErrorDetail(ScheduleMedicationCommandErrorCode.inaccessible_patient, request.AuthenticatedAppUserId.ToString()));
             }
 
-            var managedPrescription = prescription.PatientManagedDrugPrescriptions.First();
+            var managedPrescription = prescription.PatientManagedDrugPrescriptions?.FirstOrDefault();
+            if (managedPrescription == null)
+            {
+                return ServiceResponse<PatientMedication>.Error("Invalid data",
+                    new ServiceErrorDetail(ScheduleMedicationCommandErrorCode.invalid_medication, request.Id.ToString()));
+            }
 
             if (managedPrescription.PatientManagedDrugPrescriptionSchedules == null ||
                 !managedPrescription.PatientManagedDrugPrescriptionSchedules.Any())
