@@ -2,12 +2,14 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using API.UnitOfWork;
+using SeldeZo.Application.Services.Patients.Command.UpdateDeceasedState;
 using SeldeZo.Application.Services.Patients.Command.UpdatePatient;
 using SeldeZo.Application.Services.Patients.Common;
 using SeldeZo.Application.Services.Shared.InstallationSetting.Common;
 using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Shared.Common;
+using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Models.Enums;
 using SeldeZo.Application.Services.Tests.Part1.Support;
 using Xunit;
@@ -86,6 +88,19 @@ namespace SeldeZo.Application.Services.Tests.Part2
 
             Assert.Equal(UpdatePatientCommandErrorCode.invalid_patient, response.Errors.Single().Code);
             Assert.Empty(program.Fake<IPatientsRepository>().CallsTo(nameof(IPatientsRepository.UpdateAsync)));
+        }
+
+        [Fact]
+        public async Task Death_with_a_pathology_and_no_cause_text_is_recorded()
+        {
+            program.Fake<IValidationOfExistenceService>().On(nameof(IValidationOfExistenceService.HealthProblemExistsAsync), _ => true);
+            program.Fake<IIdentifiersService>();
+            program.Fake<ILegacyService>();
+
+            var response = await program.Send(new UpdateDeceasedStateCommand(7, null, DateTime.Today.AddDays(-1), DomainPartialUpdate.WithData<int?>(12), 3, null));
+
+            Assert.False(response.HasError);
+            Assert.Single(program.Fake<IPatientsRepository>().CallsTo(nameof(IPatientsRepository.UpdateAsync)));
         }
     }
 }

@@ -65,7 +65,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdateDeceasedState
 				// cast does not see null here.
 				Guid? causeOfDeathPathologyId = await identifiersService.GetHealthProblemPkByIdAsync((int)request.CauseOfDeathPathologyId.ModifiedValue);
 
-				patient.SetAstDeceased(request.DateOfDeath.Value, request.CauseOfDeath.ModifiedValue, causeOfDeathPathologyId, request.InsertUser);
+				patient.SetAstDeceased(request.DateOfDeath.Value, request.CauseOfDeath != null ? request.CauseOfDeath.ModifiedValue : patient.CauseOfDeath, causeOfDeathPathologyId, request.InsertUser);
 
 				setAsDeceased = true;
 			}
