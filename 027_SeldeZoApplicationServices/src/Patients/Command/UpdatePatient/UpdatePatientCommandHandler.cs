@@ -451,7 +451,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatient
             new {pkSpouse, patientPk = patient.Pk});
         else
           await conn.ExecuteAsync(
-            "update cli_utentes set pk_conjuge = null where pk = @patientPk ",
+            "update cli_utentes set pk_conjuge = null where pk_conjuge = @patientPk ",
             new {patientPk = patient.Pk});
 
 
