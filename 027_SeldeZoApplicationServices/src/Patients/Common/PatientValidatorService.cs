@@ -195,15 +195,16 @@ namespace SeldeZo.Application.Services.Patients.Common
             return await connection.ExecuteScalarAsync<bool>("select count(1) from CLI_UTENTES where M1SysClKey = @patientId and Sexo = @gender", new { patientId, gender });
         }
 
-        private async Task<bool> IsSpouseAssociatedToAnotherPatient(long spousePatientId)
+        private async Task<bool> IsSpouseAssociatedToAnotherPatient(long spousePatientId, long patientId)
         {
             const FamilyMemberRelationship marriageRelation = FamilyMemberRelationship.Spouse;
 
             await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             // A spouse link counts whether the spouse sits on the PkPatient side or the
-            // PkRelatedPatient side of the relationship.
-            return await connection.ExecuteScalarAsync<bool>("select count(1) from M1PATIENT.ViewPatientRelationship where (PkPatient = @spousePatientId OR PkRelatedPatient = @spousePatientId) and PkPatientRelation = @relation",
-                new { spousePatientId, relation = marriageRelation });
+            // PkRelatedPatient side of the relationship; links that already join the spouse to
+            // this same patient are not counted.
+            return await connection.ExecuteScalarAsync<bool>("select count(1) from M1PATIENT.ViewPatientRelationship where (PkPatient = @spousePatientId OR PkRelatedPatient = @spousePatientId) and PkPatient <> @patientId and (PkRelatedPatient IS NULL OR PkRelatedPatient <> @patientId) and PkPatientRelation = @relation",
+                new { spousePatientId, patientId, relation = marriageRelation });
         }
 
         private Task<bool> IsTaxNumberCountryRequiredAsync(string organizationTaxNumber, SqlConnection connection)
@@ -462,7 +463,7 @@ namespace SeldeZo.Application.Services.Patients.Common
             // Only linked spouse records are checked.
             if (patient.FamilyMembership?.Spouse?.PatientId is not null)
             {
-                if (await IsSpouseAssociatedToAnotherPatient(patient.FamilyMembership.Spouse.PatientId.Value))
+                if (await IsSpouseAssociatedToAnotherPatient(patient.FamilyMembership.Spouse.PatientId.Value, patient.Id))
                 {
                     invalidPatientData.Add(InvalidPatientData.SpouseAssociatedToAnotherPatient);
                 }
