@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListMCDTs
             
             // Dapper splits each row at the ExamID column: the columns before it fill the request
             // and the rest fill the exam. Every row yields its own request object holding one
-            // exam, so a request with three exams comes back as three entries.
+            // exam; rows of the same request are merged below into one entry.
             var data = await connection.QueryAsync<ListMDCTs, ListMCDTsExam, ListMDCTs>(
                 query, (listMDCTs, listMCDTsExam) =>
                 {
@@ -101,7 +101,13 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListMCDTs
 
             // Entries are sorted by request date only; the order among entries with the same date
             // is not set here.
-            return ServiceResponseWithSuccessOrError<List<ListMDCTs>, ListMDCTsQueryErrorCode>.Success(data.OrderBy(x => x.RequisitionDate).ToList());
+            var grouped = data.GroupBy(x => x.RequisitionId).Select(g =>
+            {
+                var requisition = g.First();
+                requisition.ExamsList = g.SelectMany(x => x.ExamsList).ToList();
+                return requisition;
+            });
+            return ServiceResponseWithSuccessOrError<List<ListMDCTs>, ListMDCTsQueryErrorCode>.Success(grouped.OrderBy(x => x.RequisitionDate).ToList());
         }
     }
 }
