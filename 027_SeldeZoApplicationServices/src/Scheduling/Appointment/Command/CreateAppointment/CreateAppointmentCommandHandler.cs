@@ -112,9 +112,17 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
                 patientId = request.PatientId.Value;
             }
 
-            // The patient is dereferenced right after the fetch, so a patient id with no matching
-            // patient fails with an exception rather than an error code.
+            // A patient id with no matching patient has no health plan of its own, so it is
+            // reported as invalid_patient_health_plan.
             Patient patient = await patientsRepository.GetByIdAsync(patientId);
+
+            if (patient == null)
+            {
+                logger.LogWarning("Couldn't create appointment because patient {PatientId} doesn't exist", patientId);
+
+                return ServiceResponseWithSuccessOrError<AppointmentIdentifier, CreateAppointmentCommandErrorCode>.Error(
+                    new ServiceErrorDetail<CreateAppointmentCommandErrorCode>(CreateAppointmentCommandErrorCode.invalid_patient_health_plan));
+            }
 
             using var appUserScope = logger.BeginTraceScope(M1TraceConstants.PatientId, patient.Id);
             using var deviceScope = logger.BeginTraceScope(M1TraceConstants.DeviceId, request.DeviceId, true);
