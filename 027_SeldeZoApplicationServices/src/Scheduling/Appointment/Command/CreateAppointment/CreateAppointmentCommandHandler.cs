@@ -153,9 +153,11 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.CreateAppo
             // patient id carry a null device into the teleconsultation step.
             if (request.AppUserId != null)
             {
-                // DeviceId.Value throws if an app-user request has no device id, because
+                // An app-user request without a device id is rejected as an invalid device;
                 // ValidateRequestAsync only checks a device id that is present.
-                device = await appUserDeviceLinkRepository.GetByDeviceAndAppUserAsync(request.DeviceId.Value, request.AppUserId.Value);
+                device = request.DeviceId.HasValue
+                    ? await appUserDeviceLinkRepository.GetByDeviceAndAppUserAsync(request.DeviceId.Value, request.AppUserId.Value)
+                    : null;
 
                 if (device == null)
                 {

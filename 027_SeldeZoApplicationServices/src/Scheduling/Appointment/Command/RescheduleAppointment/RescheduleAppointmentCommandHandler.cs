@@ -141,10 +141,12 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Command.Reschedule
                     AppUserDeviceLink appUserDeviceLink = null;
                     if (request.AppUserId.HasValue)
                     {
-                        // DeviceId.Value is read whenever AppUserId is set, so app-user requests
-                        // must carry a DeviceId or this throws. ValidateRequestAsync only checks
+                        // App-user requests must carry a DeviceId; one without it is rejected as
+                        // an invalid device. ValidateRequestAsync only checks
                         // that the device exists when DeviceId is supplied.
-                        appUserDeviceLink = await appUserDeviceLinkRepository.GetByDeviceAndAppUserAsync(request.DeviceId.Value, request.AppUserId.Value);
+                        appUserDeviceLink = request.DeviceId.HasValue
+                            ? await appUserDeviceLinkRepository.GetByDeviceAndAppUserAsync(request.DeviceId.Value, request.AppUserId.Value)
+                            : null;
                         if (appUserDeviceLink is null)
                         {
                             logger.LogWarning(
