@@ -87,9 +87,9 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.GetScheduleO
                 // reported as errors.
                 if (appUserPatient is null) continue;
 
-                // The patient is dereferenced without a null check, so a link pointing to a
-                // missing patient throws here.
+                // A link pointing to a missing patient drops the organisation, like a missing link.
                 Domain.Patients.Models.Patient? patient = await patientsRepository.GetByIdAsync(appUserPatient.PatientId);
+                if (patient is null) continue;
                 var healthPlans = patient.HealthPlans
                                                 .Where(x => x.FinancialEntityId == request.FinancialEntityId)
                                                 .Select(x => x.HealthPlanId)

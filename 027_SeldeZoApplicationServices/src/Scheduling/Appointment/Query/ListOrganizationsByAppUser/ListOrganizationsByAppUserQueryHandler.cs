@@ -69,7 +69,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.ListOrganiza
 
                 // A patient counts if any of its health plans belongs to the requested financial
                 // entity.
-                if (patient.HealthPlans.Any(x => x.FinancialEntityId == request.FinancialEntityId))
+                if (patient != null && patient.HealthPlans.Any(x => x.FinancialEntityId == request.FinancialEntityId))
                 {
                     // The same organization may be added more than once; duplicates only repeat
                     // values in the IN list and DISTINCT removes repeated rows.

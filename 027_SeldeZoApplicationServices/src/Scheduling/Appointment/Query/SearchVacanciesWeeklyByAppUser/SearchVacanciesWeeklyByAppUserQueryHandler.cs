@@ -77,6 +77,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.SearchVacanc
                 if (appUserPatient != null)
                 {
                     var patient = await patientsRepository.GetByIdAsync(appUserPatient.PatientId);
+                    if (patient == null) continue;
                     var healthPlansIds = patient.HealthPlans.Where(x => x.FinancialEntityId == request.FinancialEntityId).Select(x => x.HealthPlanId).Distinct();
                     if (healthPlansIds.Any())
                     {
