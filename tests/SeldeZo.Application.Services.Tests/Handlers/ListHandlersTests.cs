@@ -1,8 +1,12 @@
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using SeldeZo.Application.Services.Patients.Common;
 using SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointments;
 using SeldeZo.Application.Services.Shared.SystemLists.Query.ListClinicalProcedures;
 using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Domain.Apps.Models;
+using SeldeZo.Domain.Apps.Models.Enums;
+using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Shared.Common;
 using Xunit;
 
@@ -37,6 +41,19 @@ namespace SeldeZo.Application.Services.Tests.Handlers
 
             Assert.Empty(response.Model);
             Assert.Equal(0, patientInfo.Calls(nameof(IPatientInfoService.ListPatientHealthPlansAsync)));
+        }
+
+        [Fact]
+        public async Task Obsolete_appointments_of_a_patient_paired_with_the_app_user_are_not_refused()
+        {
+            var pairings = Fake<IAppUserPatientsRepository>.Create().On(nameof(IAppUserPatientsRepository.ListByAppUserIdAsync),
+                args => (int)args[0] == 9 ? new List<AppUserPatient> { AppUserPatient.Create(AppUser.Create(AppUserIdentifierType.PATIENT_ID, "31"), 31, 2) } : new List<AppUserPatient>());
+
+            var response = await new Wiring().Use(pairings).Use(Fake<IUserPermissionService>.Create()).Mediator()
+                .Send(new SeldeZo.Application.Services.Scheduling.Appointment.Query.Obsolete.ListAppointments.ListAppointmentsQuery(31, 5, false, 9));
+
+            Assert.False(response.HasError);
+            Assert.Empty(response.Model);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.Obsolete.Lis
                 var idPatientsFromAppUser = await appUserPatientsRepository.ListByAppUserIdAsync((int)request.AuthenticatedAppUserId);
                 if (!(idPatientsFromAppUser is null))
                 {
-                    bool hasAccessToPatient = idPatientsFromAppUser.Any(x => x.AppUserId == request.PatientId);
+                    bool hasAccessToPatient = idPatientsFromAppUser.Any(x => x.PatientId == request.PatientId);
 
                     if (!hasAccessToPatient)
                     {
