@@ -51,14 +51,14 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.SearchVacanc
 
             var errorList = new List<ServiceErrorDetail<SearchVacanciesBetweenDatesQueryErrorCode>>();
             // Both dates are checked by date part against today and all errors are returned
-            // together; EndDate before StartDate is not checked here.
+            // together; EndDate is also checked against StartDate by date part.
             if (request.StartDate.Date < DateTime.Today)
             {
                 errorList.Add(new ServiceErrorDetail<SearchVacanciesBetweenDatesQueryErrorCode>(SearchVacanciesBetweenDatesQueryErrorCode.start_date_before_current_date, request.StartDate.ToString()));
             }
-            // The end date error code is used when the end date is before today, with the end date
-            // text as detail.
-            if(request.EndDate.Date < DateTime.Today)
+            // The end date error code is used when the end date is before today or before the start
+            // date, with the end date text as detail.
+            if(request.EndDate.Date < DateTime.Today || request.EndDate.Date < request.StartDate.Date)
             {
                 errorList.Add(new ServiceErrorDetail<SearchVacanciesBetweenDatesQueryErrorCode>(SearchVacanciesBetweenDatesQueryErrorCode.end_date_before_start_date, request.EndDate.ToString()));
             }
