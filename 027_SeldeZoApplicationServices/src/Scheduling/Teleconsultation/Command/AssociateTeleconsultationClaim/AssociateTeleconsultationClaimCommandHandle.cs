@@ -59,6 +59,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Assoc
                 return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.TeleconsultationClaim>.Error(
                     $"Teleconsultation {request.TeleconsultationId} not found.",
                     new ServiceErrorDetail(AssociateTeleconsultationClaimCommandErrorCode.invalid_teleconsultation));
+
+            if (request.AuthenticatedAppUserId.HasValue &&
+                teleconsultation.AppUserId != request.AppUserId)
+                return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.TeleconsultationClaim>
+                    .Error("Unauthorized access", new ServiceErrorDetail(AssociateTeleconsultationClaimCommandErrorCode.unauthorized_access));
             
             Patient patient = await patientsRepository.GetByIdAsync(teleconsultation.PaymentPatientId);
 
