@@ -125,8 +125,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.GetNe
                 }
             }
             
-            // Any remote error code other than the two above falls through to here, so Model may
-            // be unset.
+            // Any remote error code other than the two above is reported as a generic error, so
+            // Model is set past this point.
+            if (remoteConsultationResponse.HasError)
+            {
+                return ServiceResponseWithSuccessOrError<Domain.Scheduling.Teleconsultation.Models.Teleconsultation, GetNextTeleconsultationCommandErrorCode>.Error(new ServiceErrorDetail<GetNextTeleconsultationCommandErrorCode>(GetNextTeleconsultationCommandErrorCode.error_getting_next_teleconsultation));
+            }
             TeleconsultationRemote consultation = remoteConsultationResponse.Model;
             
             Domain.Apps.Models.AppUser appUser = await appUsersRepository.GetByIdAsync(consultation.AppUserId);
