@@ -43,7 +43,7 @@ namespace SeldeZo.Application.Services.Patients.Command.SetPhoto
             Stream fileStream = reader.BaseStream;
 
             byte[] photoBytes = new byte[fileStream.Length];
-            await fileStream.ReadAsync(photoBytes, 0, (int)fileStream.Length);
+            await fileStream.ReadExactlyAsync(photoBytes, 0, (int)fileStream.Length);
 
             try
             {

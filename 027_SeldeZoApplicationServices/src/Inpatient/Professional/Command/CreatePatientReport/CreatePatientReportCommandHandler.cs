@@ -89,7 +89,7 @@ namespace SeldeZo.Application.Services.Inpatient.Professional.Command.CreatePati
                                 // length, so attachment size is bounded only by what the request
                                 // allows.
                                 byte[] bytes = new byte[stream.Length];
-                                await stream.ReadAsync(bytes, 0, bytes.Length);
+                                await stream.ReadExactlyAsync(bytes, 0, bytes.Length);
 
                                 patientEvolutionReportAttachment = new
                                     PatientEvolutionReportAttachment(request.UserId, request.Attachment.FileName, bytes);

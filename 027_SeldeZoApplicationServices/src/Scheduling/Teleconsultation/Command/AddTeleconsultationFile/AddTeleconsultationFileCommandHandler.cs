@@ -76,7 +76,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
 
             await using var stream = request.File.OpenReadStream();
             var bytes = new byte[stream.Length];
-            await stream.ReadAsync(bytes, 0, (int)stream.Length, cancellationToken);
+            await stream.ReadExactlyAsync(bytes, 0, (int)stream.Length, cancellationToken);
 
             var teleconsultationFile = TeleconsultationUploadFile.Create(teleconsultation, request.File.FileName, stream.Length, bytes);
 

@@ -102,8 +102,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             var bytes = new byte[stream.Length];
             // The buffer and the count both come from stream.Length. The cast to int holds because
             // of the size limit above.
-            await stream.ReadAsync(bytes, 0,
-                (int) stream.Length);
+            var offset = 0;
+            int read;
+            while (offset < bytes.Length &&
+                   (read = await stream.ReadAsync(bytes, offset, bytes.Length - offset)) > 0)
+            {
+                offset += read;
+            }
 
             var teleconsultationFile = TeleconsultationUploadFile.Create(teleconsultation, request.File.FileName,
                 stream.Length,
