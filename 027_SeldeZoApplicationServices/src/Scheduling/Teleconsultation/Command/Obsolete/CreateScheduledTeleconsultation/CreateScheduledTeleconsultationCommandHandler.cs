@@ -226,12 +226,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             TeleconsultationPatientTriage teleconsultationPatientTriage = null;
             IEnumerable<TeleconsultationPatientTriage> triages = await this.teleconsultationPatientTriageRepository.GetByAppUserIdAsync(request.AppUserId);
-            // Picks the first triage whose date is older than the expiry window. With ExpiryHours
-            // = 24, only triages dated more than 24 hours ago match. Null or empty results leave
+            // Picks the first triage whose date is within the expiry window. With ExpiryHours
+            // = 24, only triages dated within the last 24 hours match. Null or empty results leave
             // the triage null.
             if (triages != null && triages.Count() > 0)
             {
-                teleconsultationPatientTriage = triages.FirstOrDefault(x => x.Date < DateTime.Now.AddHours(-rootTeleconsultationSettings.TriageSettings.ExpiryHours));
+                teleconsultationPatientTriage = triages.FirstOrDefault(x => x.Date >= DateTime.Now.AddHours(-rootTeleconsultationSettings.TriageSettings.ExpiryHours));
             }
            
             // This rejects an empty motive list, since the motive loop above accepts zero ids
@@ -292,9 +292,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             IEnumerable<AppUserDeviceLink> appUserDevices = await appUserDeviceLinkRepository.GetByAppUserAsync(request.AppUserId);
             
             Domain.Scheduling.Teleconsultation.Models.Teleconsultation teleconsultation = Domain.Scheduling.Teleconsultation.Models.Teleconsultation.Create(appUserPatient.AppUserId, teleconsultationWaitingRoom.Id, teleconsultationPatientTriage, observationsBuilder.ToString(), default, teleconsultationPayment, TeleconsultationType.SCHEDULED, teleconsultationCreationMotives, countries, appUserDevices.FirstOrDefault(x => !string.IsNullOrEmpty(x.Device?.PushKitNotificationSystemIdentifier))?.Device);
-            // SpecialtyLink is dereferenced here without the null check used above.
-            Specialty specialty = Specialty.Load(teleconsultationWaitingRoom.SpecialtyLink.SpecialtyId, teleconsultationWaitingRoom.SpecialtyLink.SpecialtyName);
-            teleconsultation.SetSpecialty(specialty);
+            // The specialty is set only when the room has a specialty link, as checked above.
+            if (teleconsultationWaitingRoom.SpecialtyLink != null)
+            {
+                Specialty specialty = Specialty.Load(teleconsultationWaitingRoom.SpecialtyLink.SpecialtyId, teleconsultationWaitingRoom.SpecialtyLink.SpecialtyName);
+                teleconsultation.SetSpecialty(specialty);
+            }
 
             // The schedule definition at the vacancy start supplies the slot type, location,
             // organic unit and legacy specialty for the booking. Missing slot type or location
