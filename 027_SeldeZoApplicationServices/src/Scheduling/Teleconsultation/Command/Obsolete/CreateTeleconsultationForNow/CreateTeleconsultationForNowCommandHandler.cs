@@ -210,7 +210,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             if (teleconsultationPatientTriages != null && teleconsultationPatientTriages.Count > 0)
             {
-                teleconsultationPatientTriage = teleconsultationPatientTriages.FirstOrDefault(x => x.Date < DateTime.Now.AddHours(-triageSettings.ExpiryHours));
+                teleconsultationPatientTriage = teleconsultationPatientTriages.FirstOrDefault(x => x.Date >= DateTime.Now.AddHours(-triageSettings.ExpiryHours));
             }
 
             var scheduleLocalId = teleconsultationWaitingRoom.ScheduleLocalId;
