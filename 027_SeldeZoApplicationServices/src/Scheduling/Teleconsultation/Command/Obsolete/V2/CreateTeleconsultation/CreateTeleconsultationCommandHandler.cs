@@ -189,7 +189,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             if (waitingRoom.Requirements.Contains(Requirement.PROFESSIONAL_CHOICE))
             {
-                if (request.Vacancy.ScheduleOwners.Count != 1)
+                if (request.Vacancy == null || request.Vacancy.ScheduleOwners.Count != 1)
                 {
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error(
                         new ServiceErrorDetail(CreateScheduledTeleconsultationCommandErrorCode.invalid_waiting_room));
@@ -226,7 +226,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             var patientTriages = await teleconsultationPatientTriageRepository.GetByAppUserIdAsync(request.AppUserId);
             if (patientTriages != null && patientTriages.Count > 0)
             {
-                triage = patientTriages.FirstOrDefault(x => x.Date < DateTime.Now.AddHours(-rootTeleconsultationSettings.TriageSettings.ExpiryHours));
+                triage = patientTriages.FirstOrDefault(x => x.Date >= DateTime.Now.AddHours(-rootTeleconsultationSettings.TriageSettings.ExpiryHours));
             }
             
             if (request.Vacancy == null && request.Channel == null)
@@ -331,8 +331,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 appUserDevices.FirstOrDefault(x => !string.IsNullOrEmpty(x.Device?.PushKitNotificationSystemIdentifier))?.Device
             );
 
-            var specialtyId = Domain.Scheduling.Models.Specialty.Load(waitingRoom.SpecialtyLink.SpecialtyId, waitingRoom.SpecialtyLink.SpecialtyName);
-            teleconsultation.SetSpecialty(specialtyId);
+            if (waitingRoom.SpecialtyLink != null)
+            {
+                var specialtyId = Domain.Scheduling.Models.Specialty.Load(waitingRoom.SpecialtyLink.SpecialtyId, waitingRoom.SpecialtyLink.SpecialtyName);
+                teleconsultation.SetSpecialty(specialtyId);
+            }
             if (request.Vacancy == null)
             {
                 //check for duplicated teleconsultation
