@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using API.UnitOfWork;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetConfirmPatient;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.StartTeleconsultation;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.UpdateTeleconsultationWaitingTime;
 using SeldeZo.Application.Services.Tests.Part1.Support;
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
@@ -82,6 +83,22 @@ namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
             Assert.Equal(StartTeleconsultationCommandErrorCode.invalid_teleconsultation_state, Assert.Single(response.Errors).Code);
             Assert.Equal(TeleconsultationState.SCHEDULED, teleconsultation.State);
             Assert.Empty(program.Fake<IUnitOfWork>().Calls);
+        }
+
+        [Fact]
+        public async Task The_wait_estimate_of_a_scheduled_teleconsultation_is_saved()
+        {
+            var teleconsultation = Teleconsultations.Create(TeleconsultationType.SCHEDULED);
+            Hold(teleconsultation);
+            var waitingRoom = (TeleconsultationWaitingRoom)System.Activator.CreateInstance(typeof(TeleconsultationWaitingRoom), true);
+            program.Fake<ITeleconsultationWaitingRoomsRepository>().On(nameof(ITeleconsultationWaitingRoomsRepository.GetByIdAsync), _ => waitingRoom);
+            program.Fake<Domain.Scheduling.Teleconsultation.Infrastructure.ITeleconsultationRemoteService>();
+
+            var response = await program.Send(new UpdateTeleconsultationWaitingTimeCommand(1, false));
+
+            Assert.False(response.HasError);
+            Assert.Equal(teleconsultation.Date.TimeOfDay, teleconsultation.EstimatedWaitTime);
+            Assert.Single(program.Fake<IUnitOfWork>().CallsTo(nameof(IUnitOfWork.CommitAsync)));
         }
     }
 }

@@ -126,6 +126,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Updat
                         // overwrites the initial estimate on every call.
                         teleconsultation.SetInitialEstimatedWaitTime(teleconsultation.Date.TimeOfDay);
                         teleconsultation.SetEstimatedWaitTime(teleconsultation.Date.TimeOfDay);
+                        await unitOfWork.CommitAsync();
                         break;
                 }
             }
