@@ -321,10 +321,9 @@ WHERE
       wr.Pk = @waitingRoomId
   AND wrsl.M1SysDeleted = 0";
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
-                            // When no undeleted link exists, QueryFirstOrDefaultAsync returns null
-                            // and replaces the empty placeholder specialty. If several links
-                            // exist, the first row returned is used.
-                            specialtyFinish = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialty, new { waitingRoomId = teleconsultation.WaitingRoomId });
+                            // When no undeleted link exists, the empty placeholder specialty is
+                            // kept. If several links exist, the first row returned is used.
+                            specialtyFinish = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialty, new { waitingRoomId = teleconsultation.WaitingRoomId }) ?? specialtyFinish;
                         }
                         else
                         {
@@ -386,7 +385,7 @@ WHERE
                         {
 
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
-                            specialtyCheckIn = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialtyCheckIn, new { waitingRoomId = teleconsultation.WaitingRoomId });
+                            specialtyCheckIn = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialtyCheckIn, new { waitingRoomId = teleconsultation.WaitingRoomId }) ?? specialtyCheckIn;
                         }
                         else
                         {
@@ -446,7 +445,7 @@ WHERE
                         {
 
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
-                            specialtyCheckInPreFilling1 = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialtyCheckInPreFilling1, new { waitingRoomId = teleconsultation.WaitingRoomId });
+                            specialtyCheckInPreFilling1 = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialtyCheckInPreFilling1, new { waitingRoomId = teleconsultation.WaitingRoomId }) ?? specialtyCheckInPreFilling1;
                         }
                         else
                         {
@@ -505,7 +504,7 @@ WHERE
                         {
 
                             await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
-                            specialtyCheckInCancel = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialtyCheckInCancel, new { waitingRoomId = teleconsultation.WaitingRoomId });
+                            specialtyCheckInCancel = await connection.QueryFirstOrDefaultAsync<Specialty>(queryGetSpecialtyCheckInCancel, new { waitingRoomId = teleconsultation.WaitingRoomId }) ?? specialtyCheckInCancel;
                         }
                         else
                         {

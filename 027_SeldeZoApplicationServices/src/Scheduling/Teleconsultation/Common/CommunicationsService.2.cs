@@ -124,7 +124,7 @@ WHERE
                 specialty = await connection.QueryFirstOrDefaultAsync<Specialty>(query, new
                 {
                     waitingRoomId = teleconsultation.WaitingRoomId
-                });
+                }) ?? specialty;
             }
             else
             {
@@ -228,7 +228,7 @@ WHERE
                 specialty = await connection.QueryFirstOrDefaultAsync<Specialty>(query, new
                 {
                     waitingRoomId = teleconsultation.WaitingRoomId
-                });
+                }) ?? specialty;
             }
             else
             {
