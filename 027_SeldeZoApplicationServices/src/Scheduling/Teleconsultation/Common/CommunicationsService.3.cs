@@ -69,9 +69,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             string customField = await GetCustomFieldAsync(notificationTypeDb, teleconsultation.Id.ToString());
 
             Specialty specialty = Specialty.CreateEmpty();
-            // First() throws when the appointment has no encounter, so an empty result aborts
-            // notification creation; a missing clinical teleconsultation queries appointment id 0.
-            Encounter encounter = (await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0)).First();
+            // FirstOrDefault() yields null when the appointment has no encounter; a missing
+            // clinical teleconsultation queries appointment id 0.
+            Encounter encounter = (await encountersRepository.GetByAppointmentAsync(teleconsultation.ClinicalTeleconsultation?.AppointmentId ?? 0)).FirstOrDefault();
 
             // The encounter or its specialty may be null; the "Sem especialidade" placeholder with
             // Id 0 is kept in that case.
