@@ -71,10 +71,15 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                         var notificationType = await notificationTypesRepository.GetByIdAsync(rule.NotificationType.Value);
 
-                        // devices.First() throws InvalidOperationException when the app user has
-                        // no device links at all, even when the rule would only have produced zero
-                        // notifications. Only logged-on devices, deduplicated, are offered as
-                        // targets.
+                        // The rule is skipped when the app user has no device links at all, since
+                        // devices.First() needs one. Only logged-on devices, deduplicated, are
+                        // offered as targets.
+                        if (!devices.Any())
+                        {
+                            logger.LogWarning("Skipped notification {notificationType} for teleconsultation {TeleconsultationId}: app user has no device links",
+                                rule.NotificationType.Value, teleconsultation.Id);
+                            break;
+                        }
                         var notifications = await CreatePatientCanCheckInNotificationsAsync(teleconsultation.Id, notificationType, allAppUserDevices, teleconsultation,
                             devices.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
 
@@ -172,9 +177,15 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                         var notificationType = await notificationTypesRepository.GetByIdAsync(rule.NotificationType.Value);
 
-                        // devices.First() throws InvalidOperationException when the app user has
-                        // no device links at all. Only logged-on devices, deduplicated, are
+                        // The rule is skipped when the app user has no device links at all, since
+                        // devices.First() needs one. Only logged-on devices, deduplicated, are
                         // offered as targets.
+                        if (!devices.Any())
+                        {
+                            logger.LogWarning("Skipped notification {notificationType} for teleconsultation {TeleconsultationId}: app user has no device links",
+                                rule.NotificationType.Value, teleconsultation.Id);
+                            break;
+                        }
                         var notifications = await CreatePatientCanCheckInNotificationsAsync(teleconsultation.Id, notificationType, allAppUserDevices, teleconsultation,
                             devices.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
 
