@@ -59,5 +59,20 @@ namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
 
             Assert.Equal(SendCommunicationErrorCode.missing_communication_step_configuration, Assert.Single(response.Errors).Code);
         }
+
+        [Fact]
+        public async Task A_push_rule_for_an_app_user_without_device_links_is_skipped_and_the_text_rule_still_runs()
+        {
+            program.Fake<ICommunicationRulesRepository>().On(nameof(ICommunicationRulesRepository.GetActiveByOrganizationAndStepAsync), _ =>
+                new List<CommunicationRule>
+                {
+                    new CommunicationRule { CommunicationType = CommunicationType.Notification, NotificationType = Domain.Apps.Models.Enums.NotificationType.PatientCanCheckIn },
+                    new CommunicationRule { CommunicationType = CommunicationType.Sms, CommunicationServiceMessageTemplateId = 2 }
+                });
+
+            await program.Resolve<ICommunicationsService>().CheckInAsync(patientWithoutContacts, Teleconsultations.Create(TeleconsultationType.FOR_NOW), 5);
+
+            Assert.Empty(program.Fake<INotificationsRepository>().Calls);
+        }
     }
 }

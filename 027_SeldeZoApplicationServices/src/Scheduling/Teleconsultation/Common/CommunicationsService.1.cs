@@ -118,6 +118,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     case CommunicationType.Notification:
                         var notificationTypeDb = await notificationTypesRepository.GetByIdAsync(communicationRule.NotificationType ?? NotificationType.PatientCanCheckIn);
 
+                        if (appUserDeviceLinks.Count == 0)
+                        {
+                            logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", NotificationType.PatientCanCheckIn, teleconsultation.Id);
+                            break;
+                        }
+
                         var notifications = await CreatePatientCanCheckInNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation,
                             appUserDeviceLinks.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
                         if (notifications.Count == 0)
@@ -288,6 +294,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
             {
                 if (communicationRule.CommunicationType != CommunicationType.Notification)
                 {
+                    continue;
+                }
+
+                if (appUserDeviceLinks.Count == 0)
+                {
+                    logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", NotificationType.CancelTeleconsultation, teleconsultation.Id);
                     continue;
                 }
 

@@ -66,8 +66,15 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     case CommunicationType.Notification:
                         Domain.Apps.Models.NotificationType notificationType = await notificationTypesRepository.GetByIdAsync(communicationRule.NotificationType.Value);
 
-                        // First() throws when the app user has no device links at all, even if
-                        // there are no push rules to serve.
+                        // A push needs at least one device link, since First() below takes the
+                        // app user from it.
+                        if (appUserDeviceLinks.Count == 0)
+                        {
+                            logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user",
+                                 communicationRule.NotificationType.Value, teleconsultation.Id);
+                            break;
+                        }
+
                         List<Notification> notifications = await CreatePatientCanCheckInNotificationsAsync(teleconsultation.Id, notificationType, devices,
                             teleconsultation, appUserDeviceLinks.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
 

@@ -68,9 +68,17 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         var notificationType =
                             await this.notificationTypesRepository.GetByIdAsync(communicationRule.NotificationType.Value);
 
-                        // The app user identifier comes from the first device link, so the user
-                        // must have at least one link; First throws on an empty list even when no
-                        // device is logged on.
+                        // The app user identifier comes from the first device link, so the rule is
+                        // skipped when the user has no device links at all.
+                        if (appUserDeviceLinks.Count == 0)
+                        {
+                            this.logger.LogWarning(
+                                "Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user",
+                                communicationRule.NotificationType.Value,
+                                teleconsultation.Id);
+                            break;
+                        }
+
                         var notifications = await this.CreateLateCheckInNotificationsAsync(
                             teleconsultation.Id,
                             notificationType,

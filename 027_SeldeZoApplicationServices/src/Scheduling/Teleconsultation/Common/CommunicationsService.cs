@@ -136,8 +136,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     //message
                     case CommunicationType.Notification:
                         // First() requires the app user to have at least one linked device, even
-                        // an inactive one. Otherwise this throws before the empty-device warning
-                        // can be logged.
+                        // an inactive one, so the rule is skipped when there is none.
+                        if (appUserDevices.Count == 0)
+                        {
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", NotificationType.VideoCall, teleconsultation.Id);
+                            break;
+                        }
+
                         var notifications = await CreateVideoCallNotificationsAsync(
                             teleconsultation.Id,
                             notificationTypeDb,
@@ -273,7 +278,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     case CommunicationType.Notification:
 
                         // As in the other push cases, First() needs at least one linked device
-                        // record for the app user.
+                        // record for the app user, so the rule is skipped when there is none.
+                        if (appUserDevices.Count == 0)
+                        {
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", NotificationType.FinishTeleconsultation, teleconsultation.Id);
+                            break;
+                        }
+
                         var notifications = await CreateFinishTeleconsultationNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation, appUserDevices.First().AppUser.Identifier, patient, surveyUrl);
                         if (notifications.Count == 0)
                         {
@@ -333,6 +344,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 {
                     //message
                     case CommunicationType.Notification:
+
+                        if (appUserDevices.Count == 0)
+                        {
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", NotificationType.PatientSummaryChanged, teleconsultation.Id);
+                            break;
+                        }
 
                         var notifications = await CreatePatientSummaryChangedNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation, appUserDevices.First().AppUser.Identifier);
                         if (notifications.Count == 0)
@@ -395,6 +412,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                 {
                     //message
                     case CommunicationType.Notification:
+
+                        if (appUserDevices.Count == 0)
+                        {
+                            this.logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", NotificationType.PatientInWaitingRoom, teleconsultation.Id);
+                            break;
+                        }
 
                         var notifications = await CreatePatientInWaitingRoomNotificationsAsync(teleconsultation.Id, notificationTypeDb, devices, teleconsultation, appUserDevices.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
                         if (notifications.Count == 0)
