@@ -107,14 +107,13 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                             await using (var connectionString = new SqlConnection(connectionStrings.GarvaTecConnectionString))
                             {
-                                // Returns the single scalar of the first row; with no row,
-                                // QueryFirstOrDefaultAsync<int> yields 0, which then replaces the
-                                // default of 10 rather than keeping it.
-                                var count = await connectionString.QueryFirstOrDefaultAsync<int>(@"EXEC M1ORGANIZATION.SpGetDefinitionValue @PkDefinition = 65810, @PkOrganization = @pkOrganization,
+                                // Returns the single scalar of the first row; with no row, the
+                                // default of 10 is kept.
+                                var count = await connectionString.QueryFirstOrDefaultAsync<int?>(@"EXEC M1ORGANIZATION.SpGetDefinitionValue @PkDefinition = 65810, @PkOrganization = @pkOrganization,
      @PkOrganicUnit=null, @PkPlace = null, @PkProfile = null, @PkPerson = null,
      @PkClinicalProcedureProduct = null, @PkScheduleOwner = null,
      @PkBillingEntity = null, @PkGenericScope = null",
-                                    new { pkOrganization = appointment.Organization.Id });
+                                    new { pkOrganization = appointment.Organization.Id }) ?? text;
 
                                 text = count;
                             }

@@ -82,13 +82,12 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                         await using (SqlConnection sqlConnection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
                         {
-                            // QueryFirstOrDefaultAsync<int> returns 0 when the procedure yields no
-                            // rows, so a missing setting passes 0 on rather than keeping 10.
+                            // When the procedure yields no rows, the default of 10 is kept.
                             idCancelledTeleconsultationNotification = await sqlConnection
-                                .QueryFirstOrDefaultAsync<int>(@"EXEC M1ORGANIZATION.SpGetDefinitionValue @PkDefinition = 65810, @PkOrganization = @pkOrganization,
+                                .QueryFirstOrDefaultAsync<int?>(@"EXEC M1ORGANIZATION.SpGetDefinitionValue @PkDefinition = 65810, @PkOrganization = @pkOrganization,
      @PkOrganicUnit=null, @PkPlace = null, @PkProfile = null, @PkPerson = null,
      @PkClinicalProcedureProduct = null, @PkScheduleOwner = null,
-     @PkBillingEntity = null, @PkGenericScope = null", new { pkOrganization = appointment.Organization.Id});
+     @PkBillingEntity = null, @PkGenericScope = null", new { pkOrganization = appointment.Organization.Id}) ?? idCancelledTeleconsultationNotification;
                         }
                     }
 

@@ -110,9 +110,8 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             "     @PkOrganicUnit=null, @PkPlace = null, @PkProfile = null, @PkPerson = null,\r\n" +
                             "     @PkClinicalProcedureProduct = null, @PkScheduleOwner = null,\r\n" +
                             "     @PkBillingEntity = null, @PkGenericScope = null";
-                            // QueryFirstOrDefaultAsync<int> returns 0 when the procedure yields no
-                            // row, so the speciality becomes 0, not the default.
-                            var specialty = await oracleConnection.QueryFirstOrDefaultAsync<int>(specialtyQuery, new { pkOrganization = appointment.Organization.Id });
+                            // When the procedure yields no row, the default speciality is kept.
+                            var specialty = await oracleConnection.QueryFirstOrDefaultAsync<int?>(specialtyQuery, new { pkOrganization = appointment.Organization.Id }) ?? specialityId;
                             specialityId = specialty;
                         }
                         // The template id must be set on an SMS rule, since .Value throws on null.

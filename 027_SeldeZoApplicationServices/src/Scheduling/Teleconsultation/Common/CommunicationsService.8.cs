@@ -131,16 +131,15 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                             await using var conn = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
 
                             // Reads the organisation's configured value for this definition; when
-                            // the procedure returns no row, QueryFirstOrDefaultAsync gives 0,
-                            // which replaces the default of 10.
-                            appointmentTypeId = await conn.QueryFirstOrDefaultAsync<int>(
+                            // the procedure returns no row, the default of 10 is kept.
+                            appointmentTypeId = await conn.QueryFirstOrDefaultAsync<int?>(
                                 @"EXEC M1ORGANIZATION.SpGetDefinitionValue @PkDefinition = 65810, @PkOrganization = @pkOrganization,
      @PkOrganicUnit=null, @PkPlace = null, @PkProfile = null, @PkPerson = null,
      @PkClinicalProcedureProduct = null, @PkScheduleOwner = null,
      @PkBillingEntity = null, @PkGenericScope = null", new
                                 {
                                     pkOrganization = appointment.Organization.Id
-                                });
+                                }) ?? appointmentTypeId;
                         }
 
                         // Text rules are expected to carry a template id; Value throws when it is

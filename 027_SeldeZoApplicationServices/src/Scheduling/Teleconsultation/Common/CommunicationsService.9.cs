@@ -93,11 +93,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
 
                             await using SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
                             // The organisation-level definition replaces the default code of 10.
-                            // If the procedure returns no row, QueryFirstOrDefaultAsync gives 0,
-                            // not 10.
-                            messageCode = await connection.QueryFirstOrDefaultAsync<int>(
+                            // If the procedure returns no row, the default of 10 is kept.
+                            messageCode = await connection.QueryFirstOrDefaultAsync<int?>(
                                 "EXEC M1ORGANIZATION.SpGetDefinitionValue @PkDefinition = 65810, @PkOrganization = @pkOrganization,\r\n     @PkOrganicUnit=null, @PkPlace = null, @PkProfile = null, @PkPerson = null,\r\n     @PkClinicalProcedureProduct = null, @PkScheduleOwner = null,\r\n     @PkBillingEntity = null, @PkGenericScope = null",
-                                new { pkOrganization = appointment.Organization.Id });
+                                new { pkOrganization = appointment.Organization.Id }) ?? messageCode;
                         }
 
                         // The SMS goes out under organizationId, which can differ from the
