@@ -66,8 +66,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                         Domain.Apps.Models.NotificationType notificationType =
                             await notificationTypesRepository.GetByIdAsync(communicationRule.NotificationType.Value);
 
-                        // The AppUser is taken from the first device link, so this throws if the
-                        // user has no device links at all, even when no device is logged on.
+                        // The AppUser is taken from the first device link, so the rule is skipped
+                        // when the user has no device links at all.
+                        if (appUserDeviceLink.Count == 0)
+                        {
+                            logger.LogWarning("Failed create notification {notificationType} for teleconsultation {TeleconsultationId}: no device links found for app user", communicationRule.NotificationType.Value, teleconsultation.Id);
+                            break;
+                        }
+
                         List<Notification> notifications =
                             await CreateMissCheckInNotificationsAsync(teleconsultation.Id, notificationType, devices, teleconsultation,
                                     appUserDeviceLink.First().AppUser.Identifier, teleconsultation.TeleconsultationWaitingRoom, patient);
