@@ -262,6 +262,11 @@ WHERE t.Pk = @teleconsultationId;", new
                 teleconsultationId = teleconsultation.Id
             });
 
+            if (claimData == null)
+            {
+                return null;
+            }
+
             // The organization comes from the schedule owner's organization rather than any caller
             // argument. When neither the invoice nor a health plan gives a financial entity, the
             // particular (self-paying) entity from healthPlansService is used.
