@@ -51,7 +51,7 @@ WHERE
                 (motive, image) =>
                 {
                     // add image if we have one
-                    if (image.FileName != null && image.Path != null)
+                    if (image != null && image.FileName != null && image.Path != null)
                         motive.Image = image;
                     return motive;
                 },
