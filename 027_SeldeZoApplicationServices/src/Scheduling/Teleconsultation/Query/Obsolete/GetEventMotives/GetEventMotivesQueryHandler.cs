@@ -50,7 +50,7 @@ WHERE
                 {
                     // The left join leaves an unmatched resource with null columns, and Dapper may
                     // then pass a null image, so this map needs care if the split changes.
-                    if (image.FileName != null && image.Path != null)
+                    if (image != null && image.FileName != null && image.Path != null)
                     {
                         motive.Image = image;
                     }
