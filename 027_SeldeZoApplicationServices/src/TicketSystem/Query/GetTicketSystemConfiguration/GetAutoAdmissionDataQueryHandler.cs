@@ -83,10 +83,10 @@ namespace SeldeZo.Application.Services.TicketSystem.Query.GetTicketSystemConfigu
                 var checkExempcao = !tipoSlot.Billable ||
                                     (billingMoment == Domain.Shared.Legacy.Models.Enums.AppointmentBillingMoment.OnSchedulingAppointment ||
                                      billingMoment == Domain.Shared.Legacy.Models.Enums.AppointmentBillingMoment.OnLeaving) ||
-                                    request.CheckExemption && await this.GetPatientExemptionAsync(appointment.PatientId.Value);
+                                    request.CheckExemption && appointment.PatientId.HasValue && await this.GetPatientExemptionAsync(appointment.PatientId.Value);
 
 
-                if (!appointment.Active || !checkExempcao)
+                if (!appointment.Active || !checkExempcao || !appointment.PatientId.HasValue)
                     return ServiceResponseWithSuccessOrError<AutoAdmissionData, GetAutoAdmissionDataQueryErrorCode>.Success(new AutoAdmissionData());
 
                 var patient = await this.patientsRepository.GetByPkAsync(appointment.PatientId.Value);
