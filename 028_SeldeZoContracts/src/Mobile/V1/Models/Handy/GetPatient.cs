@@ -24,7 +24,7 @@ namespace SeldeZo.Contracts.Mobile.V1.Models.Handy
         /// <summary>
         /// Patient birth date
         /// </summary>
-        [JsonProperty(Required = Required.Always)]
+        [JsonProperty(Required = Required.AllowNull)]
         public DateTime? BirthDate { get; set; }
 
         /// <summary>
