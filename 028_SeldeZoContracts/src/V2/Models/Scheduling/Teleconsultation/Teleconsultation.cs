@@ -89,8 +89,8 @@ namespace SeldeZo.Contracts.V2.Models.Scheduling.Teleconsultation
         [JsonProperty(Required = Required.Always)] public Specialty Specialty { get; set; }
         [JsonProperty(Required = Required.Always)] public TeleconsultationWaitingRoom WaitingRoom { get; set; }
         /// <summary>
-        /// This property has only a getter and no setter.
+        /// This property has a getter and a setter.
         /// </summary>
-        [JsonProperty(Required = Required.Always)] public CurrentTeleconsultationState CurrentState { get; }
+        [JsonProperty(Required = Required.Always)] public CurrentTeleconsultationState CurrentState { get; set; }
     }
 }
