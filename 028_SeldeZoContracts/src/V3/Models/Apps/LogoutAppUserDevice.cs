@@ -26,7 +26,7 @@ namespace SeldeZo.Contracts.V3.Models.Apps
         /// <summary>
         /// The list of APP user identifiers.
         /// </summary>
-        [JsonProperty(Required = Required.Always)]
+        [JsonProperty(Required = Required.Default)]
         [MinLength(1)]
         [System.Obsolete("Use AppUserId property instead")]
         public List<int> AppUserIds { get; set; }
