@@ -43,8 +43,8 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
             TeleconsultationPaymentId = teleconsultationPaymentId;
             Specialty = specialty;
             WaitingRoom = waitingRoom;
-            // CurrentState has only a getter, so the constructor is the only place it is set.
-            // Deserialization through the empty constructor cannot fill it.
+            // CurrentState has a private setter, so the constructor is the only place code sets it.
+            // Deserialization through the empty constructor fills it through that setter.
             CurrentState = currentState;
             // Depends on the two flags above, so it must stay after them. With CHECKIN and not
             // confirmed the status is CAN_CHECK_IN. CHECKIN states are not in the confirmed list, so
@@ -201,6 +201,6 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
         /// Current teleconsultation state
         /// </summary>
         [JsonProperty(Required = Required.Always)]
-        public CurrentTeleconsultationState CurrentState { get; }
+        public CurrentTeleconsultationState CurrentState { get; private set; }
     }
 }
