@@ -291,6 +291,24 @@ VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1,
         }
 
         [StandInFact]
+        public async Task AWaitingRoomWithoutTeleconsultationTypesTakesBoth()
+        {
+            using var connection = Open();
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM M1TELECONSULTATION.WaitingRoom WHERE Pk = 2502)
+BEGIN
+    SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom ON;
+    INSERT INTO M1TELECONSULTATION.WaitingRoom (Pk, M1SysDeleted, Name, Code, PatientCount, PersonCount, PkPlace, SlotDuration, MinimumWaitingTime, MaximumContactAttempts) VALUES (2502, 0, 'Sala 25 B', '2502', 0, 0, '25000000-0000-0000-0000-000000000601', 15, 5, 3);
+    SET IDENTITY_INSERT M1TELECONSULTATION.WaitingRoom OFF;
+    INSERT INTO M1TELECONSULTATION.WaitingRoomSpecialtyLink (M1SysDeleted, PkWaitingRoom, PkSpecialty, CustomSpecialtyName) VALUES (0, 2502, 2501, 'Clinica Geral');
+END");
+
+            var room = await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation").GetAsync("/api/v3/scheduling/teleconsultations.waitingRooms.info?id=2502"));
+
+            Assert.Equal((int)SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation.TeleconsultationFormat.BOTH, room.GetProperty("teleconsultationFormats").GetInt32());
+        }
+
+        [StandInFact]
         public async Task TheAppsIdentifierTypeIsTheConfiguredPatientIdentifier()
         {
             var type = await ModelAsync(await fixture.CreateClient("app").GetAsync("/api/v3/apps/appsManagement.getAppUserIdentifierType"));

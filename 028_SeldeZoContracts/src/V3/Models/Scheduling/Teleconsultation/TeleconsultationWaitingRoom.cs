@@ -41,7 +41,7 @@ namespace SeldeZo.Contracts.V3.Models.Scheduling.Teleconsultation
         /// <summary>
         /// Teleconsultation waiting room sla timeout (minutes)
         /// </summary>
-        [JsonProperty(Required = Required.Always)]
+        [JsonProperty(Required = Required.AllowNull)]
         public int? ServiceLevelAgreementTimeout { get; set; }
         
         /// <summary>
