@@ -45,9 +45,8 @@ namespace SeldeZo.Database.Repositories.AnatomicPathology
 
         public async Task<PatientClinicalProcedureRequisition> GetByExternalId(Guid pkPatient, string externalId)
         {
-            // Contains is a substring match, so an externalId that is part of a longer stored
-            // number also matches, and only the first such row is returned.
-            var result = await dbContext.CliRequisicaoActovalraLiosUtentes.Where(x => x.Numero_sistema_externo.Contains(externalId) && x.Pk_utente == pkPatient).FirstOrDefaultAsync();
+            // The stored number must equal externalId exactly, and only the first such row is returned.
+            var result = await dbContext.CliRequisicaoActovalraLiosUtentes.Where(x => x.Numero_sistema_externo == externalId && x.Pk_utente == pkPatient).FirstOrDefaultAsync();
 
             if (result != null)
             {
