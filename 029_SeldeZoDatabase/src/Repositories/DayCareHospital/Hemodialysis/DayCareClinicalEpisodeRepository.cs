@@ -49,7 +49,7 @@ namespace SeldeZo.Database.Repositories.DayCareHospital.Hemodialysis
 
             );
 
-            patientDialysisStation.SetEndDate(DateTime.Now);
+            patientDialysisStation?.SetEndDate(DateTime.Now);
 
         }
     }
