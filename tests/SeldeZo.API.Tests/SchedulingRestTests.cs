@@ -162,6 +162,28 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
         }
 
         [StandInFact]
+        public async Task AUsersPasswordNeedsNoLettersNumbersOrCasesWhereTheOrganizationTurnsThoseRulesOff()
+        {
+            const string manage = "/api/v3/healthProfessionals/manage.";
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "healthProfessional.manage");
+            using (var connection = new SqlConnection(fixture.ConnectionString))
+                connection.Execute("UPDATE ORG_ORGANIZACOES SET Obrigar_letra_numero_definicao_password = 0, Obrigar_maiuscula_minuscula_definicao_password = 0 WHERE M1SysClKey = @OrganizationId", new { SchedulingBillingRows.OrganizationId });
+            var suffix = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var personId = (int)(await ModelAsync(await client.PostAsync(manage + "createPerson", Json(new
+            {
+                name = "Rita Trinta " + suffix, shortName = "Rita", gender = "FEMALE", organizationId = SchedulingBillingRows.OrganizationId,
+                personTypeId = SchedulingBillingRows.PersonType, organicUnitIds = new[] { SchedulingBillingRows.OrganicUnitId }, isActive = true
+            }))))["personId"];
+
+            var user = await ModelAsync(await client.PostAsync(manage + "createUser", Json(new
+            {
+                personId, username = "rita" + suffix, password = "secret", userAccountRelation = new { isMainAccount = true }, userProfileIds = new[] { SchedulingBillingRows.UserProfileId }
+            })));
+
+            Assert.True((long)user["userId"] > 0);
+        }
+
+        [StandInFact]
         public async Task APartnerOrganizationIsAddedUpdatedAndRemoved()
         {
             const string partners = "/api/v3/configuration/partnerOrganizations.";

@@ -32,8 +32,8 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
                 })
                 .FirstOrDefaultAsync();
 
-            // Each rule is added only when its setting is present, so an organization with no
-            // settings gets an empty list.
+            // Each rule is added only when its setting is present (and enabled, for the flags), so
+            // an organization with no settings gets an empty list.
             var rules = new List<IPasswordRule>();
             // An unknown organization (a person that was not found) has no rules.
             if (rulesResult == null)
@@ -45,13 +45,13 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
                 rules.Add(new PasswordTooSmall(rulesResult.Tamanho_minimo_password_utilizadores.Value));
             }
             
-            // Only presence is checked, so a stored false still adds the rule.
-            if (rulesResult.Obrigar_letra_numero_definicao_password != null)
+            // Only a stored true adds the rule; false or missing skips it.
+            if (rulesResult.Obrigar_letra_numero_definicao_password == true)
             {
                 rules.Add(new PasswordMustHaveLettersAndNumbers());
             }
             
-            if (rulesResult.Obrigar_maiuscula_minuscula_definicao_password != null)
+            if (rulesResult.Obrigar_maiuscula_minuscula_definicao_password == true)
             {
                 rules.Add(new PasswordMustHaveLowercaseUppercase());
             }
