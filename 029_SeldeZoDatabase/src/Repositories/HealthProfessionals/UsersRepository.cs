@@ -27,7 +27,12 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
                 .AsNoTracking()
                 .FirstOrDefaultAsync(x => x.User.SQL_username == userId);
 
-            // query is null when no user has this SQL_username, and this line then throws.
+            // query is null when no user has this SQL_username, which is treated as not found.
+            if (query == null)
+            {
+                return null;
+            }
+
             var organizationIds = await dbContext.OrgPessoasAcessoOrganizacoes
                 .Include(x => x.OrgOrganizacoes)
                 .Where(x => x.Pk_pessoa == query.User.Pk_pessoa)
