@@ -145,6 +145,45 @@ namespace SeldeZo.API.Tests
         }
 
         [OutsideServicesFact]
+        public async Task TheLabSendJobSendsARequisitionWithAllItsSamplesWhenItsBatchHoldsFewerRows()
+        {
+            var requisition = AddPendingRequisition("Ines Sousa", "APB03", "Biópsia óssea");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            // A second sample of the same exam, and a batch of one.
+            connection.Execute(@"INSERT INTO M1PATIENT.AnatomicPathologyRequisitionData (RequisitionNumber, RequisitionDate, RequisitionOperationCode,
+    PkPatientClinicalProcedure, PatientRequisitionCode, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientGender,
+    PatientTaxNumber, PatientNationalHealthServiceNumber, PatientDocumentIdentificationNumber, PatientAddressStreet, PatientAddressDistrictName, PatientAddressPostalCode,
+    PatientContactPhone, PatientContactMobile, PatientContactEmail, EpisodeIdentifierNumber, EpisodeIdentifierType, FinancialEntityCode, FinancialEntityName,
+    FinancialEntityBeneficiaryNumber, DoctorLicenseNumber, DoctorName, DoctorSpecialtyCode, DoctorSpecialtyName, ClinicalProcedureCode, ClinicalProcedureName,
+    RequestQuantity, RequestIsUrgent, OrganizationId, OrganizationEntityCode, CollectSampleId, CollectSampleTypeCode, CollectSampleTypeName, CollectSampleDate,
+    CollectSampleBodyLocation, DocumentReportId, DocumentReportTitle)
+SELECT RequisitionNumber, RequisitionDate, RequisitionOperationCode,
+    PkPatientClinicalProcedure, PatientRequisitionCode, PatientId, PatientProcessNumber, PatientName, PatientBirthDate, PatientGender,
+    PatientTaxNumber, PatientNationalHealthServiceNumber, PatientDocumentIdentificationNumber, PatientAddressStreet, PatientAddressDistrictName, PatientAddressPostalCode,
+    PatientContactPhone, PatientContactMobile, PatientContactEmail, EpisodeIdentifierNumber, EpisodeIdentifierType, FinancialEntityCode, FinancialEntityName,
+    FinancialEntityBeneficiaryNumber, DoctorLicenseNumber, DoctorName, DoctorSpecialtyCode, DoctorSpecialtyName, ClinicalProcedureCode, ClinicalProcedureName,
+    RequestQuantity, RequestIsUrgent, OrganizationId, OrganizationEntityCode, 'S-2', 'OSS', 'Osso', CollectSampleDate,
+    'Fémur direito', DocumentReportId, DocumentReportTitle
+FROM M1PATIENT.AnatomicPathologyRequisitionData WHERE PkPatientClinicalProcedure = @ProcedurePk", new { requisition.ProcedurePk });
+            connection.Execute("INSERT INTO M1SYSTEMSCHEDULER.JobProperty (M1SysDeleted, Name, Value, PkJob) SELECT 0, 'BatchSize', '1', Pk FROM M1SYSTEMSCHEDULER.Job WHERE Code = 'AnatomicPathologySendExamRequisitionsJob'");
+            try
+            {
+                // Other pending requisitions may come first, one a run.
+                for (var run = 0; run < 10 && connection.QuerySingle<string>("SELECT Numero_sistema_externo FROM CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES WHERE M1SysClKey = @RequisitionId", new { requisition.RequisitionId }) == null; run++)
+                    await RunJob<AnatomicPathologySendExamRequisitionsJob>();
+            }
+            finally
+            {
+                connection.Execute("DELETE FROM M1SYSTEMSCHEDULER.JobProperty WHERE Name = 'BatchSize' AND Value = '1' AND PkJob IN (SELECT Pk FROM M1SYSTEMSCHEDULER.Job WHERE Code = 'AnatomicPathologySendExamRequisitionsJob')");
+            }
+            await RunJob<AnatomicPathologyReceiveExamResultsJob>();
+
+            var results = connection.QuerySingle<string>("SELECT Resultados FROM CLI_ACTOS_CLINICOS_UTENTES WHERE Pk = @ProcedurePk", new { requisition.ProcedurePk });
+            Assert.Contains("Tecido", results);
+            Assert.Contains("Osso", results);
+        }
+
+        [OutsideServicesFact]
         public async Task AFileAddedEventReachesTheQueueAndItsWorkerTellsThePatient()
         {
             _ = fixture.Services;

@@ -23,13 +23,14 @@ namespace SeldeZo.Database.Repositories.PathologicalAnatomy
         }
 
         /// <summary>
-        /// batch limits view rows, not requests: with rows for three samples of one request and
-        /// batch 2, that request comes back with two samples.
+        /// batch limits requests, not view rows: each returned request comes back with all of its
+        /// samples.
         /// </summary>
         public async Task<List<AnatomicPathologyRequisition>> GetAllPending(int batch)
         {
-            // Take runs without an OrderBy, so which rows make up a batch depends on the database.
-            var requisitions = await dbContext.ViewAnatomicPathologyPendingRequisition.Take(batch).ToListAsync();
+            // The batch is chosen by ordered request id, then every row of those requests is read.
+            var requisitionIds = await dbContext.ViewAnatomicPathologyPendingRequisition.Select(x => x.RequisitionId).Distinct().OrderBy(x => x).Take(batch).ToListAsync();
+            var requisitions = await dbContext.ViewAnatomicPathologyPendingRequisition.Where(x => requisitionIds.Contains(x.RequisitionId)).ToListAsync();
             // The view repeats request, patient, episode, payer and report data on each sample
             // row, so grouping by RequisitionId builds one request per group and reads the shared
             // fields from its first row.
