@@ -32,7 +32,7 @@ namespace SeldeZo.Database.Repositories.Patients
 
             return SociodemographicProfile.Load(entity.PkPatient,
                                                 entity.KarnofskyPerformanceScaleId,
-                                                entity.PartnerName,
+                                                entity.PartnerProfession,
                                                 entity.HabitationTypeId,
                                                 entity.HabitationConfortLevelId,
                                                 entity.FreeTimeActivities,
