@@ -33,8 +33,10 @@ namespace SeldeZo.Database.Repositories
                                            (p, u) => new { PersonId = p.Person.M1SysClKey, p.OrganizationId, User = u })
                                      .AsNoTracking().FirstOrDefaultAsync(x => x.User.SQL_username == userId));
 
-            // If no user matched, query is null and this line throws a NullReferenceException
-            // instead of returning null.
+            // If no user matched, return null.
+            if (query == null)
+                return null;
+
             var pkOrganization = await dbContext.OrgPessoasAcessoOrganizacoes.Include(x => x.OrgOrganizacoes)
                 .Where(x => x.Pk_pessoa == query.User.Pk_pessoa).Select(x => x.OrgOrganizacoes.M1SysClKey).ToListAsync();
 
