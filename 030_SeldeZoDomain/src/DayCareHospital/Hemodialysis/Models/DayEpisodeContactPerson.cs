@@ -75,13 +75,18 @@ namespace SeldeZo.Domain.DayCareHospital.Hemodialysis.Models
                                                    bool isCohabiting,
                                                    Guid? pkFamilyRelationship)
         {
-            // Load sets only the Id and the episode key. The name, contact information,
-            // occupation, notes, cohabiting flag and relationship key are ignored, so the loaded
-            // object has null text fields.
+            // Load restores every stored value. The text fields are assigned directly, without
+            // going through the validating setters.
             return new DayEpisodeContactPerson()
             {
                 Id = id,
-                PkDayCareEpisode = PpkDayCareEpisode
+                PkDayCareEpisode = PpkDayCareEpisode,
+                name = name,
+                contactInformation = contactInformation,
+                occupation = occupation,
+                notes = notes,
+                IsCohabiting = isCohabiting,
+                PkFamilyRelationship = pkFamilyRelationship
             };
         }
 
