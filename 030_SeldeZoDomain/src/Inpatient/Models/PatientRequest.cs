@@ -19,7 +19,7 @@ namespace SeldeZo.Domain.Inpatient.Models
 
         public PatientRequest()
         {
-            Pk = new Guid();
+            Pk = Guid.NewGuid();
         }
 
         public void Assign()
