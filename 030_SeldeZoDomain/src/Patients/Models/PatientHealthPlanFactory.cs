@@ -48,7 +48,7 @@ namespace SeldeZo.Domain.Patients.Models
             }
 
             // On create, start equal to end is allowed (e.g. 1 Mar to 1 Mar is a one-day plan);
-            // UpdateAsync rejects the same pair.
+            // UpdateAsync accepts the same pair.
             if (endDate.HasValue && startDate.CompareTo(endDate.Value) > 0)
             {
                 errors.Add(new ServiceErrorDetail(
@@ -106,9 +106,9 @@ namespace SeldeZo.Domain.Patients.Models
             // the rule are not reported.
             if (endDate.IsModified || startDate.IsModified)
             {
-                // Uses >=, so start equal to end fails here, e.g. 1 Mar to 1 Mar, though
+                // Uses >, so start equal to end passes here, e.g. 1 Mar to 1 Mar, as
                 // CreateAsync accepts it.
-                if (newEndDate.HasValue && newStartDate >= newEndDate.Value)
+                if (newEndDate.HasValue && newStartDate > newEndDate.Value)
                 {
                     errors.Add(new ServiceErrorDetail(
                         PatientHealthPlanFactoryCreateErrorCode.invalid_health_plan_date,
