@@ -34,8 +34,8 @@ namespace SeldeZo.Domain.Scheduling.Teleconsultation.Models
             x.TeleconsultationType == TeleconsultationType.FOR_NOW)?.ScheduleDescription;
 
         /// <summary>
-        /// Null links or exactly two links count as BOTH. With one link, its type decides. With
-        /// zero links, First() throws.
+        /// Null links, zero links or exactly two links count as BOTH. With one link, its type
+        /// decides.
         /// </summary>
         public TeleconsultationFormat TeleconsultationFormat
         {
@@ -45,6 +45,7 @@ namespace SeldeZo.Domain.Scheduling.Teleconsultation.Models
                 if
                     (
                         TeleconsultationWaitingRoomTeleconsultationTypeLinks == null ||
+                        TeleconsultationWaitingRoomTeleconsultationTypeLinks.Count == 0 ||
                         TeleconsultationWaitingRoomTeleconsultationTypeLinks.Count == 2
                     )
                 {
