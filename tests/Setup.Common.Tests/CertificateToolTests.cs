@@ -38,6 +38,15 @@ namespace Setup.Common.Tests
             }
         }
 
+        [Fact]
+        public void ExportCertificate_OfAThumbprintNotInTheStoreThrowsAndWritesNoFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pfx");
+
+            Assert.Throws<InvalidOperationException>(() => tool.ExportCertificate(file, "0000000000000000000000000000000000000000", "secret"));
+            Assert.False(File.Exists(file));
+        }
+
         /// <summary>
         /// The tool's personal store: LocalMachine on Windows, the current user's elsewhere.
         /// </summary>

@@ -99,6 +99,9 @@ namespace GarvaTec.SetupTools.Certificates
                 PowerShellInstance.AddParameter("-FilePath", filePath);
                 PowerShellInstance.AddParameter("-Password", ConvertToSecureString(certificatePassword));
                 PowerShellInstance.Invoke();
+
+                if (PowerShellInstance.Streams.Error.Count > 0)
+                    throw new InvalidOperationException("Certificate export failed.", PowerShellInstance.Streams.Error[0].Exception);
             }
         }
 

@@ -137,6 +137,9 @@ namespace Setup.Common.Certificates
                 powerShell.AddParameter("-Password", ConvertToSecureString(certificatePassword));
 
                 powerShell.Invoke();
+
+                if (powerShell.Streams.Error.Count > 0)
+                    throw new InvalidOperationException("Certificate export failed.", powerShell.Streams.Error[0].Exception);
             }
         }
         /// <summary>

@@ -39,11 +39,32 @@ namespace System.Management.Automation
             return this;
         }
 
+        /// <summary>
+        /// The non-terminating errors the commands wrote, as PowerShell keeps them: Invoke does not throw for them.
+        /// </summary>
+        public PSDataStreams Streams { get; } = new PSDataStreams();
+
         public Collection<PSObject> Invoke()
         {
-            IEnumerable<object> pipeline = Enumerable.Empty<object>();
-            foreach (KeyValuePair<string, Dictionary<string, object>> command in commands)
-                pipeline = CertificateCmdlets.Run(command.Key, command.Value, pipeline.ToList());
+            List<object> pipeline = new List<object>();
+            for (int i = 0; i < commands.Count; i++)
+            {
+                // As in PowerShell, a command after the first runs once per object it is given: given none, it does not run.
+                if (i > 0 && pipeline.Count == 0)
+                    break;
+
+                try
+                {
+                    pipeline = CertificateCmdlets.Run(commands[i].Key, commands[i].Value, pipeline).ToList();
+                }
+                catch (ItemNotFoundException exception)
+                {
+                    // A path that does not exist is a non-terminating error: it goes to the error stream and the
+                    // command gives no output.
+                    Streams.Error.Add(new ErrorRecord(exception));
+                    pipeline = new List<object>();
+                }
+            }
 
             return new Collection<PSObject>(pipeline.Select(x => new PSObject(x)).ToList());
         }
@@ -63,6 +84,25 @@ namespace System.Management.Automation
         public object BaseObject { get; }
 
         public override string ToString() => BaseObject?.ToString();
+    }
+
+    public sealed class PSDataStreams
+    {
+        public PSDataCollection<ErrorRecord> Error { get; } = new PSDataCollection<ErrorRecord>();
+    }
+
+    public class PSDataCollection<T> : Collection<T>
+    {
+    }
+
+    public class ErrorRecord
+    {
+        internal ErrorRecord(Exception exception)
+        {
+            Exception = exception;
+        }
+
+        public Exception Exception { get; }
     }
 
     public class CommandNotFoundException : Exception
