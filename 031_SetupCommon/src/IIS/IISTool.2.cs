@@ -258,7 +258,7 @@ namespace Setup.Common.IIS
         private string GetAppsettingsConnectionString(string connectionStringName, string configurationFilename, VirtualDirectory virtualDirectory)
         {
             IConfiguration Configuration = new Microsoft.Extensions.Configuration.ConfigurationBuilder()
-                     .SetBasePath(virtualDirectory.PhysicalPath)
+                     .SetBasePath(Environment.ExpandEnvironmentVariables(virtualDirectory.PhysicalPath))
                      .AddJsonFile(configurationFilename)
                      .Build();
 
@@ -309,7 +309,12 @@ namespace Setup.Common.IIS
                             {
                                 // The version is read from the separate version file when one is
                                 // given, otherwise from the marker file itself.
-                                var fileVersion = !string.IsNullOrEmpty(fileToGetVersionFrom) ? FileVersionInfo.GetVersionInfo(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom)) : FileVersionInfo.GetVersionInfo(uniqueFilePath);
+                                // A version file that is absent skips this marker, as the listing does.
+                                var versionFilePath = Environment.ExpandEnvironmentVariables(!string.IsNullOrEmpty(fileToGetVersionFrom) ? Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom) : uniqueFilePath);
+                                if (!File.Exists(versionFilePath))
+                                    continue;
+
+                                var fileVersion = FileVersionInfo.GetVersionInfo(versionFilePath);
 
                                 return new Website(iisManager.ApplicationPools[application.ApplicationPoolName], site, virtualDirectory, fileVersion.FileVersion);
                             }
@@ -399,13 +404,13 @@ namespace Setup.Common.IIS
                                     {
                                         // When a version file is required but absent, this marker
                                         // is skipped and the next marker name is tried.
-                                        if (!File.Exists(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom)))
+                                        if (!File.Exists(Environment.ExpandEnvironmentVariables(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom))))
                                             continue;
 
-                                        fileVersion = FileVersionInfo.GetVersionInfo(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom));
+                                        fileVersion = FileVersionInfo.GetVersionInfo(Environment.ExpandEnvironmentVariables(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom)));
                                     }
                                     else
-                                        fileVersion = FileVersionInfo.GetVersionInfo(uniqueFilePath);
+                                        fileVersion = FileVersionInfo.GetVersionInfo(Environment.ExpandEnvironmentVariables(uniqueFilePath));
 
                                     Website website = new Website(iisManager.ApplicationPools[application.ApplicationPoolName], site, virtualDirectory, fileVersion.FileVersion);
 
