@@ -283,9 +283,14 @@ namespace GarvaTec.SetupTools.IIS
                             var path = Environment.ExpandEnvironmentVariables(pathToCheck);
                             if (File.Exists(path))
                             {
-                                // When a separate version file is given it must exist; unlike the
-                                // listing method, a missing one makes GetVersionInfo throw here.
-                                var fileVersionInfo = String.IsNullOrEmpty(fileToGetVersionFrom) ? FileVersionInfo.GetVersionInfo(path) : FileVersionInfo.GetVersionInfo(Environment.ExpandEnvironmentVariables(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom)));
+                                // When a separate version file is given it must exist; as in the
+                                // listing method, a missing one skips this marker.
+                                var versionPath = String.IsNullOrEmpty(fileToGetVersionFrom) ? path : Environment.ExpandEnvironmentVariables(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom));
+                                if (!File.Exists(versionPath))
+                                {
+                                    continue;
+                                }
+                                var fileVersionInfo = FileVersionInfo.GetVersionInfo(versionPath);
                                 return new Website(iisManager.ApplicationPools[application.ApplicationPoolName], site, virtualDirectory, fileVersionInfo.FileVersion);
                             }
                         }

@@ -466,8 +466,12 @@ namespace Setup.Common.IIS
 
                                 if (!string.IsNullOrEmpty(fileToGetVersionFrom))
                                 {
-                                    fileInformation = FileVersionInfo.GetVersionInfo(
-                                        Environment.ExpandEnvironmentVariables(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom)));
+                                    string versionFilePath = Environment.ExpandEnvironmentVariables(Path.Combine(virtualDirectory.PhysicalPath, fileToGetVersionFrom));
+
+                                    if (!File.Exists(versionFilePath))
+                                        continue;
+
+                                    fileInformation = FileVersionInfo.GetVersionInfo(versionFilePath);
                                 }
                                 else
                                 {
