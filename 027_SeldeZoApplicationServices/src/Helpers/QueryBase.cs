@@ -9,10 +9,6 @@ namespace SeldeZo.Application.Services.Helpers
     {
         protected readonly ConnectionStrings connectionStrings;
 
-        // Handlers read the same settings also as bnu.X or _connectionStrings.X, and the connection string as bare or
-        // this.GarvaTecConnectionString.
-        protected ConnectionStrings bnu => connectionStrings;
-
         protected ConnectionStrings _connectionStrings => connectionStrings;
 
         protected string GarvaTecConnectionString => connectionStrings.GarvaTecConnectionString;

@@ -26,7 +26,7 @@ namespace SeldeZo.Application.Services.Organizations.Common
         /// </summary>
         public async Task<List<Organization>> ListAllOrganizationsAsync()
         {
-            using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             return (await connection.QueryAsync<Organization>(@"SELECT Id = voo.M1SysClKey
                                                                             , Name = voo.Nome

@@ -44,7 +44,7 @@ namespace SeldeZo.Application.Services.OrganicUnits.Query.ListOrganicUnit
         /// </summary>
         public async Task<ServiceResponseWithSuccessOrError<List<OrganicUnit>,ListOrganicUnitQueryErrorCode>> Handle(ListOrganicUnitQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             var organicUnits = new List<OrganicUnit>();
 

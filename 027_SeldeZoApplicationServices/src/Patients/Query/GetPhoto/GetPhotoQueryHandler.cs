@@ -41,7 +41,7 @@ namespace SeldeZo.Application.Services.Patients.Query.GetPhoto
         {
             var appUserPatients = await appUserPatientsRepository.ListByAppUserIdAsync(request.AppUserId);
 
-            await using var connection = new SqlConnection(this.bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
 
             // Patients are tried in repository order and the first non-null photo wins; patients
             // without a photo are skipped.

@@ -246,7 +246,7 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
                 maximumRows = request.PaginationParameters.PageSize
             });
 
-            await using var connection = new SqlConnection(connectionString: this.bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionString: this.connectionStrings.GarvaTecConnectionString);
 
             var results = await connection.QueryMultipleAsync(sb.ToString(), param: SPParams);
 

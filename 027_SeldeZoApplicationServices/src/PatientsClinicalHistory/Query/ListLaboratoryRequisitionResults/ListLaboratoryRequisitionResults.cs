@@ -134,7 +134,7 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListLaborat
             }
 
             // The connection is only opened once all three checks have passed.
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // Keyed by RequisitionId, so each request appears once in the result however many rows
             // it spans.

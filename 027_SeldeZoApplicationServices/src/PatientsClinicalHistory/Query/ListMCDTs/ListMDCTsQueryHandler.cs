@@ -34,7 +34,7 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListMCDTs
 
         public async Task<ServiceResponseWithSuccessOrError<List<ListMDCTs>,ListMDCTsQueryErrorCode>> Handle(ListMDCTsQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // The checks run in this order and stop at the first failure; an unknown patient and a
             // denied user both return invalid_patient, so the caller cannot tell them apart by

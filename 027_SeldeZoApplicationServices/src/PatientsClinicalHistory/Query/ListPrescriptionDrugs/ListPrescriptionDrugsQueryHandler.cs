@@ -35,7 +35,7 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListPrescri
         {
             // The connection is opened lazily by Dapper when the query runs, so the early returns
             // below do not touch the database.
-            await using SqlConnection conn = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using SqlConnection conn = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // Existence is checked before access so an unknown patient is reported as missing
             // rather than as forbidden; both use the same invalid_patient code.

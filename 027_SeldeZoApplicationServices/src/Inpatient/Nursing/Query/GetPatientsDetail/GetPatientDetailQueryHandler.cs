@@ -36,7 +36,7 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Query.GetPatientsDetail
 
         public async Task<ServiceResponseWithSuccessOrError<HospitalizedPatientDetail, GetPatientDetailQueryErrorCode>> Handle(GetPatientDetailQuery request, CancellationToken cancellationToken)
         {
-            await using(var connection = new SqlConnection(bnu.GarvaTecConnectionString))
+            await using(var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
             {
                 HospitalizedPatientDetail patientDetail = null;
 

@@ -42,7 +42,7 @@ namespace SeldeZo.Application.Services.Patients.Query.Obsolete.GetPhoto
                 return ServiceResponse<byte[]>.Error(new ServiceErrorDetail(GetPhotoErrorCode.inaccessible_patient, new[] { $"{request.PatientId}" }));
             }
 
-            await using var connection = new SqlConnection(this.bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
 
             var registry = connection.QueryFirstOrDefault<byte[]>("SELECT Fotografia FROM ViewCLI_UTENTES WHERE M1SysClKey = @id", new { id = request.PatientId });
 

@@ -61,7 +61,7 @@ namespace SeldeZo.Application.Services.Patients.Query.Obsolete.ListPatientMedica
                 }
             }
             
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             
             // Existence check; a missing patient returns an invalid_patient error instead of an
             // empty list.

@@ -22,7 +22,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.CancelAdvanc
         }
         public async Task<ServiceResponse<int?>> Handle(CancelAdvanceTimeQuery request, CancellationToken cancellationToken)
         {
-            var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             try
             {

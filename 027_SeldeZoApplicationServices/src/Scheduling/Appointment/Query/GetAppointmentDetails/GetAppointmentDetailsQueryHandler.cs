@@ -47,7 +47,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.GetAppointme
         {
             // One connection is shared by every Fill step below and is disposed in the finally
             // block, whether the handler returns early or throws.
-            var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             try
             {

@@ -32,7 +32,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetDoct
 
         public async Task<ServiceResponse<string>> Handle(GetDoctorPhotoQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             var doctorPhoto = await connection.QueryFirstOrDefaultAsync<byte[]>(
                 @"SELECT

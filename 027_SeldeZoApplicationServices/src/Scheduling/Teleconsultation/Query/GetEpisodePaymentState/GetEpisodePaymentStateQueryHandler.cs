@@ -23,7 +23,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetEpis
 
         public async Task<ServiceResponseWithSuccessOrError<EpisodePaymentState, GetEpisodePaymentStateQueryErrorCode>> Handle(GetEpisodePaymentStateQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // Payment states above 2 are reported as 0; for example 5 becomes 0 and 2 stays 2. The
             // first branch links the episode to the teleconsultation through its appointment. The

@@ -25,7 +25,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetEven
 
         public async Task<ServiceResponseWithSuccessOrError<List<TeleconsultationEventMotive>, GetEventMotivesQueryErrorCode>> Handle(GetEventMotivesQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             const string commandText = @"SELECT
     Id         = m.Pk,

@@ -55,7 +55,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetLast
             // scope.
             using (logger.BeginTraceScope(M1TraceConstants.TeleconsultationId, teleconsultation.Id))
             {
-                await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+                await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
                 // The subquery takes the newest type 1 event date; rows of the requested type
                 // older than it are ignored. If no type 1 event exists, MAX yields NULL, the

@@ -42,7 +42,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetPers
         {
             // This connection serves only the link query. Rooms and shifts are loaded through the
             // repository and the legacy service.
-            var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             try
             {

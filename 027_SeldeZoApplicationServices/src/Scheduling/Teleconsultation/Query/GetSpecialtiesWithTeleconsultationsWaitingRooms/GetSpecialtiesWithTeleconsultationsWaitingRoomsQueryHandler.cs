@@ -24,7 +24,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.GetSpec
 
         public async Task<ServiceResponse<List<SpecialtyWithTeleconsultationsWaitingRooms>>> Handle(GetSpecialtiesWithTeleconsultationsWaitingRoomsQuery request, CancellationToken cancellationToken)
         {
-            var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             try
             {
                 // Keyed by SpecialtyId, so rows for the same specialty reuse one object across the

@@ -94,7 +94,7 @@ WHERE t.Pk = @teleconsultationId";
 
             // Dapper opens the closed connection for the call and closes it afterwards. The
             // finally block only releases it.
-            var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             try
             {
                 // Every join is INNER, so a missing payment, claim, app-user link or health plan

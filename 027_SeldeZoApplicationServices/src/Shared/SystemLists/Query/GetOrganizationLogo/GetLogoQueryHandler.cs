@@ -30,7 +30,7 @@ namespace SeldeZo.Application.Services.Shared.SystemLists.Query.GetOrganizationL
                 return ServiceResponse<byte[]>.Error(new ServiceErrorDetail(GetLogoErrorCode.inaccessible_organization_organization, new[] { $"{request.OrganizationId}" }));
             }
 
-            await using var connection = new SqlConnection(this.bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString);
 
             var logo = await connection.QueryFirstOrDefaultAsync<byte[]>("SELECT Logotipo FROM ViewORG_ORGANIZACOES WHERE M1SysClKey = @id", new { id = request.OrganizationId });
 

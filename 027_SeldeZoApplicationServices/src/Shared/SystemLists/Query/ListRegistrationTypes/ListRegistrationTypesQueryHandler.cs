@@ -25,7 +25,7 @@ namespace SeldeZo.Application.Services.Shared.SystemLists.Query.ListRegistration
         /// </summary>
         public async Task<ServiceResponse<List<RegistrationType>>> Handle(ListRegistrationTypesQuery request, CancellationToken cancellationToken)
         {
-            using (SqlConnection connection = new SqlConnection(bnu.GarvaTecConnectionString))
+            using (SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
             {
 
             #region BNU Info

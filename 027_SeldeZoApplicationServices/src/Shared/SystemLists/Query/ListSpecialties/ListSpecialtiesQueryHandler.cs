@@ -25,7 +25,7 @@ namespace SeldeZo.Application.Services.Shared.SystemLists.Query.ListSpecialties
         /// </summary>
         public async Task<ServiceResponse<List<Specialty>>> Handle(ListSpecialtiesQuery request, CancellationToken cancellationToken)
         {
-            await using (SqlConnection connection = new SqlConnection(bnu.GarvaTecConnectionString))
+            await using (SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
             {
 
             #region BNU Info

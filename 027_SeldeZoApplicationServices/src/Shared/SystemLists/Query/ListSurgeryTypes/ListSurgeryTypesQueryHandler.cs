@@ -24,7 +24,7 @@ namespace SeldeZo.Application.Services.Shared.SystemLists.Query.ListSurgeryTypes
         /// </summary>
         public async Task<ServiceResponse<List<SurgeryType>>> Handle(ListSurgeryTypesQuery request, CancellationToken cancellationToken)
         {
-            await using (SqlConnection connection = new SqlConnection(bnu.GarvaTecConnectionString))
+            await using (SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString))
             {
 
             #region BNU Info

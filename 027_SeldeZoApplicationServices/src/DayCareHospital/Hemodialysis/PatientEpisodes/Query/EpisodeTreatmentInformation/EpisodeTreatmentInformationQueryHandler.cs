@@ -30,7 +30,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
 
         public async Task<ServiceResponseWithSuccessOrError<EpisodeTreatmentInformation, EpisodeTreatmentInformationQueryErrorCode>> Handle(EpisodePatientExternalInformationQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // Denied access returns invalid_organization and no query runs.
             if (!await userPermissionService.UserHasAccessToEpisodeOrganizationAsync(request.UserId, request.PkEpisode))

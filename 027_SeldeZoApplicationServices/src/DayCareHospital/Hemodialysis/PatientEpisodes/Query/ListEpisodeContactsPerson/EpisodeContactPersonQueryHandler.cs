@@ -34,7 +34,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
         {
             // The connection is disposed asynchronously when Handle returns, including on the
             // early error return.
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // Access is checked before any query runs, so a user without access never sees whether
             // the episode has data.

@@ -50,7 +50,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.Obsolete.Lis
             
             if (await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, request.PatientId))
             {
-                await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+                await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
                 var builder = new SqlBuilder();
                 var listTemplate = builder.AddTemplate(@"SELECT m.M1SysClKey                                                                               AS Id

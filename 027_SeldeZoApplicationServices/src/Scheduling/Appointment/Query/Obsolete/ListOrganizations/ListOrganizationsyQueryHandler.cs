@@ -29,7 +29,7 @@ namespace SeldeZo.Application.Services.Scheduling.Appointment.Query.Obsolete.Lis
         
         public async Task<ServiceResponseWithSuccess<List<VacancySearchOrganization>>> Handle(ListOrganizationsQuery request, CancellationToken cancellationToken)
         {
-            await using var connection = new SqlConnection(bnu.GarvaTecConnectionString);
+            await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
             var builder = new SqlBuilder();
             var listTemplate = builder.AddTemplate(@"SELECT DISTINCT o.M1SysClKey AS Id
 	                                                                    ,COALESCE(r.Nome_alternativo_organizacao, o.Nome) AS Name
