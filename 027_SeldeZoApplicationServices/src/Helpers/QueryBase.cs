@@ -9,8 +9,6 @@ namespace SeldeZo.Application.Services.Helpers
     {
         protected readonly ConnectionStrings connectionStrings;
 
-        protected ConnectionStrings _connectionStrings => connectionStrings;
-
         protected string GarvaTecConnectionString => connectionStrings.GarvaTecConnectionString;
 
         public QueryBase(IOptions<ConnectionStrings> connectionStrings)

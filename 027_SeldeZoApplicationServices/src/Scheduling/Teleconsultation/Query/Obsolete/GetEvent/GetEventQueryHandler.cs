@@ -23,7 +23,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             GetEventQuery request,
             CancellationToken cancellationToken)
         {
-            await using SqlConnection connection = new SqlConnection(_connectionStrings.GarvaTecConnectionString);
+            await using SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // The query has no TOP clause, so all matching rows are read while only the first,
             // which is the newest by insert date, is kept.

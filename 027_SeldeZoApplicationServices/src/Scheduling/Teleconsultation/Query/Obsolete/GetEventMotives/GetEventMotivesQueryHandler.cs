@@ -26,7 +26,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             GetEventMotivesQuery request,
             CancellationToken cancellationToken)
         {
-            await using SqlConnection connection = new SqlConnection(_connectionStrings.GarvaTecConnectionString);
+            await using SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // splitOn ResourceId starts the MotiveImage at that column. MotiveImage has no
             // ResourceId member, so only FileName and Path are filled.

@@ -53,7 +53,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             CancellationToken cancellationToken
         )
         {
-            await using SqlConnection connection = new SqlConnection(_connectionStrings.GarvaTecConnectionString);
+            await using SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // Reading count(1) as bool turns any non-zero count into true, so duplicate person
             // rows still count as existing.

@@ -25,7 +25,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.Obsolet
             CancellationToken cancellationToken
         )
         {
-            await using SqlConnection connection = new SqlConnection(_connectionStrings.GarvaTecConnectionString);
+            await using SqlConnection connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
             // A missing teleconsultation maps to 0 here, because the result is a non-nullable int,
             // not null.
