@@ -12,7 +12,7 @@ namespace SeldeZo.API.Tests
     /// The rows of a hospital with an inpatient: a private-pay health system, an organization with its site and an
     /// organic unit, an inpatient area with a room and two beds, a nurse of the organization working in the area whose
     /// user sees every patient, and a patient staying in the first bed (the stay is also the clinical episode). Ids and
-    /// keys are 28xxx (issue 28); each seeding first removes what an earlier run left.
+    /// keys are 28xxx; each seeding first removes what an earlier run left.
     /// </summary>
     public static class InpatientHospital
     {

@@ -16,7 +16,7 @@ namespace SeldeZo.API.Tests
     /// The rows of a hospital with one agenda that the legacy-system stand-in books on: an organization, a user who
     /// sees every patient and agenda of it, a patient with a (private-pay) health plan, a clinical procedure, and a doctor's agenda open every
     /// day from 08:00 to 18:00 in 30-minute slots that offers the procedure, and the organization's rule that appointments
-    /// are not cancelled less than 12 hours ahead. Ids and keys are 22xxx (issue 22); each seeding first removes what an
+    /// are not cancelled less than 12 hours ahead. Ids and keys are 22xxx; each seeding first removes what an
     /// earlier run left.
     /// </summary>
     public class LegacyHospital

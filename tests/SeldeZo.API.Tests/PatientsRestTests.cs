@@ -19,7 +19,7 @@ using Xunit;
 
 namespace SeldeZo.API.Tests
 {
-    /// <summary>The rest of issue 26's jobs: a user's schedule of a patient's medication, the photo, the public and DS routes, the handy device, system and organization lists.</summary>
+    /// <summary>The rest of the patients and organizations jobs: a user's schedule of a patient's medication, the photo, the public and DS routes, the handy device, system and organization lists.</summary>
     [Collection(ApiHostCollection.Name)]
     public class PatientsRestTests
     {
@@ -286,7 +286,7 @@ SELECT '26000000-0000-0000-0000-000000000033', '26000000-0000-0000-0000-00000000
             Assert.Equal((HttpStatusCode)422, (await client.GetAsync("/api/v3/organizations.listHealthProfessionals?organizationId=2699")).StatusCode);
         }
 
-        /// <summary>On issue 27's rows: an organization offering a specialty for in-person visits.</summary>
+        /// <summary>On the scheduling and billing rows: an organization offering a specialty for in-person visits.</summary>
         [StandInFact]
         public async Task TheDsSpecialtiesOfAnOrganizationAreItsVisitSpecialties()
         {

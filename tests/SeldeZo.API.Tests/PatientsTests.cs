@@ -13,7 +13,7 @@ using Xunit;
 namespace SeldeZo.API.Tests
 {
     /// <summary>
-    /// Rows of issue 26's tests: an installation that sees every patient, an organization (2601, with a logo) and a user
+    /// Rows of the patients and organizations tests: an installation that sees every patient, an organization (2601, with a logo) and a user
     /// (2601) of it; inserted once, kept on later runs.
     /// </summary>
     public static class PatientsOrganizationsRows

@@ -13,7 +13,7 @@ using Xunit;
 namespace SeldeZo.API.Tests
 {
     /// <summary>
-    /// Rows of issue 27's tests (ids 27xx, keys 27000000-…): an organization that uses schedule owner agreements, its
+    /// Rows of the scheduling and billing tests (ids 27xx, keys 27000000-…): an organization that uses schedule owner agreements, its
     /// user and doctor (a schedule owner with working hours and an agreement with one insurer), a patient with a health
     /// plan of that insurer and an appointment, the organization's specialty offer, cancellation rule, kiosk with a
     /// shared and an own ticket series, slot type, wall panels, a payment slip of the doctor, an invoice of the

@@ -1,4 +1,4 @@
--- Patients, organizations, organic units, system lists and media: the objects and columns their SQL names (issue 26).
+-- Patients, organizations, organic units, system lists and media: the objects and columns their SQL names.
 
 IF SCHEMA_ID(N'M1MEDIA') IS NULL EXEC(N'CREATE SCHEMA [M1MEDIA];');
 GO

@@ -1,4 +1,4 @@
--- Mobile scheduling (issue 27): the schedule owner's name and title that the frequent health professionals search reads.
+-- Mobile scheduling: the schedule owner's name and title that the frequent health professionals search reads.
 ALTER TABLE [M1SYSTEM].[ViewScheduleOwners] ADD [Nome] nvarchar(max) NULL, [Titulo] nvarchar(max) NULL;
 GO
 

@@ -1,4 +1,4 @@
--- Scheduling (issue 27), what 0027 and 0030 leave out: the appointment details (public appointments.getDetails) read
+-- Scheduling, what 0027 and 0030 leave out: the appointment details (public appointments.getDetails) read
 -- the SOAP record's time and summary, the drug's dose, the prescriptions' and requests' issue states and documents.
 ALTER TABLE [CLI_INTERVINIENTES_CONTACTOS_UTENTES] ADD [Data_ins] datetime2 NULL;
 GO

@@ -1,4 +1,4 @@
--- Issue 28, the rest of the inpatient area's jobs.
+-- The rest of the inpatient area's jobs.
 
 -- The patient's street address the handy patient information reads (ViewCLI_UTENTES selects every column).
 ALTER TABLE [CLI_UTENTES] ADD [Morada_rua] nvarchar(max) NULL, [Morada_porta] nvarchar(max) NULL, [Morada_andar] nvarchar(max) NULL;
