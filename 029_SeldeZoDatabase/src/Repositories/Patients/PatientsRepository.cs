@@ -161,7 +161,7 @@ namespace SeldeZo.Database.Repositories.Patients
             // Clearing the date of death also clears the cause columns, so death data can only be
             // kept together with a date.
             UpdateDeceased(patient, patientEntity);
-            await UpdatdraraTroPlans(patient, patientEntity);
+            await UpdateHealthPlans(patient, patientEntity);
             await UpdateFamilyMembership(patient, patientEntity);
             await UpdateOccupationHealthCareAsync(patient, patientEntity);
             await UpdatePlaceOfBirthAsync(patient, patientEntity);
@@ -332,7 +332,7 @@ namespace SeldeZo.Database.Repositories.Patients
             var healthFinancialEntitiesOfPatient = this.dbContext.CliSistemasSaudeUtentes.Where(x => x.Pk_utente == patientEntity.Pk).ToList();
 
             // Only plans with Id 0 are treated as new; plans with a non-zero Id are left to
-            // UpdatdraraTroPlan.
+            // UpdateHealthPlan.
             foreach (var patientHealthPlan in patient.HealthPlans.Where(x => x.Id == 0))
             {
                 // Find existing patient financial entity
@@ -918,7 +918,7 @@ namespace SeldeZo.Database.Repositories.Patients
             await this.UpdateFamilyMember(patient, patientEntity, patient.FamilyMembership?.Mother, FamilyMemberRelationship.Mother);
         }
 
-        private async Task UpdatdraraTroPlan(Patient patient, CliUtentes patientEntity)
+        private async Task UpdateHealthPlan(Patient patient, CliUtentes patientEntity)
         {
             // Only plans flagged IsModified are rewritten. Plans with Id 0 still reach here if
             // flagged, but they match no stored row and are skipped by the null check.
@@ -986,13 +986,13 @@ namespace SeldeZo.Database.Repositories.Patients
         }
 
         /// <summary>
-        /// Starts UpdatdraraTroPlan without awaiting it, then runs AddHealthPlans at once, so both
+        /// Starts UpdateHealthPlan without awaiting it, then runs AddHealthPlans at once, so both
         /// enumerate patient.HealthPlans and work on the same context at the same time. Only the
         /// returned add task is awaited by UpdateAsync.
         /// </summary>
-        private Task UpdatdraraTroPlans(Patient patient, CliUtentes patientEntity)
+        private Task UpdateHealthPlans(Patient patient, CliUtentes patientEntity)
         {
-            this.UpdatdraraTroPlan(patient, patientEntity);
+            this.UpdateHealthPlan(patient, patientEntity);
             return this.AddHealthPlans(patient, patientEntity);
         }
 

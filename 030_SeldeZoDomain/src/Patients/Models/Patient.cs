@@ -347,7 +347,7 @@ namespace SeldeZo.Domain.Patients.Models
         /// Unknown Ids throw; the passed plan is only a carrier of values, and the stored instance
         /// is updated in place.
         /// </summary>
-        public void UpdatdraraTroPlan(PatientHealthPlan healthPlan)
+        public void UpdateHealthPlan(PatientHealthPlan healthPlan)
         {
             if (healthPlans.Any(x => x.Id == healthPlan.Id) == false)
             {

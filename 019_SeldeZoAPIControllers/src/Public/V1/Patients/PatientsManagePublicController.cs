@@ -17,7 +17,7 @@ using System.Threading.Tasks;
 using PeopleResidence = SeldeZo.Application.Services.Patients.Command.CreatePatient.Residence;
 using PeoplePatientContact = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientContact;
 using PeooleTaxNumber = SeldeZo.Application.Services.Patients.Command.CreatePatient.TaxNumber;
-using PeopldraraTroPlan = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientHealthPlan;
+using PeopleHealthPlan = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientHealthPlan;
 using PeopleIdentityDocument = SeldeZo.Application.Services.Patients.Command.CreatePatient.IdentityDocument;
 using PeopleFamilyMembership = SeldeZo.Application.Services.Patients.Command.CreatePatient.FamilyMembership;
 using PeopleOccupationalHealthcare = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientOccupationalHealthcare;
@@ -94,7 +94,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Patients
                     mapper.Map<PeopleResidence>(request.Residence),
                     mapper.Map<PeoplePatientContact>(request.Contacts),
                     mapper.Map<PeooleTaxNumber>(request.TaxNumber),
-                    mapper.Map<List<PeopldraraTroPlan>>(request.HealthPlans),
+                    mapper.Map<List<PeopleHealthPlan>>(request.HealthPlans),
                     mapper.Map<PeopleIdentityDocument>(request.IdentityDocument),
                     request.NationalHealthServiceNumber,
                     userSession.GetUserId(),

@@ -69,7 +69,7 @@ namespace SeldeZo.Application.Services.Patients.Command.UpdatePatientHealthPlan
 
 			// Only the factory-built model is applied; the start and end dates worked out above
 			// are not passed on from here.
-			patient.UpdatdraraTroPlan(healthPlanModel);
+			patient.UpdateHealthPlan(healthPlanModel);
 
 			// The repository update and the commit are separate steps, so nothing is persisted
 			// until CommitAsync succeeds.
