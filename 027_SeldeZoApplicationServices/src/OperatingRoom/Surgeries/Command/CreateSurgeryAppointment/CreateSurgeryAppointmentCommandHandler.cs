@@ -173,13 +173,13 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.CreateSur
 
             // With no episode row every tuple field is null. That adds both invalid_episode and
             // invalid_patient.
-            var surgeryEpisode = await connection.QueryFirstOrDefaultAsync<(Guid? surverhbEpisodePk, int? patientId, Guid? appointmentPk)>(@"
+            var surgeryEpisode = await connection.QueryFirstOrDefaultAsync<(Guid? surgeryEpisodePk, int? patientId, Guid? appointmentPk)>(@"
             SELECT cec.Pk, cu.M1SysClKey, cec.Pk_marcacao
                 FROM dbo.CLI_EPISODIOS_CIRURGICOS cec
                          INNER JOIN dbo.CLI_UTENTES cu ON cec.Pk_utente = cu.Pk
                 WHERE cec.M1SysClKey = @episodeId", new { request.EpisodeId });
 
-            if (!surgeryEpisode.surverhbEpisodePk.HasValue && !surgeryEpisode.surverhbEpisodePk.HasValue)
+            if (!surgeryEpisode.surgeryEpisodePk.HasValue && !surgeryEpisode.surgeryEpisodePk.HasValue)
             {
                 serviceErrorDetails.Add(new ServiceErrorDetail(CreateSurgeryAppointmentCommandErrorCode.invalid_episode));
             }
