@@ -16,14 +16,14 @@ using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
 using PeopleResidence = SeldeZo.Application.Services.Patients.Command.CreatePatient.Residence;
 using PeoplePatientContact = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientContact;
-using PeooleTaxNumber = SeldeZo.Application.Services.Patients.Command.CreatePatient.TaxNumber;
+using PeopleTaxNumber = SeldeZo.Application.Services.Patients.Command.CreatePatient.TaxNumber;
 using PeopleHealthPlan = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientHealthPlan;
 using PeopleIdentityDocument = SeldeZo.Application.Services.Patients.Command.CreatePatient.IdentityDocument;
 using PeopleFamilyMembership = SeldeZo.Application.Services.Patients.Command.CreatePatient.FamilyMembership;
 using PeopleOccupationalHealthcare = SeldeZo.Application.Services.Patients.Command.CreatePatient.PatientOccupationalHealthcare;
 using UpPeopleResidence = SeldeZo.Application.Services.Patients.Command.UpdatePatient.Residence;
 using UpPeoplePatientContact = SeldeZo.Application.Services.Patients.Command.UpdatePatient.PatientContact;
-using UpPeooleTaxNumber = SeldeZo.Application.Services.Patients.Command.UpdatePatient.TaxNumber;
+using UpPeopleTaxNumber = SeldeZo.Application.Services.Patients.Command.UpdatePatient.TaxNumber;
 using UpPeopleIdentityDocument = SeldeZo.Application.Services.Patients.Command.UpdatePatient.IdentityDocument;
 using UpPeopleFamilyMembership = SeldeZo.Application.Services.Patients.Command.UpdatePatient.FamilyMembership;
 using API.Configuration.Helpers.Swagger;
@@ -93,7 +93,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Patients
                     request.CountryOfBirthCode,
                     mapper.Map<PeopleResidence>(request.Residence),
                     mapper.Map<PeoplePatientContact>(request.Contacts),
-                    mapper.Map<PeooleTaxNumber>(request.TaxNumber),
+                    mapper.Map<PeopleTaxNumber>(request.TaxNumber),
                     mapper.Map<List<PeopleHealthPlan>>(request.HealthPlans),
                     mapper.Map<PeopleIdentityDocument>(request.IdentityDocument),
                     request.NationalHealthServiceNumber,
@@ -182,7 +182,7 @@ namespace SeldeZo.API.Controllers.Public.V1.Patients
                     request.ModifiedFields.Contains(nameof(request.CountyOfBirthCode)) ? DomainPartialUpdate.WithData(request.CountyOfBirthCode) : null,
                     request.ModifiedFields.Contains(nameof(request.DistrictOfBirthCode)) ? DomainPartialUpdate.WithData(request.DistrictOfBirthCode) : null,
                     request.ModifiedFields.Contains(nameof(request.RegistrationDate)) ? DomainPartialUpdate.WithData(request.RegistrationDate) : null,
-                    request.ModifiedFields.Contains(nameof(request.TaxNumber)) ? DomainPartialUpdate.WithData(new UpPeooleTaxNumber(
+                    request.ModifiedFields.Contains(nameof(request.TaxNumber)) ? DomainPartialUpdate.WithData(new UpPeopleTaxNumber(
                         request.TaxNumber?.ModifiedFields.Contains(nameof(request.TaxNumber.Number)) ?? false ? DomainPartialUpdate.WithData(request.TaxNumber.Number) : null,
                         request.TaxNumber?.ModifiedFields.Contains(nameof(request.TaxNumber.CountryCode)) ?? false ? DomainPartialUpdate.WithData(request.TaxNumber.CountryCode) : null
                     )) : null
