@@ -107,7 +107,7 @@ WHERE
             // Every other entry at or after the chosen slot moves back one. Example: with entries
             // numbered 1, 2, 3 and a new patient at 2, the old 2 and 3 become 3 and 4. Entries
             // with no appointment are always included.
-            foreach (var waitingRoom in allWaitingRoom.Where(x => (!x.AppointmentPk.HasValue || x.AppointmentPk.HasValue && x.AppointmentPk.GetValueOrDefault() != appointment.Pk) && (int?) x.OrderNumber >= waitingRoomPatient.OrderNumber.Value))
+            foreach (var waitingRoom in allWaitingRoom.Where(x => (!x.AppointmentPk.HasValue || x.AppointmentPk.HasValue && x.AppointmentPk.GetValueOrDefault() != appointment.Pk) && x.OrderNumber >= waitingRoomPatient.OrderNumber.Value))
             {
                 waitingRoom.IncrementOrder();
                 await waitingRoomsRepository.UpdateAsync(waitingRoom);
@@ -195,7 +195,7 @@ WHERE
             {
                 var allWaitingRoom = await waitingRoomsRepository.GetByWaitingRoomPkAsync((Guid)waitingRoom.WaitingRoomPk);
                 // Only entries strictly after the removed position are renumbered.
-                foreach (var item in allWaitingRoom.Where(x => (int?)x.OrderNumber > (int?)waitingRoom.OrderNumber))
+                foreach (var item in allWaitingRoom.Where(x => x.OrderNumber > waitingRoom.OrderNumber))
                 {
                     item.SetOrder(item.OrderNumber--);
                     await waitingRoomsRepository.UpdateAsync(item);
@@ -221,7 +221,7 @@ WHERE
             if (waitingRoom.WaitingRoomPk != null && waitingRoom.OrderNumber != null && waitingRoom.OrderNumber > -1)
             {
                 var allWaitingRoom = await waitingRoomsRepository.GetByWaitingRoomPkAsync((Guid)waitingRoom.WaitingRoomPk);
-                foreach (var item in allWaitingRoom.Where(x => (int?)x.OrderNumber > (int?) waitingRoom.OrderNumber))
+                foreach (var item in allWaitingRoom.Where(x => x.OrderNumber > waitingRoom.OrderNumber))
                 {
                     item.SetOrder(item.OrderNumber--);
                     await waitingRoomsRepository.UpdateAsync(item);

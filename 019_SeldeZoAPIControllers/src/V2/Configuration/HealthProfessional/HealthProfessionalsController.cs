@@ -138,7 +138,7 @@ namespace SeldeZo.API.Controllers.V2.Configuration.HealthProfessional
                                     request.ModifiedFields.Contains("ShortName") ? DomainPartialUpdate.WithData(request.ShortName) : null,
                                     request.ModifiedFields.Contains("DateOfBirth") ? DomainPartialUpdate.WithData(request.DateOfBirth) : null,
                                     request.ModifiedFields.Contains("Gender") ? DomainPartialUpdate.WithData((Gender)request.Gender) : null,
-                                    request.ModifiedFields.Contains("PersonTypeId") ? DomainPartialUpdate.WithData((Guid)request.PersonTypeId) : null,
+                                    request.ModifiedFields.Contains("PersonTypeId") ? DomainPartialUpdate.WithData(request.PersonTypeId) : null,
                                     request.ModifiedFields.Contains("OrganicUnitIds") ? DomainPartialUpdate.WithData(request.OrganicUnitIds) : null,
                                     request.ModifiedFields.Contains("Title") ? DomainPartialUpdate.WithData(request.Title) : null,
                                     request.ModifiedFields.Contains("Photo") ? DomainPartialUpdate.WithData(request.Photo) : null,

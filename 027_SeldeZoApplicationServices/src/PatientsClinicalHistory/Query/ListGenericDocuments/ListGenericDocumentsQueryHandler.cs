@@ -112,7 +112,7 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListGeneric
                     }
                     else
                     {
-                        if (!await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, (long)request.PatientId))
+                        if (!await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, request.PatientId))
                         {
                             return ServiceResponseWithSuccessOrError<PagedModel<ListGenericDocuments>, ListGenericDocumentsQueryErrorCode>.Error(message: "The user don't have access to the patient.",
                                 errors: new ServiceErrorDetail<ListGenericDocumentsQueryErrorCode>(code: ListGenericDocumentsQueryErrorCode.invalid_patient, invalidValues:

@@ -72,7 +72,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       // non-null.
       if (!await this.validationOfExistenceService.AppointmentExistsAsync(request.SurgeryAppointmentId))
       {
-        this.logger.LogWarning("Unable to reschedule surgery appointment because appointment {AppointmentId} doesn't exist", (object) request.SurgeryAppointmentId);
+        this.logger.LogWarning("Unable to reschedule surgery appointment because appointment {AppointmentId} doesn't exist", request.SurgeryAppointmentId);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_surgery_appointment, new string[1]
         {
           request.SurgeryAppointmentId.ToString()
@@ -83,7 +83,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       // the appointment's current owner.
       if (!await this.userPermissionService.UserHasAccessToScheduleOwnerAsync(request.InsertUser, request.PkScheduleOwner))
       {
-        this.logger.LogWarning("Unable to reschedule surgery appointment because user {UserId} doesn't have access to schedule owner {PkScheduleOwner}", (object) request.InsertUser, (object) request.PkScheduleOwner);
+        this.logger.LogWarning("Unable to reschedule surgery appointment because user {UserId} doesn't have access to schedule owner {PkScheduleOwner}", request.InsertUser, request.PkScheduleOwner);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_schedule_owner, new string[2]
         {
           request.InsertUser.ToString(),
@@ -92,7 +92,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       }
       if (request.Duration <= 0)
       {
-        this.logger.LogWarning("Unable to reschedule surgery appointment because the duration value {Duration} is invalid", (object) request.Duration);
+        this.logger.LogWarning("Unable to reschedule surgery appointment because the duration value {Duration} is invalid", request.Duration);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_duration, request.Duration.ToString()));
       }
       SeldeZo.Domain.OperatingRoom.Models.SurgeryEpisode surgeryEpisode = await this.surgeryEpisodesRepository.GetByIdAsync(request.SurgeryEpisodeId);
@@ -110,7 +110,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       // An episode with no linked appointment never matches, so it is rejected here as well.
       if (appointmentId != id || !source.Contains(appointment.PatientPresenceState))
       {
-        this.logger.LogWarning("Unable to reschedule surgery appointment because appointment {AppointmentId} is in an invalid state", (object) request.SurgeryAppointmentId);
+        this.logger.LogWarning("Unable to reschedule surgery appointment because appointment {AppointmentId} is in an invalid state", request.SurgeryAppointmentId);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_surgery_appointment_state, new string[2]
         {
           request.SurgeryAppointmentId.ToString(),
@@ -121,7 +121,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       // afterwards, the transfer is not undone by this handler.
       if (!await this.legacyService.TransferAppointmentAsync(appointment.Id, request.StartDateTime, request.Duration, request.PkScheduleOwner, TransferAppointmentMotive.OTHER, request.InsertUser))
       {
-        this.logger.LogWarning("Unable to reschedule surgery appointment {AppointmentId}: The method TransferAppointment return false", (object) request.SurgeryAppointmentId);
+        this.logger.LogWarning("Unable to reschedule surgery appointment {AppointmentId}: The method TransferAppointment return false", request.SurgeryAppointmentId);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.error_transfering_surgery_appointment, new string[0]));
       }
       SeldeZo.Domain.Patients.Models.Patient patient = await this.patientsRepository.GetByIdAsync(appointment.PatientId);
@@ -129,7 +129,7 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
       // only by the following commit.
       this.patientMovementRepository.Add(new PatientMovement(PatientPresenceState.AppointmentTransferred, request.InsertUser, appointment, patient));
       await this.unitOfWork.CommitAsync();
-      this.logger.LogInformation("Rescheduled surgery appointment {AppointmentId}", (object) appointment.Id);
+      this.logger.LogInformation("Rescheduled surgery appointment {AppointmentId}", appointment.Id);
       return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Success(true);
     }
   }
