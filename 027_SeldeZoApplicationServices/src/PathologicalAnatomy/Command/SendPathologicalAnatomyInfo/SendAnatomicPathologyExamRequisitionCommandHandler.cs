@@ -18,6 +18,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using SeldeZo.Domain.Shared.Common.Models;
 using SeldeZo.Domain.Shared.Common.Models.ExternalConectors;
+using SeldeZo.Domain.Shared.Models.Enums;
 
 
 namespace SeldeZo.Application.Services.PathologicalAnatomy.Command.SendPathologicalAnatomyInfo
@@ -117,7 +118,7 @@ namespace SeldeZo.Application.Services.PathologicalAnatomy.Command.SendPathologi
                     var linkExternalExamRequest =
                         await this.externalConectorClinicalActPatientLinkRepository.GetAsync(
                                 anatomicPathologyRequisition.PatientClinicalRequisition.PkPatientClinicalProcedure, 
-                                (short)32);
+                                (short)ExternalConector.IMP);
 
                     // Only one link per procedure and connector code 32 is kept. An existing link
                     // is updated in place, so repeated sends do not add rows.
@@ -132,7 +133,7 @@ namespace SeldeZo.Application.Services.PathologicalAnatomy.Command.SendPathologi
                     {
                         //add
                         linkExternalExamRequest = ExternalConectorPatientClinicalProcedureLink.Load(
-                            (short)32, 
+                            (short)ExternalConector.IMP, 
                             anatomicPathologyRequisition.PatientClinicalRequisition.PkPatientClinicalProcedure, 
                             DateTime.Now, 
                             result.Model.ExternalPatientClinicalProcedureNumber, 
