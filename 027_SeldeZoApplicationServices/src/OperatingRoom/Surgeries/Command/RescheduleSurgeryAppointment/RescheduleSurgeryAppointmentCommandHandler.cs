@@ -105,10 +105,8 @@ namespace SeldeZo.Application.Services.OperatingRoom.Surgeries.Command.Reschedul
         PatientPresenceState.NotArrived,
         PatientPresenceState.AppointmentScheduled
       };
-      long? appointmentId = surgeryEpisode.AppointmentId;
-      long id = appointment.Id;
       // An episode with no linked appointment never matches, so it is rejected here as well.
-      if (appointmentId != id || !source.Contains(appointment.PatientPresenceState))
+      if (surgeryEpisode.AppointmentId != appointment.Id || !source.Contains(appointment.PatientPresenceState))
       {
         this.logger.LogWarning("Unable to reschedule surgery appointment because appointment {AppointmentId} is in an invalid state", request.SurgeryAppointmentId);
         return ServiceResponseWithSuccessOrError<bool, RescheduleSurgeryAppointmentCommandErrorCode>.Error(new ServiceErrorDetail<RescheduleSurgeryAppointmentCommandErrorCode>(RescheduleSurgeryAppointmentCommandErrorCode.invalid_surgery_appointment_state, new string[2]
