@@ -9,7 +9,7 @@ using SeldeZo.Domain.Scheduling.Repositories;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using SeldeZo.Domain.Shared.Common;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using Xunit;
 
 namespace SeldeZo.Application.Services.Tests.Part2

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using Xunit;

@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using System.Threading.Tasks;
 using Dapper;
 using Microsoft.Extensions.Options;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.CrossCutting.Settings;
 using Xunit;
 

@@ -11,7 +11,7 @@ using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Models.Enums;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using Xunit;
 using PatientContactChange = SeldeZo.Application.Services.Patients.Command.UpdatePatient.PatientContact;
 

@@ -5,7 +5,7 @@ using Microsoft.Extensions.DependencyInjection;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.CreateAppointmentTeleconsultation;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1
+namespace SeldeZo.Application.Services.Tests.Handlers
 {
     public class HandlerWiringTests
     {

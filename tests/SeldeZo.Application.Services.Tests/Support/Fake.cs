@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Support
+namespace SeldeZo.Application.Services.Tests.Support
 {
     /// <summary>
     /// An interface implementation for tests: records every call, answers the methods given with

@@ -4,7 +4,7 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
 using SeldeZo.Domain.Shared.Models;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
+namespace SeldeZo.Application.Services.Tests.Teleconsultation
 {
     /// <summary>
     /// Teleconsultations as the domain creates them: for now (straight into the room) or

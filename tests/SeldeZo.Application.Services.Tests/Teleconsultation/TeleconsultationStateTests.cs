@@ -4,7 +4,7 @@ using API.UnitOfWork;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetConfirmPatient;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.StartTeleconsultation;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.UpdateTeleconsultationWaitingTime;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models.Enums;
@@ -13,7 +13,7 @@ using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Domain.Shared.Infrastructure;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
+namespace SeldeZo.Application.Services.Tests.Teleconsultation
 {
     public class TeleconsultationStateTests
     {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using API.UnitOfWork;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddPersonToCall;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Apps.Repositories;
@@ -16,7 +16,7 @@ using SeldeZo.Domain.Shared.Infrastructure;
 using SeldeZo.Domain.Shared.Models.Enums;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
+namespace SeldeZo.Application.Services.Tests.Teleconsultation
 {
     public class AddPersonToCallTests
     {

@@ -10,7 +10,7 @@ using SeldeZo.Application.Services.Apps.Common.Models;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Models;
 using SeldeZo.Application.Services.Shared.Definitions.Common;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Apps.Repositories;
@@ -18,7 +18,7 @@ using SeldeZo.Domain.Patients.Models;
 using SeldeZo.Domain.Shared.Models.Enums;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Apps
+namespace SeldeZo.Application.Services.Tests.Apps
 {
     public class PairingCodeTests
     {

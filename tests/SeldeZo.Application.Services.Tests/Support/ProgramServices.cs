@@ -9,7 +9,7 @@ using SeldeZo.Application.Services.Shared.Definitions.Common;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.CrossCutting.Settings.Settings;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Support
+namespace SeldeZo.Application.Services.Tests.Support
 {
     /// <summary>
     /// The application services as 019's Startup joins them (Configurations.MediatR: handlers of the

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using API.UnitOfWork;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.CreateTeleconsultationCommunication;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Domain.Apps.Infrastructure;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
@@ -19,7 +19,7 @@ using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Models.Enums;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
+namespace SeldeZo.Application.Services.Tests.Teleconsultation
 {
     /// <summary>
     /// A communication moment reaches the communications service member of that moment, which reads

@@ -2,7 +2,7 @@ using AutoMapper;
 using SeldeZo.Application.Services.Helpers;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1
+namespace SeldeZo.Application.Services.Tests.Helpers
 {
     public class MappingProfileTests
     {

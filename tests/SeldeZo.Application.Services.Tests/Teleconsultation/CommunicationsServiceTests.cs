@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common;
-using SeldeZo.Application.Services.Tests.Part1.Support;
+using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Apps.Repositories;
@@ -13,7 +13,7 @@ using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Models.Enums;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part1.Teleconsultation
+namespace SeldeZo.Application.Services.Tests.Teleconsultation
 {
     /// <summary>
     /// The communications service as the program registers it (the *Service scan).
