@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using SeldeZo.Application.Services.Patients.Common;
 using SeldeZo.Application.Services.Scheduling.Appointment.Query.ListAppointments;
 using SeldeZo.Application.Services.Shared.SystemLists.Query.ListClinicalProcedures;
-using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Apps.Repositories;

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using API.Services.Responses;
 using API.UnitOfWork;
 using SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.AddPatientMovement;
-using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Domain.ClinicalEpisodes.Models;
 using SeldeZo.Domain.ClinicalEpisodes.Repositories;
 using SeldeZo.Domain.DayCareHospital.Hemodialysis;

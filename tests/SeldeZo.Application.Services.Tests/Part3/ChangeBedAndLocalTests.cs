@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using SeldeZo.Application.Services.Inpatient.Patient.Command.ChangeBed;
 using SeldeZo.Application.Services.Inpatient.Patient.Common;
 using SeldeZo.Application.Services.LocalsOrganization.Query.GetLocalOrganization;
-using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Domain.Apps.Models;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.LocalsOrganization.Repositories;

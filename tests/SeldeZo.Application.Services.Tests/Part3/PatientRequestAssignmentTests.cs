@@ -7,7 +7,7 @@ using Dapper;
 using Microsoft.Extensions.Options;
 using SeldeZo.Application.Services.Inpatient.Professional.Command.AcceptPatientRequest;
 using SeldeZo.Application.Services.Inpatient.Professional.Common;
-using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Apps.Infrastructure;
 using SeldeZo.Domain.Apps.Repositories;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using SeldeZo.Application.Services.Inpatient.Patient.Query.GetPatientRequestGenericNotification;
 using SeldeZo.Application.Services.OperatingRoom.Surgeries.Query.GetSurgeryEpisodeState;
-using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Domain.Apps.Models.Enums;
 using SeldeZo.Domain.Shared.Legacy.Infrastructure;
 using SeldeZo.Domain.Shared.Legacy.Models;

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using SeldeZo.Application.Services.Tests.Part2;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Application.Services.Wall.Configuration.Query.ListSectors;
 using SeldeZo.Application.Services.Wall.Query;
 using SeldeZo.Domain.Shared.Common;

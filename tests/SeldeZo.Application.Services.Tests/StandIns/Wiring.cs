@@ -4,7 +4,7 @@ using Microsoft.Extensions.DependencyInjection;
 using SeldeZo.Application.Services.Helpers;
 using SeldeZo.CrossCutting.Settings;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.StandIns
 {
     /// <summary>
     /// Joins handlers the way the API does (MediatR over the application assembly), with the

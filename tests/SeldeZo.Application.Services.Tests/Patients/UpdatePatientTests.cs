@@ -15,7 +15,7 @@ using SeldeZo.Application.Services.Tests.Support;
 using Xunit;
 using PatientContactChange = SeldeZo.Application.Services.Patients.Command.UpdatePatient.PatientContact;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.Patients
 {
     /// <summary>
     /// UpdatePatientCommand through its handler and the patient validator service; the mobile

@@ -12,7 +12,7 @@ using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Application.Services.Tests.Support;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.Billing
 {
     /// <summary>
     /// CreateClaimCommand through its handler and the claims service; the claim provider

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading.Tasks;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.StandIns
 {
     /// <summary>
     /// Stand-in for a repository or service interface: members set with On answer with the given

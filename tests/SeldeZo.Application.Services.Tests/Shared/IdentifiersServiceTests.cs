@@ -1,9 +1,10 @@
 using System;
 using System.Threading.Tasks;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Domain.Shared.Common;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.Shared
 {
     /// <summary>
     /// IdentifiersService against the stand-in: API ids are the records' M1SysClKey, storage keys

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using SeldeZo.Application.Services.Tests.StandIns;
 using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Application.Services.Scheduling.Appointment.Common;
 using SeldeZo.Domain.Scheduling.Appointment.Models.Enums;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.Scheduling
 {
     /// <summary>
     /// The vacancy search service as the program binds it (what GetFrequentHealthProfessionalsQuery

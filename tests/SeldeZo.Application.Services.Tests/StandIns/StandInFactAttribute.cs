@@ -7,7 +7,7 @@ using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.CrossCutting.Settings;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part2
+namespace SeldeZo.Application.Services.Tests.StandIns
 {
     /// <summary>
     /// A test that reads the database: it runs where SQLSERVER_STANDIN holds the connection string
