@@ -11,7 +11,7 @@ using SeldeZo.Domain.DayCareHospital.Hemodialysis.Enums;
 using SeldeZo.Domain.DayCareHospital.Hemodialysis.Model;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part3
+namespace SeldeZo.Application.Services.Tests.DayCareHospital
 {
     /// <summary>
     /// A hemodialysis movement is built by the factory of its movement type, with the movement type

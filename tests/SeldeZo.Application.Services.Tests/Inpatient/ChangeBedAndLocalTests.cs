@@ -9,7 +9,7 @@ using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.LocalsOrganization.Repositories;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part3
+namespace SeldeZo.Application.Services.Tests.Inpatient
 {
     public class ChangeBedAndLocalTests
     {

@@ -16,7 +16,7 @@ using SeldeZo.Domain.Inpatient.Repositories;
 using SeldeZo.Domain.Shared.Common;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part3
+namespace SeldeZo.Application.Services.Tests.Inpatient
 {
     /// <summary>
     /// A patient request is assigned once it is in the Assigned state; it is assigned to a user

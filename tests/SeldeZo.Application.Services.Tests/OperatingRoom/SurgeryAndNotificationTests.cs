@@ -10,7 +10,7 @@ using SeldeZo.Domain.Shared.Legacy.Models.Enums;
 using Xunit;
 using LegacyState = SeldeZo.Domain.Shared.Legacy.Models.SurgeryEpisodeState;
 
-namespace SeldeZo.Application.Services.Tests.Part3
+namespace SeldeZo.Application.Services.Tests.OperatingRoom
 {
     public class SurgeryAndNotificationTests
     {

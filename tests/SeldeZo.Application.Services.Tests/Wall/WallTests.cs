@@ -6,7 +6,7 @@ using SeldeZo.Application.Services.Wall.Query;
 using SeldeZo.Domain.Shared.Common;
 using Xunit;
 
-namespace SeldeZo.Application.Services.Tests.Part3
+namespace SeldeZo.Application.Services.Tests.Wall
 {
     /// <summary>
     /// The wall runs only stored procedures that exist, looked up by their bare names, for users
