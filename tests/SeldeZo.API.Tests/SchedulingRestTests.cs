@@ -258,6 +258,25 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
         }
 
         [StandInFact]
+        public async Task APhoneAppointmentThatGivesUpLeavesItsPlacesWaitingRoomAndThePatientsAfterItMoveUp()
+        {
+            var client = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.scheduling.appointment");
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            // Phone appointments 2733 and 2734, first and second in the waiting room of place 2731
+            connection.Execute(@"DELETE FROM ORG_SALAS_ESPERA WHERE Pk IN (@k17, @k18);
+IF NOT EXISTS (SELECT 1 FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = 2733)
+INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_agenda, Pk_utente, Pk_organizacao, Inicio, Fim, Pk_estado_presenca_utente, Tipo_contacto, Pk_pessoa)
+VALUES (@k15, 0, 2733, @doctor, @patient, @organization, '2030-01-12 10:00', '2030-01-12 10:30', 1, 4, @doctor), (@k16, 0, 2734, @doctor, @patient, @organization, '2030-01-12 10:30', '2030-01-12 11:00', 1, 4, @doctor);
+INSERT INTO ORG_SALAS_ESPERA (Pk, Pk_marcacao, Pk_local, Num_ordem, Pk_utente, Hora_entrada) VALUES (@k17, @k15, @place, 1, @patient, '2030-01-12 09:50'), (@k18, @k16, @place, 2, @patient, '2030-01-12 09:55');",
+                new { k15 = Key(15), k16 = Key(16), k17 = Key(17), k18 = Key(18), place = Key(14), doctor = SchedulingBillingRows.Doctor, patient = SchedulingBillingRows.Key(8), organization = SchedulingBillingRows.Key(2) });
+
+            await ModelAsync(await client.PostAsync("/api/v1/m1/scheduling/appointments.cancelSOAPAppointment", Json(new { appointmentId = 2733, cancelReasonId = 1 })));
+
+            Assert.Equal(0, connection.ExecuteScalar<int>("SELECT COUNT(*) FROM ORG_SALAS_ESPERA WHERE Pk = @pk", new { pk = Key(17) }));
+            Assert.Equal(1, connection.ExecuteScalar<int>("SELECT Num_ordem FROM ORG_SALAS_ESPERA WHERE Pk = @pk", new { pk = Key(18) }));
+        }
+
+        [StandInFact]
         public async Task AClaimIsSimulatedForAnAppUsersPlanCancelledAndCreated()
         {
             var client = Client(new Dictionary<string, object> { ["m1_appuser_id"] = "2731" }, "ds.billing.claims");

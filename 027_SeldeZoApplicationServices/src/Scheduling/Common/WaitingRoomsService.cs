@@ -197,7 +197,7 @@ WHERE
                 // Only entries strictly after the removed position are renumbered.
                 foreach (var item in allWaitingRoom.Where(x => x.OrderNumber > waitingRoom.OrderNumber))
                 {
-                    item.SetOrder(item.OrderNumber--);
+                    item.SetOrder(--item.OrderNumber);
                     await waitingRoomsRepository.UpdateAsync(item);
                 }
             }
@@ -223,7 +223,7 @@ WHERE
                 var allWaitingRoom = await waitingRoomsRepository.GetByWaitingRoomPkAsync((Guid)waitingRoom.WaitingRoomPk);
                 foreach (var item in allWaitingRoom.Where(x => x.OrderNumber > waitingRoom.OrderNumber))
                 {
-                    item.SetOrder(item.OrderNumber--);
+                    item.SetOrder(--item.OrderNumber);
                     await waitingRoomsRepository.UpdateAsync(item);
                 }
             }
