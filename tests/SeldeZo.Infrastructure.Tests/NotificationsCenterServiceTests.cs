@@ -122,6 +122,30 @@ namespace SeldeZo.Infrastructure.Tests
             Assert.Equal(0, Enqueued);
         }
 
+        [Fact]
+        public async Task An_unregistered_apple_token_keeps_its_reason()
+        {
+            using var apns = new LocalHttpServer();
+            using var key = System.Security.Cryptography.RSA.Create(2048);
+            using var certificate = new System.Security.Cryptography.X509Certificates.CertificateRequest("CN=infra-tests-apns", key,
+                System.Security.Cryptography.HashAlgorithmName.SHA256, System.Security.Cryptography.RSASignaturePadding.Pkcs1)
+                .CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
+            using var broker = new ApnsPushBroker<object>(false, certificate, "bundle");
+            Environment.SetEnvironmentVariable(PushServiceEndpoints.ApnsDevelopmentVariable, apns.BaseUrl);
+            apns.Reply(410, @"{""reason"":""Unregistered"",""timestamp"":1459948800000}");
+            try
+            {
+                var result = await broker.Send(new AppNotificationItem(1, Domain.Apps.Models.Enums.NotificationType.VideoCall, "Video call", "The doctor is calling", null, "token-1"));
+
+                Assert.True(result.HasError);
+                Assert.Equal("Unregistered", result.ReasonCode);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(PushServiceEndpoints.ApnsDevelopmentVariable, null);
+            }
+        }
+
         public void Dispose()
         {
             Environment.SetEnvironmentVariable(PushServiceEndpoints.FcmVariable, null);

@@ -12,7 +12,10 @@ namespace SeldeZo.Infrastructure.Teleconsultation.Notification.Apns
         [JsonProperty("reason")]
         public string ReasonCode { get; set; }
 
+        /// <summary>
+        /// Milliseconds since the epoch, sent with Unregistered.
+        /// </summary>
         [JsonProperty("timestamp")]
-        public DateTime Timestamp { get; set; }
+        public long Timestamp { get; set; }
     }
 }
