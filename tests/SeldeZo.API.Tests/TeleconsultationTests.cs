@@ -258,6 +258,22 @@ VALUES (0, @appUserId, @date, 'Dor de cabeca', 0, 2501, 0, 'TC25', 'room-25', 1,
         }
 
         [StandInFact]
+        public async Task AnAppUserNotPairedWithThePatientIsNotAddedAsARelative()
+        {
+            using var connection = Open();
+            var teleconsultationId = await TeleconsultationAsync(connection, await PairedAppUserAsync());
+            var stranger = await AppUserAsync("259001");
+            var body = Json(new { teleconsultationId, participantId = stranger, participantType = 2 });
+
+            var m1 = await ModelAsync(await fixture.CreateClient("m1.scheduling.teleconsultation").PostAsync("/api/v1/m1/scheduling/teleconsultations.video.addParticipant", body), HttpStatusCode.UnprocessableEntity);
+            var v3 = await ModelAsync(await fixture.CreateClient("scheduling.teleconsultation").PostAsync("/api/v3/scheduling/teleconsultations.video.addParticipant", body), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("Participant doesn't exist", m1.GetProperty("details")[0].GetProperty("description").GetString());
+            Assert.Equal("Participant not found", v3.GetProperty("message").GetString());
+            Assert.Equal(0, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TELECONSULTATION.TeleconsultationVideoParticipant WHERE PkTeleconsultation = @teleconsultationId", new { teleconsultationId }));
+        }
+
+        [StandInFact]
         public async Task ATriageIsCreatedForThePatientsAppUserAndListed()
         {
             using var connection = Open();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using API.Services.Responses;
@@ -26,6 +27,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
         private readonly ITeleconsultationsRepository teleconsultationsRepository;
         private readonly IPatientsRepository patientsRepository;
         private readonly IAppUsersRepository appUsersRepository;
+        private readonly IAppUserPatientsRepository appUserPatientsRepository;
         private readonly ITeleconsultationVideoParticipantRepository teleconsultationVideoParticipantRepository;
         private readonly IUnitOfWork unitOfWork;
         private readonly ILogger<AddTeleconsultationParticipantCommandHandler> logger;
@@ -37,6 +39,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
             ITeleconsultationsRepository teleconsultationsRepository,
             IPatientsRepository patientsRepository,
             IAppUsersRepository appUsersRepository,
+            IAppUserPatientsRepository appUserPatientsRepository,
             ITeleconsultationVideoParticipantRepository teleconsultationVideoParticipantRepository,
             IUnitOfWork unitOfWork,
             ILogger<AddTeleconsultationParticipantCommandHandler> logger)
@@ -46,6 +49,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
             this.teleconsultationsRepository = teleconsultationsRepository;
             this.patientsRepository = patientsRepository;
             this.appUsersRepository = appUsersRepository;
+            this.appUserPatientsRepository = appUserPatientsRepository;
             this.teleconsultationVideoParticipantRepository = teleconsultationVideoParticipantRepository;
             this.unitOfWork = unitOfWork;
             this.logger = logger;
@@ -118,6 +122,14 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.AddTe
                         if (appRelative == null)
                         {
                             logger.LogWarning("Couldn't add participant to teleconsultation because relative {RelativeId} doesn't exist", request.ParticipantId);
+                            return ServiceResponseWithSuccessOrError<string, AddTeleconsultationParticipantCommandErrorCode>.Error(
+                                new ServiceErrorDetail<AddTeleconsultationParticipantCommandErrorCode>(
+                                    AddTeleconsultationParticipantCommandErrorCode.invalid_participant));
+                        }
+
+                        if (!(await appUserPatientsRepository.ListByAppUserIdAsync(appRelative.Id)).Any(x => x.PatientId == teleconsultation.PaymentPatientId))
+                        {
+                            logger.LogWarning("Couldn't add participant to teleconsultation because relative {RelativeId} isn't paired with the teleconsultation patient {PatientId}", request.ParticipantId, teleconsultation.PaymentPatientId);
                             return ServiceResponseWithSuccessOrError<string, AddTeleconsultationParticipantCommandErrorCode>.Error(
                                 new ServiceErrorDetail<AddTeleconsultationParticipantCommandErrorCode>(
                                     AddTeleconsultationParticipantCommandErrorCode.invalid_participant));

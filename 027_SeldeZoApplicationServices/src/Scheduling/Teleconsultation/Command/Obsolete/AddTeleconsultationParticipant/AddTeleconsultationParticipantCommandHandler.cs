@@ -9,6 +9,7 @@ using SeldeZo.Domain.Scheduling.Teleconsultation.Repositories;
 using MediatR;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using SeldeZo.CrossCutting.Settings;
@@ -24,6 +25,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
         private readonly ITeleconsultationsRepository teleconsultationsRepository;
         private readonly IPatientsRepository patientsRepository;
         private readonly IAppUsersRepository appUsersRepository;
+        private readonly IAppUserPatientsRepository appUserPatientsRepository;
         private readonly ITeleconsultationVideoParticipantRepository teleconsultationVideoParticipantRepository;
         private readonly IUnitOfWork unitOfWork;
         private readonly TwilioSettings twilioSettings;
@@ -34,6 +36,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             ITeleconsultationsRepository teleconsultationsRepository,
             IPatientsRepository patientsRepository,
             IAppUsersRepository appUsersRepository,
+            IAppUserPatientsRepository appUserPatientsRepository,
             ITeleconsultationVideoParticipantRepository teleconsultationVideoParticipantRepository,
             IUnitOfWork unitOfWork)
         {
@@ -41,6 +44,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
             this.teleconsultationsRepository = teleconsultationsRepository;
             this.patientsRepository = patientsRepository;
             this.appUsersRepository = appUsersRepository;
+            this.appUserPatientsRepository = appUserPatientsRepository;
             this.teleconsultationVideoParticipantRepository = teleconsultationVideoParticipantRepository;
             this.unitOfWork = unitOfWork;
             this.twilioSettings = rootTeleconsultationSettings.TwilioSettings ?? throw new ArgumentNullException(nameof(rootTeleconsultationSettings));
@@ -90,7 +94,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                 case ParticipantType.RELATIVE:
                     var targetAppUser = await appUsersRepository.GetByIdAsync(request.ParticipantId);
 
-                    if (targetAppUser == null)
+                    if (targetAppUser == null || !(await appUserPatientsRepository.ListByAppUserIdAsync(targetAppUser.Id)).Any(x => x.PatientId == teleconsultation.PaymentPatientId))
                     {
                         return ServiceResponse<string>.Error("Participant not found");
                     }
