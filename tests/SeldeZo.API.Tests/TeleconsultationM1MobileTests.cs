@@ -192,6 +192,28 @@ END");
         }
 
         [StandInFact]
+        public async Task AFileOfAnotherTeleconsultationIsNotDeletedThroughThisOne()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            var otherId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 2 WHERE Pk = @otherId", new { otherId });
+            var pdf = new ByteArrayContent(Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n"));
+            pdf.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/pdf");
+            await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation").PostAsync(Mobile + "files.add", new MultipartFormDataContent
+            {
+                { new StringContent(otherId.ToString()), "teleconsultationId" }, { pdf, "file", "outra.pdf" }
+            }));
+            var fileId = connection.QuerySingle<int>("SELECT Pk FROM M1TEMPORARY.TeleconsultationFileUpload WHERE PkTeleconsultation = @otherId", new { otherId });
+
+            var refused = await ModelAsync(await M1Client().PostAsync(M1 + "files.deleteByTeleconsultation", Json(new { teleconsultationId, fileId = fileId.ToString() })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("File doesn't exist", refused.GetProperty("details")[0].GetProperty("description").GetString());
+            Assert.Equal(1, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1TEMPORARY.TeleconsultationFileUpload WHERE Pk = @fileId", new { fileId }));
+        }
+
+        [StandInFact]
         public async Task TheAppEvaluatesATeleconsultationItCanLeave()
         {
             using var connection = teleconsultations.Open();

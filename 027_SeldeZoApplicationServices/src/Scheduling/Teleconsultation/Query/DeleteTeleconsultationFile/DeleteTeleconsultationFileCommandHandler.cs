@@ -63,6 +63,16 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Query.DeleteT
                             DeleteTeleconsultationFileCommandErrorCode.invalid_file));
                 }
 
+                if (await teleconsultationUploadFilesRepository.GetByIdAsync(teleconsultation.Id, convertedFileId) == null)
+                {
+                    logger.LogWarning(
+                        "Couldn't delete file from teleconsultation because file {FileId} doesn't exist in it",
+                        request.FileId);
+                    return ServiceResponseWithVoidOrError<DeleteTeleconsultationFileCommandErrorCode>.Error(
+                        new ServiceErrorDetail<DeleteTeleconsultationFileCommandErrorCode>(
+                            DeleteTeleconsultationFileCommandErrorCode.invalid_file));
+                }
+
                 await teleconsultationUploadFilesRepository.Delete(convertedFileId);
                 await unitOfWork.CommitAsync();
 
