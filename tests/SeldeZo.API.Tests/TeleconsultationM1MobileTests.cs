@@ -7,6 +7,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Dapper;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using static SeldeZo.API.Tests.TeleconsultationTests;
 
@@ -274,6 +275,20 @@ END");
         {
             using var connection = teleconsultations.Open();
             var (appUserId, deviceId, teleconsultationId) = await ForNowInRoomAsync(connection);
+
+            await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation").PostAsync(Mobile + "leave", Json(new { teleconsultationId, deviceId })));
+
+            Assert.Equal(4, State(connection, teleconsultationId));
+            Assert.Contains(7, Events(connection, teleconsultationId));
+        }
+
+        [StandInFact]
+        public async Task ThePatientLeavesAfterTheRemoteRoomLostTheirSession()
+        {
+            using var connection = teleconsultations.Open();
+            var (appUserId, deviceId, teleconsultationId) = await ForNowInRoomAsync(connection);
+            using (var scope = fixture.Services.CreateScope())
+                Assert.True(await scope.ServiceProvider.GetRequiredService<SeldeZo.Domain.Scheduling.Teleconsultation.Infrastructure.ITeleconsultationRemoteService>().LeaveRoomAsync(2501, appUserId));
 
             await ModelAsync(await teleconsultations.AppUserClient(appUserId, "mobile.scheduling.teleconsultation").PostAsync(Mobile + "leave", Json(new { teleconsultationId, deviceId })));
 

@@ -162,9 +162,9 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Leave
                     //We only need to leave the remote waiting room if the teleconsultation is in progress, the waiting room doesn't exist if the service returns an error
                     if (remoteLeaveResponse.HasError)
                     {
-                        // Only a not-found error stops the leave. Any other remote error falls
-                        // through to the local cancellation below without a remote leave call.
-                        if (remoteLeaveResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session))
+                        // A not-found error falls through to the local cancellation below without
+                        // a remote leave call. Any other remote error stops the leave.
+                        if (!remoteLeaveResponse.Errors.Any(x => x.Code == GetRemoteWaitingRoomErrorCode.invalid_user_session))
                         {
                             return ServiceResponseWithVoidOrError<LeaveTeleconsultationForNowCommandErrorCode>
                                 .Error(new ServiceErrorDetail<LeaveTeleconsultationForNowCommandErrorCode>(LeaveTeleconsultationForNowCommandErrorCode.error_leaving_remote_waiting_room));
