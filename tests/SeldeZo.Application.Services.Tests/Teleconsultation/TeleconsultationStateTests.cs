@@ -1,9 +1,12 @@
 using System.Linq;
 using System.Threading.Tasks;
+using API.Services.Responses;
 using API.UnitOfWork;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsolete.GetWaitingRoomNextPatient;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.SetConfirmPatient;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.StartTeleconsultation;
 using SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.UpdateTeleconsultationWaitingTime;
+using SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsolete;
 using SeldeZo.Application.Services.Tests.Support;
 using SeldeZo.Domain.Extensibility.SystemScheduler.Infrastructure;
 using SeldeZo.Domain.Scheduling.Teleconsultation.Models;
@@ -99,6 +102,25 @@ namespace SeldeZo.Application.Services.Tests.Teleconsultation
             Assert.False(response.HasError);
             Assert.Equal(teleconsultation.Date.TimeOfDay, teleconsultation.EstimatedWaitTime);
             Assert.Single(program.Fake<IUnitOfWork>().CallsTo(nameof(IUnitOfWork.CommitAsync)));
+        }
+
+        [Fact]
+        public async Task An_unknown_remote_error_when_taking_the_next_patient_is_returned_as_an_error()
+        {
+            var waitingRoom = (TeleconsultationWaitingRoom)System.Activator.CreateInstance(typeof(TeleconsultationWaitingRoom), true);
+            typeof(TeleconsultationWaitingRoom).GetProperty(nameof(TeleconsultationWaitingRoom.Code)).SetValue(waitingRoom, "7");
+            program.Fake<ITeleconsultationWaitingRoomsRepository>().On(nameof(ITeleconsultationWaitingRoomsRepository.GetByIdAsync), _ => waitingRoom);
+            program.Fake<Domain.Scheduling.Teleconsultation.Infrastructure.ITeleconsultationRemoteService>().On(nameof(Domain.Scheduling.Teleconsultation.Infrastructure.ITeleconsultationRemoteService.CreateConsultationAsync),
+                _ => ServiceResponseWithSuccessOrError<TeleconsultationRemote, CreateRemoteConsultationErrorCode>.Error(
+                    new ServiceErrorDetail<CreateRemoteConsultationErrorCode>(CreateRemoteConsultationErrorCode.other_errors)));
+            program.Fake<ITeleconsultationsRepository>();
+            program.Fake<ITeleconsultationWaitingRoomsObsoleteService>();
+            program.Fake<IUnitOfWork>();
+
+            var response = await program.Send(new GetWaitingRoomNextPatientCommand(1, 5, 9));
+
+            Assert.Equal("Get next patient operation error", response.Message);
+            Assert.Empty(program.Fake<IUnitOfWork>().Calls);
         }
     }
 }

@@ -60,8 +60,7 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
 
             var createRemoteResponse = await teleconsultationRemoteServices.CreateConsultationAsync(request.PersonId, waitingRoomCode);
 
-            // Only the two known errors are handled. Any other error falls through with the
-            // error response, and its model is then read below.
+            // The two known errors are handled; any other error ends the request.
             if (createRemoteResponse.HasError)
             {
                 if (createRemoteResponse.Errors.Any(x => x.Code == CreateRemoteConsultationErrorCode.user_with_out_check_in))
@@ -92,6 +91,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Command.Obsol
                         await unitOfWork.CommitAsync();
                     }
 
+                    return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Get next patient operation error");
+                }
+                else
+                {
+                    // Unknown error
                     return ServiceResponse<Domain.Scheduling.Teleconsultation.Models.Teleconsultation>.Error("Get next patient operation error");
                 }
             }
