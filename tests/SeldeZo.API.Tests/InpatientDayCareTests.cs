@@ -172,5 +172,21 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
 
             Has(await Ok(client.GetAsync(configuration + $"listOrganizationMovementTypes?organizationId={InpatientHospital.OrganizationId}")), "Continuacao de HD");
         }
+
+        [StandInFact]
+        public async Task AContactPersonOfAnotherEpisodeIsNotChanged()
+        {
+            var client = Client();
+            var other = InpatientHospital.Key(41);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            var id = connection.QuerySingle<int>(@"DELETE FROM M1PATIENT.DayCareEpisodeContactPerson WHERE PkDayCareEpisode = @other;
+INSERT INTO M1PATIENT.DayCareEpisodeContactPerson (Name, ContactInformation, IsCohabiting, PkDayCareEpisode, M1SysDeleted, M1SysInsertUser, M1SysInsertDate) VALUES (N'Ana', N'915000028', 0, @other, 0, 28001, GETDATE());
+SELECT CAST(SCOPE_IDENTITY() AS int)", new { other });
+
+            var response = await client.PostAsync(DayCare + "updateEpisodeContactPerson", InpatientHospital.Json(new { id, pkFamilyRelationship = (Guid?)null, name = "Rita", contactInformation = "916000028", occupation = (string)null, isCohabiting = true, notes = (string)null, pkDayCareEpisode = Episode }));
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal("Ana", connection.QuerySingle<string>("SELECT Name FROM M1PATIENT.DayCareEpisodeContactPerson WHERE Pk = @id", new { id }));
+        }
     }
 }

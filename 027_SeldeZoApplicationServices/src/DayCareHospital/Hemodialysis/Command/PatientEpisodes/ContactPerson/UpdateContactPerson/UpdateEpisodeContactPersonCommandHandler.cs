@@ -44,11 +44,11 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.Command.Pati
 
             var contactPerson = await episodeContactPersonRepository.GetAsync(request.Id);
 
-            if (contactPerson == null)
+            if (contactPerson == null || contactPerson.PkDayCareEpisode != request.PkDayCareEpisode)
             {
                 invalidRequestData.Add(new ServiceErrorDetail<UpdateEpisodeContactPersonCommandErrorCode>(UpdateEpisodeContactPersonCommandErrorCode.invalid_episode_contact_person));
 
-                logger.LogWarning("Couldn't update episode contact person because {ContactPersonId} doesn't exist", request.Id);
+                logger.LogWarning("Couldn't update episode contact person because {ContactPersonId} doesn't exist in episode {PkDayCareEpisode}", request.Id, request.PkDayCareEpisode);
             }
 
             if (!await validationOfExistenceService.ClinicalEpisodeExistsAsync(request.PkDayCareEpisode))
