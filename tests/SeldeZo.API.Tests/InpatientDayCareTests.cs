@@ -188,5 +188,17 @@ SELECT CAST(SCOPE_IDENTITY() AS int)", new { other });
             Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
             Assert.Equal("Ana", connection.QuerySingle<string>("SELECT Name FROM M1PATIENT.DayCareEpisodeContactPerson WHERE Pk = @id", new { id }));
         }
+
+        [StandInFact]
+        public async Task TheTreatmentInformationOfAnEpisodeWithoutExternalInformationIsRefused()
+        {
+            var client = Client();
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute("DELETE FROM M1PATIENT.DayCareEpisodePatientExternalInformation WHERE PkClinicalEpisode = @Episode", new { Episode });
+
+            var response = await client.GetAsync(DayCare + $"getEpisodeTreatmentInformation?pkEpisode={Episode}");
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
     public enum EpisodeTreatmentInformationQueryErrorCode
     {
         unknown_error,
-        invalid_organization
+        invalid_organization,
+        invalid_hemodialysis_episode
     }
 }

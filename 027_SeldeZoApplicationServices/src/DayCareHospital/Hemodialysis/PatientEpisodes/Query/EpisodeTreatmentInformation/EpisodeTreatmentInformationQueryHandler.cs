@@ -39,9 +39,9 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
                     new ServiceErrorDetail<EpisodeTreatmentInformationQueryErrorCode>(EpisodeTreatmentInformationQueryErrorCode.invalid_organization));
             }
 
-            // QueryFirstAsync throws when no row matches, so an episode without a day-care row or
-            // external-information row fails here instead of returning an error code.
-            var result = await connection.QueryFirstAsync<EpisodeTreatmentInformation>(
+            // An episode without a day-care row or external-information row matches no row and
+            // returns invalid_hemodialysis_episode.
+            var result = await connection.QueryFirstOrDefaultAsync<EpisodeTreatmentInformation>(
                 @"
                                       select einfo.ClinicGroupName,einfo.ClinicName,einfo.ExternalProcessId,
                                       einfo.GIDProcessId, einfo.ReferenceHospitalName, 
@@ -51,6 +51,12 @@ namespace SeldeZo.Application.Services.DayCareHospital.Hemodialysis.PatientEpiso
                                       join M1PATIENT.ClinicalEpisode ce on dce.PkClinicalEpisode = ce.Pk 
                                       join M1PATIENT.ViewDayCareEpisodePatientExternalInformation einfo on einfo.PkClinicalEpisode = ce.Pk 
                                       where ce.pk = @episodeId ", new { episodeId = request.PkEpisode });
+
+            if (result == null)
+            {
+                return ServiceResponseWithSuccessOrError<EpisodeTreatmentInformation, EpisodeTreatmentInformationQueryErrorCode>.Error(
+                    new ServiceErrorDetail<EpisodeTreatmentInformationQueryErrorCode>(EpisodeTreatmentInformationQueryErrorCode.invalid_hemodialysis_episode));
+            }
 
             return ServiceResponseWithSuccessOrError<EpisodeTreatmentInformation, EpisodeTreatmentInformationQueryErrorCode>.Success(result, null);
         }

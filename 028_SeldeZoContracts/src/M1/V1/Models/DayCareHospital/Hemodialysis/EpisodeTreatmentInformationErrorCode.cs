@@ -11,6 +11,9 @@ namespace SeldeZo.Contracts.M1.V1.Models.DayCareHospital.Hemodialysis
         unknown_error,
 
         [Description("Invalid organization")]
-        invalid_organization
+        invalid_organization,
+
+        [Description("Invalid hemodialysis episode")]
+        invalid_hemodialysis_episode
     }
 }
