@@ -283,6 +283,8 @@ namespace SeldeZo.API.Tests
             var rows = Rows.Create(fixture);
             var patient = rows.Patient();
             var (requisition, details) = rows.ElectronicExamRequisition(2);
+            foreach (var detail in details)
+                rows.ElectronicExamResult(detail, patient.Id, Rows.Next());
 
             var response = await rows.Client("m1").PostAsJsonAsync("/api/v1/m1/electronicExams/results.sharingCancellation",
                 new { patientId = patient.Id, organizationId = rows.OrganizationId, electronicRequisitionId = requisition, electronicRequisitionDetailsIdentifiers = details });
@@ -295,6 +297,22 @@ namespace SeldeZo.API.Tests
             for (var i = 0; i < 50 && states.Count < 2; i++, await Task.Delay(100))
                 states = connection.Query<short>("SELECT PkElectronicExamRequestIntegrationState FROM M1PATIENT.ElectronicExamRequestImportDetailIntegrationState WHERE PkElectronicExamRequestImportDetail IN @details", new { details }).ToList();
             Assert.Equal(new short[] { 8, 8 }, states);
+        }
+
+        [StandInFact]
+        public async Task TheSharingOfAnotherPatientsExamResultsIsNotCancelled()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient();
+            var other = rows.Patient("Other patient 23");
+            var (requisition, details) = rows.ElectronicExamRequisition(1);
+            rows.ElectronicExamResult(details[0], other.Id, Rows.Next());
+
+            var response = await rows.Client("m1").PostAsJsonAsync("/api/v1/m1/electronicExams/results.sharingCancellation",
+                new { patientId = patient.Id, organizationId = rows.OrganizationId, electronicRequisitionId = requisition, electronicRequisitionDetailsIdentifiers = details });
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            Assert.Equal((int)CancelSharingElectronicExamResultsErrorCode.invalid_electronic_requisition, ErrorCode(await response.Content.ReadAsStringAsync()));
         }
 
         private static int ErrorCode(string body) => JsonDocument.Parse(body).RootElement.GetProperty("details")[0].GetProperty("code").GetInt32();

@@ -12,6 +12,8 @@ using SeldeZo.CrossCutting.Settings;
 using MediatR;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
+using Dapper;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -60,8 +62,8 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Canc
 
         public async Task<ServiceResponseWithVoidOrError<CancelSharingResultsCommandErrorCode>> Handle(CancelSharingResultsCommand request, CancellationToken cancellationToken)
         {
-            // Only checks that the patient exists. It does not check that the requisition belongs
-            // to this patient.
+            // Only checks that the patient exists. That the requisition belongs to this patient is
+            // checked with the requisition below.
             var patient = await patientsRepository.GetByIdAsync(request.PatientId);
             if (patient == null)
             {
@@ -89,9 +91,17 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Canc
                 return ServiceResponseWithVoidOrError<CancelSharingResultsCommandErrorCode>.Error(new ServiceErrorDetail<CancelSharingResultsCommandErrorCode>(CancelSharingResultsCommandErrorCode.external_error_token));
             }
             var electronicExamResult = await electronicExamRequestImportRepository.GetByRequisitionIdAsync(request.ElectronicRequisitionId);
-            if (electronicExamResult == null)
+            // The requisition must be the patient's in this organization, as the lines of its
+            // results name them.
+            await using var connection = new SqlConnection(GarvaTecConnectionString);
+            var isPatientRequisition = await connection.ExecuteScalarAsync<bool>(
+                @"SELECT COUNT(1) FROM M1PATIENT.ElectronicExamRequestImportDetail d
+                  INNER JOIN M1PATIENT.PNBElectronicExamRequestData x ON x.ExamRequestDetailId = d.Pk
+                  WHERE d.PkElectronicExamRequestImport = @ElectronicRequisitionId AND x.PatientId = @PatientId AND x.OrganizationId = @OrganizationId",
+                new { request.ElectronicRequisitionId, request.PatientId, request.OrganizationId });
+            if (electronicExamResult == null || !isPatientRequisition)
             {
-                logger.LogWarning("The electronic requisition with the id {ElectronicRequisitionId}, does not exist", request.ElectronicRequisitionId);
+                logger.LogWarning("The electronic requisition with the id {ElectronicRequisitionId}, does not exist for the patient {PatientId}", request.ElectronicRequisitionId, request.PatientId);
                 return ServiceResponseWithVoidOrError<CancelSharingResultsCommandErrorCode>.Error(new ServiceErrorDetail<CancelSharingResultsCommandErrorCode>(CancelSharingResultsCommandErrorCode.invalid_electronic_requisition, request.ElectronicRequisitionId.ToString()));
             }
             // The list is capacity-sized to the requested ids, but it only holds ids found in the
