@@ -292,7 +292,7 @@ namespace SeldeZo.API.Tests
             Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
             Assert.Equal((int)CancelSharingElectronicExamResultsErrorCode.external_error_cancel_results_sharing, ErrorCode(await response.Content.ReadAsStringAsync()));
             using var connection = rows.Open();
-            // The API records the states without awaiting them.
+            // The states the legacy system recorded for the lines.
             var states = new List<short>();
             for (var i = 0; i < 50 && states.Count < 2; i++, await Task.Delay(100))
                 states = connection.Query<short>("SELECT PkElectronicExamRequestIntegrationState FROM M1PATIENT.ElectronicExamRequestImportDetailIntegrationState WHERE PkElectronicExamRequestImportDetail IN @details", new { details }).ToList();
@@ -313,6 +313,23 @@ namespace SeldeZo.API.Tests
 
             Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
             Assert.Equal((int)CancelSharingElectronicExamResultsErrorCode.invalid_electronic_requisition, ErrorCode(await response.Content.ReadAsStringAsync()));
+        }
+
+        [StandInFact]
+        public async Task TheStatesOfACancelledSharingAreRecordedBeforeTheAnswer()
+        {
+            var rows = Rows.Create(fixture);
+            var patient = rows.Patient();
+            var (requisition, details) = rows.ElectronicExamRequisition(2);
+            foreach (var detail in details)
+                rows.ElectronicExamResult(detail, patient.Id, Rows.Next());
+
+            var response = await rows.Client("m1").PostAsJsonAsync("/api/v1/m1/electronicExams/results.sharingCancellation",
+                new { patientId = patient.Id, organizationId = rows.OrganizationId, electronicRequisitionId = requisition, electronicRequisitionDetailsIdentifiers = details });
+
+            Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
+            using var connection = rows.Open();
+            Assert.Equal(2, connection.QuerySingle<int>("SELECT COUNT(*) FROM M1PATIENT.ElectronicExamRequestImportDetailIntegrationState WHERE PkElectronicExamRequestImportDetail IN @details", new { details }));
         }
 
         private static int ErrorCode(string body) => JsonDocument.Parse(body).RootElement.GetProperty("details")[0].GetProperty("code").GetInt32();

@@ -119,10 +119,10 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Canc
             // One call covers all selected details, so a single error marks every one of them with
             // CancelError.
             var cancelResultsResponse = await mwResultsService.CancelSharingResultsAsync(listToCancel);
-            // List.ForEach with an async lambda does not await, so these state writes may still be
-            // running when the method returns. The state is written with the requesting user, not
-            // a default insert user.
-            listToCancel.ForEach(async e => await legacyService.AddElectronicExamResultStateActionsAsync(System.DateTime.Now, cancelResultsResponse.HasError ? ElectronicExamResultIntegrationState.CancelError : ElectronicExamResultIntegrationState.Canceled, e.Id, request.UserId));
+            // Each state write is awaited before the answer. The state is written with the
+            // requesting user, not a default insert user.
+            foreach (var e in listToCancel)
+                await legacyService.AddElectronicExamResultStateActionsAsync(System.DateTime.Now, cancelResultsResponse.HasError ? ElectronicExamResultIntegrationState.CancelError : ElectronicExamResultIntegrationState.Canceled, e.Id, request.UserId);
             if (cancelResultsResponse.HasError)
             {
                 logger.LogWarning("Error cancelling medical requisition results sharing");
