@@ -85,6 +85,37 @@ SELECT M1SysClKey FROM CLI_PRESCRICOES_UTENTES WHERE Pk = @drug;",
             Assert.Contains("Amoxicillin 26", await client.GetStringAsync($"/api/v3/patients/medication.listFinishedMedication?patientId={patientId}"));
         }
 
+        /// <summary>User 2602 of organization 2501, whose installation (<see cref="TeleconsultationTests"/>) shows only its organizations' patients.</summary>
+        [StandInFact]
+        public async Task AUserOfAnotherOrganizationNeitherListsNorChangesAPatientsMedication()
+        {
+            var (patientId, prescriptionId) = await PrescriptionAsync();
+            using (var connection = new TeleconsultationTests(fixture).Open())
+            using (var scope = fixture.Services.CreateScope())
+            {
+                connection.Execute(@"IF NOT EXISTS (SELECT 1 FROM ORG_UTILIZADORES WHERE SQL_username = 2602)
+BEGIN
+    SET IDENTITY_INSERT ORG_UTILIZADORES ON;
+    INSERT INTO ORG_UTILIZADORES (Pk, Pk_pessoa, Pk_organizacao, Pk_instalacao, SQL_username, Sys_deleted) VALUES ('26000000-0000-0000-0000-000000000005', '25000000-0000-0000-0000-000000000301', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-0000000000aa', 2602, 0);
+    SET IDENTITY_INSERT ORG_UTILIZADORES OFF;
+END");
+                await scope.ServiceProvider.GetRequiredService<IMediator>().Send(new AddPatientMedicationCommand(
+                    connection.QuerySingle<Guid>("SELECT Pk FROM CLI_UTENTES WHERE M1SysClKey = @patientId", new { patientId }), "26"));
+            }
+            var client = fixture.CreateClient(new Dictionary<string, object> { ["m1_user_id"] = 2602 }, "patient.medication");
+
+            var listed = await client.GetAsync($"/api/v3/patients/medication.listCurrentMedication?patientId={patientId}");
+            var scheduled = await client.PostAsync("/api/v3/patients/medication.scheduleMedication",
+                Json(new { id = prescriptionId, periodicityDays = 1, durationDays = 7, takingHours = new[] { "08:00:00" } }));
+            var cancelled = await client.PostAsync("/api/v3/patients/medication.changeMedicationState", Json(new { id = prescriptionId, medicationState = "CANCELLED" }));
+
+            foreach (var response in new[] { listed, scheduled, cancelled })
+            {
+                Assert.Equal((HttpStatusCode)422, response.StatusCode);
+                Assert.Contains("Unauthorized access", await response.Content.ReadAsStringAsync());
+            }
+        }
+
         /// <summary>System.Drawing reads the image through libgdiplus here. The patient app reads the photo of its paired patient.</summary>
         [StandInFact]
         public async Task APhotoIsSetAndReadOnEveryRoute()

@@ -9,6 +9,7 @@ using SeldeZo.Domain.Prescription.Medication.Infrastructure;
 using SeldeZo.Domain.Prescription.Medication.Models;
 using SeldeZo.Domain.Prescription.Medication.Models.Enums;
 using SeldeZo.Domain.Prescription.Medication.Repositories;
+using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Application.Services.Prescription.Medication.Common;
 using System.Linq;
 using System.Collections.Generic;
@@ -24,6 +25,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
         private readonly IPatientMedicationService patientMedicationService;
         private readonly IPatientsRepository patientsRepository;
         private readonly IAppUserPatientsRepository appUserPatientsRepository;
+        private readonly IUserPermissionService userPermissionService;
 
         public ChangeMedicationStateCommandHandler(
             IUnitOfWork unitOfWork,
@@ -31,7 +33,8 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
             IPatientManagedDrugPrescriptionsService patientManagedDrugPrescriptionsService,
             IPatientMedicationService patientMedicationService, 
             IPatientsRepository patientsRepository,
-            IAppUserPatientsRepository appUserPatientsRepository
+            IAppUserPatientsRepository appUserPatientsRepository,
+            IUserPermissionService userPermissionService
             )
         {
             this.unitOfWork = unitOfWork;
@@ -40,6 +43,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
             this.patientMedicationService = patientMedicationService;
             this.patientsRepository = patientsRepository;
             this.appUserPatientsRepository = appUserPatientsRepository;
+            this.userPermissionService = userPermissionService;
         }
         public async Task<ServiceResponse<PatientMedication>> Handle(ChangeMedicationStateCommand request, CancellationToken cancellationToken)
         {
@@ -59,6 +63,11 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ChangeMedicatio
             {
                 return ServiceResponse<PatientMedication>.Error("Unauthorized access",
                     new ServiceErrorDetail(ChangeMedicationStateCommandErrorCode.inaccessible_patient, request.AuthenticatedAppUserId.ToString()));
+            }
+            if (request.AuthenticatedAppUserId == null && !await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, patient.Id))
+            {
+                return ServiceResponse<PatientMedication>.Error("Unauthorized access",
+                    new ServiceErrorDetail(ChangeMedicationStateCommandErrorCode.inaccessible_patient, patient.Id.ToString()));
             }
 
 

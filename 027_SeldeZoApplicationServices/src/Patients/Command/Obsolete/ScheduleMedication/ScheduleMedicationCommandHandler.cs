@@ -10,6 +10,7 @@ using SeldeZo.Domain.Patients.Repositories;
 using SeldeZo.Domain.Prescription.Medication.Infrastructure;
 using SeldeZo.Domain.Prescription.Medication.Models;
 using SeldeZo.Domain.Prescription.Medication.Repositories;
+using SeldeZo.Domain.Shared.Common;
 using SeldeZo.Application.Services.Prescription.Medication.Common;
 
 namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedication
@@ -22,6 +23,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedicat
         private readonly IPatientMedicationService patientMedicationService;
         private readonly IPatientsRepository patientsRepository;
         private readonly IAppUserPatientsRepository appUserPatientsRepository;
+        private readonly IUserPermissionService userPermissionService;
 
         public ScheduleMedicationCommandHandler(
             IUnitOfWork unitOfWork,
@@ -29,7 +31,8 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedicat
             IPatientManagedDrugPrescriptionsService patientManagedDrugPrescriptionsService,
             IPatientMedicationService patientMedicationService, 
             IPatientsRepository patientsRepository, 
-            IAppUserPatientsRepository appUserPatientsRepository)
+            IAppUserPatientsRepository appUserPatientsRepository,
+            IUserPermissionService userPermissionService)
         {
             this.unitOfWork = unitOfWork;
             this.patientDrugPrescriptionRepository = patientDrugPrescriptionRepository;
@@ -37,6 +40,7 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedicat
             this.patientMedicationService = patientMedicationService;
             this.patientsRepository = patientsRepository;
             this.appUserPatientsRepository = appUserPatientsRepository;
+            this.userPermissionService = userPermissionService;
         }
 
 
@@ -58,6 +62,11 @@ namespace SeldeZo.Application.Services.Patients.Command.Obsolete.ScheduleMedicat
             {
                 return ServiceResponse<PatientMedication>.Error("Unauthorized access",
                     new ServiceErrorDetail(ScheduleMedicationCommandErrorCode.inaccessible_patient, request.AuthenticatedAppUserId.ToString()));
+            }
+            if (request.AuthenticatedAppUserId == null && !await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, patient.Id))
+            {
+                return ServiceResponse<PatientMedication>.Error("Unauthorized access",
+                    new ServiceErrorDetail(ScheduleMedicationCommandErrorCode.inaccessible_patient, patient.Id.ToString()));
             }
 
             var managedPrescription = prescription.PatientManagedDrugPrescriptions?.FirstOrDefault();

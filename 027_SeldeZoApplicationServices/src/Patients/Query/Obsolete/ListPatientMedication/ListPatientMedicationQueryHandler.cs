@@ -12,12 +12,13 @@ using SeldeZo.Application.Services.Helpers;
 using SeldeZo.CrossCutting.Settings;
 using SeldeZo.Domain.Apps.Repositories;
 using SeldeZo.Domain.Prescription.Medication.Models;
+using SeldeZo.Domain.Shared.Common;
 
 namespace SeldeZo.Application.Services.Patients.Query.Obsolete.ListPatientMedication
 {
     /// <summary>
-    /// Checks app-user access to the patient, confirms the patient exists, then delegates to the
-    /// medication service.
+    /// Checks app-user access to the patient (or the user's, without an app user), confirms the
+    /// patient exists, then delegates to the medication service.
     /// </summary>
     public class ListPatientMedicationQueryHandler : QueryBase, IRequestHandler<ListPatientMedicationQuery, ServiceResponse<List<PatientMedication>>>
     {
@@ -25,6 +26,7 @@ namespace SeldeZo.Application.Services.Patients.Query.Obsolete.ListPatientMedica
 
         private readonly IPatientMedicationService patientMedicationService;
         private readonly IAppUserPatientsRepository appUserPatientsRepository;
+        private readonly IUserPermissionService userPermissionService;
 
         #endregion Fields
 
@@ -33,12 +35,14 @@ namespace SeldeZo.Application.Services.Patients.Query.Obsolete.ListPatientMedica
         public ListPatientMedicationQueryHandler(
             IOptions<ConnectionStrings> connectionStrings,
             IPatientMedicationService patientMedicationService,
-            IAppUserPatientsRepository appUserPatientsRepository
+            IAppUserPatientsRepository appUserPatientsRepository,
+            IUserPermissionService userPermissionService
         )
             : base(connectionStrings)
         {
             this.patientMedicationService = patientMedicationService;
             this.appUserPatientsRepository = appUserPatientsRepository;
+            this.userPermissionService = userPermissionService;
         }
 
         #endregion Constructors
@@ -51,14 +55,18 @@ namespace SeldeZo.Application.Services.Patients.Query.Obsolete.ListPatientMedica
 
             var appUserPatients = await appUserPatientsRepository.ListByPatientIdsAsync(patientIds);
 
-            // The app-user link check runs only when an app user is authenticated; otherwise any
-            // patient id proceeds to the existence check.
+            // The app-user link check runs only when an app user is authenticated; otherwise the
+            // user's access to the patient is checked.
             if (request.AuthenticatedAppUserId != null)
             {
                 if (!appUserPatients.Any(x => x.AppUserId == request.AuthenticatedAppUserId))
                 {
                     return ServiceResponse<List<PatientMedication>>.Error("Unauthorized access", new ServiceErrorDetail(ListPatientMedicationQueryErrorCode.inaccessible_patient, new[] { $"{request.AuthenticatedAppUserId}" }));
                 }
+            }
+            else if (!await userPermissionService.UserHasAccessToPatientAsync(request.InsertUser, request.PatientId))
+            {
+                return ServiceResponse<List<PatientMedication>>.Error("Unauthorized access", new ServiceErrorDetail(ListPatientMedicationQueryErrorCode.inaccessible_patient, new[] { $"{request.PatientId}" }));
             }
             
             await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
