@@ -145,6 +145,20 @@ END");
         }
 
         [StandInFact]
+        public async Task TheLanguageInAnInpatientAreaWhereTheUserChoseNoneIsAHandledError()
+        {
+            using var connection = OpenWithLanguages();
+            var app = fixture.CreateClient("app.inpatient");
+
+            foreach (var version in new[] { "v2", "v3" })
+            {
+                var error = await ModelAsync(await app.GetAsync($"/api/{version}/apps/appsManagement.inpatient.getSelectedLanguage?inpatientAreaId=4109"), (HttpStatusCode)422);
+
+                Assert.Equal("Inpatient area and user does not match", error.GetProperty("message").GetString());
+            }
+        }
+
+        [StandInFact]
         public async Task AnOrganizationsInformationPagesAreListedThroughV2()
         {
             using var connection = teleconsultations.Open();

@@ -76,10 +76,12 @@ namespace SeldeZo.API.Controllers.V2.Apps
         /// List Selected Language for the Requesting User
         /// </summary>
         /// <request>inpatientAreaId: id of the inpatient area to verify the selected language</request>
-        /// <response>200: Response containing the Language Id of selected Language, could return null if it is not selected</response>
+        /// <response>200: Response containing the Language Id of selected Language</response>
+        /// <response>422: Error Response when no language is selected for the user in the inpatient area</response>
         [HttpGet]
         [ActionName("getSelectedLanguage")]
         [ProducesResponseType(typeof(GetSelectedLanguageResponse), 200)]
+        [ProducesResponseType(typeof(SetLanguageErrorResponse), 422)]
         public async Task<IActionResult> GetSelectedLanguage([FromQuery, Required] int inpatientAreaId)
         {
             // The user id comes from the session, not the query string, so a caller can only read
@@ -87,8 +89,11 @@ namespace SeldeZo.API.Controllers.V2.Apps
             ServiceResponse<SeldeZo.Application.Services.Apps.Query.GetSelectedLanguage.GetSelectedLanguage> result =
                 await mediator.Send(new GetSelectedLanguageQuery(userSession.GetUserId(), inpatientAreaId));
 
-            // Per the summary, the model may be null when no language has been chosen, and the
-            // client must accept that in the 200 response.
+            // A user with no language chosen for the area gets the 422 that setLanguage gives.
+            if (result.HasError)
+                return new SetLanguageErrorResponse(result.Message, result.Errors.ToErrorDetails<SetLanguageErrorCode>("unknown_error"))
+                    .ToHttpResponse(diagnosticContext);
+
             return new GetSelectedLanguageResponse(mapper.Map<GetSelectedLanguage>(result.Model), result.Message).ToHttpResponse();
         }
         
@@ -127,8 +132,8 @@ namespace SeldeZo.API.Controllers.V2.Apps
             ServiceResponse result =
                 await mediator.Send(new SetLanguageCommand(request.InpatientAreaId, request.LanguageId, userSession.GetUserId()));
             
-            // Only this inpatient action turns handler errors into a 422, with codes mapped onto
-            // SetLanguageErrorCode and unmatched ones sent as "unknown_error".
+            // This action and getSelectedLanguage turn handler errors into a 422, with codes mapped
+            // onto SetLanguageErrorCode and unmatched ones sent as "unknown_error".
             if (result.HasError)
                 return new SetLanguageErrorResponse(result.Message, result.Errors.ToErrorDetails<SetLanguageErrorCode>("unknown_error"))
                     .ToHttpResponse(diagnosticContext);

@@ -62,11 +62,14 @@ namespace SeldeZo.API.Controllers.V3.Apps
         [HttpGet]
         [ActionName("getSelectedLanguage")]
         [ProducesResponseType(typeof(GetSelectedLanguageResponse), 200)]
+        [ProducesResponseType(typeof(SetLanguageErrorResponse), 422)]
         public async Task<IActionResult> GetSelectedLanguage([Required] [FromQuery] int inpatientAreaId)
         {
             // The user id comes from the session rather than the query string, so a caller can
             // only read the language chosen for their own account.
             var response = await mediator.Send(new GetSelectedLanguageQuery(userSession.GetUserId(), inpatientAreaId));
+            if (response.HasError)
+                return new SetLanguageErrorResponse(response.Message, response.Errors.ToErrorDetails<SetLanguageErrorCode>("unknown_error")).ToHttpResponse(diagnosticContext);
             return new GetSelectedLanguageResponse(mapper.Map<GetSelectedLanguage>(response.Model), response.Message).ToHttpResponse();
         }
 

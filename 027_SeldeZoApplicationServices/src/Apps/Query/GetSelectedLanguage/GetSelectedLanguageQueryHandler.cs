@@ -8,6 +8,7 @@ using Microsoft.Extensions.Options;
 using SeldeZo.Application.Services.Helpers;
 using API.Services.Responses;
 using System.Data.SqlClient;
+using SeldeZo.Application.Services.Apps.Command.SetLanguage;
 
 namespace SeldeZo.Application.Services.Apps.Query.GetSelectedLanguage
 {
@@ -37,10 +38,12 @@ namespace SeldeZo.Application.Services.Apps.Query.GetSelectedLanguage
                                                                                           org_utilizadores ou on ou.Pk_pessoa = op.Pk
                                                                                           where perlink.PkInpatientArea = @pkAreaId and ou.SQL_username = @pkPersonId";
 
-                // QueryFirstAsync throws when no row matches, so a user with no language set for
-                // the area gets an exception rather than an error response. When several rows
-                // match, only the first is used.
-                var selectedLanguage = await connection.QueryFirstAsync<GetSelectedLanguage>(sql, new { pkAreaId = request.InpatientAreaId, pkPersonId = request.UserId }); ;
+                // A user with no language set for the area (no link to it) gets the same error as
+                // SetLanguage gives. When several rows match, only the first is used.
+                var selectedLanguage = await connection.QueryFirstOrDefaultAsync<GetSelectedLanguage>(sql, new { pkAreaId = request.InpatientAreaId, pkPersonId = request.UserId }); ;
+
+                if (selectedLanguage == null)
+                    return ServiceResponse<GetSelectedLanguage>.Error("Inpatient area and user does not match", new ServiceErrorDetail(SetLanguageCommandErrorCode.inpatient_area_not_match_user));
 
                 return ServiceResponse<GetSelectedLanguage>.Success(selectedLanguage);
             }
