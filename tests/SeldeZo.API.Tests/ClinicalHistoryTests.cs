@@ -59,6 +59,28 @@ SELECT @exam, @key, Pk, '2026-11-02', 0, @request, @act, 'Chest X-ray 26', 'X26'
         }
 
         [StandInFact]
+        public async Task TheClinicalHistoryGivesTheMotiveOfAnExamRequest()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.clinicalHistory.read");
+            var (id, episode, encounter, connection) = await EpisodeAsync(client);
+            var (request, act, key) = (Guid.NewGuid(), Guid.NewGuid(), 2690000 + new Random().Next(10000));
+            using (connection)
+                connection.Execute(@"
+INSERT INTO ViewSTD_TIPOS_REQUISICOES_ACTOS_CLINICOS (Pk, Nome) SELECT 2690001, 'Exam request 26' WHERE NOT EXISTS (SELECT 1 FROM ViewSTD_TIPOS_REQUISICOES_ACTOS_CLINICOS WHERE Pk = 2690001);
+INSERT INTO STD_ESTADOS_ACTOS_CLINICOS (Pk, Nome) SELECT 226, 'Requested 26' WHERE NOT EXISTS (SELECT 1 FROM STD_ESTADOS_ACTOS_CLINICOS WHERE Pk = 226);
+INSERT INTO CLI_ACTOS_CLINICOS (Pk, M1SysClKey, Codigo, Nome, Sys_deleted) VALUES (@act, @key, 'S26', 'Spirometry', 0);
+INSERT INTO CLI_REQUISICOES_ACTOS_CLINICOS_UTENTES (Pk, M1SysClKey, Pk_utente, Pk_pessoa_requisitante, Pk_contacto, Utilizador_ins, Notificar_resultados, Sys_deleted, Data, Numero, Numero_oficial, Registado_movimento_clinico_historico, Pk_tipo_requisicao, Informacao_autorizacao)
+SELECT @request, @key, Pk, @Requester, @encounter, '2601', 0, 0, '2026-11-02', @key, 0, 0, 2690001, 'Persistent cough 26' FROM CLI_UTENTES WHERE M1SysClKey = @id;
+INSERT INTO CLI_ACTOS_CLINICOS_UTENTES (Pk, M1SysClKey, Pk_utente, Data, Sys_deleted, Pk_requisicao, Pk_acto_clinico, Nome_acto_clinico, Estado_info, Pk_estado_acto_clinico)
+SELECT NEWID(), @key, Pk, '2026-11-02', 0, @request, @act, 'Spirometry 26', 0, 226 FROM CLI_UTENTES WHERE M1SysClKey = @id;",
+                    new { id, encounter, request, act, key, Requester });
+
+            var body = await client.GetStringAsync($"/api/v1/public/patients/clinicalHistory.listMCDTs?patientId={id}&clinicalEpisodeId={episode}");
+
+            Assert.Equal("Persistent cough 26", (string)JObject.Parse(body)["model"].Single()["requisitionMotive"]);
+        }
+
+        [StandInFact]
         public async Task TheClinicalHistoryListsTheLaboratoryResultsOfAnEpisode()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "public.patient.clinicalHistory.read");

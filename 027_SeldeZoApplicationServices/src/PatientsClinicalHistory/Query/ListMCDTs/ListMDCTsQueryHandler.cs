@@ -66,12 +66,12 @@ namespace SeldeZo.Application.Services.PatientsClinicalHistory.Query.ListMCDTs
                         ,(COALESCE (p.Titulo + ' ', '') + p.Nome_abreviado) AS RequisitionIssuer
                         , strac.nome as RequisitionType
                         , seac.nome as RequisitionState
+                        , racu.Informacao_autorizacao as RequisitionMotive
                         , ac.pk as ExamId
                         , acu.Nome_acto_clinico as ExamDescription
                         , acu.Codigo_acto_clinico as ExamCode
                         , acu.Data_realizacao as RealizationDate
                         , acu.Informacao_complementar as AditionalInformation
-                        , racu.Informacao_autorizacao as RequisitionMotive
                         , cm.pk as MediaFileId
                          FROM           
                             viewCLI_REQUISICOES_ACTOS_CLINICOS_UTENTES AS racu INNER JOIN
