@@ -61,8 +61,10 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common
                     //message
                     case CommunicationType.Notification:
 
-                        // This reads AppointmentId.Value, so a push rule here expects a clinical
-                        // teleconsultation with an appointment attached.
+                        // The push names the appointment, so a teleconsultation without one
+                        // gets no push and the other rules still run.
+                        if (teleconsultation.ClinicalTeleconsultation?.AppointmentId == null)
+                            break;
                         var notifications = await CreateSchedulingAppointmentNotificationsAsync(patient.Id, notificationTypeDb, devices, teleconsultation.ClinicalTeleconsultation.AppointmentId.Value, teleconsultation.AppUserId);
                         // An empty list is logged, not treated as an error. The commit and send
                         // below still run, so other rules for this step are not blocked.
