@@ -210,6 +210,18 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
         }
 
         [StandInFact]
+        public async Task LeavingAScheduledTeleconsultationForAnUnknownReasonIsAHandledError()
+        {
+            using var connection = Open();
+            var id = await ScheduledAsync(connection, await teleconsultations.PairedAppUserAsync(), 4218);
+
+            var leave = await ModelAsync(await Api().PostAsync("/api/v3/scheduling/teleconsultations.leave", Json(new { teleconsultationId = id, leaveReasonId = 4299 })), HttpStatusCode.UnprocessableEntity);
+
+            Assert.Equal("InvalidLeaveReason", Error(leave).GetProperty("code").GetString());
+            Assert.Equal(0, State(connection, id));
+        }
+
+        [StandInFact]
         public async Task TheClinicalRecordGivesTheDoctorsPhotoAndThePaymentStateByAppointmentEpisodeAndPayment()
         {
             using var connection = Open();
@@ -552,6 +564,19 @@ INSERT INTO M1PATIENT.Teleconsultation (PkTeleconsultation, M1SysDeleted, PkAppo
                 var created = await ModelAsync(await Api().PostAsync($"/api/{version}/scheduling/teleconsultations.communications.create", Json(new { teleconsultationId = id, communicationMoment = 0 })));
                 Assert.Equal("Operation was executed with success", created.GetProperty("message").GetString());
             }
+        }
+
+        [StandInFact]
+        public async Task AScheduleCommunicationWithAPushRuleIsMadeForATeleconsultationWithoutAppointment()
+        {
+            using var connection = Open();
+            var (id, _) = await ForNowAsync(connection, await teleconsultations.PairedAppUserAsync());
+            connection.Execute("INSERT INTO M1TELECONSULTATION.CommunicationRule (M1SysDeleted, PkCommunicationType, PkCommunicationStep, PkNotificationType, IsActive, PkOrganization) VALUES (0, 0, 0, 5, 1, 2501), (0, 0, 18, 5, 1, 2501)");
+
+            var response = await Api().PostAsync("/api/v3/scheduling/teleconsultations.communications.create", Json(new { teleconsultationId = id, communicationMoment = 0 }));
+            connection.Execute("DELETE FROM M1TELECONSULTATION.CommunicationRule WHERE PkOrganization = 2501 AND PkCommunicationType = 0");
+
+            Assert.Equal("Operation was executed with success", (await ModelAsync(response)).GetProperty("message").GetString());
         }
 
         /// <summary>A client of one of the API's hubs (long polling through the test server), joined to the teleconsultation's

@@ -616,6 +616,11 @@ namespace SeldeZo.Application.Services.Scheduling.Teleconsultation.Common.Obsole
                             if (leaveReasonId.HasValue)
                             {
                                 var motive = await motivesRepository.GetAsync(MotiveCategory.LEAVE_TELECONSULTATION, leaveReasonId.Value, null);
+                                if (motive == null)
+                                {
+                                    return ServiceResponse.Error($"Leaving reason {leaveReasonId} not found",
+                                        new ServiceErrorDetail(LeaveTeleconsultationObsoleteError.InvalidLeaveReason));
+                                }
                                 motiveName = motive.Name;
                             }
                             else
