@@ -317,6 +317,31 @@ INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SEL
         }
 
         [StandInFact]
+        public async Task AMainHealthPlanKeepsItsExistingFinancialEntityPreferred()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            var (id, _, _) = await CreatePatientAsync(client);
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"
+INSERT INTO CT_SISTEMAS_SAUDE (Codigo, Sys_deleted, Descricao, Entidade_particular, Activo) SELECT 2660, 0, 'Insurer 26', 0, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE WHERE Codigo = 2660);
+INSERT INTO CLI_PLANOS_SAUDE (Pk, M1SysClKey, Nome, Codigo, Sys_deleted, Pk_organizacao, Activo)
+SELECT '26000000-0000-0000-0000-000000000061', 2661, 'Plan 26', 'P26', 0, @organizationPk, 1 WHERE NOT EXISTS (SELECT 1 FROM CLI_PLANOS_SAUDE WHERE M1SysClKey = 2661);
+INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SELECT 2661, 2660 WHERE NOT EXISTS (SELECT 1 FROM M1ORGANIZATION.ViewHealthPlanEntityLink WHERE PkHealthPlan = 2661);",
+                new { organizationPk = PatientsOrganizationsRows.OrganizationPk });
+            string Preferred() => string.Join(",", connection.Query<string>("SELECT s.Num_beneficiario FROM CLI_SISTEMAS_SAUDE_UTENTES s INNER JOIN CLI_UTENTES u ON u.Pk = s.Pk_utente WHERE u.M1SysClKey = @id AND s.Entidade_preferencial = 1", new { id }));
+
+            foreach (var (number, isMain) in new[] { ("A", true), ("B", false), ("B", true), ("B", true) })
+            {
+                var added = await client.PostAsync("/api/v3/patients/manage.addPatientHealthPlan", Json(new { healthPlanId = 2661, patientId = id, beneficiaryNumber = number, startDate = "2026-01-01", financialEntityId = 2660, isMainFinancialEntity = isMain }));
+                Assert.True(added.StatusCode == HttpStatusCode.OK, await added.Content.ReadAsStringAsync());
+                Assert.Equal(isMain ? number : "A", Preferred());
+            }
+            var first = connection.QuerySingle<int>("SELECT MIN(psu.M1SysClKey) FROM CLI_PLANOS_SAUDE_UTENTES psu INNER JOIN CLI_UTENTES u ON u.Pk = psu.Pk_utente WHERE u.M1SysClKey = @id", new { id });
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.updatePatientHealthPlan", Json(new { id = first, patientId = id, isMainFinancialEntity = true }))).StatusCode);
+            Assert.Equal("A", Preferred());
+        }
+
+        [StandInFact]
         public async Task APhotoMustBeAnImage()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");

@@ -341,16 +341,15 @@ namespace SeldeZo.Database.Repositories.Patients
                     .FirstOrDefault();
 
                 // When this plan is marked as main, every currently preferred entity of the
-                // patient is walked. The inner test requires the row to be preferred and not
-                // preferred at once, so it never holds, and each of those rows is set to false.
-                // Only a newly created entity below carries the true flag.
+                // patient and the matched entity are walked: the matched one is set preferred and
+                // the others lose the flag. A newly created entity below carries the flag itself.
                 if (patientHealthPlan.IsMainFinancialEntity)
                 {
                     if (healthFinancialEntitiesOfPatient.Where(x => x.Entidade_preferencial == true).ToList().Count > 0)
                     {
-                        foreach (var healthFinancialEntityOfPatient in healthFinancialEntitiesOfPatient.Where(x => x.Entidade_preferencial == true))
+                        foreach (var healthFinancialEntityOfPatient in healthFinancialEntitiesOfPatient.Where(x => x.Entidade_preferencial == true || x == patientFinancialEntity))
                         {
-                            if (patientFinancialEntity != null && healthFinancialEntityOfPatient.Pk == patientFinancialEntity.Pk && healthFinancialEntityOfPatient.Entidade_preferencial != true)
+                            if (patientFinancialEntity != null && healthFinancialEntityOfPatient.Pk == patientFinancialEntity.Pk)
                             {
                                 healthFinancialEntityOfPatient.Entidade_preferencial = true;
                             }
@@ -938,9 +937,9 @@ namespace SeldeZo.Database.Repositories.Patients
                     {
                         if (allPatientFinancialEntities.Where(x => x.Entidade_preferencial == true).ToList().Count > 0)
                         {
-                            foreach (var healthFinancialEntityOfPatient in allPatientFinancialEntities.Where(x => x.Entidade_preferencial == true))
+                            foreach (var healthFinancialEntityOfPatient in allPatientFinancialEntities.Where(x => x.Entidade_preferencial == true || x == patientFinancialEntity))
                             {
-                                if (patientFinancialEntity != null && healthFinancialEntityOfPatient.Pk == patientFinancialEntity.Pk && healthFinancialEntityOfPatient.Entidade_preferencial != true)
+                                if (patientFinancialEntity != null && healthFinancialEntityOfPatient.Pk == patientFinancialEntity.Pk)
                                 {
                                     healthFinancialEntityOfPatient.Entidade_preferencial = true;
                                 }
@@ -986,14 +985,13 @@ namespace SeldeZo.Database.Repositories.Patients
         }
 
         /// <summary>
-        /// Starts UpdateHealthPlan without awaiting it, then runs AddHealthPlans at once, so both
-        /// enumerate patient.HealthPlans and work on the same context at the same time. Only the
-        /// returned add task is awaited by UpdateAsync.
+        /// Runs UpdateHealthPlan to its end, then AddHealthPlans, so an error in either reaches
+        /// UpdateAsync.
         /// </summary>
-        private Task UpdateHealthPlans(Patient patient, CliUtentes patientEntity)
+        private async Task UpdateHealthPlans(Patient patient, CliUtentes patientEntity)
         {
-            this.UpdateHealthPlan(patient, patientEntity);
-            return this.AddHealthPlans(patient, patientEntity);
+            await this.UpdateHealthPlan(patient, patientEntity);
+            await this.AddHealthPlans(patient, patientEntity);
         }
 
         private async Task UpdateIdentityDocument(Patient patient, CliUtentes patientEntity)
