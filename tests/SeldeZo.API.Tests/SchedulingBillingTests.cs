@@ -303,6 +303,22 @@ INSERT INTO SYS_PERFIS_UTILIZADORES (Pk, Nome, Codigo, Sys_deleted, M1SysClKey) 
         }
 
         [StandInFact]
+        public async Task AnUpdateWithoutAGenderKeepsAMalePersonMale()
+        {
+            var client = SchedulingBillingRows.CreateClient(fixture, "healthProfessional.manage");
+            var name = "Rui Vinte " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var personId = (int)(await ModelAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.createPerson", Json(new
+            {
+                name, shortName = "Rui Vinte", gender = "MALE", organizationId = SchedulingBillingRows.OrganizationId,
+                personTypeId = SchedulingBillingRows.PersonType, organicUnitIds = new[] { SchedulingBillingRows.OrganicUnitId }, isActive = true
+            }))))["personId"];
+            await ModelOrSuccessAsync(await client.PostAsync("/api/v3/healthProfessionals/manage.updatePerson", Json(new { id = personId, name = name + " M" })));
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.True(connection.QuerySingle<bool>("SELECT Sexo FROM ORG_PESSOAS WHERE M1SysClKey = @personId", new { personId }));
+        }
+
+        [StandInFact]
         public async Task APatientsInvoicesAreListedWithinTheDates()
         {
             var client = SchedulingBillingRows.CreateClient(fixture, "public.billing.patient");

@@ -40,7 +40,7 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
             var orgUnitsIds=await GetPersonOrganicUnitsByIdAsync(personId);
             var specialties= await GetPersonSpecialtiesByIdAsync(personId);
 
-            return Person.Load(result.Person.Pk,
+            var person = Person.Load(result.Person.Pk,
                                                      result.Person.M1SysClKey,
                                                      result.Person.Nome,
                                                      result.OrganizationId,
@@ -63,6 +63,9 @@ namespace SeldeZo.Database.Repositories.HealthProfessionals
                                                      result.Person.Telemovel1,
                                                      result.Person.Pessoa_activa
                                                      );
+            // Read back as written by UpdateAsync, so an update that leaves the gender alone keeps it.
+            person.Gender = result.Person.Sexo == true ? Gender.MALE : Gender.FEMALE;
+            return person;
         }
 
         /// <summary>
