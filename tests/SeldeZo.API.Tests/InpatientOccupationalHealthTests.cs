@@ -139,6 +139,18 @@ DELETE FROM CLI_PERIODOS_AUSENCIAS_UTENTES WHERE Pk_utente = @Patient;", new { I
         }
 
         [StandInFact]
+        public async Task EndingTheOccupationMovesTheWorkerToTheGivenState()
+        {
+            var client = Client();
+            var professionalStatePk = await CreateAndFind(client, "professionalStates", "Desempregado");
+
+            await Post(client, "patientProfessionalHistory.endCurrentOccupation", new { patientId = InpatientHospital.PatientId, endDate = DateTime.Today, professionalStatePk });
+
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            Assert.Equal(Guid.Parse(professionalStatePk), connection.QuerySingle<Guid?>("SELECT Pk_estado_profissional FROM CLI_UTENTES WHERE Pk = @Patient", new { InpatientHospital.Patient }));
+        }
+
+        [StandInFact]
         public async Task AWorkersProfessionalHistoryIsListed()
         {
             var client = Client();

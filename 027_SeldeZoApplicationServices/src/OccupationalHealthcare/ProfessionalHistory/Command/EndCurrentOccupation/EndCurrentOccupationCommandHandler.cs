@@ -12,7 +12,7 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
 {
     /// <summary>
     /// Closes every open establishment and occupation entry of a patient on the requested end date,
-    /// then commits both in one unit of work.
+    /// moves the patient to the requested professional state, then commits all in one unit of work.
     /// </summary>
     public class EndCurrentOccupationCommandHandler : IRequestHandler<EndCurrentOccupationCommand, ServiceResponse>
     {
@@ -53,8 +53,7 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
                 return ServiceResponse.Error(new ServiceErrorDetail(EndCurrentOccupationCommandErrorCode.patient_not_found,
                     request.PatientId.ToString()));
             }
-            // The looked-up state is only checked for existence; a missing one fails the command
-            // before any history is touched.
+            // A missing state fails the command before any history is touched.
             var professionalRelation = await professionalStatesRepository.GetByPkAsync(request.ProfessionalStatePk);
             if (professionalRelation == null)
             {
@@ -80,6 +79,11 @@ namespace SeldeZo.Application.Services.OccupationalHealthcare.ProfessionalHistor
                 occup.SetEndDate(request.OccupationEndDate);
                 await patientProfessionalOccupationHistoryRepository.UpdateAsync(occup);
             }
+
+            // The patient moves to the requested state, as when an occupation is added.
+            patient.PkEmploymentStatus = professionalRelation.Pk;
+            patient.UpdateOccupationHealthCare(patient.OccupationalHealthCare, professionalRelation.Code);
+            await patientsRepository.UpdateAsync(patient, request.UserId);
             // Nothing is saved until this commit, so an early error return leaves both histories
             // unchanged.
             await unitOfWork.CommitAsync();
