@@ -41,8 +41,8 @@ namespace SeldeZo.Database.Repositories.OccupationalHealthcare
         }
 
         /// <summary>
-        /// Only the start date, end date and owning patient are copied onto the stored row.
-        /// Category, duties, company and establishment on item are not written here.
+        /// The dates, category, duties, company, establishment and owning patient are copied onto
+        /// the stored row.
         /// </summary>
         public async Task UpdateAsync(PatientProfessionalOccupationHistory item)
         {
@@ -54,6 +54,10 @@ namespace SeldeZo.Database.Repositories.OccupationalHealthcare
 
             cliHistoriaProfissionalUtente.Data_inicio = item.StartDate;
             cliHistoriaProfissionalUtente.Data_fim = item.EndDate;
+            cliHistoriaProfissionalUtente.Categoria_profissional = item.ProfessionalCategory;
+            cliHistoriaProfissionalUtente.Funcoes_desempenhadas = item.Occupation;
+            cliHistoriaProfissionalUtente.Empresa = item.Company;
+            cliHistoriaProfissionalUtente.Nome_estabelecimento = item.EstablishmentName;
             // The row is linked by the patient's internal Pk, not by the M1SysClKey the domain
             // model carries. Nothing is saved here; the changes persist only when the context is
             // saved.
