@@ -760,6 +760,48 @@ INNER JOIN M1TELECONSULTATION.TeleconsultationClaim c ON c.Pk = p.PkTeleconsulta
             Assert.Equal(day.AddHours(10), connection.QuerySingle<DateTime>("SELECT Inicio FROM ORG_MARCACOES_AGENDA WHERE M1SysClKey = @appointmentId", new { appointmentId = rescheduled.GetProperty("appointmentId").GetInt32() }));
         }
 
+        [StandInFact]
+        public async Task AScheduledTeleconsultationGoesToTheDoctorWithNoTeleconsultationThatDay()
+        {
+            using var connection = Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync(4201, "420001");
+            connection.Execute("UPDATE M1TELECONSULTATION.Teleconsultation SET PkTeleconsultationState = 3 WHERE PkAppUser = @appUserId", new { appUserId });
+            await DeviceAsync(appUserId);
+            connection.Execute("IF NOT EXISTS (SELECT 1 FROM M1APP.AppUserPatient WHERE PkAppUser = @appUserId AND PkOrganization = 2501) INSERT INTO M1APP.AppUserPatient (PkAppUser, PkOrganization, PkPatient) VALUES (@appUserId, 2501, 4201)", new { appUserId });
+            // Doctors 4211 and 4212, each with his own agenda open all day.
+            var booked = Guid.Parse("42000000-0000-0000-0000-000000000311");
+            var free = Guid.Parse("42000000-0000-0000-0000-000000000312");
+            connection.Execute(@"
+IF NOT EXISTS (SELECT 1 FROM ORG_PESSOAS WHERE M1SysClKey = 4211)
+BEGIN
+    SET IDENTITY_INSERT ORG_PESSOAS ON;
+    INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa, Titulo, Nome, Nome_abreviado) VALUES (@booked, 0, 4211, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-0000000000cc', 1, 'Dr.', 'Rui Ocupado', 'Rui Ocupado');
+    INSERT INTO ORG_PESSOAS (Pk, Sys_deleted, M1SysClKey, Pk_instalacao, Pk_organizacao, Pk_Tipo_pessoa, Pessoa_activa, Titulo, Nome, Nome_abreviado) VALUES (@free, 0, 4212, '25000000-0000-0000-0000-0000000000aa', '25000000-0000-0000-0000-000000000001', '25000000-0000-0000-0000-0000000000cc', 1, 'Dra.', 'Ana Livre', 'Ana Livre');
+    SET IDENTITY_INSERT ORG_PESSOAS OFF;
+    INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao) VALUES (@booked, 'Agenda 4211', 1, '25000000-0000-0000-0000-000000000001');
+    INSERT INTO M1SYSTEM.ViewScheduleOwners (Pk, Agenda, Pk_tipo, Pk_organizacao) VALUES (@free, 'Agenda 4212', 1, '25000000-0000-0000-0000-000000000001');
+    INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Pk_especialidade, Sys_deleted)
+    SELECT NEWID(), 4211, @booked, d.Day, '00:00', '23:59:59', 15, 'Teleconsulta', 4201, 0
+    FROM (SELECT 0 AS Day UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6) d;
+    INSERT INTO ORG_DEFINICOES_AGENDA (Pk, M1SysClKey, Pk_agenda, Dia_semana, Hora_inicio, Hora_fim, Duracao, Descricao, Pk_especialidade, Sys_deleted)
+    SELECT NEWID(), 4212, @free, d.Day, '00:00', '23:59:59', 15, 'Teleconsulta', 4201, 0
+    FROM (SELECT 0 AS Day UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6) d;
+END", new { booked, free });
+            // A day of its own for each run, on which doctor 4211 already has one teleconsultation.
+            var day = new DateTime(2028, 3, 1).AddDays(connection.QuerySingle<int>("SELECT COUNT(*) FROM ORG_MARCACOES_AGENDA WHERE Pk_agenda = @booked", new { booked }));
+            connection.Execute(@"INSERT INTO ORG_MARCACOES_AGENDA (Pk, Sys_deleted, M1SysClKey, Pk_organizacao, Pk_utente, Pk_agenda, Pk_estado_presenca_utente, Tipo_contacto, Inicio, Fim)
+VALUES (NEWID(), 0, @id, '25000000-0000-0000-0000-000000000001', '42000000-0000-0000-0000-000000000101', @booked, 1, 6, @start, @end)",
+                new { id = connection.QuerySingle<long>("SELECT ISNULL(MAX(M1SysClKey), 0) + 1 FROM ORG_MARCACOES_AGENDA"), booked, start = day.AddHours(8), end = day.AddHours(8.25) });
+
+            await ModelAsync(await Api().PostAsync("/api/v3/scheduling/teleconsultations.createScheduled", Json(new
+            {
+                appUserId, waitingRoomId = 4201, observations = "Falta de ar", paymentId = await PaymentAsync(appUserId, 4201), creationMotivesIds = new[] { 2501 }, countries = new string[0],
+                vacancy = new { scheduleOwners = new[] { booked, free }, startDateTime = day.AddHours(9), endDateTime = day.AddHours(9.25) }
+            })));
+
+            Assert.Equal(free, connection.QuerySingle<Guid>("SELECT Pk_agenda FROM ORG_MARCACOES_AGENDA WHERE Inicio = @start AND Pk_utente = '42000000-0000-0000-0000-000000000101'", new { start = day.AddHours(9) }));
+        }
+
         /// <summary>
         /// Her arrived teleconsultation appointment (<paramref name="appointmentId"/>) in agenda 4201, paid by her plan, and
         /// the installation's waiting room for scheduled teleconsultations (setting ScheduleWaitingRoomId, 0).

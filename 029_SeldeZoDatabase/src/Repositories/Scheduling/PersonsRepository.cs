@@ -102,8 +102,8 @@ namespace SeldeZo.Database.Repositories.Scheduling
                         (p, m) => new { Person = p, Appointments = m })
                 .SelectMany(xy => xy.Appointments.DefaultIfEmpty(), 
                         (p, m) => new { Person = p.Person, Appointments = m })
-                .GroupBy(x => x.Person.Pk, r => r.Appointments.Pk)
-                .Select(y => new { PersonPk = y.Key, Rank = y.Count() })
+                .GroupBy(x => x.Person.Pk, r => (Guid?)r.Appointments.Pk)
+                .Select(y => new { PersonPk = y.Key, Rank = y.Count(a => a != null) })
                 .OrderBy(x => x.Rank)
                 .FirstOrDefaultAsync();
 
