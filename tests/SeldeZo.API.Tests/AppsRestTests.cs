@@ -269,6 +269,22 @@ END");
         }
 
         [StandInFact]
+        public async Task TheCancelAndCallNotificationsAreBuiltWhenThePayingPatientIsNotFound()
+        {
+            using var connection = teleconsultations.Open();
+            var appUserId = await teleconsultations.PairedAppUserAsync();
+            var deviceId = (await ModelAsync(await teleconsultations.AppUserClient(appUserId, "app").PostAsync("/api/v3/apps/appUsers.register", Json(Device("phone4109"))))).GetProperty("deviceId").GetInt32();
+            var teleconsultationId = await teleconsultations.TeleconsultationAsync(connection, appUserId);
+            connection.Execute("UPDATE p SET PkPatient = 4100999 FROM M1TELECONSULTATION.TeleconsultationPayment p INNER JOIN M1TELECONSULTATION.Teleconsultation t ON t.PkTeleconsultationPayment = p.Pk WHERE t.Pk = @teleconsultationId", new { teleconsultationId });
+            var app = fixture.CreateClient("app");
+
+            var cancel = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.cancelTeleconsultation?teleconsultationId={teleconsultationId}&deviceId={deviceId}"));
+            var call = await ModelAsync(await app.GetAsync($"/api/v3/apps/notifications.videoCall?teleconsultationId={teleconsultationId}&deviceId={deviceId}"));
+
+            Assert.Equal((4100999, teleconsultationId), (cancel.GetProperty("patientId").GetInt32(), call.GetProperty("teleconsultationId").GetInt32()));
+        }
+
+        [StandInFact]
         public async Task AGenericNotificationIsCreatedForTheAppUsersDevicesOfTheAppsTakingItsType()
         {
             using var connection = OpenWithApp();

@@ -227,14 +227,14 @@ namespace SeldeZo.Application.Services.Apps.Query.GetAppNotificationTeleconsulta
 
                        
 
-                        // The Twilio access token uses the patient's Pk as identity and carries
-                        // only a video grant. It is signed with the API key and secret from
-                        // settings and serialized to a JWT string.
+                        // The Twilio access token uses the patient's Pk as identity, or none when
+                        // no patient was found, and carries only a video grant. It is signed with
+                        // the API key and secret from settings and serialized to a JWT string.
                         var tokenString = new Token(
                             accountSid: twilioSettings.AccountSid,
                             signingKeySid: twilioSettings.ApiKey,
                             secret: twilioSettings.ApiSecret,
-                            identity: patient.Pk.ToString(),
+                            identity: patient?.Pk.ToString(),
                             grants: new HashSet<IGrant> { new Twilio.Jwt.AccessToken.VideoGrant() }).ToJwt();
 
 
@@ -407,8 +407,8 @@ WHERE
                                     teleconsultationId: teleconsultation.Id,
                                     appUserId: teleconsultation.AppUserId,
                                     cardNumber: appUser.Identifier,
-                                    patientId: patient.Id,
-                                    patientName: patient.Name,
+                                    patientId: teleconsultation.PaymentPatientId,
+                                    patientName: patient?.Name ?? string.Empty,
                                     specialtyId: specialtyCheckIn.Id,
                                     specialtyName: specialtyCheckIn.Name,
                                     waitingRoomId: teleconsultation.WaitingRoomId,
@@ -466,8 +466,8 @@ WHERE
                             notificationData: JsonConvert.SerializeObject(new NotificationPatientCanCheckIn(
                                         teleconsultationId: teleconsultation.Id,
                                         appUserId: teleconsultation.AppUserId,
-                                        patientId: patient.Id,
-                                        patientName: patient.Name,
+                                        patientId: teleconsultation.PaymentPatientId,
+                                        patientName: patient?.Name ?? string.Empty,
                                         specialtyId: specialtyCheckInPreFilling1.Id,
                                         specialtyName: specialtyCheckInPreFilling1.Name,
                                         waitingRoomId: teleconsultation.WaitingRoomId,
@@ -527,7 +527,7 @@ WHERE
                                         teleconsultationId: teleconsultation.Id, 
                                         appUserId: teleconsultation.AppUserId, 
                                         patientId: teleconsultation.PaymentPatientId, 
-                                        patientName: patient.Name, 
+                                        patientName: patient?.Name ?? string.Empty, 
                                         specialtyName: specialtyCheckInCancel.Name, 
                                         specialtyId: specialtyCheckInCancel.Id, 
                                         waitingRoomId: teleconsultation.WaitingRoomId, 
@@ -551,6 +551,7 @@ WHERE
             }
             catch (Exception e)
             {
+                logger.LogError(e, "Error building notification {NotificationType} for teleconsultation {TeleconsultationId}", notificationType, teleconsultation.Id);
             }
             // This is reached for unlisted notification types, such as the default branch, and
             // whenever an exception is thrown above. Handle turns this null into the
