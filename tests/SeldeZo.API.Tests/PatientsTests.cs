@@ -128,6 +128,32 @@ SELECT 0, N'Particular', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM CT_SISTEMAS_SAUDE 
         }
 
         [StandInFact]
+        public async Task APatientIsFoundByItsMobilePhoneAndEmailTogether()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage", "patient.read");
+            var (id, name, _) = await CreatePatientAsync(client);
+
+            var body = await client.GetStringAsync($"/api/v3/patients.search?name={Uri.EscapeDataString(name)}&mobilePhone=912345678&emailAddress=patient26@example.org&PageNumber=1&PageSize=10");
+            Assert.Equal(id, (int)JObject.Parse(body)["model"]["items"].Single()["id"]);
+        }
+
+        [StandInFact]
+        public async Task AFatherWhoIsNotMaleIsRefused()
+        {
+            var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");
+            var (fatherId, _, _) = await CreatePatientAsync(client);
+
+            var response = await client.PostAsync("/api/v3/patients/manage.create", Json(new
+            {
+                processNumber = NewProcessNumber(), name = "Child " + fatherId, dateOfBirth = "2010-05-04", gender = "MALE", organizationId = PatientsOrganizationsRows.OrganizationId,
+                familyMembership = new { fatherPatientId = fatherId }
+            }));
+
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.UnprocessableEntity && body.Contains("father is not male"), body);
+        }
+
+        [StandInFact]
         public async Task APatientCreatedThroughV2GetsItsBillingRow()
         {
             var client = PatientsOrganizationsRows.CreateClient(fixture, "patient.manage");

@@ -261,9 +261,14 @@ namespace SeldeZo.Application.Services.Patients.Common
         private async Task ValidateFatherAsync(Patient patient, List<InvalidPatientData> invalidPatientData, long userId)
         {            
             // Only a father linked to an existing patient record is checked. Free-text family data
-            // is ignored.
+            // is ignored. Gender and birth order are checked separately, as for the mother.
             if (patient.FamilyMembership?.Father?.PatientId is not null)
             {
+                if (!await IsFatherMaleGender(patient.FamilyMembership.Father.PatientId.Value))
+                {
+                    invalidPatientData.Add(InvalidPatientData.FatherIsNotMale);
+                }
+
                 if (!await IsBornBeforePatient(patient, patient.FamilyMembership.Father.PatientId.Value))
                 {
                     invalidPatientData.Add(InvalidPatientData.FatherIsBornAfterPatient);

@@ -100,11 +100,6 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
 
             DynamicParameters SPParams = new DynamicParameters();
 
-            // Joined only when a contact filter is present, because the inner join drops patients
-            // with no contact rows.
-            if (!string.IsNullOrEmpty(request.MobilePhone) || !string.IsNullOrEmpty(request.Phone) || !string.IsNullOrEmpty(request.EmailAddress))
-                SPSqlMain.Append("INNER join M1Patient.ViewContactInformation cin on u.m1sysclKey = cin.PkPatient ");
-
             //Filtar utentes que não são do historico
             SPSqlMain.Append("WHERE u.Sys_deleted = 0 AND (u.no_historico=0 OR u.no_historico is null) ");
 
@@ -204,25 +199,25 @@ namespace SeldeZo.Application.Services.Patients.Query.SearchPatients
                 SPParams.AddDynamicParams(new { nationalHealthServiceNumber = request.NationalHealthServiceNumber });
             }
 
-            // The phone, mobile and email filters reuse the same cin alias and the name
-            // @personContactType; with more than one filled, the later value replaces the
-            // parameter and both predicates must hold on one contact row.
+            // The phone, mobile and email filters each look for their own main contact row of
+            // their own contact type, so with more than one filled the patient must have all of
+            // them.
             if (!string.IsNullOrEmpty(request.Phone))
             {
-                SPSqlMain.Append("AND (cin.ContactInformation = @phone AND cin.IsMainContact = 1 and cin.PkPersonContactType = @personContactType) ");
-                SPParams.AddDynamicParams(new { phone = request.Phone, personContactType = ContactType.PHONE });
+                SPSqlMain.Append("AND EXISTS (SELECT 1 FROM M1Patient.ViewContactInformation cin WHERE u.m1sysclKey = cin.PkPatient AND cin.ContactInformation = @phone AND cin.IsMainContact = 1 and cin.PkPersonContactType = @phoneContactType) ");
+                SPParams.AddDynamicParams(new { phone = request.Phone, phoneContactType = ContactType.PHONE });
             }
 
             if (!string.IsNullOrEmpty(request.MobilePhone))
             {
-                SPSqlMain.Append("AND (cin.ContactInformation = @mobilePhone AND cin.IsMainContact = 1 and cin.PkPersonContactType = @personContactType) ");
-                SPParams.AddDynamicParams(new { mobilePhone = request.MobilePhone, personContactType = ContactType.MOBILE });
+                SPSqlMain.Append("AND EXISTS (SELECT 1 FROM M1Patient.ViewContactInformation cin WHERE u.m1sysclKey = cin.PkPatient AND cin.ContactInformation = @mobilePhone AND cin.IsMainContact = 1 and cin.PkPersonContactType = @mobilePhoneContactType) ");
+                SPParams.AddDynamicParams(new { mobilePhone = request.MobilePhone, mobilePhoneContactType = ContactType.MOBILE });
             }
 
             if (!string.IsNullOrEmpty(request.EmailAddress))
             {
-                SPSqlMain.Append("AND (cin.ContactInformation = @emailAddress AND cin.IsMainContact = 1 and cin.PkPersonContactType = @personContactType) ");
-                SPParams.AddDynamicParams(new { emailAddress = request.EmailAddress, personContactType = ContactType.EMAIL });
+                SPSqlMain.Append("AND EXISTS (SELECT 1 FROM M1Patient.ViewContactInformation cin WHERE u.m1sysclKey = cin.PkPatient AND cin.ContactInformation = @emailAddress AND cin.IsMainContact = 1 and cin.PkPersonContactType = @emailAddressContactType) ");
+                SPParams.AddDynamicParams(new { emailAddress = request.EmailAddress, emailAddressContactType = ContactType.EMAIL });
             }
 
             // Batch order: anchor query, then the page from @first_id under a ROWCOUNT of the page
