@@ -320,7 +320,7 @@ INSERT INTO ORG_SALAS_ESPERA (Pk, Pk_marcacao, Pk_local, Num_ordem, Pk_utente, H
             Assert.Equal(HttpStatusCode.UnprocessableEntity, (await client.GetAsync("/api/v3/kiosk/ticketSystems.info?computerName=NONE27")).StatusCode);
             var m1 = Client(new Dictionary<string, object> { ["m1_user_id"] = SchedulingBillingRows.UserId }, "m1.ticket.system");
             var configuration = await ModelAsync(await m1.GetAsync("/api/v1/m1/ticketSystem/configuration.info?computerName=kiosk27"));
-            Assert.Equal(("KIOSK27", SchedulingBillingRows.OrganizationId), ((string)configuration["name"], (int)configuration["intOrganizationId"]));
+            Assert.Equal((SchedulingBillingRows.TicketSystemId, "KIOSK27", SchedulingBillingRows.OrganizationId), ((int)configuration["id"], (string)configuration["name"], (int)configuration["intOrganizationId"]));
         }
 
         [StandInFact]

@@ -28,7 +28,7 @@ namespace SeldeZo.Application.Services.TicketSystem.Query.GetTicketSystemConfigu
             using (var connection = new SqlConnection(this.connectionStrings.GarvaTecConnectionString)) {
                 var ticketSystem = await connection.QueryFirstOrDefaultAsync<TicketSystemConfigurationData>(@"
             SELECT
-                AutomaticTicketSystemId   = oqi.Pk,
+                Id                        = oqi.M1SysClKey,
                 AutomaticTicketSystemName = ocpt.Nome,
                 OrganizationId            = oo.Pk,
                 IntOrganizationId         = oo.M1SysClKey,
