@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -158,6 +159,21 @@ INSERT INTO M1PATIENT.DayCareEpisodeMovementTypeHistory (PkDayCareEpisode, PkDay
 
             using var connection = new SqlConnection(fixture.ConnectionString);
             Assert.True(connection.QuerySingle<bool>("SELECT M1SysDeleted FROM M1PATIENT.ClinicalEpisode WHERE Pk = @Episode", new { Episode }));
+        }
+
+        [StandInFact]
+        public async Task CancellingAnEpisodeClosesItsOpenStationLinkAndKeepsTheClosedOne()
+        {
+            var client = Client();
+            using var connection = new SqlConnection(fixture.ConnectionString);
+            connection.Execute(@"UPDATE M1PATIENT.DayCareEpisodePatientStationLink SET EndDate = DATEADD(DAY, -6, GETDATE()) WHERE PkDayCareEpisode = @Episode;
+INSERT INTO M1PATIENT.DayCareEpisodePatientStationLink (M1SysDeleted, PkPatient, M1SysInsertUser, PkOrganicUnit, PkDayCareEpisodeArea, StartDate, PkDayCareEpisode, M1SysInsertDate)
+    VALUES (0, 28001, 28001, 28001, 28001, DATEADD(DAY, -6, GETDATE()), @Episode, GETDATE());", new { Episode });
+
+            await Ok(client.PostAsync(DayCare + "cancelHemodialysisEpisode", InpatientHospital.Json(new { pkHemodialyseEpisode = Episode })));
+
+            var ends = connection.Query<DateTime?>("SELECT EndDate FROM M1PATIENT.DayCareEpisodePatientStationLink WHERE PkDayCareEpisode = @Episode ORDER BY StartDate", new { Episode }).ToList();
+            Assert.True(ends[0] < DateTime.Now.AddDays(-5) && ends[1] > DateTime.Now.AddDays(-1), string.Join(", ", ends));
         }
 
         [StandInFact]

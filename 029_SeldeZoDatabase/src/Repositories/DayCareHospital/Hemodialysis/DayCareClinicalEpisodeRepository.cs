@@ -41,11 +41,10 @@ namespace SeldeZo.Database.Repositories.DayCareHospital.Hemodialysis
 
             episode.M1SysDeleted = dayCareClinicalEpisode.IsDeleted;
 
-            // Takes the first link for the episode with no order and no open-link filter, so with
-            // several links which one is closed is not fixed.
+            // Takes the episode's open link, so links already closed keep their end date.
             var patientDialysisStation = await this.dbContext.DayCareEpisodePatientStationLink
                     .FirstOrDefaultAsync(x =>
-                    x.PkDayCareEpisode == dayCareClinicalEpisode.Pk
+                    x.PkDayCareEpisode == dayCareClinicalEpisode.Pk && !x.EndDate.HasValue
 
             );
 
