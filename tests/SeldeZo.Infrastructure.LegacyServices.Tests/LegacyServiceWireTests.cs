@@ -86,6 +86,15 @@ namespace SeldeZo.Infrastructure.LegacyServices.Tests
             Assert.Equal("\"http://tempuri.org/IGarvaTecLegacyServices/ProcessoClinicoBService_GetEpisodesPrescriptionChanged\"", service.SoapAction);
         }
 
+        [Fact]
+        public async Task AnInvoiceTheServiceFailsToIssueIsReportedToTheCaller()
+        {
+            using var service = new SoapListener(
+                "<s:Fault><faultcode>s:Server</faultcode><faultstring>Invoicing is down</faultstring></s:Fault>");
+
+            await Assert.ThrowsAnyAsync<Exception>(() => NewLegacyService(service).IssueInvoiceAsync(Guid.NewGuid(), Guid.NewGuid(), 42));
+        }
+
         private static LegacyService NewLegacyService(SoapListener service, IMapper mapper = null)
         {
             var addresses = new RootApiServicesAddresses(new List<ApiServicesAddresses>

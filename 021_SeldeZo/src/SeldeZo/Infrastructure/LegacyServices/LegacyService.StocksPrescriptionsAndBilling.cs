@@ -453,8 +453,8 @@ namespace SeldeZo.Infrastructure.LegacyServices
                 using (var garvaTecLegacyServices = new GarvaTecLegacyServicesClient(GarvaTecLegacyServicesClient.EndpointConfiguration.BasicHttpBinding_IGarvaTecLegacyServices,
                 rootApiServicesAddresses.GarvaTecLegacyServices.AbsoluteUri))
                 {
-                    // Failures are logged and swallowed, so the caller cannot tell whether the
-                    // invoice was issued.
+                    // Failures are logged and rethrown, so the caller knows the invoice was not
+                    // issued.
                     await garvaTecLegacyServices.M1InvoicingService_IssueInvoiceAsync(pkEpisode, pkOrganization, insertUser);
                     return;
                 }
@@ -462,6 +462,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
             catch (Exception ex)
             {
                 logger.LogError(ex, "There was an error while attempting to issue invoice for episode", pkEpisode);
+                throw;
             }
         }
 
