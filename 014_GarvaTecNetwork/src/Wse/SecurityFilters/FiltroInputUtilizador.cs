@@ -244,6 +244,9 @@ namespace GarvaTec.Network.Wse.SecurityFilters
                     }
                     catch (AmbiguousMatchException)
                     {
+                        return _filterContext.PipelineCreationContext.Handler
+                                             .GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)
+                                             .Any(m => m.Name == firstNode.Name && m.GetCustomAttributes(typeof(ValidateCertificateAuthenticationAttribute), false).Length > 0);
                     }
 
                 }
