@@ -82,13 +82,13 @@ namespace SeldeZo.Infrastructure.Tests
         }
 
         [Fact]
-        public async Task A_temporary_failure_queues_the_notification_again()
+        public async Task A_temporary_failure_is_left_to_the_jobs_limited_retries()
         {
             fcm.Reply(200, FcmReply("Unavailable"));
 
-            await service.ProcessNotificationAsync(1);
+            await Assert.ThrowsAsync<Exception>(() => service.ProcessNotificationAsync(1));
 
-            Assert.Equal(1, Enqueued);
+            Assert.Equal(0, Enqueued);
             Assert.Empty(Sent.OfType<DisableDeviceCommand>());
         }
 

@@ -167,8 +167,9 @@ namespace SeldeZo.Infrastructure.Notifications
         }
 
         /// <summary>
-        /// Hangfire reruns the job up to 5 times, and only when it throws: an unknown reason code,
-        /// or an exception escaping the calls above. After that the job is deleted.
+        /// Hangfire reruns the job up to 5 times, with a growing delay, and only when it throws: a
+        /// retryable or unknown reason code, or an exception escaping the calls above. After that
+        /// the job is deleted.
         /// </summary>
         [AutomaticRetry(Attempts = 5, OnAttemptsExceeded = AttemptsExceededAction.Delete)]
         public async Task ProcessNotificationAsync(int notificationId)
@@ -191,9 +192,8 @@ namespace SeldeZo.Infrastructure.Notifications
 
                     logger.LogInformation("Error sending notification {notificationId}: {@notificationResult}", notificationId, result);
 
-                    // Queued as a fresh job, so this retry does not count against the automatic
-                    // attempts above.
-                    BackgroundJob.Enqueue(() => ProcessNotificationAsync(notificationId));
+                    // Thrown so that Hangfire retries it within the automatic attempts above.
+                    throw new Exception("Failed to send");
                 }
                 else if (errorCodesWithIgnore.Contains(result.ReasonCode) || result.ExceptionError != null)
                 {
