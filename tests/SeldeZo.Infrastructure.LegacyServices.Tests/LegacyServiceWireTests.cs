@@ -95,6 +95,20 @@ namespace SeldeZo.Infrastructure.LegacyServices.Tests
             await Assert.ThrowsAnyAsync<Exception>(() => NewLegacyService(service).IssueInvoiceAsync(Guid.NewGuid(), Guid.NewGuid(), 42));
         }
 
+        [Fact]
+        public async Task AFaultWhileAskingForSuspendedTherapeuticsGivesNoAnswerForThePrescriptionUpdate()
+        {
+            using var service = new SoapListener(
+                "<s:Fault><faultcode>s:Server</faultcode><faultstring>Clinical records are down</faultstring></s:Fault>");
+            var mapper = new MapperConfiguration(cfg => cfg.AddProfile<InternalPrescriptionsProfile>()).CreateMapper();
+
+            var suspended = await NewLegacyService(service, mapper).HasPatientTherapeuticSuspendedAsync(
+                new ChangedEpisodePrescription { PatientId = PatientPk, PkEpisode = Guid.NewGuid() }, 42, "job");
+
+            Assert.Null(suspended);
+            Assert.Equal("\"http://tempuri.org/IGarvaTecLegacyServices/ProcessoClinicoService_HasPatientsTherapeuticSuspended\"", service.SoapAction);
+        }
+
         private static LegacyService NewLegacyService(SoapListener service, IMapper mapper = null)
         {
             var addresses = new RootApiServicesAddresses(new List<ApiServicesAddresses>

@@ -202,7 +202,7 @@ namespace SeldeZo.Infrastructure.LegacyServices
 
         /// <summary>
         /// This asks whether the patient's therapeutic is suspended for the episode. The answer is
-        /// null when the backend returns no patient; on a fault it answers false.
+        /// null when the backend returns no patient or on a fault.
         /// </summary>
         public async Task<SuspendedTherapeutic> HasPatientTherapeuticSuspendedAsync(ChangedEpisodePrescription episodePrescription, long insertUser, string traceIdentifier)
         {
@@ -220,9 +220,9 @@ namespace SeldeZo.Infrastructure.LegacyServices
             catch (FaultException ex)
             {
                 logger.LogError(ex, $"Error in function {nameof(HasPatientTherapeuticSuspendedAsync)}");
-                // The fallback reports nothing suspended, so a later prescription update proceeds
-                // with the flag false.
-                return new SuspendedTherapeutic { PrescriptionChanged = false };
+                // No answer is known, so null makes the caller skip the episode's prescription
+                // update rather than run it with the flag false.
+                return null;
             }
         }
 

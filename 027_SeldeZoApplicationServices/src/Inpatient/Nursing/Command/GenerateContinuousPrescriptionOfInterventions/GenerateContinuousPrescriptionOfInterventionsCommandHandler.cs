@@ -98,8 +98,8 @@ namespace SeldeZo.Application.Services.Inpatient.Nursing.Command.GenerateContinu
                             var suspendedTherapeutic =
                                 await legacyService.HasPatientTherapeuticSuspendedAsync(change, request.InsertUser, request.JobExecutionId);
                             
-                            // A null result means the patient has no suspended therapy, so the
-                            // episode is neither updated nor counted as failed.
+                            // A null result means the patient has no suspended therapy or the
+                            // check failed, so the episode is neither updated nor counted as failed.
                             if (suspendedTherapeutic != null)
                             {
                                 if (await legacyService.EpisodeInternalPrescriptionUpdateAsync(change, suspendedTherapeutic, request.InsertUser, request.JobExecutionId))
