@@ -110,15 +110,14 @@ namespace SeldeZo.Application.Services.Prescription.ElectronicExams.Command.Send
             }
 
             // The request import is found through the result's electronic request id; the state is
-            // set only after a send without errors.
+            // set and saved only after a send without errors, and only when the import row exists.
             var electronicExamRequestImport = await electronicExamRequestImportRepository.GetByIdAsync(electronicExamResult.ElectronicRequest.Id);
             if (electronicExamRequestImport != null)
             {
                 electronicExamRequestImport.SetPNBSyncState(PNBSubmissionState.Submited, null);
+                await electronicExamRequestImportRepository.UpdateAsync(electronicExamRequestImport);
             }
             
-            // Runs even when no import row was found, in which case null is passed to the update.
-            await electronicExamRequestImportRepository.UpdateAsync(electronicExamRequestImport);
             await unitOfWork.CommitAsync();
 
             return ServiceResponseWithVoidOrError<SendResultsCommandErrorCode>.Success();
