@@ -357,6 +357,26 @@ END");
         }
 
         [StandInFact]
+        public async Task ThePatientOfAnAppointmentIsPutOnceAtTheEndOfTheDoctorsWaitingRoom()
+        {
+            using var connection = teleconsultations.Open();
+            AddPatient(connection);
+            var appointmentId = AddAppointment(connection, "43000000-0000-0000-0000-000000000714", "43000000-0000-0000-0000-000000000101", new DateTime(2026, 12, 13, 12, 30, 0));
+            AddAppointment(connection, "43000000-0000-0000-0000-000000000715", "25000000-0000-0000-0000-000000000101", new DateTime(2026, 12, 13, 12, 15, 0));
+            connection.Execute(@"DELETE FROM ORG_SALAS_ESPERA WHERE Pk_utilizador = '25000000-0000-0000-0000-000000000201';
+INSERT INTO ORG_SALAS_ESPERA (Pk, Pk_marcacao, Pk_utilizador, Num_ordem, Pk_utente, Hora_entrada) VALUES (NEWID(), '43000000-0000-0000-0000-000000000715', '25000000-0000-0000-0000-000000000201', 1, '25000000-0000-0000-0000-000000000101', '2026-12-13 12:10');");
+            var client = fixture.CreateClient("scheduling.waitingRoom");
+            Task<HttpResponseMessage> Insert() => client.PostAsync("/api/v2/scheduling/waitingRooms.insertPatient",
+                Json(new { patientId = 4301, appointmentId, schedulePk = "25000000-0000-0000-0000-000000000301", scheduleType = 0, forcedOrder = 0 }));
+
+            await ModelAsync(await Insert());
+            await ModelAsync(await Insert());
+
+            Assert.Equal(new[] { "43000000-0000-0000-0000-000000000715", "43000000-0000-0000-0000-000000000714" },
+                connection.Query<Guid>("SELECT Pk_marcacao FROM ORG_SALAS_ESPERA WHERE Pk_utilizador = '25000000-0000-0000-0000-000000000201' ORDER BY Num_ordem").Select(x => x.ToString()));
+        }
+
+        [StandInFact]
         public async Task TheBillingRulesOfATeleconsultationComeFromItsPatientsHealthPlanAndAnUnknownTeleconsultationIsAHandledError()
         {
             using var connection = teleconsultations.Open();

@@ -53,8 +53,27 @@ namespace SeldeZo.Application.Services.Scheduling.Common
         {
             await using var connection = new SqlConnection(connectionStrings.GarvaTecConnectionString);
 
-            // The count is keyed by the patient's M1SysClKey and the schedule key as received,
-            // before any doctor person key is swapped for a user key further down.
+            // For doctor schedules the incoming key is the doctor's person key. The room is stored
+            // under their ORG_UTILIZADORES user key, and the notification is sent to that key. If
+            // no user row matches, the person key is kept.
+            if (waitingRoomPatient.ScheduleType == ScheduleType.PERSON)
+            {
+                var userPkResult = await connection.QueryFirstOrDefaultAsync<Guid?>(
+                    @"SELECT Pk
+                                                                            FROM ORG_UTILIZADORES
+                                                                            WHERE Pk_pessoa = @pkPerson",
+                    new
+                    {
+                        pkPerson = waitingRoomPatient.SchedulePk
+                    });
+                if (userPkResult != null)
+                {
+                    waitingRoomPatient.SchedulePk = userPkResult.Value;
+                }
+            }
+
+            // The count is keyed by the patient's M1SysClKey and the schedule key the rows are
+            // stored under, so a doctor's room is looked up by the user key resolved above.
             var existingPatient = await connection.QueryFirstOrDefaultAsync<int>(
                     @"SELECT
     count(1)
@@ -77,25 +96,6 @@ WHERE
             // The number must be filled in before the shift loop below, which reads
             // OrderNumber.Value. SuggestOrderNumber never returns null.
             waitingRoomPatient.OrderNumber = await SuggestOrderNumber(waitingRoomPatient.OrderNumber, waitingRoomPatient.SchedulePk);
-
-            // For doctor schedules the incoming key is the doctor's person key. The room is stored
-            // under their ORG_UTILIZADORES user key, and the notification is sent to that key. If
-            // no user row matches, the person key is kept.
-            if (waitingRoomPatient.ScheduleType == ScheduleType.PERSON)
-            {
-                var userPkResult = await connection.QueryFirstOrDefaultAsync<Guid?>(
-                    @"SELECT Pk
-                                                                            FROM ORG_UTILIZADORES
-                                                                            WHERE Pk_pessoa = @pkPerson",
-                    new
-                    {
-                        pkPerson = waitingRoomPatient.SchedulePk
-                    });
-                if (userPkResult != null)
-                {
-                    waitingRoomPatient.SchedulePk = userPkResult.Value;
-                }
-            }
 
             // The patient is added before the existing queue is read and shifted. The appointment
             // filter in the loop is what keeps the new row from being shifted too.
