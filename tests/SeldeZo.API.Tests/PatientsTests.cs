@@ -356,11 +356,11 @@ INSERT INTO M1ORGANIZATION.ViewHealthPlanEntityLink (PkHealthPlan, PkEntity) SEL
                 new { organizationPk = PatientsOrganizationsRows.OrganizationPk });
             string Preferred() => string.Join(",", connection.Query<string>("SELECT s.Num_beneficiario FROM CLI_SISTEMAS_SAUDE_UTENTES s INNER JOIN CLI_UTENTES u ON u.Pk = s.Pk_utente WHERE u.M1SysClKey = @id AND s.Entidade_preferencial = 1", new { id }));
 
-            foreach (var (number, isMain) in new[] { ("A", true), ("B", false), ("B", true), ("B", true) })
+            foreach (var (number, isMain, preferred) in new[] { ("A", false, ""), ("A", true, "A"), ("B", false, "A"), ("B", true, "B"), ("B", true, "B") })
             {
                 var added = await client.PostAsync("/api/v3/patients/manage.addPatientHealthPlan", Json(new { healthPlanId = 2661, patientId = id, beneficiaryNumber = number, startDate = "2026-01-01", financialEntityId = 2660, isMainFinancialEntity = isMain }));
                 Assert.True(added.StatusCode == HttpStatusCode.OK, await added.Content.ReadAsStringAsync());
-                Assert.Equal(isMain ? number : "A", Preferred());
+                Assert.Equal(preferred, Preferred());
             }
             var first = connection.QuerySingle<int>("SELECT MIN(psu.M1SysClKey) FROM CLI_PLANOS_SAUDE_UTENTES psu INNER JOIN CLI_UTENTES u ON u.Pk = psu.Pk_utente WHERE u.M1SysClKey = @id", new { id });
             Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("/api/v3/patients/manage.updatePatientHealthPlan", Json(new { id = first, patientId = id, isMainFinancialEntity = true }))).StatusCode);

@@ -345,7 +345,7 @@ namespace SeldeZo.Database.Repositories.Patients
                 // the others lose the flag. A newly created entity below carries the flag itself.
                 if (patientHealthPlan.IsMainFinancialEntity)
                 {
-                    if (healthFinancialEntitiesOfPatient.Where(x => x.Entidade_preferencial == true).ToList().Count > 0)
+                    if (healthFinancialEntitiesOfPatient.Where(x => x.Entidade_preferencial == true || x == patientFinancialEntity).ToList().Count > 0)
                     {
                         foreach (var healthFinancialEntityOfPatient in healthFinancialEntitiesOfPatient.Where(x => x.Entidade_preferencial == true || x == patientFinancialEntity))
                         {
@@ -935,7 +935,7 @@ namespace SeldeZo.Database.Repositories.Patients
 
                     if (patientHealthPlan.IsMainFinancialEntity)
                     {
-                        if (allPatientFinancialEntities.Where(x => x.Entidade_preferencial == true).ToList().Count > 0)
+                        if (allPatientFinancialEntities.Where(x => x.Entidade_preferencial == true || x == patientFinancialEntity).ToList().Count > 0)
                         {
                             foreach (var healthFinancialEntityOfPatient in allPatientFinancialEntities.Where(x => x.Entidade_preferencial == true || x == patientFinancialEntity))
                             {
